@@ -1,0 +1,141 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Drawing;
+
+#pragma warning disable 1591
+
+namespace HotelMaster
+{
+	public partial class AccountsListScreen : System.Windows.Forms.Form
+	{
+
+		public AccountsListScreen (Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack)
+		{
+
+			try {
+				
+				aqm = true;
+
+				InitializeComponent ();
+
+				Globals.AppParentForm.HomeButtonClick += new System.EventHandler (HomeButton_Click);
+				Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new System.EventHandler (ReturnToMainScreen_Click);
+
+				aql = parentForm;
+				aqk = masterFormCallBack;
+
+				apf.Checked = Globals.ShowArchivedData;
+
+				SetCurrencyColumnHeaders ();
+				LoadListViews ();
+
+			} catch (Exception) {
+				throw;
+				
+			}
+		}
+
+		void RefreshScreen ()
+		{
+			// The selected IDs are captured before LoadListViews rebuilds the lists, because the
+			// reload replaces the rows they came from; 0 stands for no previous selection.
+			int localRefreshGuestID;
+			int localChargeAccountID;
+			
+			aqm = true;				
+			// The form is moved off-screen while the lists reload and is put back at the parent's
+			// child-form position once selections are restored.
+			Location = new Point (-1500, 0);
+
+			apf.Checked = Globals.ShowArchivedData;
+
+			if (aqp != null) {
+				localRefreshGuestID = aqp.ID;
+			} else {
+				localRefreshGuestID = 0;
+			}
+
+			if (aqx != null) {
+				localChargeAccountID = aqx.ID;
+			} else {
+				localChargeAccountID = 0;
+			}
+
+			LoadListViews ();
+			
+			AccountDisplayListView_SelectedIndexChanged (this, new EventArgs ());
+			
+			try {
+				// Find returns null when the previously selected guest is no longer listed, so
+				// IndexOf gives -1; any exception from setting the index is swallowed and the
+				// selection is simply not restored.
+				apr.SelectedIndex = aqo.IndexOf (aqo.Find (delegate(GuestRecordRow guestAccountRow) {return guestAccountRow.GuestID == localRefreshGuestID;}));
+			} catch {}
+			
+			try {
+				aqe.SelectedIndex = aqv.IndexOf (aqv.Find (delegate(ChargeAccount chargeAccountRow) {return chargeAccountRow.ID == localChargeAccountID;}));
+			} catch {}
+
+			this.Enabled = true;
+
+			this.Visible = true;
+			Location = new Point (Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+
+		}
+
+		void ServantFormClosedCallBack (ServantFormTypes thisFormCallingThis, bool retainSelectedRow, int rowIndexSelected, string captionText, List<ReturnObject> retObjCollectionData)
+		{
+			
+			// A home request or a lost database connection closes this screen instead of
+			// refreshing it; the parent is told via the callback first.
+			if (thisFormCallingThis == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection (false)) {
+
+				aqk.Invoke (ServantFormTypes.HomeButton, false, 0, string.Empty, null);
+
+				// The handlers are detached before disposing so the shared parent form stops
+				// raising events into this disposed screen.
+				Globals.AppParentForm.HomeButtonClick -= new System.EventHandler (HomeButton_Click);
+				Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new System.EventHandler (ReturnToMainScreen_Click);
+
+				base.Dispose ();
+				return;
+
+			}
+
+			try {
+
+				switch (thisFormCallingThis) {
+						
+					case ServantFormTypes.GuestRecordScreen:
+
+						RefreshScreen ();
+						break;
+						
+					case ServantFormTypes.GuestAccountScreen :
+
+						RefreshScreen ();
+                        break;
+
+					case ServantFormTypes.ChargeAccountScreen :
+
+						RefreshScreen ();
+                        break;
+
+				}
+
+			} catch (Exception) {
+			}
+		}
+
+		void SetCurrencyColumnHeaders ()
+		{
+			// These column indexes must match the column layout set up in InitializeComponent.
+			apr.Columns[6].Text = " (" + Globals.CurrencySymbol;
+			apr.Columns[7].Text = " (" + Globals.CurrencySymbol;
+
+			aqe.Columns[5].Text = " (" + Globals.CurrencySymbol;
+			aqe.Columns[6].Text = " (" + Globals.CurrencySymbol;
+		}
+	}
+}

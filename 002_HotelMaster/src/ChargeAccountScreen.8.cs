@@ -1,0 +1,458 @@
+using StaticHotelWorld;
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using System.Data.Linq;
+using System.Linq;
+using System.Windows.Forms;
+using System.Drawing;
+using BrightIdeasSoftware;
+
+namespace HotelMaster
+{
+    public partial class ChargeAccountScreen : Form
+    {
+        /// <summary>
+        /// Enables the payment detail controls only when the selection is real, dve is false, and
+        /// either security is off or the logged-in user is an admin or holds SecSetPayRef.
+        /// </summary>
+        private void paymentsList_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            //User cannot access transaction details controls if no selection
+            switch (!dve && dxb.SelectedIndex >= 0
+                && (!Globals.Security
+                    || (Globals.LoggedInUser != null && (Globals.LoggedInUser.AdminLevel || Globals.SecSetPayRef))))
+            {
+                case true:
+                    {
+                        try
+                        {
+                            // A selection change with nothing selected leaves SelectedObject null,
+                            // so the cast gives null and the controls stay as they were; a wrong
+                            // type throws and lands in the catch.
+                            ChargeAccountPayment selectedPayment = (ChargeAccountPayment)dxb.SelectedObject;
+                            switch (selectedPayment != null)
+                            {
+                                case true:
+                                    {
+                                        //Link selected payment to 'current' payment object variable
+                                        dvm = dvi.Find(thisPayment => thisPayment == selectedPayment);
+                                        dxa.Enabled = true;
+                                        // dxk is enabled or disabled according to the selected
+                                        // payment's type name.
+                                        dxk.Enabled = SecurityRow.Ⴃ(dvm.PaymentType.TypeName, ManageExtrasTasksDialog.ႣႳ(907531637, 5), 57, 38);
+                                        break;
+                                    }
+                            }
+                        }
+                        catch (Exception)
+                        {
+                            // Any failure leaves no current payment and both controls disabled, so
+                            // the delete handler returns at its null check.
+                            dxa.Enabled = false;
+                            dvm = null;
+                            dxk.Enabled = false;
+                        }
+
+                        break;
+                    }
+                case false:
+                    {
+                        dxa.Enabled = false;
+                        dvm = null;
+                        dxk.Enabled = false;
+                        break;
+                    }
+            }
+        }
+
+        //Payments tab
+        private void btnDeletePayment_Click(object sender, EventArgs e)
+        {
+            // Nothing happens unless a payment was selected through the list handler.
+            switch (dvm == null)
+            {
+                case true:
+                    { return; }
+            }
+
+            //---Removes payment from charge account
+            DialogResult removePaymentConfirmation = MessageBox.Show(
+                HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372477033, 4), //Messagebox text
+                ReservationPopUp.ႣႨ(96535905, 4),
+                MessageBoxButtons.YesNo, MessageBoxIcon.Question); //Messagebox style
+
+            switch (removePaymentConfirmation != DialogResult.Yes)
+            {
+                case true:
+                    {
+                        return;
+                    }
+            }
+
+            Reservation moveResTotals = null;
+            //---Corrects reservation linkages to chargeAccountPayment
+            switch (WalkupUnitRow.Ⴀ(dvm.PaymentType.TypeName, ManageExtrasTasksDialog.ႣႳ(907531638, 6), 6, 21))
+            {
+                case true:
+                    {
+                        try
+                        {
+                            List<Payment> resPayments = new List<Payment>();
+                            //Payments in reservations for charge account
+                            resPayments.AddRange(dvk.Payments);
+                            Payment paymentToCheck = null;
+
+                            //Checks if payments are identical in reservation, date and amount
+                            for (int i = 0; i < resPayments.Count; i++)
+                            {
+                                // A booking payment matches when its reservation is the charge
+                                // payment's RebalanceResID, its date is on the same calendar day
+                                // (time ignored) and its total is equal; only the first match is
+                                // removed.
+                                if (resPayments[i].ReservationID == dvm.RebalanceResID
+                                    && resPayments[i].PaymentDate.Date == dvm.PaymentDate.Date
+                                    && resPayments[i].TotalPayment == dvm.TotalPayment)
+                                {
+                                    paymentToCheck = resPayments[i];
+                                    break;
+                                }
+                            }
+
+                            switch (paymentToCheck != null)
+                            {
+                                case true:
+                                    {
+                                        // The reservation is kept so its totals can be
+                                        // recalculated after the delete has been submitted.
+                                        moveResTotals = paymentToCheck.Reservation; //Link reservation
+
+                                        //Delete payment
+                                        dvk.Payments.DeleteOnSubmit(paymentToCheck);
+                                        break;
+                                    }
+                            }
+                        }
+                        catch (Exception)
+                        {
+                        }
+
+                        break;
+                    }
+            }
+
+            //Remove charge account payment
+            try
+            {
+                // PrepareUpdate runs before the deletes are queued and submitted.
+                PrepareUpdate();
+                dvk.ChargeAccountPayments.DeleteOnSubmit(dvm);
+
+                //Update database
+                dvk.SubmitChanges(ConflictMode.ContinueOnConflict);
+            }
+            catch (ChangeConflictException)
+            {
+                // KeepChanges reloads other users' values but keeps the local pending deletes; if
+                // a row can no longer be resolved, the screen is handed back to the servant form.
+                foreach (ObjectChangeConflict conflict in dvk.ChangeConflicts) //All data objects
+                {
+                    //Refresh all data objects
+                    try
+                    {
+                        conflict.Resolve(RefreshMode.KeepChanges);
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        MessageBox.Show(UnitAllocationDialog.Ⴍ(339810833, 1), UnitAllocationDialog.Ⴍ(339819009, 7),
+                            MessageBoxButtons.OK, MessageBoxIcon.Hand);
+
+                        ReturnToServantForm();
+                        return;
+                    }
+                }
+
+                //Update database
+                dvk.SubmitChanges(ConflictMode.FailOnFirstConflict);
+            }
+            catch (Exception)
+            {
+                // Any other failure, including the second submit, shows an error and returns to
+                // the servant form, so the reservation totals are not updated.
+                MessageBox.Show(
+                    HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372476979, 8), //Messagebox text
+                    UnitAllocationDialog.Ⴍ(339819009, 7),
+                    MessageBoxButtons.OK, MessageBoxIcon.Hand);
+
+                ReturnToServantForm(); //Return to servant form (with action required)
+                return;
+            }
+
+            //Updates schedules
+            switch (moveResTotals != null)
+            {
+                case true:
+                    {
+                        // This runs only after a successful submit, so totals are recalculated
+                        // with the booking payment already removed.
+                        StaticMethods.UpdateResTotals(dvk, moveResTotals);
+                        break;
+                    }
+            }
+
+            //Refresh screen
+            RefreshScreen();
+            // Switches back to the payments tab after the refresh.
+            dwu.SelectedTab = dwv;
+        }
+
+        private void datalistChargeAccountBookings_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            //Controls dependent on reservation selected in datalist
+            switch (!dve && dwk.SelectedIndices.Count > 0)
+            {
+                case false:
+                    {
+                        dwg.Enabled = false;
+                        ႤႠ.Enabled = false;
+                        dyg.Enabled = false;
+                        dyh.Enabled = false;
+                        return;
+                    }
+            }
+
+            dvl = null;
+            // Only a single selected booking enables dwg and the rebalance controls; with several
+            // selected, only ႤႠ can be enabled.
+            switch (dwk.SelectedIndices.Count == 1)
+            {
+                case true:
+                    {
+                        try
+                        {
+                            Reservation selectedReservation = (Reservation)dwk.SelectedObject;
+                            switch (selectedReservation != null)
+                            {
+                                case true:
+                                    {
+                                        //Link row selected in datalist to a reservation object variable
+                                        dvl = dvg.Find(thisReservation => thisReservation == selectedReservation);
+                                        dwg.Enabled = true;
+
+                                        switch (!Globals.Security
+                                            || (Globals.LoggedInUser != null && (Globals.LoggedInUser.AdminLevel || Globals.SecSetPayRef))) //Security
+                                        {
+                                            case true:
+                                                {
+                                                    // ႤႠ is available only while dvr is null.
+                                                    ႤႠ.Enabled = dvr == null;
+
+                                                    // Rebalancing needs checks on both the booking's
+                                                    // AssignedBalance and dvy against zero to pass.
+                                                    bool rebalanceAllowed = RateCardDialog.ႨႳႠ(selectedReservation.AssignedBalance, new decimal(0), 442, 414)
+                                                        && GraphForm.ႭႭ(dvy, new decimal(0), 893, 837);
+                                                    dyg.Enabled = rebalanceAllowed;
+                                                    dyh.Enabled = rebalanceAllowed;
+                                                    break;
+                                                }
+                                            case false:
+                                                {
+                                                    dyg.Enabled = false;
+                                                    dyh.Enabled = false;
+                                                    ႤႠ.Enabled = false;
+                                                    break;
+                                                }
+                                        }
+
+                                        break;
+                                    }
+                            }
+                        }
+                        catch (Exception)
+                        {
+                            dwg.Enabled = false;
+                            ႤႠ.Enabled = false;
+                            dyg.Enabled = false;
+                            dyh.Enabled = false;
+                        }
+
+                        break;
+                    }
+                case false:
+                    {
+                        //Several bookings selected
+                        dwg.Enabled = false;
+                        // With several bookings selected, ႤႠ is enabled only when dvr is null;
+                        // otherwise it keeps its current state.
+                        switch (dvr == null)
+                        {
+                            case true:
+                                {
+                                    ႤႠ.Enabled = true;
+                                    break;
+                                }
+                        }
+
+                        dyg.Enabled = false;
+                        dyh.Enabled = false;
+                        break;
+                    }
+            }
+        }
+
+        private void quitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DialogResult quitConfirmation = MessageBox.Show(
+                ManageExtrasTasksDialog.ႣႳ(907532451, 1), //Messagebox text
+                HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547911191, 7),
+                MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation); //Messagebox style
+
+            switch (quitConfirmation == DialogResult.No)
+            {
+                case true:
+                    { return; }
+            }
+
+            // The form is hidden and the servant form is notified before the event handlers are
+            // detached and the form is disposed; Dispose must come last.
+            HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 659, 652);
+            WalkupUnitRow.Ⴍ(29, 71);
+
+            //Return to servant form
+            dvc(ServantFormTypes.ChargeAccountScreen, true, 0,
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101066, 4), null);
+
+            ManageExtrasTasksDialog.ႣႠ(Globals.AppParentForm, new EventHandler(parentForm_Event), 385, 506);
+            // The menu handler is detached so the disposed form no longer receives the parent's
+            // Return to Main Screen clicks.
+            Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(returnToMainScreenToolStripMenuItem_Click);
+
+            Dispose();
+        }
+
+        private void btnRemoveBooking_Click(object sender, EventArgs e)
+        {
+            switch (dwk.SelectedIndices.Count > 0)
+            {
+                case false:
+                    { return; }
+            }
+
+            //---Removes bookings from charge account
+            DialogResult removeBookingConfirmation = MessageBox.Show(
+                HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324934724, 0), //Messagebox text
+                HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372486114, 2),
+                MessageBoxButtons.YesNo, MessageBoxIcon.Question); //Messagebox style
+
+            switch (removeBookingConfirmation == DialogResult.No)
+            {
+                case true:
+                    { return; }
+            }
+
+            // The selection is copied first, because changing the bookings below can change the
+            // list's selection while the loop runs.
+            ArrayList selectedBookings = new ArrayList(dwk.SelectedObjects);
+            for (int i = 0; i < selectedBookings.Count; i++)
+            {
+                Reservation selectedBooking = (Reservation)selectedBookings[i];
+                try
+                {
+                    Reservation bookingToRemove = dvg.Find(thisReservation => thisReservation == selectedBooking);
+
+                    //Remove reservation from charge account
+                    bookingToRemove.ChargeAcctID = new Nullable<int>(0);
+
+                    //---Updates schedules
+                    StaticMethods.UpdateResTotals(dvk, bookingToRemove);
+                }
+                catch (Exception)
+                {
+                }
+            }
+
+            //Refresh screen
+            RefreshScreen();
+        }
+
+        private void btnSelectPayment_Click(object sender, EventArgs e)
+        {
+            //Checks database connection
+            switch (StaticMethods.CheckDatabaseConnection(false))
+            {
+                case false:
+                    {
+                        return;
+                    }
+            }
+
+            DialogResult selectConfirmation = MessageBox.Show(
+                ManageExtrasTasksDialog.ႣႳ(907521006, 8), //Messagebox text
+                HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372486112, 0),
+                MessageBoxButtons.YesNo, MessageBoxIcon.Question); //Messagebox style
+
+            switch (selectConfirmation == DialogResult.No)
+            {
+                case true:
+                    { return; }
+            }
+
+            try
+            {
+                //Switch screens
+                HideScreen();
+                Globals.AppParentForm.DisableMenus();
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 940, 947);
+                WalkupUnitRow.Ⴍ(69, 31);
+
+                //Child form
+                dvu = new ReservationsListScreen(this, new CloseServantFormCallBackDelegate(ChildScreenClosed), 0, dvj.ID);
+                StayCheckerDialog.ႭႳ(dvu, Globals.AppParentForm, 314, 320);
+                // The child starts off-screen and is moved to the child coordinates only after
+                // Show, so it is never drawn at a default position.
+                RateCodeDialog.ႠႰ(dvu, new Point(0, -1000), 706, 642);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(dvu,
+                    new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 584, 553);
+
+                dvu.Show();
+                dvu.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+            }
+            catch (Exception)
+            {
+                // If the switch fails partway, the screen and menus are put back so the user is
+                // not left without a visible form.
+                RestoreScreen();
+            }
+        }
+
+        private void chkBoxPriority_CheckedChanged(object sender, EventArgs e)
+        {
+            // dve blocks writes to dvj while the checkboxes are being filled programmatically, so
+            // only user clicks change the account.
+            switch (dve)
+            {
+                case true:
+                    {
+                        break;
+                    }
+                case false:
+                    {
+                        dvj.PrioritiseDepositPayment = new bool?(dye.Checked);
+                        break;
+                    }
+            }
+        }
+
+        private void chkboxAutoRebalance_CheckedChanged(object sender, EventArgs e)
+        {
+            switch (dve)
+            {
+                case false:
+                    {
+                        dvj.AutoRebalance = new bool?(dyf.Checked);
+                        break;
+                    }
+            }
+        }
+    }
+}

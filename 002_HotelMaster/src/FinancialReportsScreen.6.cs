@@ -1,0 +1,76 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using HotelMaster.HMDBDataSetTableAdapters;
+
+namespace HotelMaster
+{
+	public partial class FinancialReportsScreen : Form
+	{
+		/// <summary>
+		/// Enables the report button once a charge account is picked. Any exception here is
+		/// swallowed, so a failed lookup leaves the button in its previous state.
+		/// </summary>
+		private void ChargeAccountComboBox_SelectedIndexChanged(object sender, EventArgs e)
+		{
+			try
+			{
+				if (StaticWebCommMethods.Ⴐ(aww, 29, 24) >= 0)
+				{
+					auw = auv[StaticWebCommMethods.Ⴐ(aww, 334, 331)];
+					ႣႭ.Enabled = true;
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void ReportButton_Click(object sender, EventArgs e)
+		{
+			// Stops before any prompt or dialog when the database connection check fails.
+			if (!StaticMethods.CheckDatabaseConnection(false))
+			{
+				return;
+			}
+			try
+			{
+				DialogResult dialogResult = UnitTypesTableAdapter.Ⴜ(GenderTableAdapter.Ⴀ(547906652, 6), RateCodeRow.Ⴐ(828702217, 2), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 447, 470);
+				if (dialogResult == DialogResult.Yes)
+				{
+					ava = true;
+				}
+				else
+				{
+					ava = false;
+				}
+				// The dialog receives a close callback; this screen stays disabled until that
+				// callback runs.
+				auy = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(Ⴀ), 2, GenderTableAdapter.Ⴀ(547907464, 6));
+				WebBookingAPIsTableAdapter.ႷႤ(auy, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 243, 146);
+				PrintvsEmailDialog obj = auy;
+				Point point = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 84, 6);
+				int x = RateCardComparisonRow.Ⴄ(ref point, 642, 725) + Globals.AppParentForm.ChildFormXCoord + 80;
+				Point point2 = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 124, 46);
+				obj.Location = new Point(x, ChargeAccountRow.Ⴍ(ref point2, 352, 375) + Globals.AppParentForm.ChildFormYCoord + 40);
+				auy.Show(Globals.AppParentForm);
+				// Disabled only after Show succeeds. If any step above throws, the catch
+				// re-enables the screen instead.
+				this.Enabled = false;
+			}
+			catch (Exception)
+			{
+				this.Enabled = true;
+			}
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && avb != null)
+			{
+				avb.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+	}
+}

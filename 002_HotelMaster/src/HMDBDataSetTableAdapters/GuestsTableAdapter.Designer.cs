@@ -1,0 +1,4 @@
+namespace HotelMaster.HMDBDataSetTableAdapters {
+    public partial class GuestsTableAdapter : global::System.ComponentModel.Component {
+    }
+}

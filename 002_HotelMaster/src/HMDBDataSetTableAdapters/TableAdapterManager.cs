@@ -1,0 +1,161 @@
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Windows.Forms;
+using HotelMaster.HMDBDataSetTableAdapters;
+namespace HotelMaster.HMDBDataSetTableAdapters {
+    /// <summary>
+    ///TableAdapterManager is used to coordinate TableAdapters in the dataset to enable Hierarchical Update scenarios
+    ///</summary>
+    public partial class TableAdapterManager : global::System.ComponentModel.Component {
+        
+        /// <summary>
+        /// Counts how many of the 41 adapter fields are currently assigned, so the result is always
+        /// between 0 and 41. Fields are counted by reference only: an adapter assigned to two
+        /// fields counts twice, and nothing here checks its connection or state.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        public int TableAdapterInstanceCount {
+            // Computed fresh on every read and never cached, so it reflects the fields as they
+            // stand at the moment of the call.
+            get {
+                // Starts at zero, so a manager with no adapters assigned reports 0 rather than
+                // failing.
+                int count = 0;
+                // Each field adds exactly one when it is non-null, independent of every other
+                // field. For example, if only cho, chp and cix are set, the result is 3.
+                if ((this.cho != null)) {
+                    count = (count + 1);
+                }
+                // Each check reads the field directly instead of going through a property, so any
+                // getter logic on these members is bypassed.
+                if ((this.Ⴄ != null)) {
+                    count = (count + 1);
+                }
+                if ((this.chp != null)) {
+                    count = (count + 1);
+                }
+                if ((this.chq != null)) {
+                    count = (count + 1);
+                }
+                if ((this.Ⴍ != null)) {
+                    count = (count + 1);
+                }
+                if ((this.chr != null)) {
+                    count = (count + 1);
+                }
+                if ((this.Ⴃ != null)) {
+                    count = (count + 1);
+                }
+                if ((this.chs != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cht != null)) {
+                    count = (count + 1);
+                }
+                if ((this.chu != null)) {
+                    count = (count + 1);
+                }
+                if ((this.chv != null)) {
+                    count = (count + 1);
+                }
+                if ((this.chw != null)) {
+                    count = (count + 1);
+                }
+                if ((this.Ⴐ != null)) {
+                    count = (count + 1);
+                }
+                if ((this.chx != null)) {
+                    count = (count + 1);
+                }
+                if ((this.chy != null)) {
+                    count = (count + 1);
+                }
+                if ((this.chz != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cia != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cib != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cic != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cid != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cie != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cif != null)) {
+                    count = (count + 1);
+                }
+                if ((this.Ⴅ != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cig != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cih != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cii != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cij != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cik != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cil != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cim != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cin != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cio != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cip != null)) {
+                    count = (count + 1);
+                }
+                if ((this.ciq != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cir != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cis != null)) {
+                    count = (count + 1);
+                }
+                if ((this.cit != null)) {
+                    count = (count + 1);
+                }
+                if ((this.ciu != null)) {
+                    count = (count + 1);
+                }
+                if ((this.civ != null)) {
+                    count = (count + 1);
+                }
+                if ((this.ciw != null)) {
+                    count = (count + 1);
+                }
+                // When adding a new adapter field, a matching check has to be added here as well,
+                // or the count will miss it.
+                if ((this.cix != null)) {
+                    count = (count + 1);
+                }
+                // The value is only a count; it says nothing about which adapters are set or the
+                // order they would be used in.
+                return count;
+            }
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,4 @@
+namespace HotelMaster.HMDBDataSetTableAdapters {
+    public partial class TasksTableAdapter : global::System.ComponentModel.Component {
+    }
+}

@@ -1,0 +1,160 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Data;
+using System.Windows.Forms;
+using HotelMaster.ManagementReports;
+
+namespace HotelMaster
+{
+    public partial class ListReportForm : Form
+    {
+        void LoadCurrentReservations()
+        {
+            asr = "Guest Reservations";
+            // With no guest selected only the title changes; the columns and rows keep whatever
+            // they held before.
+            if (asp == null)
+                return;
+
+            ass = "Guest ID: " + asp.ID + ", " + asp.LastName;
+
+            // Every reservation is loaded into memory and filtered here, so each row's Guest is
+            // read from the loaded entity, not from SQL.
+            IQueryable<Reservation> 
+                any = arz.Reservations.Select(reservation => reservation);
+            List<Reservation>
+                allReservations = any.ToList(),
+                guestReservations = new List<Reservation>();
+
+            for (int i = 0; i < allReservations.Count; i++)
+            {
+                if (allReservations[i].Guest.ID == asp.ID)
+                    if (allReservations[i].CheckInDate.Date > DateTime.Now.Date.AddDays(-1) &&
+                        (allReservations[i].Status == ReservationStatus.CheckedOut.ToString() ||
+                         allReservations[i].Status == ReservationStatus.CheckedIn.ToString())
+                        )
+                        guestReservations.Add(allReservations[i]);
+            }
+
+            // Newest check-in comes first.
+            List<Reservation> sortedReservations = guestReservations.OrderByDescending(reservation => reservation.CheckInDate).ToList();
+            
+            ash = new List<FormItem>();
+            ash.Add(new FormItem(Resources.ID, 130));
+            ash.Add(new FormItem(Resources.CheckIn, 110));
+            ash.Add(new FormItem(Resources.Checkout, 110));
+            ash.Add(new FormItem(Resources.UnitName, 130));
+            ash.Add(new FormItem(Resources.Gender, 130));
+            ash.Add(new FormItem(Resources.Days, 80));
+
+            asj = new List<string[]>();
+
+            for (int row = 0; row < sortedReservations.Count; row++)
+            {
+                string[] values = new string[6];
+                values[0] = sortedReservations[row].ID.ToString();
+                values[1] = sortedReservations[row].CheckInDate.ToShortDateString();
+                values[2] = sortedReservations[row].CheckOutDate.ToShortDateString();
+
+                // Single throws if no unit, or more than one unit, has the reservation's MainUnit
+                // ID.
+                var unit = arz.Units.Single(u => u.ID == sortedReservations[row].MainUnit);
+                values[3] = unit.Name;
+
+                values[4] = sortedReservations[row].NumRooms.ToString();
+                // Nights count only whole calendar days, ignoring times; in on the 3rd at 14:00,
+                // out on the 5th at 10:00 gives 2.
+                values[5] = (sortedReservations[row].CheckOutDate.Date - sortedReservations[row].CheckInDate.Date).Days.ToString();
+
+                asj.Add(values);
+            }
+        }
+
+
+        void LoadReservationHistory()
+        {
+            asr = "Guest Reservation History";
+            if (asp == null)
+                return;
+
+            ass = "Guest ID: " + asp.ID + ", " + asp.LastName;
+
+            IQueryable<Reservation> 
+                any = arz.Reservations.Select(reservation => reservation);
+            List<Reservation>
+                allReservations = any.ToList(),
+                guestReservations = new List<Reservation>();
+
+            for (int i=0; i <allReservations.Count; i ++)
+            {
+                if (allReservations[i].Guest.ID == asp.ID)
+                    guestReservations.Add(allReservations[i]);
+            }
+
+            List<Reservation> sortedReservations = new List<Reservation>();
+
+            var ordered = guestReservations.OrderByDescending(reservation => reservation.CheckInDate);
+            sortedReservations = ordered.ToList();
+
+            ash = new List<FormItem>();
+            ash.Add(new FormItem(res.ID, 70));
+            ash.Add(new FormItem(col.UnitName, 100));
+            ash.Add(new FormItem(Resources.Gender, 100));
+            ash.Add(new FormItem(Resources.Diet, 70));
+            ash.Add(new FormItem(Resources.CheckIn, 70));
+            ash.Add(new FormItem(Resources.Checkout, 100));
+            ash.Add(new FormItem(Resources.Channel, 100));
+            ash.Add(new FormItem(Resources.NumberDays, 80));
+            ash.Add(new FormItem(col.Rooms, 110));
+            ash.Add(new FormItem(Resources.GrossAmount + " (" + Globals.CurrencySymbol + ")", 80));
+            ash.Add(new FormItem(Resources.Tariff + " (" + Globals.CurrencySymbol + ")", 90));
+
+            asj = new List<string[]>();
+            // Both totals start at zero, so a guest with no reservations shows 0 and 0.
+            decimal grossTotal = 0, balanceTotal=0;
+
+            for (int row = 0; row < sortedReservations.Count; row++)
+            {
+                string[] values = new string[11];
+                values[0] = sortedReservations[row].ID.ToString();
+                values[1] = sortedReservations[row].CheckInDate.ToShortDateString();
+                values[2] = sortedReservations[row].CheckOutDate.ToShortDateString();
+                values[3] = sortedReservations[row].NumRooms.ToString();
+                values[4] = (sortedReservations[row].CheckOutDate.Date - sortedReservations[row].CheckInDate.Date).Days.ToString();
+                values[5] = sortedReservations[row].Status;
+                values[6] = sortedReservations[row].PaymentStatus;
+
+                if (sortedReservations[row].InvoiceNumber != null)
+                {
+                    values[7] = sortedReservations[row].InvoiceNumber.ToString();
+                    // When InvoiceNumber is set, InvoiceDate must have a value too, or .Value
+                    // throws InvalidOperationException.
+                    values[8] = sortedReservations[row].InvoiceDate.Value.ToShortDateString();
+                }
+                else
+                {
+                    values[7] = str.InvoiceNA;
+                    values[8] = str.InvoiceNA;
+                }
+
+                // GrossTotal and Balance must be non-null for every reservation of the guest; a
+                // null makes .Value throw and aborts the whole report.
+                values[9] = sortedReservations[row].GrossTotal.Value.ToString();
+                grossTotal += sortedReservations[row].GrossTotal.Value;
+
+                values[10] = sortedReservations[row].Balance.Value.ToString();
+                balanceTotal += sortedReservations[row].Balance.Value;
+
+                asj.Add(values);
+            }
+
+            asi = new List<FormItem>();
+            // The wide first cell spans the columns before the two amount columns, so the totals
+            // line up under gross and balance.
+            asi.Add(new FormItem(res.Total, 800));
+            asi.Add(new FormItem(grossTotal.ToString(), 80));
+            asi.Add(new FormItem(balanceTotal.ToString(), 90));
+        }
+    }
+}

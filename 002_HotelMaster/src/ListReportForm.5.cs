@@ -1,0 +1,229 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Data;
+using System.Windows.Forms;
+using System.Linq.Expressions;
+
+using HotelMaster.HMDBDataSetTableAdapters;
+using System.Data.SqlClient;
+
+
+namespace HotelMaster
+{
+	public partial class ListReportForm : Form
+	{
+		private void LoadChargeAccountReport()
+		{
+			asr = GenderTableAdapter.Ⴀ(547907002, 5);
+			// The early return sets only asr, so ash, asj, asi and ass keep whatever the previous
+			// report left in them.
+			if (asz == null)
+			{
+				return;
+			}
+			ass = AccountTypesTableAdapter.Ⴜ(372488367, 1) + asz.ID + ReservationPopUp.ႣႨ(96542415, 1) + asz.AccountName;
+			
+			// Every reservation is loaded into memory and filtered by ChargeAcctID here, not in
+			// the database query.
+			IQueryable<Reservation> res = arz.Reservations.Select(hma => hma);
+            List<Reservation> HMReservations = res.ToList();
+            List<Reservation> HMReservationsSelected = new List<Reservation>();
+            for (int a = 0; a < HMReservations.Count; a++)
+            {
+                if (HMReservations[a].ChargeAcctID == asz.ID)
+                {
+                    HMReservationsSelected.Add(HMReservations[a]);
+                }
+            }
+            List<Reservation> HMReservationsList = new List<Reservation>();
+            
+            // Rows are listed newest check-in first.
+            var HMReservationsListlinq = from res1 in HMReservationsSelected
+                                 orderby res1.CheckInDate descending
+                                 select res1;
+            
+            HMReservationsList = HMReservationsListlinq.ToList();
+            
+            List<Payment> HMPaymentList = new List<Payment>();
+            
+            HMPaymentList.AddRange(arz.Payments);
+            
+			// The nine header entries line up by position with the nine cells of each row array
+			// built below.
+			ash = new List<Ⴀ.Ⴓ>();
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.ႣႳ(907533255, 6), aup=70});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationsTableAdapter.Ⴈ(1324908599, 2), aup=100});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = GenderTableAdapter.Ⴀ(547906999, 6), aup=100});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationsTableAdapter.Ⴈ(1324913904, 5), aup=70});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = SpecialDietsTableAdapter.Ⴀ(969486690, 3), aup=70});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.Ⴍ(339816909, 7), aup=100});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.ႣႳ(907527142, 3) + Globals.CurrencySymbol, aup=80});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = RateCodeRow.Ⴐ(828702688, 8) + Globals.CurrencySymbol, aup=100});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.Ⴍ(339815653, 2) + Globals.CurrencySymbol, aup=90});
+            
+            asj = new List<string[]>();
+            decimal sellAmount = 0;
+            decimal assignAmount = 0;
+            decimal paidAmount = 0;
+           
+            
+            for (int i = 0; i < HMReservationsList.Count; i++)
+            {
+                DateTime checkIn = HMReservationsList[i].CheckInDate;
+                DateTime checkOut = HMReservationsList[i].CheckOutDate;
+                TimeSpan stay = SetupWizard.Ⴍ(ref checkOut, 705, 651) - SetupWizard.Ⴍ(ref checkIn, 576, 522);
+            
+                // Cell 8 is left null and filled with the outstanding amount once the payments
+                // have been applied.
+                string[] lis = { HMReservationsList[i].ID.ToString(),
+                               ReservationPopUp.ႣႥ(ref checkIn, 108, 48),
+                               ReservationPopUp.ႣႥ(ref checkOut, 199, 155),
+                               HMReservationsList[i].NumRooms.ToString(),
+                               RateCardDialog.ႨႳႨ(ref stay, 836, 833).ToString(),
+                               HMReservationsList[i].Status, HMReservationsList[i].GrossTotal.Value.ToString(),
+                               HMReservationsList[i].AssignedGrossTotal.Value.ToString(),
+                               null};
+                // GrossTotal and AssignedGrossTotal are nullable, and .Value throws
+                // InvalidOperationException when either is null.
+                sellAmount = sellAmount + HMReservationsList[i].GrossTotal.Value;
+                assignAmount = assignAmount + HMReservationsList[i].AssignedGrossTotal.Value;
+                
+                // This picks the payments whose type name and POS receipt match this account's ID.
+                // The result does not depend on the current reservation; line 100 narrows it to
+                // one reservation.
+                List<Payment> Paid = new List<Payment>();
+                for (int x = 0; x < HMPaymentList.Count; x++)
+                {
+                    if (WalkupUnitRow.Ⴀ(HMPaymentList[x].PaymentType.TypeName, ManageExtrasTasksDialog.ႣႳ(907531636, 4), 342, 325))
+                    {
+                        if (WalkupUnitRow.Ⴀ(HMPaymentList[x].POSReceipt, GenderTableAdapter.Ⴀ(547910065, 1) + asz.ID, 265, 282))
+                        {
+                            Paid.Add(HMPaymentList[x]);
+                        }
+                    }
+                }
+                
+                decimal remaining = HMReservationsList[i].AssignedGrossTotal.Value;
+                for (int y = 0; y < Paid.Count; y++)
+                {
+                    // This is a reference comparison. It works because one LINQ to SQL DataContext
+                    // returns a single object instance per row, so a payment's Reservation is the
+                    // same object as the one in the list.
+                    if (Paid[y].Reservation == HMReservationsList[i])
+                    {
+                        // A null PayOffAmount throws here.
+                        remaining = remaining - Paid[y].PayOffAmount.Value;  
+                    }
+                }
+                
+                // For example, assigned 500 with matching payments of 200 and 100 leaves 200
+                // outstanding.
+                lis[8] = remaining.ToString();
+                
+                // Despite its name, paidAmount adds up the outstanding amounts, not the amounts
+                // paid.
+                paidAmount = paidAmount + remaining;
+                
+                asj.Add(lis);
+                
+            }
+            // The footer has a label cell followed by the sale, assigned and outstanding totals.
+            asi = new List<Ⴀ.Ⴓ>();
+            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = ReservationPopUp.ႣႨ(96542448, 8), aup=530});
+            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = sellAmount.ToString(), aup=80});
+            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = assignAmount.ToString(), aup=100});
+            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = paidAmount.ToString(), aup=90});
+		}
+		
+		private void LoadGuestPaymentReport()
+		{
+			asr = RateCodeRow.Ⴐ(828702677, 1);
+			if (asp == null)
+			{
+				return;
+			}
+			ass = UnitAllocationDialog.Ⴍ(339815561, 8) + asp.ID + ManageExtrasTasksDialog.ႣႳ(907526918, 2) + asp.LastName;
+
+            List<Payment> HotelMasterPayments = new List<Payment>();
+            HotelMasterPayments.AddRange(arz.Payments);
+            List<Payment> HMPaymentsSelected = new List<Payment>();
+            for (int a = 0; a < HotelMasterPayments.Count; a++)
+            {
+                // The guest is matched through the payment's reservation, so a payment with no
+                // Reservation throws here. Only payments whose type name passes the check below
+                // are kept.
+                if (HotelMasterPayments[a].Reservation.GuestID == asp.ID)
+                {
+                    if (SecurityRow.Ⴃ(HotelMasterPayments[a].PaymentType.TypeName, ManageExtrasTasksDialog.ႣႳ(907531634, 2), 512, 543))
+                    {
+                        HMPaymentsSelected.Add(HotelMasterPayments[a]);
+                    }
+                }
+            }
+            List<Payment> HMPaymentList = new List<Payment>();
+            
+            // Payments are listed newest first.
+            var HMPaymentListlinq = from payment1 in HMPaymentsSelected
+                                 orderby payment1.PaymentDate descending
+                                 select payment1;
+            
+            HMPaymentList = HMPaymentListlinq.ToList();
+            
+            ash = new List<Ⴀ.Ⴓ>();
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = SpecialDietsTableAdapter.Ⴀ(969486338, 7), aup=110});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.Ⴍ(339820223, 1), aup=80});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.Ⴍ(339815678, 3), aup=100});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.ႣႳ(907533257, 8), aup=80});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = GenderTableAdapter.Ⴀ(547906965, 2) + Globals.CurrencySymbol, aup=120});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = RateCodeRow.Ⴐ(828702514, 3) + Globals.CurrencySymbol, aup=120});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.ႣႳ(907532518, 0), aup=120});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = AccountTypesTableAdapter.Ⴜ(372488382, 3), aup=140});
+
+
+            decimal totalpayment = 0;
+            asj = new List<string[]>();
+            for (int i = 0; i < HMPaymentList.Count; i++)
+            {
+                DateTime paymentDate = HMPaymentList[i].PaymentDate;
+
+                // Cells 2 and 5 are left null and filled below, depending on whether the row is a
+                // payment or a refund.
+                string[] lis = { ReservationPopUp.ႣႥ(ref paymentDate, 708, 664),
+                               HMPaymentList[i].ID.ToString(), 
+                               null,
+                               HMPaymentList[i].ReservationID.ToString(), 
+                               HMPaymentList[i].PayMethSurAmount.ToString(),
+                               null,
+                               HMPaymentList[i].PaymentType.TypeName, HMPaymentList[i].POSReceipt};
+
+                // Anything other than true, including null if the column is nullable, is handled
+                // as a refund.
+                if (HMPaymentList[i].PaymentNotRefund == true)
+                {
+                    lis[2] = ManageExtrasTasksDialog.ႣႳ(907527149, 3);
+                    totalpayment = totalpayment + HMPaymentList[i].TotalPayment;
+                    lis[5] = HMPaymentList[i].TotalPayment.ToString();
+                }
+                else
+                {
+                    lis[2] = GenderTableAdapter.Ⴀ(547907042, 2);
+                    // Refunds are subtracted, so the total is a net figure. For example, payments
+                    // of 300 and 100 with a refund of 50 give 350, and the total can be negative.
+                    totalpayment = totalpayment - HMPaymentList[i].TotalPayment;
+                    // The refund amount is shown through this helper, while the total above
+                    // subtracts the raw TotalPayment.
+                    lis[5] = AccomFolioChargeItemsTableAdapter.ႣႣ(HMPaymentList[i].TotalPayment, 418, 463).ToString();
+                }
+                asj.Add(lis);
+            
+            }
+            
+            asi = new List<Ⴀ.Ⴓ>();
+            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = RateCodeRow.Ⴐ(828702525, 6), aup=490});
+            // Only the net total gets an explicit format string; the per-row amounts use the
+            // default ToString.
+            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = totalpayment.ToString(UnitAllocationsTableAdapter.Ⴈ(1324915366, 6)), aup=100});
+		}
+	}
+}

@@ -1,0 +1,190 @@
+namespace HotelMaster {
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Windows.Forms;
+    
+    
+    public partial class ListReportForm : Form {
+        
+        private void CurrentStatus() {
+            this.asr = UnitAllocationDialog.Ⴍ(339815533, 4);
+            DateTime now = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(361, 282);
+            DateTime today = SetupWizard.Ⴍ(ref now, 219, 145);
+            this.ass = UnitTypeDialog.ႰႣ(ref today, 237, 145);
+            this.ash = new List<Ⴀ.Ⴓ>();
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.ႣႳ(907527037, 7), aup = 100 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599098062, 7), aup = 200 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.Ⴍ(339815503, 6), aup = 130 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ReservationPopUp.ႣႨ(96542214, 5), aup = 130 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.ႷႠ(1276595376, 4), aup = 170 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547906149, 3), Globals.CurrencySymbol, 432, 435), aup = 120 });
+            List<string[]> rows = new List<string[]>();
+            List<Reservation> reservations = new List<Reservation>();
+            reservations.AddRange(this.arz.Reservations);
+            List<Reservation> currentstatus = new List<Reservation>();
+            for (int j = 0; (j < reservations.Count); j = (j + 1)) {
+                if ((WalkupUnitRow.Ⴀ(reservations[j].Status, AccountsListScreen.ႥႥ((object)ReservationStatus.CheckedOut, 61, 54), 49, 34) 
+                            || WalkupUnitRow.Ⴀ(reservations[j].Status, AccountsListScreen.ႥႥ((object)ReservationStatus.CheckedIn, 638, 629), 345, 330))) {
+                    currentstatus.Add(reservations[j]);
+                }
+            }
+            List<Guest> guests = new List<Guest>();
+            guests.AddRange(this.arz.Guests);
+            for (int k = 0; (k < guests.Count); k = (k + 1)) {
+                int c = 0;
+                int charges = 0;
+                decimal a = 0;
+                DateTime start = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(63, 76);
+                DateTime startdate = SetupWizard.Ⴍ(ref start, 273, 347);
+                DateTime indate = GuestSearchPopUp.ႨႨ(ref startdate, -10, 603, 552);
+                for (int l = 0; (l < currentstatus.Count); l = (l + 1)) {
+                    if ((currentstatus[l].Guest == guests[k])) {
+                        c = (c + 1);
+                        DateTime checkout = currentstatus[l].CheckOutDate;
+                        DateTime checkin = currentstatus[l].CheckInDate;
+                        TimeSpan stay = HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴜ(SetupWizard.Ⴍ(ref checkout, 434, 504), SetupWizard.Ⴍ(ref checkin, 711, 653), 676, 726);
+                        charges = (charges + RateCardDialog.ႨႳႨ(ref stay, 327, 322));
+                        checkin = currentstatus[l].CheckInDate;
+                        if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref checkin, 520, 578), indate, 193, 220)) {
+                            checkin = currentstatus[l].CheckInDate;
+                            indate = SetupWizard.Ⴍ(ref checkin, 304, 378);
+                        }
+                        if (currentstatus[l].InvoiceDate.HasValue) {
+                            a = UnitAllocationWalkupDialog.Ⴜ(a, currentstatus[l].GrossTotal.Value, 284, 339);
+                        }
+                    }
+                }
+                if ((c > 0)) {
+                    string[] columns = new string[6];
+                    columns[0] = guests[k].ID.ToString();
+                    columns[1] = guests[k].LastName;
+                    columns[2] = c.ToString();
+                    columns[3] = charges.ToString();
+                    columns[4] = indate.ToShortDateString();
+                    columns[5] = a.ToString();
+                    rows.Add(columns);
+                }
+            }
+            this.asj = rows.OrderByDescending<string[], int>(delegate (string[] str) {
+                        return int.Parse(str[3]);
+                    }).Take(50).ToList<string[]>();
+        }
+        
+        private void AccountsInformation() {
+            this.asr = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324909039, 1);
+            DateTime now = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(712, 699);
+            DateTime today = SetupWizard.Ⴍ(ref now, 159, 213);
+            this.ass = UnitTypeDialog.ႰႣ(ref today, 535, 619);
+            this.ash = new List<Ⴀ.Ⴓ>();
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599104165, 7), aup = 85 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372482198, 5), aup = 175 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324908546, 3), aup = 200 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488409, 4), Globals.CurrencySymbol, 188, 191), aup = 160 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.ႣႳ(907526969, 7), aup = 150 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.Ⴐ(828702634, 1), Globals.CurrencySymbol, 239, 236), aup = 160 });
+            List<string[]> rows = new List<string[]>();
+            List<Reservation> reservations = StaticMethods.FillDueReservationList(this.arz);
+            List<Payment> payments = new List<Payment>();
+            payments.AddRange(this.arz.Payments);
+            List<GuestAccountPayment> extractamounts = new List<GuestAccountPayment>();
+            extractamounts.AddRange(this.arz.GuestAccountPayments);
+            List<Guest> guests = new List<Guest>();
+            guests.AddRange(this.arz.Guests);
+            for (int i = 0; (i < guests.Count); i = (i + 1)) {
+                decimal? balance = guests[i].AccountBalance;
+                if ((HMDBDataSetTableAdapters.TasksTableAdapter.Ⴗ(balance.GetValueOrDefault(), 0M, 315, 353) 
+                            || (balance.HasValue == false))) {
+                    int c = 0;
+                    for (int j = 0; (j < reservations.Count); j = (j + 1)) {
+                        if ((reservations[j].Guest == guests[i])) {
+                            c = (c + 1);
+                        }
+                    }
+                    DateTime start = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(273, 354);
+                    DateTime startdate = SetupWizard.Ⴍ(ref start, 724, 670);
+                    DateTime pdate = GuestSearchPopUp.ႨႨ(ref startdate, -10, 1011, 896);
+                    decimal pamount = 0;
+                    for (int k = 0; (k < payments.Count); k = (k + 1)) {
+                        if ((payments[k].Reservation.Guest == guests[i])) {
+                            DateTime paid = payments[k].PaymentDate;
+                            if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref paid, 123, 49), pdate, 536, 517)) {
+                                pamount = payments[k].TotalPayment;
+                                paid = payments[k].PaymentDate;
+                                pdate = SetupWizard.Ⴍ(ref paid, 796, 854);
+                            }
+                        }
+                    }
+                    for (int h = 0; (h < extractamounts.Count); h = (h + 1)) {
+                        if ((extractamounts[h].Guest == guests[i])) {
+                            DateTime paid = extractamounts[h].PaymentDate;
+                            if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref paid, 723, 665), pdate, 181, 168)) {
+                                pamount = extractamounts[h].TotalPayment;
+                                paid = extractamounts[h].PaymentDate;
+                                pdate = SetupWizard.Ⴍ(ref paid, 62, 116);
+                            }
+                        }
+                    }
+                    string[] columns = new string[6];
+                    columns[0] = guests[i].ID.ToString();
+                    columns[1] = guests[i].LastName;
+                    columns[2] = c.ToString();
+                    columns[3] = guests[i].AccountBalance.ToString();
+                    columns[4] = pdate.ToShortDateString();
+                    columns[5] = pamount.ToString();
+                    rows.Add(columns);
+                }
+            }
+            this.asj = rows.OrderBy<string[], decimal>(delegate (string[] str) {
+                        return decimal.Parse(str[3]);
+                    }).ToList<string[]>();
+        }
+        
+        private void ChargeAccountsInformation() {
+            this.asr = HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547906166, 2);
+            DateTime now = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(12, 127);
+            DateTime today = SetupWizard.Ⴍ(ref now, 977, 923);
+            this.ass = UnitTypeDialog.ႰႣ(ref today, 343, 299);
+            this.ash = new List<Ⴀ.Ⴓ>();
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969485622, 7), aup = 85 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.ႷႠ(1276595329, 8), aup = 250 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488411, 6), Globals.CurrencySymbol, 942, 941), aup = 160 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.ႣႳ(907526972, 2), aup = 150 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.Ⴐ(828702627, 8), Globals.CurrencySymbol, 975, 972), aup = 160 });
+            List<string[]> rows = new List<string[]>();
+            List<ChargeAccountPayment> payments = new List<ChargeAccountPayment>();
+            payments.AddRange(this.arz.ChargeAccountPayments);
+            List<ChargeAccount> chargeaccounts = new List<ChargeAccount>();
+            chargeaccounts.AddRange(this.arz.ChargeAccounts);
+            for (int i = 0; (i < chargeaccounts.Count); i = (i + 1)) {
+                if ((HMDBDataSetTableAdapters.TasksTableAdapter.Ⴗ(chargeaccounts[i].AccountBalance, 0M, 141, 215) 
+                            && (chargeaccounts[i].Archived == false))) {
+                    DateTime start = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(370, 257);
+                    DateTime startdate = SetupWizard.Ⴍ(ref start, 885, 831);
+                    DateTime pdate = GuestSearchPopUp.ႨႨ(ref startdate, -10, 578, 561);
+                    decimal pamount = 0;
+                    for (int p = 0; (p < payments.Count); p = (p + 1)) {
+                        if ((payments[p].ChargeAccount == chargeaccounts[i])) {
+                            DateTime paid = payments[p].PaymentDate;
+                            if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref paid, 761, 691), pdate, 68, 89)) {
+                                pamount = payments[p].TotalPayment;
+                                paid = payments[p].PaymentDate;
+                                pdate = SetupWizard.Ⴍ(ref paid, 759, 701);
+                            }
+                        }
+                    }
+                    string[] columns = new string[5];
+                    columns[0] = chargeaccounts[i].ID.ToString();
+                    columns[1] = chargeaccounts[i].AccountName;
+                    columns[2] = chargeaccounts[i].AccountBalance.ToString();
+                    columns[3] = pdate.ToShortDateString();
+                    columns[4] = pamount.ToString();
+                    rows.Add(columns);
+                }
+            }
+            this.asj = rows.OrderBy<string[], decimal>(delegate (string[] str) {
+                        return decimal.Parse(str[2]);
+                    }).ToList<string[]>();
+        }
+    }
+}

@@ -1,0 +1,404 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+namespace HotelMaster
+{
+
+	public partial class ListReportForm : Form
+	{
+		private Form _parentForm;
+		private CloseServantFormCallBackDelegate _masterFormCallBack;
+		private HMLinqSQLDataContext _dataContext;
+		private int _version;
+		private int _currentMonth;
+		private int _currentYear;
+		private int _compareMonth;
+		private int _compareYear;
+		private DateTime _preSelectedDate;
+		private DateTime _compareDate;
+		private List<Ⴀ.Ⴓ> _reportColumns;
+		private List<Ⴀ.Ⴓ> _printColumns;
+		private List<string[]> _reportRows;
+		private List<string[]> _printRows;
+		private int _lastRow;
+		private int _firstVisibleRow;
+		private int _printPageIndex;
+		private List<Guest> _guests;
+		private Guest _selectedGuest;
+		private int _guestId;
+		private string _reportCaption;
+		private string _printCaption;
+		private int _printRowIndex;
+		private int _printPageNumber;
+		private bool _printOnly;
+		private float _scaleFactor;
+		private bool _isLoading;
+		private int _departmentIndex;
+		private int _chargeAccountIndex;
+		private List<Department> _departments;
+		private ChargeAccount _selectedChargeAccount;
+		private List<ChargeAccount> _chargeAccounts;
+		private System.ComponentModel.IContainer components;
+		private Label _titleLabel;
+		private PictureBox _reportPictureBox;
+		private PictureBox _logoPictureBox;
+		private Button _printButton;
+		private Button _closeButton;
+		private PictureBox _headerPictureBox;
+		private VScrollBar _reportScrollBar;
+		private Label _filterLabel;
+		private ComboBox _filterComboBox;
+		private Button _backButton;
+		private Label _periodLabel;
+		private Button _forwardButton;
+		private ComboBox _secondaryComboBox;
+		private Label _secondaryLabel;
+		private bool _landscape;
+
+		public bool Landscape
+		{
+			get
+			{
+				return _landscape;
+			}
+			set
+			{
+				_landscape = value;
+			}
+		}
+
+		/// <summary>
+		/// Builds the form for one report type chosen by version, optionally opening on a given
+		/// date (version 3) or guest (version 15). A version with no branch here still shows the
+		/// form, but its filter list is left unset.
+		/// </summary>
+		public ListReportForm(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, int version, bool printOnly, DateTime preSelectedDate, int thisGuestID)
+		{
+			// Stays true through construction, so changes made to the combo boxes below can be
+			// told apart from user choices.
+			_isLoading = true;
+			this.ႨႳ();
+			Landscape = true;
+			_dataContext = new HMLinqSQLDataContext();
+			// Both handlers are attached to the shared parent form, so this screen closes when all
+			// open screens are closed or the user returns to the main screen.
+			Globals.AppParentForm.CloseAllScreensThatAreOpen += Ⴜ;
+			Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += Ⴐ;
+			_scaleFactor = Globals.AppParentForm.ChildScaleFactor;
+			_parentForm = parentForm;
+			_masterFormCallBack = masterFormCallBack;
+			_version = version;
+			_printOnly = printOnly;
+			_preSelectedDate = preSelectedDate;
+			_guestId = thisGuestID;
+			DateTime monthSource = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(688, 707);
+			_currentMonth = StayCheckerDialog.ႭႤ(ref monthSource, 130, 201);
+			DateTime yearSource = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(424, 475);
+			_currentYear = GroupBookingScreen.ႠႼ(ref yearSource, 334, 350);
+			_printRowIndex = 0;
+			_printPageNumber = 1;
+			_printPageIndex = 0;
+			// Guest-based reports fill the guest list first; the guest id is only used by version
+			// 15.
+			if (_version == 1 || _version == 14 || _version == 15 || _version == 25)
+			{
+				Ⴜ();
+				// If the guest id is not in the list, Find returns null, IndexOf gives -1 and
+				// SelectedIndex throws, so the catch falls back to the first guest.
+				if (_version == 15 && _guests.Count > 0 && _guestId != 0)
+				{
+					try
+					{
+						_filterComboBox.SelectedIndex = _guests.IndexOf(_guests.Find(guest => guest.GuestID == _guestId));
+					}
+					catch (Exception)
+					{
+						_filterComboBox.SelectedIndex = 0;
+					}
+				}
+				else if (_guests.Count > 0)
+				{
+					_filterComboBox.SelectedIndex = 0;
+					return;
+				}
+			}
+			else if (_version == 3)
+			{
+				Ⴄ();
+				DateTime selectedDay = SetupWizard.Ⴍ(ref preSelectedDate, 209, 155);
+				DateTime now = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(879, 796);
+				// If the chosen date matches the current one, the first entry is selected;
+				// otherwise the entry matching the date's text is looked up.
+				if (ReservationRow.Ⴜ(selectedDay, SetupWizard.Ⴍ(ref now, 728, 658), 76, 68))
+				{
+					_filterComboBox.SelectedIndex = 0;
+					return;
+				}
+				try
+				{
+					// A date missing from the list gives -1, which throws and falls back to the
+					// first entry.
+					_filterComboBox.SelectedIndex = _filterComboBox.Items.IndexOf(UnitTypeDialog.ႰႣ(ref preSelectedDate, 835, 831));
+				}
+				catch (Exception)
+				{
+					_filterComboBox.SelectedIndex = 0;
+				}
+			}
+			else if (_version == 12 || _version == 16 || _version == 17 || _version == 18 || _version == 19 | _version == 22 | _version == 23)
+			{
+				this.Ⴀ();
+				_filterComboBox.SelectedIndex = 0;
+				_periodLabel.Text = RateCodeRow.Ⴐ(828700760, 7);
+				_forwardButton.Visible = true;
+				_periodLabel.Visible = true;
+				// The back button stays hidden, so the period can only move forward from its
+				// starting point.
+				_backButton.Visible = false;
+				if (_version == 17)
+				{
+					_secondaryComboBox.Visible = true;
+					_secondaryLabel.Visible = true;
+					// Version 17 is the only report that has a second filter, and it is filled
+					// before its first entry is selected.
+					Ⴗ();
+					_secondaryComboBox.SelectedIndex = 0;
+					return;
+				}
+			}
+			else
+			{
+				if (_version == 10 || _version == 11 || _version == 20 || _version == 21 | _version == 24)
+				{
+					Ⴃ();
+					_filterComboBox.SelectedIndex = 0;
+					_backButton.Visible = false;
+					_forwardButton.Visible = true;
+					_periodLabel.Visible = true;
+					return;
+				}
+				if (_version == 26 || _version == 27)
+				{
+					ႭႥ();
+					_filterComboBox.SelectedIndex = 0;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Rebuilds the rows and columns for the current version and repaints the preview. Versions
+		/// with no case here keep empty lists.
+		/// </summary>
+		private void BuildReport()
+		{
+			// A new data context on each build keeps query results from being served out of an
+			// older context's cache.
+			_dataContext = new HMLinqSQLDataContext();
+			_reportCaption = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101069, 3);
+			_reportRows = new List<string[]>();
+			_reportColumns = new List<Ⴀ.Ⴓ>();
+			switch (_version)
+			{
+			case 0:
+				Ⴍ();
+				RefreshReportView();
+				break;
+			case 1:
+				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488416, 2));
+				ႭႭ();
+				RefreshReportView();
+				break;
+			case 3:
+				ShowFilter(RateCodeRow.Ⴐ(828702649, 5));
+				this.ႨႥ();
+				RefreshReportView();
+				break;
+			case 8:
+				Ⴓ();
+				RefreshReportView();
+				break;
+			case 10:
+				ShowFilter(ManageExtrasTasksDialog.ႣႳ(907526999, 8));
+				ႭႠ();
+				RefreshReportView();
+				break;
+			case 11:
+				ShowFilter(ManageExtrasTasksDialog.ႣႳ(907526999, 8));
+				ႳႤ();
+				RefreshReportView();
+				break;
+			case 12:
+				ShowFilter(RateCodeRow.Ⴐ(828702654, 2));
+				ႳႭ();
+				RefreshReportView();
+				break;
+			case 13:
+				_filterLabel.Visible = false;
+				_filterComboBox.Visible = false;
+				Ⴐ();
+				RefreshReportView();
+				break;
+			case 14:
+				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488420, 6));
+				ႭႳ();
+				RefreshReportView();
+				break;
+			case 15:
+				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488423, 5));
+				ႭႰ();
+				RefreshReportView();
+				break;
+			case 16:
+				ShowFilter(RateCodeRow.Ⴐ(828702655, 3));
+				ႳႰ();
+				RefreshReportView();
+				break;
+			case 17:
+				ShowFilter(RateCodeRow.Ⴐ(828702648, 4));
+				_secondaryLabel.Text = ManageExtrasTasksDialog.ႣႳ(907526984, 7);
+				_secondaryLabel.Visible = true;
+				_secondaryComboBox.Visible = true;
+				ႳႣ();
+				RefreshReportView();
+				break;
+			case 18:
+				ShowFilter(RateCodeRow.Ⴐ(828702650, 6));
+				ႳႳ();
+				RefreshReportView();
+				break;
+			case 19:
+				ShowFilter(RateCodeRow.Ⴐ(828702644, 8));
+				ႳႨ();
+				RefreshReportView();
+				break;
+			case 20:
+				ShowFilter(ManageExtrasTasksDialog.ႣႳ(907527003, 4));
+				ႳႠ();
+				RefreshReportView();
+				break;
+			case 21:
+				ShowFilter(ManageExtrasTasksDialog.ႣႳ(907527006, 1));
+				ႳႷ();
+				RefreshReportView();
+				break;
+			case 22:
+				ShowFilter(RateCodeRow.Ⴐ(828702653, 1));
+				ႭႷ();
+				RefreshReportView();
+				break;
+			case 23:
+				ShowFilter(RateCodeRow.Ⴐ(828702649, 5));
+				ႭႼ();
+				RefreshReportView();
+				break;
+			case 24:
+				ShowFilter(ManageExtrasTasksDialog.ႣႳ(907527004, 3));
+				ႳႥ();
+				RefreshReportView();
+				break;
+			case 25:
+				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488417, 3));
+				ႭႣ();
+				RefreshReportView();
+				break;
+			case 26:
+				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324909001, 6));
+				ႭႨ();
+				RefreshReportView();
+				break;
+			case 27:
+				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324909000, 7));
+				ႭႤ();
+				RefreshReportView();
+				break;
+			case 28:
+				Ⴈ();
+				RefreshReportView();
+				break;
+			}
+			// The scroll bar is shown only when the first visible row is past the last row index.
+			_reportScrollBar.Visible = _firstVisibleRow > _lastRow;
+		}
+
+		private void ShowFilter(string caption)
+		{
+			_filterLabel.Text = caption;
+			_filterLabel.Visible = true;
+			_filterComboBox.Visible = true;
+		}
+
+		private void RefreshReportView()
+		{
+			_reportPictureBox.Invalidate();
+			_headerPictureBox.Invalidate();
+			// Processes pending messages so the invalidated picture boxes repaint before the
+			// caller continues.
+			Application.DoEvents();
+		}
+
+		/// <summary>
+		/// Fills the report data again for the version being printed, then draws one page. Versions
+		/// 2 and 4 can be printed but have no case in BuildReport.
+		/// </summary>
+		private void PrintReportPage(PrintPageEventArgs e)
+		{
+			_reportCaption = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8);
+			_printCaption = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101069, 3);
+			// The lists are cleared on every page, so each page rebuilds the whole report before
+			// drawing its part.
+			_reportRows = new List<string[]>();
+			_reportColumns = new List<Ⴀ.Ⴓ>();
+			switch (_version)
+			{
+			case 0:
+				Ⴍ();
+				break;
+			case 1:
+				ႭႭ();
+				break;
+			case 2:
+				ႳႼ();
+				break;
+			case 3:
+				this.ႨႥ();
+				break;
+			case 4:
+				this.ႨႭ();
+				break;
+			case 8:
+				Ⴓ();
+				break;
+			case 10:
+				ႭႠ();
+				break;
+			case 11:
+				ႳႤ();
+				break;
+			case 12:
+				ႳႭ();
+				break;
+			case 13:
+				Ⴐ();
+				break;
+			case 14:
+				ႭႳ();
+				break;
+			case 15:
+				ႭႰ();
+				break;
+			case 16:
+				ႳႰ();
+				break;
+			case 17:
+				ႳႣ();
+				break;
+			default:
+				// Versions with no print case return before drawing, so no page output is made for
+				// them.
+				return;
+			}
+			Ⴈ(e);
+		}
+	}
+}

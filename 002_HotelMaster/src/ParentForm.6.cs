@@ -1,0 +1,360 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Data.SqlClient;
+
+using HotelMaster.HMDBDataSetTableAdapters;
+
+namespace HotelMaster
+{
+    public partial class ParentForm : Form
+    {
+        #region Externs
+        [DllImport("user32.dll")]
+        static extern int ShowScrollBar(IntPtr hWnd, int wBar, int value);
+        #endregion Externs
+
+
+        #region Event Handlers
+
+        #region Private Methods (11)
+
+        /// <summary>
+        /// Each dialog is shown modeless over the parent with menus disabled. If creating or
+        /// showing it throws, the catch turns the menus back on so the window is not left locked.
+        /// </summary>
+        private void mnuHotelInfo_Click(object sender, EventArgs e) {
+            if (StaticMethods.CheckDatabaseConnection())  {
+                try {
+                    aad = new CompanyInfoDialog(this, CloseForm, false);
+                    WebBookingAPIsTableAdapter.ScaleChildControl(aad, new SizeF(ChildScaleFactor, ChildScaleFactor), 519, 614);
+                    Point xOrigin = PaymentsTableAdapter.MenuHeight(this, 83, 18);
+                    Point yOrigin = PaymentsTableAdapter.MenuHeight(this, 190, 255);
+                    // The dialog is placed relative to the child form origin, offset by 40 pixels
+                    // on each axis.
+                    aad.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 853, 770) + ChildFormXCoord + 40, ChargeAccountRow.Min(ref yOrigin, 924, 907) + ChildFormYCoord + 40);
+                    
+                    aad.Show(Globals.AppParentForm);
+                    DisableMenus();
+                    aac.Enabled = false;
+                }
+                catch (Exception){
+                    aac.Enabled = true;
+                    EnableMenus();
+                }
+            }
+        }
+
+        private void HMData_Backup(object sender, EventArgs e) {
+            // Check that DB can be contacted
+            if (StaticMethods.CheckDatabaseConnection() == false) {
+                return;
+            }
+
+            // The backup runs only if the user confirms and then picks a file with OK. Cancelling
+            // either dialog leaves the database untouched.
+            if (UnitTypesTableAdapter.MessageOKCancel(StaticMethods.GetText(1276597831, 5), RateCodeRow.GetText(828701367, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 538, 627) == DialogResult.Yes) {
+                zd = new System.Windows.Forms.SaveFileDialog();
+                ExistingGuestSelectDialog.SetSaveDialogOption(zd, false, 935, 917);
+                UnitFeaturesTableAdapter.SetSaveDialogProperties(zd, Globals.TemplateFolderPath, 390, 386);
+                RateCardDialog.SetSaveDialogInitialDirectory(zd, WebBookingAPIsTableAdapter.Backups1(599097516, 0), 959, 910);
+                PaymentsTableAdapter.SetSaveDialogDefExt(zd, GenderTableAdapter.GetText(547913368, 4), 113, 10);
+                DialogResult dlgResult = zd.ShowDialog();
+                if (dlgResult == DialogResult.OK) {
+                    BackupDatabase(zd.FileName);
+                }
+            }
+        }
+
+        public void exitToolStripMenuItem_Click(object sender, EventArgs e) {
+            // Application.Exit raises FormClosing on open forms, so the exit confirmation and
+            // backup in ParentForm_FormClosing also apply to this path.
+            WalkupUnitRow.PrepareForExit(468, 398);
+            // Exit the application
+            Application.Exit();                                                            
+        } 
+
+        private void ParentForm_FormClosing(object sender, FormClosingEventArgs e) {
+            // Answering No cancels the close, so none of the cleanup or backup below runs.
+            if (UnitTypesTableAdapter.MessageOKCancel(UnitAllocationsTableAdapter.Max(1324912215, 2), WebBookingAPIsTableAdapter.Backups1(599097483, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 280, 369) == DialogResult.No) {
+                NetworkWizard.SetCancel(e, true, 59, 21);
+                return;
+            }
+            
+            //Backup updates database
+            try {
+                // Network clients skip the cleanup and backup. Only a machine that is not a
+                // network client does them.
+                if (!Globals.NetworkClient)  {
+                    if (StaticMethods.CheckDatabaseConnection(true))  {
+                        // Remove all temp allocation altered room option records to prevent temporary locks in db being set up
+                        StaticMethods.DeleteAnyTempAllocationROs(tempAllocationHeldList, abc);
+
+                        // Backup performance data
+                        if (Globals.MaintainPerf) {
+                            SaveWorkingDays();
+                        }
+
+                        // Do database backup
+                        if (Globals.AutoBackup) {
+                            AutoBackupDatabase();
+                        }
+
+                        // Lets pending window messages be processed before the form finishes
+                        // closing.
+                        Application.DoEvents();
+                    }
+                }
+            }
+            catch (Exception) {
+            }
+        } 
+
+        private void mnuLoadExistingData_Click(object sender, EventArgs e){
+            // Check that DB can be contacted
+            if (StaticMethods.CheckDatabaseConnection() == false) {
+                return;
+            }
+
+            // Global data is reloaded only if the switch to the new database succeeds. The current
+            // user is signed out only if that reload succeeds.
+            DialogResult fch = UnitTypesTableAdapter.MessageOKCancel(UnitAllocationsTableAdapter.Max(1324912281, 5), WebBookingAPIsTableAdapter.Backups1(599097502, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 956, 981);
+            if (fch == DialogResult.Yes) {
+                if (NewDatabase() == true) {
+                    if (LoadGlobalData()) {
+                        // Signout current user
+                        SignOut();
+                        Globals.LoggedInUser = null;
+                        SetupSignOnMenu();
+                    }
+                }
+            }
+        }  
+
+        private void ParentForm_Load(object sender, EventArgs e) {
+            // The form state is set here and set again once the licence check has passed, so the
+            // check runs before the form reaches its normal state.
+            UnitAllocationWalkupDialog.SetFormState(this, false, 1002, 984);
+
+            // Check the licence before anything else
+            string licenceFilePath = FeatureRow.Concat(AccomFolioChargeItemsTableAdapter.Substring(ReservationCalendar.GetApplicationPath(419, 470), 0, ManageExtrasTasksDialog.LastIndexOf(ReservationCalendar.GetApplicationPath(58, 79), WebBookingAPIsTableAdapter.Backups1(599100884, 4), 176, 204), 248, 154), StaticMethods.GetText(1276594386, 2), 1004, 1007);
+            int licenceResult = com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.CallInstantPLUS(0, UnitAllocationDialog.GetText(339818247, 8), licenceFilePath);
+            // Any result other than this value disposes the form and ends the process, so no
+            // settings, database or global data are touched without a passing licence check.
+            if (licenceResult != 54261) {
+                base.Dispose();
+                ChargeAccountSearchPopUp.ExitProcess(0, 713, 653);
+            }
+
+            UnitAllocationWalkupDialog.SetFormState(this, true, 73, 123);
+
+            // Give the MDI client area the form's appearance
+            foreach (Control control in ChargeAccountRow.GetControls(this, 241, 195)) {
+                if (control is MdiClient) {
+                    GraphForm.SetBackColor(control, AllocationBlock.GetBackColor(this, 924, 939), 872, 820);
+                    FinancialReportsScreen.SetBackgroundImage(control, StaticWebCommMethods.GetBackgroundImage(this, 492, 438), 716, 743);
+                    mdiClient = control as MdiClient;
+                }
+            }
+
+            Globals.AppParentForm = this;
+            Globals.BookingCalendarMonthViewIndex = 0;
+            Globals.BCSortTypeIndex = 0;
+            Globals.TemplateFolderPath = WebBookingAPIsTableAdapter.Backups1(599101065, 7);
+            Globals.UserFolderPath = WebBookingAPIsTableAdapter.Backups1(599101069, 3);
+            Globals.NetworkClient = false;
+            // This overrides the template folder path set a few lines above with one derived from
+            // the folder of the running assembly.
+            Globals.TemplateFolderPath = ManagePaymentTypesDialog.GetTemplateFolder(HousekeepingListScreen.GetDirectoryName(ExtraItemRecordsTableAdapter.GetAssemblyLocation(DaySectionsTableAdapter.GetExecutingAssembly(185, 134), 567, 628), 540, 617), 958, 910);
+
+            // Load the saved settings
+            try {
+                // If the saved settings cannot be read, the defaults set above stay in place,
+                // including NetworkClient being false.
+                Globals.NetworkClient = Properties.Settings.Default.NetworkClient;
+                Globals.UserFolderPath = Properties.Settings.Default.UserFolderPath;
+            }
+            catch (Exception) {
+            }
+
+            SetupChildFormScaling();
+            OpenMainForm();
+            // This flag stays true while the network setup is checked and is passed to the network
+            // wizard, so a wizard opened during this phase gets true.
+            abe = true;
+            // Menus stay disabled through the network check. If that check fails, loading stops
+            // here and the menus stay disabled.
+            DisableMenus();
+            TitlesTableAdapter.SetControlVisible(aac, false, 759, 746);
+
+            if (!CheckNetworkSetup()) {
+                return;
+            }
+
+            TasksTableAdapter.RefreshForm(this, 241, 245);
+            abe = false;
+            // Any upgrade runs before global data is loaded, so the data is read from the upgraded
+            // database.
+            if (DatabaseUpgradeRequired()) {
+                UpgradeDatabase();
+            }
+
+            // Load any global stuff
+            if (!LoadGlobalData()) {
+                return;
+            }
+
+            SetupSignOnMenu();
+            StaticMethods.UpdateTodayHKDuringStayReqd(abc);
+            Application.DoEvents();
+
+            // A missing hotel name, or one equal to this configured value, is treated as a first
+            // run. The user is offered the setup wizard, and the menus stay disabled while it is
+            // open.
+            if (Globals.HotelName == null || Globals.HotelName == WebBookingAPIsTableAdapter.Backups1(599101070, 0)) {
+                DisableMenus();
+                aac.Enabled = false;
+                DialogResult setupResult = MessageBox.Show(SpecialDietsTableAdapter.GetText(969484960, 4), GenderTableAdapter.GetText(547913413, 8), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (setupResult == DialogResult.Yes) {
+                    SetupfirstRoom(this, new EventArgs());
+                }
+                else {
+                    aac.Enabled = true;
+                    EnableMenus();
+                }
+            }
+            else {
+                aac.Enabled = true;
+                EnableMenus();
+            }
+
+            if (Globals.WebBookEnabled) {
+                // The thread exception handler is added only when web booking is enabled, and
+                // syncing starts only when auto sync is also on.
+                Application.ThreadException += new ThreadExceptionEventHandler(Application_ThreadException);
+                if (Globals.WebBookAutoSync) {
+                    TriggerWebBookTimer();
+                    WebSync();
+                }
+            }
+        }
+
+        private void mnuLoadBackup_Click(object sender, EventArgs e) {
+            // Check that DB can be contacted
+            if (StaticMethods.CheckDatabaseConnection() == false) {
+                return;
+            }
+
+            // After a restore, global data is reloaded from the restored database. The current
+            // user is signed out only when the reload succeeds.
+            DialogResult okCancel = UnitTypesTableAdapter.MessageOKCancel(AccountTypesTableAdapter.GetText(372482621, 5), WebBookingAPIsTableAdapter.Backups1(599098248, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 901, 1004);
+            if (okCancel == DialogResult.Yes) {
+                RestoreBackup();
+                // Load any global stuff
+                if (LoadGlobalData()) {
+                    // Signout current user
+                    SignOut();
+                    Globals.LoggedInUser = null;
+                    SetupSignOnMenu();
+                }
+            }
+        }
+
+        private void mnuGuestImport_Click(object sender, EventArgs e) {
+            // Check that DB can be contacted
+            if (StaticMethods.CheckDatabaseConnection() == false) {
+                return;
+            }
+
+            try {
+                aav = new GuestImportDialog(CloseForm);
+                WebBookingAPIsTableAdapter.ScaleChildControl(aav, new SizeF(ChildScaleFactor, ChildScaleFactor), 103, 6);
+                Point xOrigin = PaymentsTableAdapter.MenuHeight(this, 718, 655);
+                Point yOrigin = PaymentsTableAdapter.MenuHeight(this, 686, 751);
+                aav.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 223, 136) + ChildFormXCoord + 40, ChargeAccountRow.Min(ref yOrigin, 409, 398) + ChildFormYCoord + 40);
+                aav.Show(Globals.AppParentForm);
+                DisableMenus();
+                aac.Enabled = false;
+            }
+            catch (Exception){
+                aac.Enabled = true;
+                EnableMenus();
+            }
+        }
+
+        /// <summary>
+        /// Unlike the other dialogs, this one opens without a database connection check, so it can
+        /// still be reached when the database cannot be contacted.
+        /// </summary>
+        private void mnuNetworkSupport_Click(object sender, EventArgs e) {
+            try {
+                aat = new NetworkWizard(CloseForm, abe);
+                WebBookingAPIsTableAdapter.ScaleChildControl(aat, new SizeF(ChildScaleFactor, ChildScaleFactor), 509, 412);
+                Point xOrigin = PaymentsTableAdapter.MenuHeight(this, 941, 1004);
+                Point yOrigin = PaymentsTableAdapter.MenuHeight(this, 110, 47);
+                aat.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 590, 537) + ChildFormXCoord + 40, ChargeAccountRow.Min(ref yOrigin, 41, 62) + ChildFormYCoord + 40);
+                aat.Show(Globals.AppParentForm);
+
+                aac.Enabled = false;
+                DisableMenus();
+            }
+            catch (Exception) {
+                aac.Enabled = true;
+                EnableMenus();
+            }
+        }
+
+        private void mnuOutputFolderSetup_Click(object sender, EventArgs e){
+            // Check that DB can be contacted
+            if (StaticMethods.CheckDatabaseConnection() == false) {
+                return;
+            }
+
+            try {
+                aau = new OutputFolderSetupDialog(this, CloseForm, false);
+                WebBookingAPIsTableAdapter.ScaleChildControl(aau, new SizeF(ChildScaleFactor, ChildScaleFactor), 851, 818);
+
+                Point xOrigin = PaymentsTableAdapter.MenuHeight(this, 610, 547);
+                Point yOrigin = PaymentsTableAdapter.MenuHeight(this, 190, 255);
+                aau.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 407, 448) + ChildFormXCoord + 40, ChargeAccountRow.Min(ref yOrigin, 493, 506) + ChildFormYCoord + 40);
+                aau.Show(Globals.AppParentForm);
+                DisableMenus();
+                aac.Enabled = false;
+            }
+            catch (Exception){
+                aac.Enabled = true;
+                EnableMenus();
+            }
+        }
+
+        /// <summary>
+        /// This is also called from ParentForm_Load on a first run, with menus already disabled. A
+        /// failed database check returns with them still disabled.
+        /// </summary>
+        private void SetupfirstRoom(object sender, EventArgs e) {
+            // Check that DB can be contacted
+            if (StaticMethods.CheckDatabaseConnection() == false) {
+                return;
+            }
+
+            try {
+                aax = new SetupWizard(this, CloseForm);
+                WebBookingAPIsTableAdapter.ScaleChildControl(aax, new SizeF(ChildScaleFactor, ChildScaleFactor), 209, 176);
+                Point xOrigin = PaymentsTableAdapter.MenuHeight(this, 392, 457);
+                Point yOrigin = PaymentsTableAdapter.MenuHeight(this, 271, 334);
+                aax.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 455, 400) + ChildFormXCoord + 40, ChargeAccountRow.Min(ref yOrigin, 708, 723) + ChildFormYCoord + 40);
+                aax.Show(Globals.AppParentForm);
+                DisableMenus();
+                aac.Enabled = false;
+            }
+            catch (Exception){
+                aac.Enabled = true;
+                EnableMenus();
+            }
+        }
+        #endregion Private Methods
+        #endregion Event Handlers
+    }
+}

@@ -1,0 +1,231 @@
+using System;
+
+namespace HotelMaster
+{
+    public partial class ReservationCalendar : System.Windows.Forms.Form
+    {
+        private void BuildMonthBlocks()
+        {
+            this.mm = new System.Collections.Generic.List<AllocationBlock>();
+            foreach (Unit unit in this.md)
+            {
+                foreach (UnitAllocation allocation in this.mi)
+                {
+                    if (allocation.UnitID != unit.ID)
+                    {
+                        continue;
+                    }
+                    int blockEnd;
+                    int blockStart;
+                    int blockHeight;
+                    int blockGrid;
+                    blockEnd = 0;
+                    blockHeight = 14;
+                    blockStart = 0;
+                    blockGrid = 0;
+                    DateTime endDate = allocation.EndDate;
+                    DateTime startDate = allocation.StartDate;
+                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴜ(SetupWizard.Ⴍ(ref endDate, 146, 216), SetupWizard.Ⴍ(ref startDate, 728, 658), 692, 710);
+                    if (ReservationPopUp.ႣႤ(SetupWizard.Ⴍ(ref startDate, 542, 596), this.mb, 533, 604))
+                    {
+                        blockStart = ((int)((this.ng * 135)));
+                    }
+                    else
+                    {
+                        blockStart = ((int)((this.ng * (148 + ((WalkupUnitRow.Ⴗ(ref startDate, 786, 806) - 1) * 24)))));
+                    }
+
+                    if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref endDate, 636, 566), this.mc, 246, 235))
+                    {
+                        blockEnd = ((int)((this.ng * (134 + (this.ma * 24)))));
+                    }
+                    else
+                    {
+                        blockEnd = ((int)((this.ng * (147 + ((WalkupUnitRow.Ⴗ(ref endDate, 606, 618) - 1) * 24)))));
+                    }
+
+                    string customerName;
+                    customerName = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101065, 7);
+                    try
+                    {
+                        customerName = allocation.Reservation.Guest.LastName;
+                    }
+                    catch (Exception)
+                    {
+                    }
+
+                    AllocationBlock allocationBlock = new AllocationBlock(allocation, null, SetupWizard.Ⴍ(ref startDate, 115, 57), SetupWizard.Ⴍ(ref endDate, 344, 274), blockStart, blockEnd, blockGrid, blockHeight, unit, customerName);
+                    this.mm.Add(allocationBlock);
+                }
+
+                int inactiveStart;
+                int inactiveEnd;
+                int inactiveStartGrid;
+                int height;
+                height = 14;
+                inactiveEnd = 0;
+                inactiveStart = 0;
+                inactiveStartGrid = 0;
+                foreach (UnitInactivePeriod period in this.mj)
+                {
+                    if (period.UnitID != unit.ID)
+                    {
+                        continue;
+                    }
+
+                    DateTime periodEnd = period.EndDate;
+                    DateTime periodStart = period.StartDate;
+                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴜ(SetupWizard.Ⴍ(ref periodEnd, 393, 451), SetupWizard.Ⴍ(ref periodStart, 956, 1014), 673, 723);
+                    if (ReservationPopUp.ႣႤ(SetupWizard.Ⴍ(ref periodStart, 621, 551), this.mb, 748, 677))
+                    {
+                        inactiveStart = ((int)((this.ng * 135)));
+                    }
+                    else
+                    {
+                        inactiveStart = ((int)((this.ng * (148 + ((WalkupUnitRow.Ⴗ(ref periodStart, 87, 99) - 1) * 24)))));
+                    }
+
+                    if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref periodEnd, 729, 659), this.mc, 913, 908))
+                    {
+                        inactiveEnd = ((int)((this.ng * (134 + (this.ma * 24)))));
+                    }
+                    else
+                    {
+                        inactiveEnd = ((int)((this.ng * (147 + ((WalkupUnitRow.Ⴗ(ref periodEnd, 943, 923) - 1) * 24)))));
+                    }
+
+                    AllocationBlock unitInactiveBlock = new AllocationBlock(null, period, period.StartDate, period.EndDate, inactiveStart, inactiveEnd, inactiveStartGrid, height, unit, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101066, 4));
+                    this.mm.Add(unitInactiveBlock);
+                }
+            }
+        }
+
+        private void BuildWeekBlocks()
+        {
+            this.mn = new System.Collections.Generic.List<AllocationBlock>();
+            foreach (Unit unit in this.md)
+            {
+                foreach (UnitAllocation allocation in this.mk)
+                {
+                    if (allocation.UnitID != unit.ID)
+                    {
+                        continue;
+                    }
+
+                    int blockEnd;
+                    int blockStart;
+                    int blockHeight;
+                    int blockGrid;
+
+                    blockEnd = 0;
+                    blockHeight = 14;
+                    blockStart = 0;
+                    blockGrid = 0;
+                    DateTime endDate = allocation.EndDate;
+                    DateTime startDate = allocation.StartDate;
+                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴜ(SetupWizard.Ⴍ(ref endDate, 252, 182), SetupWizard.Ⴍ(ref startDate, 355, 297), 155, 233);
+                    DateTime firstDay = this.mh[0];
+                    if (ReservationPopUp.ႣႤ(SetupWizard.Ⴍ(ref startDate, 603, 529), SetupWizard.Ⴍ(ref firstDay, 999, 941), 838, 783))
+                    {
+                        blockStart = ((int)((this.ng * 135)));
+                    }
+                    else
+                    {
+                        for (int day = 0; day < 7; day++)
+                        {
+                            if (ReservationRow.Ⴜ(this.mh[day], SetupWizard.Ⴍ(ref startDate, 468, 414), 565, 573))
+                            {
+                                blockStart = (int)(this.ng * (186 + (day * 100)));
+                            }
+                        }
+
+                    }
+
+                    DateTime checkOutDate = allocation.Reservation.CheckOutDate;
+                    if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref checkOutDate, 141, 199), this.mh[6], 705, 732))
+                    {
+                        blockEnd = ((int)((this.ng * 834)));
+                    }
+                    else
+                    {
+                        for (int day = 0; day < 7; day++)
+                        {
+                            if (ReservationRow.Ⴜ(this.mh[day], SetupWizard.Ⴍ(ref endDate, 301, 359), 576, 584))
+                            {
+                                blockEnd = (int)(this.ng * (185 + (day * 100)));
+                            }
+                        }
+                    }
+
+                    string customerName;
+                    customerName = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101066, 4);
+                    try
+                    {
+                        customerName = allocation.Reservation.Guest.LastName;
+                    }
+                    catch (Exception)
+                    {
+                    }
+
+                    AllocationBlock alloc = new AllocationBlock(allocation, null, SetupWizard.Ⴍ(ref startDate, 570, 624), SetupWizard.Ⴍ(ref endDate, 685, 743), blockStart, blockEnd, blockGrid, blockHeight, unit, customerName);
+                    this.mn.Add(alloc);
+                }
+
+                int inactiveEnd;
+                int inactiveStart;
+                int inactiveStartGrid;
+                int height;
+                height = 14;
+                inactiveEnd = 0;
+                inactiveStart = 0;
+                inactiveStartGrid = 0;
+                foreach (UnitInactivePeriod period in this.ml)
+                {
+                    if (period.UnitID != unit.ID)
+                    {
+                        continue;
+                    }
+
+                    inactiveStart = 0;
+                    inactiveEnd = 0;
+                    DateTime periodEnd = period.EndDate;
+                    DateTime periodStart = period.StartDate;
+                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴜ(SetupWizard.Ⴍ(ref periodEnd, 582, 524), SetupWizard.Ⴍ(ref periodStart, 495, 421), 653, 767);
+                    DateTime firstDay = this.mh[0];
+                    if (ReservationPopUp.ႣႤ(SetupWizard.Ⴍ(ref periodStart, 14, 68), SetupWizard.Ⴍ(ref firstDay, 23, 93), 22, 95))
+                    {
+                        inactiveStart = ((int)((this.ng * 135)));
+                    }
+                    else
+                    {
+                        for (int index = 0; index < 7; index++)
+                        {
+                            if (ReservationRow.Ⴜ(this.mh[index], SetupWizard.Ⴍ(ref periodStart, 129, 203), 805, 813))
+                            {
+                                inactiveStart = (int)(this.ng * (186 + (index * 100)));
+                            }
+                        }
+                    }
+
+                    if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref periodEnd, 409, 467), this.mh[6], 321, 348))
+                    {
+                        inactiveEnd = ((int)((this.ng * 834)));
+                    }
+                    else
+                    {
+                        for (int index = 0; index < 7; index++)
+                        {
+                            if ((this.mh[index] == period.EndDate.Date))
+                            {
+                                inactiveEnd = (int)(this.ng * (185 + (index * 100)));
+                            }
+                        }
+                    }
+
+                    AllocationBlock unitInactiveBlock = new AllocationBlock(null, period, period.StartDate, period.EndDate, inactiveStart, inactiveEnd, inactiveStartGrid, height, unit, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8));
+                    this.mn.Add(unitInactiveBlock);
+                }
+            }
+        }
+    }
+}

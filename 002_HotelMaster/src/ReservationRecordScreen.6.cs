@@ -1,0 +1,207 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Data.Linq;
+using System.Linq.Expressions;
+using System.Linq;
+using BrightIdeasSoftware;
+using System.Drawing.Printing;
+
+namespace HotelMaster
+{
+    public partial class ReservationRecordScreen : Form
+    {
+		private List<UnitAllocation> reservationUnitAllocations;
+
+		private void FillTempUnitAllocationList()
+		{
+			// Raised for the whole rebuild and cleared only after the list is filled, just before
+			// the first row is selected, so code that checks csw can skip work while rows are
+			// being reset.
+			csw = true;
+			dbe.Enabled = false;
+			dbf.Enabled = false;
+			dbr.Enabled = false;
+			dbs.Enabled = false;
+			dcc.Enabled = false;
+			dcg.Checked = false;
+			dcf.Checked = false;
+			dce.Checked = false;
+			ႳႳ();
+			crq = new List<UnitAllocationRow>();
+			cro = new List<ExtraItemRecord>();
+			dbt.SetObjects(cro);
+
+			for (int i = 0; i < reservationUnitAllocations.Count; i++)
+			{
+				UnitAllocationRow row = new UnitAllocationRow();
+				row.Temp = false;
+				row.ID = reservationUnitAllocations[i].ID;
+				if (csj != 0 && reservationUnitAllocations[i].UnitID == csj)
+					row.Main = HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372489420, 5);
+				else
+					row.Main = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8);
+
+				Unit unit = new Unit();
+				try
+				{
+					// Single throws when no unit or more than one matches this UnitID; the catch
+					// leaves the row without name, zone, type or unit, and the rest of the row is
+					// still filled.
+					unit = cre.Units.Single(u => u.ID == reservationUnitAllocations[i].UnitID);
+					row.thisUnit = unit;
+					row.Name = unit.Name;
+					row.Zone = unit.Zone.Name;
+					row.Type = unit.UnitType.TypeName;
+				}
+				catch (Exception)
+				{
+				}
+
+				// These are outside the try: a missing rate card or rate code, or a null Adults or
+				// Children, throws out of the method with csw still true.
+				row.RateCode = reservationUnitAllocations[i].RateCard.RateCode.Code;
+				row.Adults = reservationUnitAllocations[i].Adults.Value;
+				row.Children = reservationUnitAllocations[i].Children.Value;
+				row.StartDate = reservationUnitAllocations[i].StartDate;
+				row.EndDate = reservationUnitAllocations[i].EndDate;
+				crq.Add(row);
+			}
+
+			dbj.SetObjects(crq);
+			// dbi is only ever switched on here; dbe and dbr stay off when there are no
+			// allocations.
+			if (reservationUnitAllocations.Count > 0)
+			{
+				dbi.Enabled = true;
+				dbe.Enabled = true;
+				dbr.Enabled = true;
+			}
+			csw = false;
+			// Set after csw is cleared, so handlers that test csw run for this selection.
+			dbj.SelectedIndex = 0;
+		}
+
+		private void FillUnitAllocationList()
+		{
+			ႳႤ();
+			StaticMethods.FillReservationFolioChargesList(cre, cqz);
+			crp = new List<UnitAllocationRow>();
+
+			for (int i = 0; i < reservationUnitAllocations.Count; i++)
+			{
+				UnitAllocationRow row = new UnitAllocationRow();
+				row.Temp = false;
+				row.ID = reservationUnitAllocations[i].ID;
+				if (csj != 0 && reservationUnitAllocations[i].UnitID == csj)
+					row.Main = HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372489423, 6);
+				else
+					row.Main = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101065, 7);
+
+				Unit unit = new Unit();
+				try
+				{
+					unit = cre.Units.Single(u => u.ID == reservationUnitAllocations[i].UnitID);
+					row.thisUnit = unit;
+					row.Name = unit.Name;
+					row.Zone = unit.Zone.Name;
+					row.Type = unit.UnitType.TypeName;
+				}
+				catch (Exception)
+				{
+				}
+
+				row.RateCode = reservationUnitAllocations[i].RateCard.RateCode.Code;
+				row.Adults = reservationUnitAllocations[i].Adults.Value;
+				row.Children = reservationUnitAllocations[i].Children.Value;
+				row.StartDate = reservationUnitAllocations[i].StartDate;
+				row.EndDate = reservationUnitAllocations[i].EndDate;
+				crp.Add(row);
+			}
+
+			List<UnitAllocationRow> sortedRows = crp.OrderBy<UnitAllocationRow, string>(ႨႨ).ToList();
+			cwi.SetObjects(sortedRows);
+			// Set before the count check, so it runs even when no rows were loaded.
+			cwi.SelectedIndex = 0;
+			if (sortedRows.Count > 0)
+				cwc.Enabled = true;
+		}
+
+		private void ShowGuestDetails()
+		{
+			dci.Text = cqy.ID.ToString();
+			dcl.Text = cqy.LastName;
+			dck.Text = cqy.FirstName;
+			try
+			{
+				if (cqy.Title.HasValue)
+				{
+					string titleName = cre.Titles.Single(t => t.ID == (int)cqy.Title).TitleName;
+					dcm.Text = titleName;
+				}
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void ShowReservationDetails()
+		{
+			// Stays true for the whole load; an exception in any step below leaves it set.
+			crh = true;
+			Ⴄ();
+			cvz.Text = cqz.Status;
+			ShowGuestDetails();
+			ctv.Text = cqz.ID.ToString();
+			// CreationDate and ArrivalTime are read with .Value, so a reservation with either
+			// unset throws here.
+			dew.Text = cqz.CreationDate.Value.ToShortDateString();
+			dch.Text = cqz.ResNotes;
+			ddn.Value = cqz.ArrivalTime.Value;
+			csm = cqz.CheckInDate.Date;
+			csn = cqz.CheckOutDate.Date;
+			cvj.Text = csm.Date.DayOfWeek + RateCodeRow.Ⴐ(828697416, 1) + csm.Date.ToShortDateString();
+			cvi.Text = csn.Date.DayOfWeek + RateCodeRow.Ⴐ(828697418, 3) + csn.Date.ToShortDateString();
+			Ⴓ(csm, csn);
+			if (!crf)
+				Ⴗ();
+			crr = StaticMethods.FillReservationFolioChargesList(cre, cqz);
+			Ⴐ();
+			ႣႤ();
+			FillTempUnitAllocationList();
+			ႳႭ();
+			ႣႨ();
+			FillUnitAllocationList();
+			ႣႼ();
+			ႣႥ();
+
+			// The invoice number is assigned only once: cta is cleared after use, so later
+			// refreshes of the same screen keep the stored number.
+			if (cta)
+			{
+				cqz.InvoiceNumber = ctb;
+				cqz.InvoiceDate = DateTime.Now.Date;
+				cxq.Text = cqz.InvoiceNumber.ToString();
+				cxn.Text = cqz.InvoiceDate.Value.ToShortDateString();
+				dgd.Enabled = true;
+				cta = false;
+				ႤႨ();
+			}
+
+			// Same pattern as the invoice block, using ctc, ctd and today's date for the
+			// confirmation.
+			if (ctc)
+			{
+				cqz.ConfNumber = ctd;
+				cqz.ConfDate = DateTime.Today.Date;
+				ddq.Text = cqz.ConfNumber.ToString();
+				ddo.Text = cqz.ConfDate.Value.ToShortDateString();
+				dgh.Enabled = true;
+				ctc = false;
+				ႤႨ();
+			}
+
+			crh = false;
+		}
+    }
+}

@@ -1,0 +1,191 @@
+using System;
+using System.Data.SqlClient;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+
+
+namespace HotelMaster
+{
+    public partial class ReservationRecordScreen
+    {
+        /// <summary>
+        /// Refreshes every total, status and document field from the recalculated reservation;
+        /// payment and refund actions are enabled only when money is involved and the user has
+        /// rights.
+        /// </summary>
+        private void DisplayTotals()
+        {
+            try
+            {
+                // If recalculation throws, the previous csc is kept and the screen still shows the
+                // last values held in cqz.
+                csc = StaticMethods.RecalcResTotals(cre, cqz, crr, crj, crt, crw, csd, csc);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            }
+
+            cyd.SetObjects(csc);
+            // Value is read directly on these nullable totals, so any of them being null throws
+            // here, after the recalculation step.
+            cyc.Text = cqz.NetTotal.Value.ToString();
+            cyb.Text = cqz.SalesTax1Total.Value.ToString();
+            cya.Text = cqz.SalesTax2Total.Value.ToString();
+            cxz.Text = cqz.Salestax3Total.Value.ToString();
+            czk.Text = cqz.GrossDepositReqd.Value.ToString();
+            daz.Text = cqz.PayMethSurcharge.Value.ToString();
+            cxy.Text = cqz.GrossTotal.Value.ToString();
+            cxj.Text = cqz.AmountPaid.Value.ToString();
+            dez.Text = cqz.AssignedGrossTotal.Value.ToString();
+
+            // Refund-side actions stay disabled while nothing has been paid, whatever the user's
+            // rights.
+            if (cqz.AmountPaid > 0)
+            {
+                // With security off anyone may act; otherwise the user must be logged in and be an
+                // admin, or SecSetPayRef must be set.
+                if (!Globals.Security || (Globals.LoggedInUser != null && (Globals.LoggedInUser.AdminLevel || Globals.SecSetPayRef)))
+                {
+                    cxk.Enabled = true;
+                    cyt.Enabled = true;
+                }
+                else
+                {
+                    cxk.Enabled = false;
+                    cyt.Enabled = false;
+                }
+            }
+            else
+            {
+                cxk.Enabled = false;
+                cyt.Enabled = false;
+            }
+
+            cxf.Text = cqz.Balance.Value.ToString();
+            cys.Text = cqz.Balance.Value.ToString("");
+
+            // Payment-side actions are only offered while money is still owed; a zero or negative
+            // balance disables them.
+            if (cqz.Balance > 0)
+            {
+                if (!Globals.Security || (Globals.LoggedInUser != null && (Globals.LoggedInUser.AdminLevel || Globals.SecSetPayRef)))
+                {
+                    cyp.Enabled = true;
+                    cxa.Enabled = true;
+                }
+                else
+                {
+                    cyp.Enabled = false;
+                    cxa.Enabled = false;
+                }
+            }
+            else
+            {
+                cyp.Enabled = false;
+                cxa.Enabled = false;
+            }
+
+            if (cqz.Status == ReservationStatus.Confirmed.ToString())
+            {
+                // Only ever enabled here, never disabled, so a control enabled for a confirmed
+                // booking stays enabled after a later status change.
+                cxc.Enabled = true;
+            }
+
+            czm.Text = cqz.Status;
+            cvz.Text = cqz.Status;
+            cxi.Text = cqz.PaymentStatus;
+
+            // With a zero gross total the label keeps whatever text it had before.
+            if (cqz.GrossTotal > 0)
+            {
+                if (cqz.Balance == 0)
+                {
+                    // A zero balance is told apart by whether write-off plus assigned total makes
+                    // up the whole gross, e.g. 20 + 80 = 100.
+                    if (cqz.WriteOffAmount + cqz.AssignedGrossTotal == cqz.GrossTotal)
+                    {
+                        css = "";
+                    }
+                    else
+                    {
+                        css = "";
+                    }
+                }
+                else if (cqz.Balance < 0)
+                {
+                    css = "";
+                }
+                else
+                {
+                    css = "";
+                }
+                cxp.Text = "" + css;
+            }
+
+            cxw.Value = cqz.FullAccountDiscountPerc.Value;
+
+            if (cqz.WriteOffAmount.HasValue && cqz.WriteOffAmount > 0)
+            {
+                cwz.Value = cqz.WriteOffAmount.Value;
+                // Assumes a write-off date exists whenever an amount above zero is recorded.
+                cww.Value = cqz.WriteOffDate.Value.Date;
+                cwu.Visible = false;
+            }
+            else
+            {
+                cwu.Visible = true;
+                cwz.Value = 0m;
+            }
+
+            if (cqz.InvoiceNumber.HasValue)
+            {
+                dgd.Enabled = true;
+                cxq.Text = cqz.InvoiceNumber.ToString();
+            }
+            else
+            {
+                dgd.Enabled = false;
+            }
+
+            // Invoice and confirmation dates are only written when present, so older text is not
+            // cleared.
+            if (cqz.InvoiceDate.HasValue)
+            {
+                cxn.Text = cqz.InvoiceDate.Value.ToShortDateString();
+            }
+
+            if (cqz.ConfNumber.HasValue)
+            {
+                ddq.Text = cqz.ConfNumber.ToString();
+                dgh.Enabled = true;
+            }
+            else
+            {
+                dgh.Enabled = false;
+            }
+
+            if (cqz.ConfDate.HasValue)
+            {
+                ddo.Text = cqz.ConfDate.Value.ToShortDateString();
+            }
+        }
+
+        private void DisplayStayLength(DateTime startDate, DateTime endDate)
+        {
+            ddz.Text = StaticMethods.CalculateNumNights(startDate.Date, endDate.Date).ToString();
+
+            // FirstInteger and SecondInteger are shown in separate boxes for the week split, and
+            // likewise for months.
+            ReturnObject weeks = StaticMethods.CalculateNumFullWeeks(startDate.Date, endDate.Date);
+            dea.Text = weeks.FirstInteger.ToString();
+            ddx.Text = weeks.SecondInteger.ToString();
+
+            ReturnObject months = StaticMethods.CalculateNumFullMonths(startDate.Date, endDate.Date);
+            ded.Text = months.FirstInteger.ToString();
+            ddw.Text = months.SecondInteger.ToString();
+        }
+    }
+}

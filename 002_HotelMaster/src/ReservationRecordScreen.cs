@@ -1,0 +1,215 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.XPath;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Drawing.Printing;
+using Microsoft.VisualBasic.PowerPacks.Printing.Compatibility.VB6;
+using Excel = Microsoft.Office.Interop.Excel;
+namespace HotelMaster
+{
+    public partial class ReservationRecordScreen : Form
+    {
+        /// <summary>
+        /// Sets up a new reservation for selectedGuest; payment, discount, arrival and
+        /// charge-account defaults are applied before group settings, so a group booking overrides
+        /// them.
+        /// </summary>
+        public ReservationRecordScreen(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, Guest selectedGuest, List<ReturnObject> returnObjectList, bool walkup, int groupBookingID)
+        {
+            try
+            {
+                InitializeComponent();
+
+                if (Screen.PrimaryScreen.Bounds.Width > 1050)
+                {
+                    UFuncs.CenterFormToParentForm(this, 0, 0);
+
+                }
+                else
+                {
+                    UFuncs.CenterFormToParentForm(this, null);
+                }
+
+                // The same data context is used for the group booking and charge account lookups
+                // below.
+                cre = new HMLinqSQLDataContext();
+                this.cqx = parentForm;
+                this.cqw = masterFormCallBack;
+                this.csq = walkup;
+
+
+                // These handlers are attached to the shared application parent form, so they stay
+                // attached beyond this screen unless removed elsewhere.
+                Globals.AppParentForm.Activated += new EventHandler(this.AppParentForm_Activated);
+                Globals.AppParentForm.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.AppParentForm_FormClosing);
+                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler(returnToMainScreenToolStripMenuItem_Click);
+                setupAdditionalFunctionality();
+
+                setupAllMaskedTextBoxes();
+                crf = true;
+
+                this.cqy = selectedGuest;
+
+
+                getPaymentModes();
+
+                cqz = new Reservation();
+                cqz.PaymentStatus = PaymentStatus.Pending.ToString();
+
+                cqz.FullAccountDiscountPerc = 0;
+                cqz.FullAccountDiscTypePerc = true;
+                cqz.AssignDep = false;
+                cqz.AssignAccomm = false;
+                cqz.AssignFull = false;
+                cqz.AmountPaid = 0;
+                cqz.GrossDepositReqd = 0;
+                cqz.WriteOffAmount = 0;
+                cqz.AssignedGrossTotal = 0;
+
+                cqz.ItemsInSafe = false;
+                cqz.ItemsInSafeReturned = false;
+                cqz.KeepDeposit = false;
+
+                // The reservation and the arrival time control both start from the same standard
+                // arrival time.
+                cqz.ArrivalTime=Globals.StandardArrivalTime;
+
+                cqz.GroupBookingID = groupBookingID;
+
+                cqz.ChargeAcctID = 0;
+                cqz.GrossTotal = 0;
+
+
+                // Single throws when no row or more than one row matches; the catch keeps the
+                // defaults set above. If the group is found but its charge account is not, cti is
+                // still set while ChargeAcctID stays 0.
+                if (groupBookingID > 0)
+                {
+                    try
+                    {
+                        cti = cre.GroupBookings.Single(gb => gb.ID == groupBookingID);
+                        cqz.ChargeAcctID = cre.ChargeAccounts.Single(ca => ca.GroupID == cti.ID).ID;
+
+                    }
+                    catch (Exception)
+                    {
+                        
+                        
+                    }
+                    
+
+                }
+
+                this.ddn.Value = Globals.StandardArrivalTime;
+
+                // Group booking discount and charge settings take priority, and the guest's own
+                // discount is only used when no group booking was loaded.
+                if (cti != null)
+                {
+                    cqz.FullAccountDiscountPerc = cti.NewResFullDiscPerc;
+                    cqz.AssignDep = cti.NewResDepositToCharge;
+                    cqz.AssignAccomm = cti.NewResAccomToCharge;
+                    cqz.AssignFull = cti.NewResFullToCharge;
+
+                    applyGroupBookingDefaults();
+                }
+                else if (cqy.ApplyDiscounts.Value)
+                {
+                    cqz.FullAccountDiscountPerc = cqy.AllInclDiscount;
+
+                }
+
+
+
+
+                cri = new List<TemporaryUnitAllocation> ();
+
+
+
+                // When no dates are returned, the constructor stops here, leaving status,
+                // confirmation number and form setup unset.
+                if (returnReservationStartAndEndDates(returnObjectList) == false)
+                {
+                    return;
+                }
+
+                cqz.CheckInDate = csm;
+                cqz.CheckOutDate = csn;
+                this.displayDatesOnScreen(csm, csn);
+
+               
+
+
+                // A walk-in is marked checked in at once; any other booking starts as unconfirmed.
+                if (walkup)
+                {
+                    cqz.Status = ReservationStatus.CheckedIn.ToString();
+                }
+                else
+                {
+                    cqz.Status = ReservationStatus.Unconfirmed.ToString();
+                }
+
+                cvz.Text = cqz.Status;
+                           
+
+                // Walk-ins get a different standard zone setting and also an account type and
+                // flexibility value.
+                if (walkup)
+                {
+                    this.cvp.Text = Globals.StandardReservationsZone;
+                    this.cvq.Text = Globals.StandardReservationsAccountType;
+                    this.cvr.Text = ServantScreens.Variables.AccommFlexNotRelevant;
+                }
+                else
+                {
+                    this.cvp.Text = Globals.StandardReservationZone;
+                }
+
+                
+
+                this.ctr.Visible = false;
+                this.ctu.Visible = false;
+                
+                this.cvs.Enabled = false;
+
+                this.cvr.Visible = true;
+                this.cvq.Visible = true;
+
+                this.cvt.Visible = false;
+
+                this.dfy.Enabled = false;
+
+                this.generateConfirmationNumber();
+                this.setupFormForNewReservation();
+                
+                this.ctr.Focus();
+                this.dcj.Enabled = false;
+                
+                // Repeats the disabling done above when this screen is opened from the guest
+                // reservation list.
+                if (parentForm is GuestReservationListScreen)
+                {
+                    this.cvs.Enabled = false;
+                }
+
+                cws.TabStop = true;
+                czb.TabStop = true;
+
+            }
+            catch (Exception)
+            {
+
+                throw;
+            }
+
+
+        }
+
+
+
+
+    }
+}
