@@ -16,7 +16,7 @@ namespace HotelMaster {
                 catch (global::System.InvalidCastException e) {
                     // The message text comes from a lookup call. The original InvalidCastException
                     // is kept as the inner exception so the cause stays visible.
-                    throw new global::System.Data.StrongTypingException(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324928327, 3), e);
+                    throw new global::System.Data.StrongTypingException(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324928327, 3), e);
                 }
             }
             set {
@@ -33,7 +33,7 @@ namespace HotelMaster {
                     return ((bool)(this[this.Ⴄ.OccupiedColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
-                    throw new global::System.Data.StrongTypingException(global::HotelMaster.RateCodeRow.Ⴐ(828674482, 7), e);
+                    throw new global::System.Data.StrongTypingException(global::HotelMaster.RateCodeRow.DecodeString(828674482, 7), e);
                 }
             }
             set {
@@ -49,7 +49,7 @@ namespace HotelMaster {
                     return ((bool)(this[this.Ⴄ.HKReqdColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
-                    throw new global::System.Data.StrongTypingException(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372491244, 5), e);
+                    throw new global::System.Data.StrongTypingException(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372491244, 5), e);
                 }
             }
             set {
@@ -67,7 +67,7 @@ namespace HotelMaster {
                     return ((global::System.DateTime)(this[this.Ⴄ.LastHKColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
-                    throw new global::System.Data.StrongTypingException(global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969491205, 3), e);
+                    throw new global::System.Data.StrongTypingException(global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969491205, 3), e);
                 }
             }
             set {
@@ -80,12 +80,12 @@ namespace HotelMaster {
             // Returns null when the row has no matching parent in the relation, so callers must
             // null-check before using the type's fields.
             get {
-                return ((UnitTypesRow)(this.GetParentRow(this.Table.ParentRelations[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372491180, 1)])));
+                return ((UnitTypesRow)(this.GetParentRow(this.Table.ParentRelations[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372491180, 1)])));
             }
             set {
                 // Setting the parent copies the parent's key into this row's foreign-key column.
                 // The parent must belong to the same DataSet as this row.
-                this.SetParentRow(value, this.Table.ParentRelations[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372491176, 5)]);
+                this.SetParentRow(value, this.Table.ParentRelations[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372491176, 5)]);
             }
         }
         
@@ -93,10 +93,10 @@ namespace HotelMaster {
         public ZonesRow ZonesRow {
             // Returns null when no zone row matches this row's key.
             get {
-                return ((ZonesRow)(this.GetParentRow(this.Table.ParentRelations[global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547903365, 0)])));
+                return ((ZonesRow)(this.GetParentRow(this.Table.ParentRelations[global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547903365, 0)])));
             }
             set {
-                this.SetParentRow(value, this.Table.ParentRelations[global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547903360, 5)]);
+                this.SetParentRow(value, this.Table.ParentRelations[global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547903360, 5)]);
             }
         }
         
@@ -178,8 +178,8 @@ namespace HotelMaster {
             // If the relation is not registered on the table, the method returns an empty array
             // instead of throwing. Callers can therefore loop over the result without a null
             // check.
-            if ((this.Table.ChildRelations[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372492550, 4)]) != null) {
-                return ((HousekeepingRecordsRow[])(base.GetChildRows(this.Table.ChildRelations[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372492547, 1)])));
+            if ((this.Table.ChildRelations[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372492550, 4)]) != null) {
+                return ((HousekeepingRecordsRow[])(base.GetChildRows(this.Table.ChildRelations[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372492547, 1)])));
             }
             else {
                 // An empty array, never null, is the result when the relation is absent.
@@ -191,8 +191,8 @@ namespace HotelMaster {
         public TemporaryUnitAllocationRow[] GetTemporaryUnitAllocationRows() {
             // Same pattern as the other child lookups: a missing relation yields zero rows, not an
             // exception.
-            if ((this.Table.ChildRelations[global::HotelMaster.ManageExtrasTasksDialog.ႣႳ(907512114, 6)]) != null) {
-                return ((TemporaryUnitAllocationRow[])(base.GetChildRows(this.Table.ChildRelations[global::HotelMaster.ManageExtrasTasksDialog.ႣႳ(907512114, 6)])));
+            if ((this.Table.ChildRelations[global::HotelMaster.ManageExtrasTasksDialog.GetString(907512114, 6)]) != null) {
+                return ((TemporaryUnitAllocationRow[])(base.GetChildRows(this.Table.ChildRelations[global::HotelMaster.ManageExtrasTasksDialog.GetString(907512114, 6)])));
             }
             else {
                 return new TemporaryUnitAllocationRow[0];
@@ -203,8 +203,8 @@ namespace HotelMaster {
         public UnitAllocationsRow[] GetUnitAllocationsRows() {
             // Lists the allocations linked to this row through the relation. It returns an empty
             // array when the relation is missing or no child rows match.
-            if ((this.Table.ChildRelations[global::HotelMaster.RateCodeRow.Ⴐ(828674620, 5)]) != null) {
-                return ((UnitAllocationsRow[])(base.GetChildRows(this.Table.ChildRelations[global::HotelMaster.RateCodeRow.Ⴐ(828674616, 1)])));
+            if ((this.Table.ChildRelations[global::HotelMaster.RateCodeRow.DecodeString(828674620, 5)]) != null) {
+                return ((UnitAllocationsRow[])(base.GetChildRows(this.Table.ChildRelations[global::HotelMaster.RateCodeRow.DecodeString(828674616, 1)])));
             }
             else {
                 return new UnitAllocationsRow[0];
@@ -213,8 +213,8 @@ namespace HotelMaster {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public UnitFeaturesRow[] GetUnitFeaturesRows() {
-            if ((this.Table.ChildRelations[global::HotelMaster.RateCodeRow.Ⴐ(828674655, 2)]) != null) {
-                return ((UnitFeaturesRow[])(base.GetChildRows(this.Table.ChildRelations[global::HotelMaster.RateCodeRow.Ⴐ(828674649, 4)])));
+            if ((this.Table.ChildRelations[global::HotelMaster.RateCodeRow.DecodeString(828674655, 2)]) != null) {
+                return ((UnitFeaturesRow[])(base.GetChildRows(this.Table.ChildRelations[global::HotelMaster.RateCodeRow.DecodeString(828674649, 4)])));
             }
             else {
                 return new UnitFeaturesRow[0];
@@ -223,8 +223,8 @@ namespace HotelMaster {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public UnitInactivePeriodsRow[] GetUnitInactivePeriodsRows() {
-            if ((this.Table.ChildRelations[global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324928294, 3)]) != null) {
-                return ((UnitInactivePeriodsRow[])(base.GetChildRows(this.Table.ChildRelations[global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324928289, 4)])));
+            if ((this.Table.ChildRelations[global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324928294, 3)]) != null) {
+                return ((UnitInactivePeriodsRow[])(base.GetChildRows(this.Table.ChildRelations[global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324928289, 4)])));
             }
             else {
                 return new UnitInactivePeriodsRow[0];
@@ -278,7 +278,7 @@ namespace HotelMaster {
                     return ((string)(this[this.tableUnitTypes.DescriptionColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
-                    throw new global::System.Data.StrongTypingException(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324928399, 5), e);
+                    throw new global::System.Data.StrongTypingException(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324928399, 5), e);
                 }
             }
             set {
@@ -295,7 +295,7 @@ namespace HotelMaster {
                     return ((int)(this[this.tableUnitTypes.MinGuestChrgColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
-                    throw new global::System.Data.StrongTypingException(global::HotelMaster.RateCodeRow.Ⴐ(828674549, 6), e);
+                    throw new global::System.Data.StrongTypingException(global::HotelMaster.RateCodeRow.DecodeString(828674549, 6), e);
                 }
             }
             set {
@@ -311,7 +311,7 @@ namespace HotelMaster {
                     return ((int)(this[this.tableUnitTypes.SleepsColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
-                    throw new global::System.Data.StrongTypingException(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372491196, 4), e);
+                    throw new global::System.Data.StrongTypingException(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372491196, 4), e);
                 }
             }
             set {
@@ -326,7 +326,7 @@ namespace HotelMaster {
                     return ((bool)(this[this.tableUnitTypes.SingleOccAllowedColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
-                    throw new global::System.Data.StrongTypingException(global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969491448, 2), e);
+                    throw new global::System.Data.StrongTypingException(global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969491448, 2), e);
                 }
             }
             set {
@@ -341,7 +341,7 @@ namespace HotelMaster {
                     return ((bool)(this[this.tableUnitTypes.ChildTempBedAllowedColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
-                    throw new global::System.Data.StrongTypingException(global::HotelMaster.ManageExtrasTasksDialog.ႣႳ(907511971, 8), e);
+                    throw new global::System.Data.StrongTypingException(global::HotelMaster.ManageExtrasTasksDialog.GetString(907511971, 8), e);
                 }
             }
             set {
@@ -356,7 +356,7 @@ namespace HotelMaster {
                     return ((bool)(this[this.tableUnitTypes.ArchivedColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
-                    throw new global::System.Data.StrongTypingException(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324928463, 8), e);
+                    throw new global::System.Data.StrongTypingException(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324928463, 8), e);
                 }
             }
             set {
@@ -373,7 +373,7 @@ namespace HotelMaster {
                     return ((int)(this[this.tableUnitTypes.SortIndexColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
-                    throw new global::System.Data.StrongTypingException(global::HotelMaster.RateCodeRow.Ⴐ(828674353, 8), e);
+                    throw new global::System.Data.StrongTypingException(global::HotelMaster.RateCodeRow.DecodeString(828674353, 8), e);
                 }
             }
             set {
@@ -454,8 +454,8 @@ namespace HotelMaster {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public RateCardsRow[] GetRateCardsRows() {
             // Empty array, not null, when the relation is not defined on the table.
-            if ((this.Table.ChildRelations[global::HotelMaster.RateCodeRow.Ⴐ(828676957, 7)]) != null) {
-                return ((RateCardsRow[])(base.GetChildRows(this.Table.ChildRelations[global::HotelMaster.RateCodeRow.Ⴐ(828676957, 7)])));
+            if ((this.Table.ChildRelations[global::HotelMaster.RateCodeRow.DecodeString(828676957, 7)]) != null) {
+                return ((RateCardsRow[])(base.GetChildRows(this.Table.ChildRelations[global::HotelMaster.RateCodeRow.DecodeString(828676957, 7)])));
             }
             else {
                 return new RateCardsRow[0];
@@ -465,8 +465,8 @@ namespace HotelMaster {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public UnitsRow[] GetUnitsRows() {
             // Rooms of this type. When no relation is registered, the result is an empty array.
-            if ((this.Table.ChildRelations[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372491177, 4)]) != null) {
-                return ((UnitsRow[])(base.GetChildRows(this.Table.ChildRelations[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372491176, 5)])));
+            if ((this.Table.ChildRelations[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372491177, 4)]) != null) {
+                return ((UnitsRow[])(base.GetChildRows(this.Table.ChildRelations[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372491176, 5)])));
             }
             else {
                 return new UnitsRow[0];
@@ -541,7 +541,7 @@ namespace HotelMaster {
                     return ((int)(this[this.tableUnitTypeStandardFeatures.FeatureCountColumn]));
                 }
                 catch (global::System.InvalidCastException e) {
-                    throw new global::System.Data.StrongTypingException(global::HotelMaster.RateCodeRow.Ⴐ(828674424, 4), e);
+                    throw new global::System.Data.StrongTypingException(global::HotelMaster.RateCodeRow.DecodeString(828674424, 4), e);
                 }
             }
             set {
@@ -553,10 +553,10 @@ namespace HotelMaster {
         public FeaturesRow FeaturesRow {
             // Returns null when FeatureID matches no loaded feature row.
             get {
-                return ((FeaturesRow)(this.GetParentRow(this.Table.ParentRelations[global::HotelMaster.RateCodeRow.Ⴐ(828673453, 2)])));
+                return ((FeaturesRow)(this.GetParentRow(this.Table.ParentRelations[global::HotelMaster.RateCodeRow.DecodeString(828673453, 2)])));
             }
             set {
-                this.SetParentRow(value, this.Table.ParentRelations[global::HotelMaster.RateCodeRow.Ⴐ(828673447, 8)]);
+                this.SetParentRow(value, this.Table.ParentRelations[global::HotelMaster.RateCodeRow.DecodeString(828673447, 8)]);
             }
         }
         

@@ -382,7 +382,7 @@ namespace HotelMaster
                 }
                 else
                 {
-                    item.AccountType = UnitAllocationDialog.Decode(339816440, 4);
+                    item.AccountType = UnitAllocationDialog.DecodeString(339816440, 4);
                 }
                 // DateCreated is nullable and read through .Value; only the date part is kept for
                 // display.

@@ -41,7 +41,7 @@ public partial class AddEditTasksDialog : Form
                 azd = ayv.Find(selection.Ⴀ);
                 Ⴄ();
             }
-            azp.Text = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324910332, 8);
+            azp.Text = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910332, 8);
             azp.Enabled = true;
         }
         catch (Exception)
@@ -205,7 +205,7 @@ public partial class AddEditTasksDialog : Form
     {
         azp.Enabled = true;
         ႥႳ();
-        bad.Text = StaticMethods.ႷႠ(1276592371, 7);
+        bad.Text = StaticMethods.DecodeString(1276592371, 7);
         bak.Enabled = false;
         // Clearing azd stops the account type handler from writing tax rates until an entry is
         // chosen again.

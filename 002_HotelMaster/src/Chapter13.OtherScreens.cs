@@ -192,7 +192,7 @@ namespace HotelMaster
                 // further down still returns false, even though this step has already run.
                 StaticMethods.SetAppSetting(
                     config,
-                    ReservationPopUp.ႣႨ(96537361, 5),
+                    ReservationPopUp.DecryptString(96537361, 5),
                     this.outputFolderTextBox.Text);
 
                 RateCardsTableAdapter.Ⴜ(Properties.Settings.Default, 27, 47);
@@ -234,7 +234,7 @@ namespace HotelMaster
                 {
                     MessageBox.Show(
                         WebBookingAPIsTableAdapter.Ⴅ(599104691, 4),
-                        UnitAllocationDialog.Ⴍ(339819014, 0),
+                        UnitAllocationDialog.DecodeString(339819014, 0),
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Hand);
 
@@ -300,7 +300,7 @@ namespace HotelMaster
 
                 PaymentsTableAdapter.ႤႥ(
                     this.logoOpenFileDialog,
-                    UnitAllocationDialog.Ⴍ(339817078, 8),
+                    UnitAllocationDialog.DecodeString(339817078, 8),
                     594,
                     553);
 

@@ -85,7 +85,7 @@ namespace HotelMaster
                                 }
                             }
                             string messageText = MailMergeAndImport.CreateHTMLChargeAccountOverdueLetter(this.dvj);
-                            StaticMethods.SendEmail(contactEmail, HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488514, 7), messageText, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8));
+                            StaticMethods.SendEmail(contactEmail, HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488514, 7), messageText, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8));
                         }
                         // With neither print nor email chosen, the letter is still created without
                         // letterhead.
@@ -145,7 +145,7 @@ namespace HotelMaster
                             string messageText = MailMergeAndImport.CreateHTMLChargeAccountStatement(this.dvj);
                             // The statement path goes along as the email's fourth argument; it may
                             // come from the printed copy when no new copy was made.
-                            StaticMethods.SendEmail(contactEmail, UnitAllocationDialog.Ⴍ(339810819, 7), messageText, statementPath);
+                            StaticMethods.SendEmail(contactEmail, UnitAllocationDialog.DecodeString(339810819, 7), messageText, statementPath);
                         }
                         if (!returnObjects[0].Boolean && !returnObjects[1].Boolean)
                         {

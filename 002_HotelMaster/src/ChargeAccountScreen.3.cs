@@ -26,7 +26,7 @@ namespace HotelMaster
                 DateTime created = this.dvj.DateCreated.Value;
                 this.ႨႷ.Text = ReservationPopUp.ႣႥ(ref created, 459, 407);
                 this.ႨႰ.Text = this.dvj.Notes;
-                this.dwy.Text = this.dvj.AccountBalance.ToString(UnitAllocationsTableAdapter.Ⴈ(1324915367, 7));
+                this.dwy.Text = this.dvj.AccountBalance.ToString(UnitAllocationsTableAdapter.GetString(1324915367, 7));
                 this.dya.Checked = this.dvj.Archived;
                 this.dye.Checked = this.dvj.PrioritiseDepositPayment.Value;
                 this.dyf.Checked = this.dvj.AutoRebalance.Value;
@@ -170,15 +170,15 @@ namespace HotelMaster
                     payitem.POSReceipt = this.dvi[i].POSReceipt;
                     payitem.Amount = this.dvi[i].TotalPayment;
                     if (this.dvi[i].PaymentNotRefund)
-                        payitem.Type = ManageExtrasTasksDialog.ႣႳ(907527145, 7);
+                        payitem.Type = ManageExtrasTasksDialog.GetString(907527145, 7);
                     else
-                        payitem.Type = GenderTableAdapter.Ⴀ(547907042, 2);
+                        payitem.Type = GenderTableAdapter.DecryptString(547907042, 2);
                     // Precondition: RebalanceResID must have a value, since .Value on an empty
                     // nullable throws. A positive value is shown as the linked reservation.
                     int checkrebalance = this.dvi[i].RebalanceResID.Value;
                     if (checkrebalance > 0)
                         payitem.RebalanceResID = this.dvi[i].RebalanceResID.ToString();
-                    if (this.dvi[i].PaymentType.TypeName == ManageExtrasTasksDialog.ႣႳ(907531638, 6))
+                    if (this.dvi[i].PaymentType.TypeName == ManageExtrasTasksDialog.GetString(907531638, 6))
                     {
                         if (this.dvi[i].PaymentNotRefund)
                         {
@@ -201,7 +201,7 @@ namespace HotelMaster
             }
 
             this.dxb.SetObjects(theList);
-            this.dxg.Text = totamount.ToString(UnitAllocationsTableAdapter.Ⴈ(1324915365, 5));
+            this.dxg.Text = totamount.ToString(UnitAllocationsTableAdapter.GetString(1324915365, 5));
 
             // With security on, settling needs a logged-in user who is either an admin or allowed
             // by the payment and refund setting. With security off, anyone may settle.
@@ -231,12 +231,12 @@ namespace HotelMaster
             // negative.
             if (this.dvy > 0 && this.dvx < 0)
             {
-                this.ႨႳ.Text = this.dvy.ToString(ReservationPopUp.ႣႨ(96559908, 3));
+                this.ႨႳ.Text = this.dvy.ToString(ReservationPopUp.DecryptString(96559908, 3));
                 this.dyb.ForeColor = Color.DarkRed;
             }
             else
             {
-                this.ႨႳ.Text = this.dvy.ToString(ReservationPopUp.ႣႨ(96559909, 2));
+                this.ႨႳ.Text = this.dvy.ToString(ReservationPopUp.DecryptString(96559909, 2));
                 this.dyb.ForeColor = Color.DarkSlateGray;
             }
             // Both controls start disabled after each rebuild.
@@ -256,7 +256,7 @@ namespace HotelMaster
             onaccount.AddRange(this.dvk.Payments);
             for (int i = 0; i < onaccount.Count; i++)
             {
-                if (onaccount[i].PaymentType.TypeName == ManageExtrasTasksDialog.ႣႳ(907531640, 8))
+                if (onaccount[i].PaymentType.TypeName == ManageExtrasTasksDialog.GetString(907531640, 8))
                     filterList.Add(onaccount[i]);
             }
             this.dvw = filterList;

@@ -99,7 +99,7 @@ namespace HotelMaster
                                 {
                                     if (dvw[g].ReservationID == dvg[f].ID)
                                     {
-                                        if (HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.ႨႠ(dvw[g].POSReceipt, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915561, 1), 748, 702))
+                                        if (HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.ႨႠ(dvw[g].POSReceipt, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915561, 1), 748, 702))
                                         {
                                             paid = UnitAllocationWalkupDialog.Ⴜ(paid, dvw[g].TotalPayment, 332, 259);
                                         }
@@ -177,7 +177,7 @@ namespace HotelMaster
             // dvj must not be null here, since its ID is read unconditionally.
             StaticMethods.UpdateChargeAccountBalanceAndChargesTotal(dvk, dvj.ID);
             var accountBalance = dvj.AccountBalance;
-            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(dwy, PictureBoxZone.Ⴅ(ref accountBalance, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915362, 2), 503, 498), 841, 809);
+            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(dwy, PictureBoxZone.Ⴅ(ref accountBalance, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915362, 2), 503, 498), 841, 809);
             if (RateCardDialog.ႨႳႠ(dvj.AccountBalance, new decimal(0), 167, 131))
             {
                 HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(dwr, true, 349, 320);
@@ -201,7 +201,7 @@ namespace HotelMaster
                     {
                         if (dvw[g].ReservationID == dvg[f].ID)
                         {
-                            if (HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.ႨႠ(dvw[g].POSReceipt, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915552, 8), 405, 455))
+                            if (HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.ႨႠ(dvw[g].POSReceipt, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915552, 8), 405, 455))
                             {
                                 paid = UnitAllocationWalkupDialog.Ⴜ(paid, dvw[g].TotalPayment, 796, 851);
                             }
@@ -220,7 +220,7 @@ namespace HotelMaster
                 }
             }
 
-            ႨႭ.Text = totalDue.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915366, 6));
+            ႨႭ.Text = totalDue.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915366, 6));
         }
     }
 }

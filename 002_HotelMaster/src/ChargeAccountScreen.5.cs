@@ -88,7 +88,7 @@ public partial class ChargeAccountScreen : Form
 							// Only payments whose POSReceipt passes this check count toward what
 							// the reservation has already received from the account; other
 							// re-balance payments on the same reservation are ignored.
-							if (GuestAccountPaymentsTableAdapter.ႨႠ(depositResPayList[y].POSReceipt, UnitAllocationsTableAdapter.Ⴈ(1324915560, 0), 975, 925))
+							if (GuestAccountPaymentsTableAdapter.ႨႠ(depositResPayList[y].POSReceipt, UnitAllocationsTableAdapter.GetString(1324915560, 0), 975, 925))
 							{
 								resChargePayments = resChargePayments + depositResPayList[y].TotalPayment;
 							}
@@ -169,7 +169,7 @@ public partial class ChargeAccountScreen : Form
 					{
 						if (newResPayList[y].ReservationID == allResList[x].ID)
 						{
-							if (GuestAccountPaymentsTableAdapter.ႨႠ(newResPayList[y].POSReceipt, UnitAllocationsTableAdapter.Ⴈ(1324915563, 3), 737, 691))
+							if (GuestAccountPaymentsTableAdapter.ႨႠ(newResPayList[y].POSReceipt, UnitAllocationsTableAdapter.GetString(1324915563, 3), 737, 691))
 							{
 								resChargePayments = resChargePayments + newResPayList[y].TotalPayment;
 							}
@@ -252,7 +252,7 @@ public partial class ChargeAccountScreen : Form
                 dvk.SubmitChanges(ConflictMode.FailOnFirstConflict);
             }
             catch (Exception) {
-                MessageBox.Show(AccountTypesTableAdapter.Ⴜ(372482171, 1), UnitAllocationDialog.Ⴍ(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(AccountTypesTableAdapter.DecodeString(372482171, 1), UnitAllocationDialog.DecodeString(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -270,7 +270,7 @@ public partial class ChargeAccountScreen : Form
             };
 
             try {
-                string paymentTypeName = ManageExtrasTasksDialog.ႣႳ(907531640, 8);
+                string paymentTypeName = ManageExtrasTasksDialog.GetString(907531640, 8);
                 // If the lookup finds none or several matches, the type is left unset and the
                 // payment is still inserted.
                 newPayment.PaymentType = dvk.PaymentTypes.Single(paymentType => paymentType.TypeName == paymentTypeName);
@@ -279,7 +279,7 @@ public partial class ChargeAccountScreen : Form
             }
             
             // The receipt is tied to this charge account by its ID on the end.
-            newPayment.POSReceipt = GenderTableAdapter.Ⴀ(547910071, 7) + dvj.ID.ToString();
+            newPayment.POSReceipt = GenderTableAdapter.DecryptString(547910071, 7) + dvj.ID.ToString();
 
             dvk.Payments.InsertOnSubmit(newPayment);
             try {
@@ -298,7 +298,7 @@ public partial class ChargeAccountScreen : Form
                 dvk.SubmitChanges(ConflictMode.FailOnFirstConflict);
             }
             catch (Exception) {
-                MessageBox.Show(AccountTypesTableAdapter.Ⴜ(372482170, 0), UnitAllocationDialog.Ⴍ(339819008, 6), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(AccountTypesTableAdapter.DecodeString(372482170, 0), UnitAllocationDialog.DecodeString(339819008, 6), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 		

@@ -40,7 +40,7 @@ namespace HotelMaster
                                         dxa.Enabled = true;
                                         // dxk is enabled or disabled according to the selected
                                         // payment's type name.
-                                        dxk.Enabled = SecurityRow.Ⴃ(dvm.PaymentType.TypeName, ManageExtrasTasksDialog.ႣႳ(907531637, 5), 57, 38);
+                                        dxk.Enabled = SecurityRow.Ⴃ(dvm.PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531637, 5), 57, 38);
                                         break;
                                     }
                             }
@@ -78,8 +78,8 @@ namespace HotelMaster
 
             //---Removes payment from charge account
             DialogResult removePaymentConfirmation = MessageBox.Show(
-                HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372477033, 4), //Messagebox text
-                ReservationPopUp.ႣႨ(96535905, 4),
+                HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372477033, 4), //Messagebox text
+                ReservationPopUp.DecryptString(96535905, 4),
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question); //Messagebox style
 
             switch (removePaymentConfirmation != DialogResult.Yes)
@@ -92,7 +92,7 @@ namespace HotelMaster
 
             Reservation moveResTotals = null;
             //---Corrects reservation linkages to chargeAccountPayment
-            switch (WalkupUnitRow.Ⴀ(dvm.PaymentType.TypeName, ManageExtrasTasksDialog.ႣႳ(907531638, 6), 6, 21))
+            switch (WalkupUnitRow.Ⴀ(dvm.PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531638, 6), 6, 21))
             {
                 case true:
                     {
@@ -164,7 +164,7 @@ namespace HotelMaster
                     }
                     catch (InvalidOperationException)
                     {
-                        MessageBox.Show(UnitAllocationDialog.Ⴍ(339810833, 1), UnitAllocationDialog.Ⴍ(339819009, 7),
+                        MessageBox.Show(UnitAllocationDialog.DecodeString(339810833, 1), UnitAllocationDialog.DecodeString(339819009, 7),
                             MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
                         ReturnToServantForm();
@@ -180,8 +180,8 @@ namespace HotelMaster
                 // Any other failure, including the second submit, shows an error and returns to
                 // the servant form, so the reservation totals are not updated.
                 MessageBox.Show(
-                    HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372476979, 8), //Messagebox text
-                    UnitAllocationDialog.Ⴍ(339819009, 7),
+                    HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372476979, 8), //Messagebox text
+                    UnitAllocationDialog.DecodeString(339819009, 7),
                     MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
                 ReturnToServantForm(); //Return to servant form (with action required)
@@ -303,8 +303,8 @@ namespace HotelMaster
         private void quitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DialogResult quitConfirmation = MessageBox.Show(
-                ManageExtrasTasksDialog.ႣႳ(907532451, 1), //Messagebox text
-                HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547911191, 7),
+                ManageExtrasTasksDialog.GetString(907532451, 1), //Messagebox text
+                HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547911191, 7),
                 MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation); //Messagebox style
 
             switch (quitConfirmation == DialogResult.No)
@@ -340,8 +340,8 @@ namespace HotelMaster
 
             //---Removes bookings from charge account
             DialogResult removeBookingConfirmation = MessageBox.Show(
-                HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324934724, 0), //Messagebox text
-                HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372486114, 2),
+                HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324934724, 0), //Messagebox text
+                HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372486114, 2),
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question); //Messagebox style
 
             switch (removeBookingConfirmation == DialogResult.No)
@@ -387,8 +387,8 @@ namespace HotelMaster
             }
 
             DialogResult selectConfirmation = MessageBox.Show(
-                ManageExtrasTasksDialog.ႣႳ(907521006, 8), //Messagebox text
-                HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372486112, 0),
+                ManageExtrasTasksDialog.GetString(907521006, 8), //Messagebox text
+                HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372486112, 0),
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question); //Messagebox style
 
             switch (selectConfirmation == DialogResult.No)

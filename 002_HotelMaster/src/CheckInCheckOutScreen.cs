@@ -395,7 +395,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
-                MessageBox.Show(ReservationPopUp.DecodeString(96545718, 1), UnitAllocationDialog.DecodeString(339819010, 4), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ReservationPopUp.DecryptString(96545718, 1), UnitAllocationDialog.DecodeString(339819010, 4), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -477,7 +477,7 @@ namespace HotelMaster
 
         private void arrivalsOLV_SelectionChanged(object sender, EventArgs e)
         {
-            printAllCheckInSheetsButton.Text = ManageExtrasTasksDialog.DecodeString(907539287, 4);
+            printAllCheckInSheetsButton.Text = ManageExtrasTasksDialog.GetString(907539287, 4);
 
             try
             {
@@ -507,7 +507,7 @@ namespace HotelMaster
                     // Only bookings with one of these two statuses can be checked in; the
                     // check-out flag stays false, so the record screen is opened in check-in mode
                     // only.
-                    if (selectedResv.Status == UnitAllocationsTableAdapter.DecodeString(1324914470, 2) || selectedResv.Status == AccountTypesTableAdapter.DecodeString(372483640, 7))
+                    if (selectedResv.Status == UnitAllocationsTableAdapter.GetString(1324914470, 2) || selectedResv.Status == AccountTypesTableAdapter.DecodeString(372483640, 7))
                     {
                         ticketCheckInCheckOutButton.Enabled = true;
                         isCheckIn = true;
@@ -524,7 +524,7 @@ namespace HotelMaster
         private void departuresOLV_SelectionChanged(object sender, EventArgs e)
         {
             printCheckInSheetButton.Text = UnitAllocationDialog.DecodeString(339806432, 3);
-            printAllCheckInSheetsButton.Text = ManageExtrasTasksDialog.DecodeString(907539286, 5);
+            printAllCheckInSheetsButton.Text = ManageExtrasTasksDialog.GetString(907539286, 5);
 
             try
             {
@@ -546,7 +546,7 @@ namespace HotelMaster
                     populateSelectedResvContextInfo();
 
                     // Only bookings with this status can be checked out from the departures list.
-                    if (selectedResv.Status == ManageExtrasTasksDialog.DecodeString(907532745, 6))
+                    if (selectedResv.Status == ManageExtrasTasksDialog.GetString(907532745, 6))
                     {
                         ticketCheckInCheckOutButton.Enabled = true;
                         isCheckOut = true;
@@ -569,7 +569,7 @@ namespace HotelMaster
 
                     populateReservationLists();
                     printCheckInSheetButton.Text = UnitAllocationDialog.DecodeString(339806436, 7);
-                    printAllCheckInSheetsButton.Text = ManageExtrasTasksDialog.DecodeString(907539284, 7);
+                    printAllCheckInSheetsButton.Text = ManageExtrasTasksDialog.GetString(907539284, 7);
                 }
             }
             catch (Exception)
@@ -692,7 +692,7 @@ namespace HotelMaster
                 // refused without one.
                 if (Globals.UserFolderPath == WebBookingAPIsTableAdapter.DecodeString(599101071, 1))
                 {
-                    MessageBox.Show(ManageExtrasTasksDialog.DecodeString(907539273, 6), UnitAllocationDialog.DecodeString(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(ManageExtrasTasksDialog.GetString(907539273, 6), UnitAllocationDialog.DecodeString(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
 
@@ -719,13 +719,13 @@ namespace HotelMaster
 
                 try
                 {
-                    printCheckInSheetButton.Text = GenderTableAdapter.DecodeString(547906191, 8);
+                    printCheckInSheetButton.Text = GenderTableAdapter.DecryptString(547906191, 8);
                     MailMergeAndImport.MailMergeSingleWordDoc(templatePath, outputPath, mailMergeData, true, false, false, allocationLists, 0, null);
                     printCheckInSheetButton.Text = UnitAllocationDialog.DecodeString(339806439, 4);
                 }
                 catch (Exception) //Something happened to Word while trying to print the mailmerge document
                 {
-                    MessageBox.Show(ReservationPopUp.DecodeString(96545391, 6) + outputPath, UnitAllocationDialog.DecodeString(339819015, 1), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(ReservationPopUp.DecryptString(96545391, 6) + outputPath, UnitAllocationDialog.DecodeString(339819015, 1), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     printCheckInSheetButton.Text = UnitAllocationDialog.DecodeString(339806432, 3);
                 }
             }
@@ -735,7 +735,7 @@ namespace HotelMaster
 
         private void printListReportButton_Click(object sender, EventArgs e)
         {
-            printAllCheckInSheetsButton.Text = ManageExtrasTasksDialog.DecodeString(907539282, 1);
+            printAllCheckInSheetsButton.Text = ManageExtrasTasksDialog.GetString(907539282, 1);
             printCheckInSheetButton.Text = UnitAllocationDialog.DecodeString(339806437, 6);
 
             if (!StaticMethods.CheckDatabaseConnection(false)) //Check to see if the database connection has been lost since the last screen transition
@@ -761,7 +761,7 @@ namespace HotelMaster
         private void printAllCheckInSheetsButton_Click(object sender, EventArgs e)
         {
             printCheckInSheetButton.Text = UnitAllocationDialog.DecodeString(339806435, 0);
-            printAllCheckInSheetsButton.Text = GenderTableAdapter.DecodeString(547906176, 7);
+            printAllCheckInSheetsButton.Text = GenderTableAdapter.DecryptString(547906176, 7);
 
             try
             {
@@ -774,7 +774,7 @@ namespace HotelMaster
 
                 if (Globals.UserFolderPath == WebBookingAPIsTableAdapter.DecodeString(599101064, 6))
                 {
-                    MessageBox.Show(ManageExtrasTasksDialog.DecodeString(907539272, 7), UnitAllocationDialog.DecodeString(339819011, 5), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(ManageExtrasTasksDialog.GetString(907539272, 7), UnitAllocationDialog.DecodeString(339819011, 5), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
 
@@ -838,11 +838,11 @@ namespace HotelMaster
                 // combining.
                 MailMergeAndImport.MailMergeSingleWordDoc(templatePath, outputPath, firstMailMergeData, true, false, false, firstAllocationLists, 0, documentPaths);
 
-                printAllCheckInSheetsButton.Text = ManageExtrasTasksDialog.DecodeString(907539284, 7);
+                printAllCheckInSheetsButton.Text = ManageExtrasTasksDialog.GetString(907539284, 7);
             }
             catch (Exception)
             {
-                MessageBox.Show(GenderTableAdapter.DecodeString(547901931, 8), UnitAllocationDialog.DecodeString(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(GenderTableAdapter.DecryptString(547901931, 8), UnitAllocationDialog.DecodeString(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

@@ -107,7 +107,7 @@ namespace HotelMaster
             // label and the method returns.
             if (toDate.Date < fromDate.Date)
             {
-                ZonesTableAdapter.Ⴀ(this.ႠႼ, AccountTypesTableAdapter.Ⴜ(372488534, 1), 440, 472);
+                ZonesTableAdapter.Ⴀ(this.ႠႼ, AccountTypesTableAdapter.DecodeString(372488534, 1), 440, 472);
                 return;
             }
 
@@ -132,7 +132,7 @@ namespace HotelMaster
             }
 
             // If nothing falls in the range, the label shows zero in this format.
-            this.ႠႼ.Text = returnSalesTotalAmount.ToString(UnitAllocationsTableAdapter.Ⴈ(1324915368, 8));
+            this.ႠႼ.Text = returnSalesTotalAmount.ToString(UnitAllocationsTableAdapter.GetString(1324915368, 8));
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace HotelMaster
         {
             if (toDate.Date < fromDate.Date)
             {
-                ZonesTableAdapter.Ⴀ(this.ႣႼ, AccountTypesTableAdapter.Ⴜ(372488530, 5), 226, 130);
+                ZonesTableAdapter.Ⴀ(this.ႣႼ, AccountTypesTableAdapter.DecodeString(372488530, 5), 226, 130);
                 return;
             }
 
@@ -167,7 +167,7 @@ namespace HotelMaster
                 }
             }
 
-            this.ႣႼ.Text = returnSalesTotalAmount.ToString(UnitAllocationsTableAdapter.Ⴈ(1324915361, 1));
+            this.ႣႼ.Text = returnSalesTotalAmount.ToString(UnitAllocationsTableAdapter.GetString(1324915361, 1));
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace HotelMaster
         {
             if (toDate.Date < fromDate.Date)
             {
-                ZonesTableAdapter.Ⴀ(this.avz, AccountTypesTableAdapter.Ⴜ(372488529, 6), 351, 319);
+                ZonesTableAdapter.Ⴀ(this.avz, AccountTypesTableAdapter.DecodeString(372488529, 6), 351, 319);
                 return;
             }
 
@@ -240,7 +240,7 @@ namespace HotelMaster
                 }
             }
 
-            this.avz.Text = returnTransactionMade.ToString(UnitAllocationsTableAdapter.Ⴈ(1324915361, 1));
+            this.avz.Text = returnTransactionMade.ToString(UnitAllocationsTableAdapter.GetString(1324915361, 1));
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
-                this.ႠႼ.Text = AccountTypesTableAdapter.Ⴜ(372488532, 3);
+                this.ႠႼ.Text = AccountTypesTableAdapter.DecodeString(372488532, 3);
             }
         }
 
@@ -288,7 +288,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
-                this.ႠႼ.Text = AccountTypesTableAdapter.Ⴜ(372488535, 0);
+                this.ႠႼ.Text = AccountTypesTableAdapter.DecodeString(372488535, 0);
             }
         }
 
@@ -305,7 +305,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
-                this.avz.Text = AccountTypesTableAdapter.Ⴜ(372488533, 2);
+                this.avz.Text = AccountTypesTableAdapter.DecodeString(372488533, 2);
             }
         }
 
@@ -319,7 +319,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
-                this.avz.Text = AccountTypesTableAdapter.Ⴜ(372488532, 3);
+                this.avz.Text = AccountTypesTableAdapter.DecodeString(372488532, 3);
             }
         }
 

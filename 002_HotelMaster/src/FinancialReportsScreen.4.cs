@@ -165,7 +165,7 @@ namespace HotelMaster
 
             try
             {
-                DialogResult = HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547906648, 2), HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969482927, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 544, 585);
+                DialogResult = HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906648, 2), HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969482927, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 544, 585);
 
                 // Only an explicit Yes sets ava; any other result, including closing the box,
                 // stores false, so ava never carries over the answer from an earlier click.

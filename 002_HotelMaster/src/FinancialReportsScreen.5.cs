@@ -167,7 +167,7 @@ namespace HotelMaster
             {
                 // This handler reports failure only through avz.Text. The earlier filter stays in
                 // place, because Ⴅ is not called again here.
-                avz.Text = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488528, 7);
+                avz.Text = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488528, 7);
             }
         }
 

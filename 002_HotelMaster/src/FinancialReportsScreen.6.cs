@@ -35,7 +35,7 @@ namespace HotelMaster
 			}
 			try
 			{
-				DialogResult dialogResult = UnitTypesTableAdapter.Ⴜ(GenderTableAdapter.Ⴀ(547906652, 6), RateCodeRow.Ⴐ(828702217, 2), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 447, 470);
+				DialogResult dialogResult = UnitTypesTableAdapter.Ⴜ(GenderTableAdapter.DecryptString(547906652, 6), RateCodeRow.DecodeString(828702217, 2), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 447, 470);
 				if (dialogResult == DialogResult.Yes)
 				{
 					ava = true;
@@ -46,7 +46,7 @@ namespace HotelMaster
 				}
 				// The dialog receives a close callback; this screen stays disabled until that
 				// callback runs.
-				auy = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(Ⴀ), 2, GenderTableAdapter.Ⴀ(547907464, 6));
+				auy = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(Ⴀ), 2, GenderTableAdapter.DecryptString(547907464, 6));
 				WebBookingAPIsTableAdapter.ႷႤ(auy, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 243, 146);
 				PrintvsEmailDialog obj = auy;
 				Point point = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 84, 6);

@@ -154,22 +154,22 @@ namespace HotelMaster
                 // checking that it exists either.
                 if (!File.Exists(OMWordTemplate))
                 {
-                    OMWordTemplate = String.Format(Globals.TemplateFolderPath + UnitAllocationsTableAdapter.Ⴈ(1324914090, 4));
+                    OMWordTemplate = String.Format(Globals.TemplateFolderPath + UnitAllocationsTableAdapter.GetString(1324914090, 4));
                 }
 
-                TempFileName = String.Format(TemplatePath + ManageExtrasTasksDialog.ႣႳ(907532464, 7) + ui.ID.ToString()
-                    + GenderTableAdapter.Ⴀ(547912203, 2) + vc.ToString() + WebBookingAPIsTableAdapter.Ⴅ(599098745, 8));
+                TempFileName = String.Format(TemplatePath + ManageExtrasTasksDialog.GetString(907532464, 7) + ui.ID.ToString()
+                    + GenderTableAdapter.DecryptString(547912203, 2) + vc.ToString() + WebBookingAPIsTableAdapter.Ⴅ(599098745, 8));
             }
             else
             {
-                OMWordTemplate = String.Format(Globals.TemplateFolderPath + UnitAllocationsTableAdapter.Ⴈ(1324914119, 5));
+                OMWordTemplate = String.Format(Globals.TemplateFolderPath + UnitAllocationsTableAdapter.GetString(1324914119, 5));
                 if (!File.Exists(OMWordTemplate))
                 {
                     OMWordTemplate = String.Format(Globals.TemplateFolderPath + WebBookingAPIsTableAdapter.Ⴅ(599098751, 7));
                 }
 
-                TempFileName = String.Format(TemplatePath + ManageExtrasTasksDialog.ႣႳ(907532469, 2) + ui.ID.ToString()
-                    + SpecialDietsTableAdapter.Ⴀ(969488078, 4) + vc.ToString() + WebBookingAPIsTableAdapter.Ⴅ(599098736, 1));
+                TempFileName = String.Format(TemplatePath + ManageExtrasTasksDialog.GetString(907532469, 2) + ui.ID.ToString()
+                    + SpecialDietsTableAdapter.DecodeString(969488078, 4) + vc.ToString() + WebBookingAPIsTableAdapter.Ⴅ(599098736, 1));
             }
 
             // Merge fields come from ui and vc, the same two values that make up the output file
@@ -205,7 +205,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
-                MessageBox.Show(ReservationPopUp.ႣႨ(96534905, 6) + TempFileName, UnitAllocationDialog.Ⴍ(339819010, 4),
+                MessageBox.Show(ReservationPopUp.DecryptString(96534905, 6) + TempFileName, UnitAllocationDialog.DecodeString(339819010, 4),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Ret = null;
             }
@@ -239,7 +239,7 @@ namespace HotelMaster
             // Locking runs after the fields are filled, so they end up read-only whatever state
             // they were in before.
             SanitizeWidgets();
-            xo.Text = GenderTableAdapter.Ⴀ(547912222, 4);
+            xo.Text = GenderTableAdapter.DecryptString(547912222, 4);
         }
 
 

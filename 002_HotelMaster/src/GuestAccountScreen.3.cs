@@ -176,7 +176,7 @@ namespace HotelMaster
                     }
                     catch (InvalidOperationException iex)
                     {
-                        MessageBox.Show(ManageExtrasTasksDialog.ႣႳ(907530514, 2), UnitAllocationDialog.Ⴍ(339819008, 6), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(ManageExtrasTasksDialog.GetString(907530514, 2), UnitAllocationDialog.DecodeString(339819008, 6), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 // Submit succeeds on second try.
@@ -184,7 +184,7 @@ namespace HotelMaster
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372482172, 6), UnitAllocationDialog.Ⴍ(339819009, 7), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482172, 6), UnitAllocationDialog.DecodeString(339819009, 7), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
         }
 
@@ -241,7 +241,7 @@ namespace HotelMaster
                     }
                     catch (InvalidOperationException iex)
                     {
-                        System.Windows.Forms.MessageBox.Show(ManageExtrasTasksDialog.ႣႳ(907530513, 1), UnitAllocationDialog.Ⴍ(339819015, 1), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        System.Windows.Forms.MessageBox.Show(ManageExtrasTasksDialog.GetString(907530513, 1), UnitAllocationDialog.DecodeString(339819015, 1), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         // Returns on the first conflict that cannot be resolved, leaving the
                         // remaining conflicts unresolved and the entry unsaved.
                         return false;
@@ -252,7 +252,7 @@ namespace HotelMaster
             }
             catch (Exception ex)
             {
-                System.Windows.Forms.MessageBox.Show(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372482173, 7), UnitAllocationDialog.Ⴍ(339819012, 2), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482173, 7), UnitAllocationDialog.DecodeString(339819012, 2), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 return false;
             }
             return true;

@@ -260,8 +260,8 @@ namespace HotelMaster
             try
             {
                 ProcessStartInfo psi = new ProcessStartInfo();
-                HMDBDataSetTableAdapters.ReservationsTableAdapter.ApplyStartInfo(psi, ReservationPopUp.GetText(96538038, 3), 266, 333);
-                OutputFolderSetupDialog.ApplyStartInfo(psi, HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetText(1324908972, 3), 414, 462);
+                HMDBDataSetTableAdapters.ReservationsTableAdapter.ApplyStartInfo(psi, ReservationPopUp.DecryptString(96538038, 3), 266, 333);
+                OutputFolderSetupDialog.ApplyStartInfo(psi, HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908972, 3), 414, 462);
                 // Errors from building or starting the process are swallowed, so a failed launch
                 // gives the user no message.
                 Process.Start(psi);
@@ -288,7 +288,7 @@ namespace HotelMaster
             if (reservationList.Count > 1)
             {
                 isNow = HMDBDataSetTableAdapters.UnitTypesTableAdapter.ShowMessage(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.GetText(599101800, 3),
-                    HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetText(1324923302, 4),
+                    HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324923302, 4),
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question, 609, 520);
 
                 if (isNow == DialogResult.Yes)
@@ -339,8 +339,8 @@ namespace HotelMaster
 
             try
             {
-                isNow = HMDBDataSetTableAdapters.UnitTypesTableAdapter.ShowMessage(HMDBDataSetTableAdapters.GenderTableAdapter.GetText(547906652, 6),
-                    HMDBDataSetTableAdapters.SpecialDietsTableAdapter.GetText(969482922, 4),
+                isNow = HMDBDataSetTableAdapters.UnitTypesTableAdapter.ShowMessage(HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906652, 6),
+                    HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969482922, 4),
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question, 265, 352);
 
                 // The answer is stored in Printing before the dialog is built and is not read

@@ -171,7 +171,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
-                MessageBox.Show(StaticMethods.ႷႠ(1276593668, 3), UnitAllocationDialog.Ⴍ(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(StaticMethods.DecodeString(1276593668, 3), UnitAllocationDialog.DecodeString(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 CloseButton_Click(this, new EventArgs());
             }
 
@@ -302,7 +302,7 @@ namespace HotelMaster
                                     }
 
                                     strHTML = MailMergeAndImport.CreateHTMLGuestOverdueLetter(SelectedGuest, this.HMDB);
-                                    StaticMethods.SendEmail(SelectedGuest.Email, HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488518, 3), strHTML, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101064, 6));
+                                    StaticMethods.SendEmail(SelectedGuest.Email, HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488518, 3), strHTML, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101064, 6));
                                 }
 
                                 // With neither print nor email chosen, the document is still
@@ -347,7 +347,7 @@ namespace HotelMaster
                                     strHTML = MailMergeAndImport.CreateHTMLGuestAccountStatement(SelectedGuest, this.HMDB);
                                     // The statement is attached through strPath. That is either
                                     // the printed file or the file created just above.
-                                    StaticMethods.SendEmail(SelectedGuest.Email, UnitAllocationDialog.Ⴍ(339810818, 6), strHTML, strPath);
+                                    StaticMethods.SendEmail(SelectedGuest.Email, UnitAllocationDialog.DecodeString(339810818, 6), strHTML, strPath);
                                 }
 
                                 if (!returnList[0].Boolean && !returnList[1].Boolean)
@@ -387,11 +387,11 @@ namespace HotelMaster
         {
             // Columns 8, 9 and 10 of the reservations list, 4 of charges and 3 of payments must
             // stay money columns, because their headers get the currency symbol appended.
-            this.reservationsListView.Columns[8].Text = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372487259, 6) + Globals.CurrencySymbol;
-            this.reservationsListView.Columns[9].Text = RateCodeRow.Ⴐ(828702697, 1) + Globals.CurrencySymbol;
-            this.reservationsListView.Columns[10].Text = UnitAllocationDialog.Ⴍ(339815648, 7) + Globals.CurrencySymbol;
-            this.chargesListView.Columns[4].Text = RateCodeRow.Ⴐ(828702515, 2) + Globals.CurrencySymbol;
-            this.paymentsListView.Columns[3].Text = RateCodeRow.Ⴐ(828702513, 0) + Globals.CurrencySymbol;
+            this.reservationsListView.Columns[8].Text = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372487259, 6) + Globals.CurrencySymbol;
+            this.reservationsListView.Columns[9].Text = RateCodeRow.DecodeString(828702697, 1) + Globals.CurrencySymbol;
+            this.reservationsListView.Columns[10].Text = UnitAllocationDialog.DecodeString(339815648, 7) + Globals.CurrencySymbol;
+            this.chargesListView.Columns[4].Text = RateCodeRow.DecodeString(828702515, 2) + Globals.CurrencySymbol;
+            this.paymentsListView.Columns[3].Text = RateCodeRow.DecodeString(828702513, 0) + Globals.CurrencySymbol;
         }
 
         private void LoadSelectedGuest(int id)
@@ -404,7 +404,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
-                MessageBox.Show(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372486923, 4), UnitAllocationDialog.Ⴍ(339819015, 1), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372486923, 4), UnitAllocationDialog.DecodeString(339819015, 1), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 throw;
             }
 

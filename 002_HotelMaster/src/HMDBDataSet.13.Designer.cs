@@ -14,13 +14,13 @@ namespace HotelMaster {
             private void InitClass() {
                 this.columnGuestID = new global::System.Data.DataColumn(global::HotelMaster.UnitAllocationDialog.DecodeString(339820217, 7), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnGuestID);
-                this.columnFlag1 = new global::System.Data.DataColumn(global::HotelMaster.ReservationPopUp.DecodeString(96538623, 8), typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnFlag1 = new global::System.Data.DataColumn(global::HotelMaster.ReservationPopUp.DecryptString(96538623, 8), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFlag1);
                 this.columnAddress = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482199, 4), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAddress);
                 this.columnCountry = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482402, 6), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCountry);
-                this.columnMobile = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecodeString(547902154, 6), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnMobile = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547902154, 6), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMobile);
                 this.columnNumber1 = new global::System.Data.DataColumn(RateCodeRow.DecodeString(828698025, 8), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNumber1);
@@ -28,19 +28,19 @@ namespace HotelMaster {
                 base.Columns.Add(this.columnText1);
                 this.columnNumber2 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969479822, 1), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNumber2);
-                this.columnText2 = new global::System.Data.DataColumn(global::HotelMaster.ManageExtrasTasksDialog.DecodeString(907539674, 6), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnText2 = new global::System.Data.DataColumn(global::HotelMaster.ManageExtrasTasksDialog.GetString(907539674, 6), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText2);
-                this.columnText3 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DecodeString(1324923067, 0), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnText3 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324923067, 0), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText3);
-                this.columnText4 = new global::System.Data.DataColumn(global::HotelMaster.ReservationPopUp.DecodeString(96552732, 6), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnText4 = new global::System.Data.DataColumn(global::HotelMaster.ReservationPopUp.DecryptString(96552732, 6), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText4);
-                this.columnText5 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DecodeString(1324921076, 6), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnText5 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324921076, 6), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText5);
-                this.columnText6 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecodeString(547906194, 6), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnText6 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906194, 6), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText6);
-                this.columnText7 = new global::System.Data.DataColumn(global::HotelMaster.ManageExtrasTasksDialog.DecodeString(907539652, 3), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnText7 = new global::System.Data.DataColumn(global::HotelMaster.ManageExtrasTasksDialog.GetString(907539652, 3), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText7);
-                this.columnText8 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DecodeString(1324922630, 1), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnText8 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324922630, 1), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText8);
                 this.columnText9 = new global::System.Data.DataColumn(RateCodeRow.DecodeString(828688244, 6), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText9);
@@ -50,9 +50,9 @@ namespace HotelMaster {
                 base.Columns.Add(this.columnText10);
                 this.columnNumber4 = new global::System.Data.DataColumn(global::HotelMaster.UnitAllocationDialog.DecodeString(339807672, 1), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNumber4);
-                this.columnFirstName = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecodeString(547901985, 3), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnFirstName = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547901985, 3), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFirstName);
-                this.columnText11 = new global::System.Data.DataColumn(global::HotelMaster.ManageExtrasTasksDialog.DecodeString(907534498, 3), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnText11 = new global::System.Data.DataColumn(global::HotelMaster.ManageExtrasTasksDialog.GetString(907534498, 3), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText11);
                 this.columnFlag2 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599108465, 1), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFlag2);
@@ -60,7 +60,7 @@ namespace HotelMaster {
                 base.Columns.Add(this.columnText12);
                 this.columnText13 = new global::System.Data.DataColumn(global::HotelMaster.UnitAllocationDialog.DecodeString(339807623, 1), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText13);
-                this.columnFlag3 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecodeString(547913418, 7), typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnFlag3 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547913418, 7), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFlag3);
                 this.columnNotes1 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969486826, 1), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNotes1);
@@ -70,9 +70,9 @@ namespace HotelMaster {
                 base.Columns.Add(this.columnText14);
                 this.columnNumber5 = new global::System.Data.DataColumn(global::HotelMaster.UnitAllocationDialog.DecodeString(339807645, 4), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNumber5);
-                this.columnTitle = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecodeString(547901997, 2), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnTitle = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547901997, 2), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnTitle);
-                this.columnNotes2 = new global::System.Data.DataColumn(global::HotelMaster.ReservationPopUp.DecodeString(96552722, 3), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnNotes2 = new global::System.Data.DataColumn(global::HotelMaster.ReservationPopUp.DecryptString(96552722, 3), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNotes2);
                 this.columnNotes3 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599108429, 1), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNotes3);
@@ -80,9 +80,9 @@ namespace HotelMaster {
                 base.Columns.Add(this.columnNumber6);
                 this.columnText15 = new global::System.Data.DataColumn(global::HotelMaster.UnitAllocationDialog.DecodeString(339807721, 2), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText15);
-                this.columnOtherName = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecodeString(547902011, 0), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnOtherName = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547902011, 0), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOtherName);
-                this.columnNumber7 = new global::System.Data.DataColumn(global::HotelMaster.ReservationPopUp.DecodeString(96552935, 7), typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnNumber7 = new global::System.Data.DataColumn(global::HotelMaster.ReservationPopUp.DecryptString(96552935, 7), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNumber7);
                 this.columnNumber8 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599108440, 1), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNumber8);
@@ -90,9 +90,9 @@ namespace HotelMaster {
                 base.Columns.Add(this.columnNumber9);
                 this.columnNumber10 = new global::System.Data.DataColumn(global::HotelMaster.UnitAllocationDialog.DecodeString(339807714, 0), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNumber10);
-                this.columnSurname = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecodeString(547901958, 0), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnSurname = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547901958, 0), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSurname);
-                this.columnText16 = new global::System.Data.DataColumn(global::HotelMaster.ReservationPopUp.DecodeString(96552945, 5), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnText16 = new global::System.Data.DataColumn(global::HotelMaster.ReservationPopUp.DecryptString(96552945, 5), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText16);
                 this.columnFlag4 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599107749, 2), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFlag4);
@@ -100,17 +100,17 @@ namespace HotelMaster {
                 base.Columns.Add(this.columnText17);
                 this.columnNumber11 = new global::System.Data.DataColumn(global::HotelMaster.UnitAllocationDialog.DecodeString(339807729, 1), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNumber11);
-                this.columnText18 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecodeString(547901962, 7), typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnText18 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547901962, 7), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText18);
-                this.columnFlag5 = new global::System.Data.DataColumn(global::HotelMaster.ReservationPopUp.DecodeString(96552910, 4), typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columnFlag5 = new global::System.Data.DataColumn(global::HotelMaster.ReservationPopUp.DecryptString(96552910, 4), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFlag5);
                 this.columnAmount1 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599107763, 4), typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmount1);
                 this.columnAmount2 = new global::System.Data.DataColumn(global::HotelMaster.StaticMethods.DecodeString(1276607800, 1), typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAmount2);
-                this.columnDocumentID = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DecodeString(1324923100, 1), typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnDocumentID = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324923100, 1), typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDocumentID);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint(global::HotelMaster.ManageExtrasTasksDialog.DecodeString(907539489, 5), new global::System.Data.DataColumn[] {
+                this.Constraints.Add(new global::System.Data.UniqueConstraint(global::HotelMaster.ManageExtrasTasksDialog.GetString(907539489, 5), new global::System.Data.DataColumn[] {
                                 this.columnGuestID}, true));
 
                 this.columnGuestID.AutoIncrement = true;

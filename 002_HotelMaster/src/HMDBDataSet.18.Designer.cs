@@ -80,32 +80,32 @@ namespace HotelMaster {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.cbd = this.Columns[UnitAllocationDialog.Ⴍ(339820222, 0)];
-                this.Ⴀ = this.Columns[ManageExtrasTasksDialog.ႣႳ(907537509, 2)];
-                this.Ⴓ = this.Columns[HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372482193, 2)];
-                this.Ⴅ = this.Columns[UnitAllocationDialog.Ⴍ(339816952, 0)];
-                this.Ⴃ = this.Columns[HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969486695, 6)];
-                this.Ⴄ = this.Columns[HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372504662, 5)];
-                this.Ⴈ = this.Columns[HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547902108, 4)];
+                this.cbd = this.Columns[UnitAllocationDialog.DecodeString(339820222, 0)];
+                this.Ⴀ = this.Columns[ManageExtrasTasksDialog.GetString(907537509, 2)];
+                this.Ⴓ = this.Columns[HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482193, 2)];
+                this.Ⴅ = this.Columns[UnitAllocationDialog.DecodeString(339816952, 0)];
+                this.Ⴃ = this.Columns[HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969486695, 6)];
+                this.Ⴄ = this.Columns[HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372504662, 5)];
+                this.Ⴈ = this.Columns[HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547902108, 4)];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
-                this.cbd = new global::System.Data.DataColumn(UnitAllocationDialog.Ⴍ(339820216, 6), typeof(int), null, global::System.Data.MappingType.Element);
+                this.cbd = new global::System.Data.DataColumn(UnitAllocationDialog.DecodeString(339820216, 6), typeof(int), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.cbd);
-                this.Ⴀ = new global::System.Data.DataColumn(ManageExtrasTasksDialog.ႣႳ(907537519, 8), typeof(System.DateTime), null, global::System.Data.MappingType.Element);
+                this.Ⴀ = new global::System.Data.DataColumn(ManageExtrasTasksDialog.GetString(907537519, 8), typeof(System.DateTime), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.Ⴀ);
-                this.Ⴓ = new global::System.Data.DataColumn(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372482194, 1), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Ⴓ = new global::System.Data.DataColumn(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482194, 1), typeof(string), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.Ⴓ);
-                this.Ⴅ = new global::System.Data.DataColumn(UnitAllocationDialog.Ⴍ(339816958, 6), typeof(System.DateTime), null, global::System.Data.MappingType.Element);
+                this.Ⴅ = new global::System.Data.DataColumn(UnitAllocationDialog.DecodeString(339816958, 6), typeof(System.DateTime), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.Ⴅ);
-                this.Ⴃ = new global::System.Data.DataColumn(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969486691, 2), typeof(int), null, global::System.Data.MappingType.Element);
+                this.Ⴃ = new global::System.Data.DataColumn(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969486691, 2), typeof(int), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.Ⴃ);
-                this.Ⴄ = new global::System.Data.DataColumn(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372504656, 3), typeof(int), null, global::System.Data.MappingType.Element);
+                this.Ⴄ = new global::System.Data.DataColumn(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372504656, 3), typeof(int), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.Ⴄ);
-                this.Ⴈ = new global::System.Data.DataColumn(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547902109, 5), typeof(string), null, global::System.Data.MappingType.Element);
+                this.Ⴈ = new global::System.Data.DataColumn(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547902109, 5), typeof(string), null, global::System.Data.MappingType.Element);
                 this.Columns.Add(this.Ⴈ);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint(ManageExtrasTasksDialog.ႣႳ(907539500, 8), new global::System.Data.DataColumn[] {
+                this.Constraints.Add(new global::System.Data.UniqueConstraint(ManageExtrasTasksDialog.GetString(907539500, 8), new global::System.Data.DataColumn[] {
                                 this.cbd}, true));
                 this.cbd.AutoIncrement = true;
                 this.cbd.AutoIncrementSeed = -1;
@@ -175,23 +175,23 @@ namespace HotelMaster {
                 global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
                 HMDBDataSet ds = new HMDBDataSet();
                 global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                any1.Namespace = HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969480413, 6);
+                any1.Namespace = HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969480413, 6);
                 any1.MinOccurs = new decimal(0);
                 any1.MaxOccurs = decimal.MaxValue;
                 any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
                 sequence.Items.Add(any1);
                 global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                any2.Namespace = ReservationPopUp.ႣႨ(96539173, 1);
+                any2.Namespace = ReservationPopUp.DecryptString(96539173, 1);
                 any2.MinOccurs = new decimal(1);
                 any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
                 sequence.Items.Add(any2);
                 global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute1.Name = StaticMethods.ႷႠ(1276594119, 3);
+                attribute1.Name = StaticMethods.DecodeString(1276594119, 3);
                 attribute1.FixedValue = ds.Namespace;
                 type.Attributes.Add(attribute1);
                 global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                attribute2.Name = ReservationPopUp.ႣႨ(96539161, 1);
-                attribute2.FixedValue = ManageExtrasTasksDialog.ႣႳ(907517223, 7);
+                attribute2.Name = ReservationPopUp.DecryptString(96539161, 1);
+                attribute2.FixedValue = ManageExtrasTasksDialog.GetString(907517223, 7);
                 type.Attributes.Add(attribute2);
                 type.Particle = sequence;
                 global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
@@ -293,7 +293,7 @@ namespace HotelMaster {
                         return ((string)(this[this.tableAccomFolioChargeItems.DescriptionColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372504070, 2), e);
+                        throw new global::System.Data.StrongTypingException(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372504070, 2), e);
                     }
                 }
                 set {
@@ -308,7 +308,7 @@ namespace HotelMaster {
                         return ((decimal)(this[this.tableAccomFolioChargeItems.GrossChargeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969498216, 2), e);
+                        throw new global::System.Data.StrongTypingException(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969498216, 2), e);
                     }
                 }
                 set {

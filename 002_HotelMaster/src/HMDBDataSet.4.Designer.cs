@@ -93,7 +93,7 @@ namespace HotelMaster {
             base.Tables.Add(this.tableWebBookingAPIs);
             this.tableWebBookingRejects = new WebBookingRejectsDataTable();
             base.Tables.Add(this.tableWebBookingRejects);
-            this.relationFK_AccomFolioChargeItems_AccountTypes = new global::System.Data.DataRelation(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DecodeString(1324931892, 2), new global::System.Data.DataColumn[] {
+            this.relationFK_AccomFolioChargeItems_AccountTypes = new global::System.Data.DataRelation(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324931892, 2), new global::System.Data.DataColumn[] {
                         this.tableAccountTypes.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableAccomFolioChargeItems.AccountTypeIDColumn}, false);
             this.Relations.Add(this.relationFK_AccomFolioChargeItems_AccountTypes);
@@ -117,7 +117,7 @@ namespace HotelMaster {
                         this.tableDepartments.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableExtraItemRecords.DeptIDColumn}, false);
             this.Relations.Add(this.relationFK_ExtraItemRecords_Departments);
-            this.relationFK_ExtraItemRecords_UnitAllocations = new global::System.Data.DataRelation(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DecodeString(1324931425, 6), new global::System.Data.DataColumn[] {
+            this.relationFK_ExtraItemRecords_UnitAllocations = new global::System.Data.DataRelation(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324931425, 6), new global::System.Data.DataColumn[] {
                         this.tableUnitAllocations.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableExtraItemRecords.UnitAllocationIDColumn}, false);
             this.Relations.Add(this.relationFK_ExtraItemRecords_UnitAllocations);
@@ -133,7 +133,7 @@ namespace HotelMaster {
                         this.tablePaymentTypes.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableGuestAccountPayments.PaymentTypeIDColumn}, false);
             this.Relations.Add(this.relationFK_GuestAccountPayments_PaymentTypes);
-            this.relationFK_GuestDocuments_Guests = new global::System.Data.DataRelation(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DecodeString(1324929890, 5), new global::System.Data.DataColumn[] {
+            this.relationFK_GuestDocuments_Guests = new global::System.Data.DataRelation(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324929890, 5), new global::System.Data.DataColumn[] {
                         this.tableGuests.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableGuestDocuments.GuestIDColumn}, false);
             this.Relations.Add(this.relationFK_GuestDocuments_Guests);
@@ -153,7 +153,7 @@ namespace HotelMaster {
                         this.tableReservations.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tablePayments.ReservationIDColumn}, false);
             this.Relations.Add(this.relationFK_Payments_Reservations);
-            this.relationFK_RateCards_RateCodes = new global::System.Data.DataRelation(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DecodeString(1324930899, 0), new global::System.Data.DataColumn[] {
+            this.relationFK_RateCards_RateCodes = new global::System.Data.DataRelation(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324930899, 0), new global::System.Data.DataColumn[] {
                         this.tableRateCodes.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableRateCards.CodeColumn}, false);
             this.Relations.Add(this.relationFK_RateCards_RateCodes);
@@ -189,7 +189,7 @@ namespace HotelMaster {
                         this.tableRateCards.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableTemporaryUnitAllocation.RateCardIDColumn}, false);
             this.Relations.Add(this.relationFK_TemporaryUnitAllocation_RateCards);
-            this.relationFK_TemporaryUnitAllocation_Units = new global::System.Data.DataRelation(ManageExtrasTasksDialog.DecodeString(907512117, 1), new global::System.Data.DataColumn[] {
+            this.relationFK_TemporaryUnitAllocation_Units = new global::System.Data.DataRelation(ManageExtrasTasksDialog.GetString(907512117, 1), new global::System.Data.DataColumn[] {
                         this.tableUnits.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableTemporaryUnitAllocation.UnitIDColumn}, false);
             this.Relations.Add(this.relationFK_TemporaryUnitAllocation_Units);
@@ -205,7 +205,7 @@ namespace HotelMaster {
                         this.tableUnits.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableUnitAllocations.UnitIDColumn}, false);
             this.Relations.Add(this.relationFK_UnitAllocations_Units);
-            this.relationFK_UnitFeatures_Features = new global::System.Data.DataRelation(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecodeString(547903387, 1), new global::System.Data.DataColumn[] {
+            this.relationFK_UnitFeatures_Features = new global::System.Data.DataRelation(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547903387, 1), new global::System.Data.DataColumn[] {
                         this.tableFeatures.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableUnitFeatures.FeatureIDColumn}, false);
             this.Relations.Add(this.relationFK_UnitFeatures_Features);
@@ -213,7 +213,7 @@ namespace HotelMaster {
                         this.tableUnits.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableUnitFeatures.UnitIDColumn}, false);
             this.Relations.Add(this.relationFK_UnitFeatures_Units);
-            this.relationFK_UnitInactivePeriods_Units = new global::System.Data.DataRelation(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DecodeString(1324928293, 0), new global::System.Data.DataColumn[] {
+            this.relationFK_UnitInactivePeriods_Units = new global::System.Data.DataRelation(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324928293, 0), new global::System.Data.DataColumn[] {
                         this.tableUnits.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableUnitInactivePeriods.UnitIDColumn}, false);
             this.Relations.Add(this.relationFK_UnitInactivePeriods_Units);
@@ -221,7 +221,7 @@ namespace HotelMaster {
                         this.tableUnitTypes.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableUnits.TypeIDColumn}, false);
             this.Relations.Add(this.relationFK_Units_UnitTypes);
-            this.relationFK_Units_Zones = new global::System.Data.DataRelation(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecodeString(547903366, 3), new global::System.Data.DataColumn[] {
+            this.relationFK_Units_Zones = new global::System.Data.DataRelation(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547903366, 3), new global::System.Data.DataColumn[] {
                         this.tableZones.IDColumn}, new global::System.Data.DataColumn[] {
                         this.tableUnits.ZoneIDColumn}, false);
             this.Relations.Add(this.relationFK_Units_Zones);

@@ -79,7 +79,7 @@ namespace HotelMaster {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GroupBookingsDataTable() {
-                this.TableName = global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969480123, 4);
+                this.TableName = global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969480123, 4);
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
@@ -463,23 +463,23 @@ namespace HotelMaster {
                 global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
                 HMDBDataSet ds = new HMDBDataSet();
                 global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                HotelMaster.UnitAllocationWalkupDialog.ႥႣ(any1, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969480411, 0), 310, 292);
+                HotelMaster.UnitAllocationWalkupDialog.ႥႣ(any1, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969480411, 0), 310, 292);
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.ႥႷ(any1, new decimal(0), 413, 472);
                 HotelMaster.ReservationRow.ႣႷ(any1, new decimal(-1, -1, -1, false, ((byte)(0))), 443, 392);
                 HotelMaster.CheckInCheckOutScreen.ႷႠ(any1, global::System.Xml.Schema.XmlSchemaContentProcessing.Lax, 654, 700);
                 HotelMaster.UnitAllocationDialog.ႣႭ(HotelMaster.ReservationSearchPopUp.ႥႨ(sequence, 1002, 1023), any1, 740, 670);
                 global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                HotelMaster.UnitAllocationWalkupDialog.ႥႣ(any2, HotelMaster.ReservationPopUp.ႣႨ(96539171, 7), 696, 682);
+                HotelMaster.UnitAllocationWalkupDialog.ႥႣ(any2, HotelMaster.ReservationPopUp.DecryptString(96539171, 7), 696, 682);
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.ႥႷ(any2, new decimal(1), 246, 179);
                 HotelMaster.CheckInCheckOutScreen.ႷႠ(any2, global::System.Xml.Schema.XmlSchemaContentProcessing.Lax, 783, 829);
                 HotelMaster.UnitAllocationDialog.ႣႭ(HotelMaster.ReservationSearchPopUp.ႥႨ(sequence, 4, 17), any2, 23, 109);
                 global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                HotelMaster.AccountsListScreen.ႥႳ(attribute1, HotelMaster.StaticMethods.ႷႠ(1276594117, 1), 852, 856);
+                HotelMaster.AccountsListScreen.ႥႳ(attribute1, HotelMaster.StaticMethods.DecodeString(1276594117, 1), 852, 856);
                 HotelMaster.LoginDialog.ႣႣ(attribute1, ds.Namespace, 173, 210);
                 HotelMaster.UnitAllocationDialog.ႣႭ(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႣႨ(type, 81, 54), attribute1, 910, 1012);
                 global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                HotelMaster.AccountsListScreen.ႥႳ(attribute2, HotelMaster.ReservationPopUp.ႣႨ(96539152, 8), 914, 926);
-                HotelMaster.LoginDialog.ႣႣ(attribute2, HotelMaster.StaticMethods.ႷႠ(1276607400, 0), 526, 625);
+                HotelMaster.AccountsListScreen.ႥႳ(attribute2, HotelMaster.ReservationPopUp.DecryptString(96539152, 8), 914, 926);
+                HotelMaster.LoginDialog.ႣႣ(attribute2, HotelMaster.StaticMethods.DecodeString(1276607400, 0), 526, 625);
                 HotelMaster.UnitAllocationDialog.ႣႭ(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႣႨ(type, 418, 453), attribute2, 903, 1021);
                 HotelMaster.AddEditTasksDialog.ႰႭ(type, sequence, 441, 465);
                 global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();

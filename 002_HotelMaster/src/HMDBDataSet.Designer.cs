@@ -334,9 +334,9 @@ namespace HotelMaster
                 {
                     base.Tables.Add(new PackageExtraItemsDataTable(dataSet.Tables[StaticMethods.DecodeString(1276582637, 8)]));
                 }
-                if (dataSet.Tables[ReservationPopUp.DecodeString(96541579, 4)] != null)
+                if (dataSet.Tables[ReservationPopUp.DecryptString(96541579, 4)] != null)
                 {
-                    base.Tables.Add(new PaymentsDataTable(dataSet.Tables[ReservationPopUp.DecodeString(96541575, 8)]));
+                    base.Tables.Add(new PaymentsDataTable(dataSet.Tables[ReservationPopUp.DecryptString(96541575, 8)]));
                 }
                 if (dataSet.Tables[StaticMethods.DecodeString(1276583370, 2)] != null)
                 {

@@ -20,7 +20,7 @@ namespace HotelMaster
       {
         // The three string arguments come from lookup calls on other types. They are passed
         // through unchanged.
-        this.aay = new AboutBox(this, new CloseServantFormCallBackDelegate(this.closeServantForm), ReservationPopUp.ႣႨ(96537975, 2), StaticMethods.ႷႠ(1276594350, 4), WebBookingAPIsTableAdapter.Ⴅ(599101065, 7));
+        this.aay = new AboutBox(this, new CloseServantFormCallBackDelegate(this.closeServantForm), ReservationPopUp.DecryptString(96537975, 2), StaticMethods.DecodeString(1276594350, 4), WebBookingAPIsTableAdapter.Ⴅ(599101065, 7));
         // Scaling by ChildScaleFactor on both axes keeps the child in proportion with the rest of
         // the UI.
         this.aay.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
@@ -48,13 +48,13 @@ namespace HotelMaster
     /// </summary>
     private void calendarViewToolStripMenuItem_Click(object sender, EventArgs e)
     {
-      ProcessStartInfo startInfo = new ProcessStartInfo(UnitAllocationDialog.Ⴍ(339814458, 0));
+      ProcessStartInfo startInfo = new ProcessStartInfo(UnitAllocationDialog.DecodeString(339814458, 0));
       Process.Start(startInfo);
     }
 
     private void chargeViewToolStripMenuItem_Click(object sender, EventArgs e)
     {
-      ProcessStartInfo startInfo = new ProcessStartInfo(UnitAllocationsTableAdapter.Ⴈ(1324912025, 1));
+      ProcessStartInfo startInfo = new ProcessStartInfo(UnitAllocationsTableAdapter.GetString(1324912025, 1));
       Process.Start(startInfo);
     }
 
@@ -227,13 +227,13 @@ namespace HotelMaster
       if (this.abc.UnitTypes.Count() < 2)
       {
         // Both guard messages return before any state changes, so the menus stay enabled.
-        MessageBox.Show(SpecialDietsTableAdapter.Ⴀ(969485163, 3), UnitAllocationDialog.Ⴍ(339819014, 0), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show(SpecialDietsTableAdapter.DecodeString(969485163, 3), UnitAllocationDialog.DecodeString(339819014, 0), MessageBoxButtons.OK, MessageBoxIcon.Hand);
         return;
       }
       // Requires at least one zone.
       if (this.abc.Zones.Count() == 0)
       {
-        MessageBox.Show(AccountTypesTableAdapter.Ⴜ(372483028, 5), UnitAllocationDialog.Ⴍ(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        MessageBox.Show(AccountTypesTableAdapter.DecodeString(372483028, 5), UnitAllocationDialog.DecodeString(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Hand);
         return;
       }
       try

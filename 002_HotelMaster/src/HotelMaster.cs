@@ -153,7 +153,7 @@ namespace HotelMaster
         void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             // Open the link in a browser window.
-            ProcessStartInfo startInfo = new ProcessStartInfo(GenderTableAdapter.Ⴀ(547913171, 2));
+            ProcessStartInfo startInfo = new ProcessStartInfo(GenderTableAdapter.DecryptString(547913171, 2));
             GraphForm.ႭႠ(startInfo, 51, 99);
         }
 
@@ -187,72 +187,72 @@ namespace HotelMaster
 
             // Label1
             ChargeAccountPaymentsDialog.ႨႭ(label1, true, 34, 111);
-            UnitTypesComparisonRow.Ⴅ(label1, new Font(AccountTypesTableAdapter.Ⴜ(372485229, 0), 12f, FontStyle.Bold, GraphicsUnit.Pixel, (byte)0), 584, 577);
+            UnitTypesComparisonRow.Ⴅ(label1, new Font(AccountTypesTableAdapter.DecodeString(372485229, 0), 12f, FontStyle.Bold, GraphicsUnit.Pixel, (byte)0), 584, 577);
             FinancialReportsScreen.ႰႠ(label1, AccomFolioChargeItemsTableAdapter.Ⴜ(138, 176), 287, 314);
             RateCodeListDialog.ႨႠ(label1, new System.Drawing.Point(28, 72), 792, 774);
-            ZonesTableAdapter.Ⴀ(label1, GenderTableAdapter.Ⴀ(547912102, 4), 689, 750);
+            ZonesTableAdapter.Ⴀ(label1, GenderTableAdapter.DecryptString(547912102, 4), 689, 750);
             ChargeArray.ႠႣ(label1, new System.Drawing.Size(53, 15), 876, 817);
             UnitTypesComparisonRow.Ⴄ(label1, 48, 652, 709);
-            ZonesTableAdapter.Ⴀ(label1, ManageExtrasTasksDialog.ႣႳ(907533082, 5), 183, 215);
+            ZonesTableAdapter.Ⴀ(label1, ManageExtrasTasksDialog.GetString(907533082, 5), 183, 215);
 
             // label2
             ChargeAccountPaymentsDialog.ႨႭ(label2, true, 552, 613);
-            UnitTypesComparisonRow.Ⴅ(label2, new Font(AccountTypesTableAdapter.Ⴜ(372485224, 5), 12f, FontStyle.Bold, GraphicsUnit.Pixel, (byte)0), 918, 927);
+            UnitTypesComparisonRow.Ⴅ(label2, new Font(AccountTypesTableAdapter.DecodeString(372485224, 5), 12f, FontStyle.Bold, GraphicsUnit.Pixel, (byte)0), 918, 927);
             FinancialReportsScreen.ႰႠ(label2, AccomFolioChargeItemsTableAdapter.Ⴜ(940, 918), 399, 426);
             RateCodeListDialog.ႨႠ(label2, new System.Drawing.Point(28, 48), 719, 721);
-            ZonesTableAdapter.Ⴀ(label2, ReservationPopUp.ႣႨ(96538566, 3), 938, 1013);
+            ZonesTableAdapter.Ⴀ(label2, ReservationPopUp.DecryptString(96538566, 3), 938, 1013);
             ChargeArray.ႠႣ(label2, new System.Drawing.Size(48, 15), 577, 540);
             UnitTypesComparisonRow.Ⴄ(label2, 49, 850, 795);
-            ZonesTableAdapter.Ⴀ(label2, UnitAllocationsTableAdapter.Ⴈ(1324913849, 7), 350, 318);
+            ZonesTableAdapter.Ⴀ(label2, UnitAllocationsTableAdapter.GetString(1324913849, 7), 350, 318);
 
             // label3
             ChargeAccountPaymentsDialog.ႨႭ(label3, true, 72, 5);
-            UnitTypesComparisonRow.Ⴅ(label3, new Font(AccountTypesTableAdapter.Ⴜ(372485226, 7), 12f, FontStyle.Bold, GraphicsUnit.Pixel, (byte)0), 5, 12);
+            UnitTypesComparisonRow.Ⴅ(label3, new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 12f, FontStyle.Bold, GraphicsUnit.Pixel, (byte)0), 5, 12);
             FinancialReportsScreen.ႰႠ(label3, AccomFolioChargeItemsTableAdapter.Ⴜ(5, 63), 742, 707);
             RateCodeListDialog.ႨႠ(label3, new System.Drawing.Point(28, 22), 1019, 997);
-            ZonesTableAdapter.Ⴀ(label3, UnitAllocationsTableAdapter.Ⴈ(1324916635, 8), 677, 762);
+            ZonesTableAdapter.Ⴀ(label3, UnitAllocationsTableAdapter.GetString(1324916635, 8), 677, 762);
             ChargeArray.ႠႣ(label3, new System.Drawing.Size(62, 15), 978, 911);
             UnitTypesComparisonRow.Ⴄ(label3, 50, 348, 277);
-            ZonesTableAdapter.Ⴀ(label3, RateCodeRow.Ⴐ(828696034, 2), 66, 34);
+            ZonesTableAdapter.Ⴀ(label3, RateCodeRow.DecodeString(828696034, 2), 66, 34);
 
             // label4
             ChargeAccountPaymentsDialog.ႨႭ(label4, true, 246, 187);
-            UnitTypesComparisonRow.Ⴅ(label4, new Font(AccountTypesTableAdapter.Ⴜ(372485228, 1), 12f, FontStyle.Regular, GraphicsUnit.Pixel, (byte)0), 942, 935);
+            UnitTypesComparisonRow.Ⴅ(label4, new Font(AccountTypesTableAdapter.DecodeString(372485228, 1), 12f, FontStyle.Regular, GraphicsUnit.Pixel, (byte)0), 942, 935);
             FinancialReportsScreen.ႰႠ(label4, UnitsTableAdapter.Ⴗ(631, 606), 860, 889);
             RateCodeListDialog.ႨႠ(label4, new System.Drawing.Point(132, 22), 178, 172);
-            ZonesTableAdapter.Ⴀ(label4, ManageExtrasTasksDialog.ႣႳ(907533065, 3), 923, 964);
+            ZonesTableAdapter.Ⴀ(label4, ManageExtrasTasksDialog.GetString(907533065, 3), 923, 964);
             ChargeArray.ႠႣ(label4, new System.Drawing.Size(41, 15), 406, 459);
             UnitTypesComparisonRow.Ⴄ(label4, 51, 174, 231);
-            ZonesTableAdapter.Ⴀ(label4, ManageExtrasTasksDialog.ႣႳ(907530588, 7), 798, 894);
+            ZonesTableAdapter.Ⴀ(label4, ManageExtrasTasksDialog.GetString(907530588, 7), 798, 894);
 
             // label5
             ChargeAccountPaymentsDialog.ႨႭ(label5, true, 755, 702);
-            UnitTypesComparisonRow.Ⴅ(label5, new Font(AccountTypesTableAdapter.Ⴜ(372485226, 7), 12f, FontStyle.Regular, GraphicsUnit.Pixel, (byte)0), 603, 594);
+            UnitTypesComparisonRow.Ⴅ(label5, new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 12f, FontStyle.Regular, GraphicsUnit.Pixel, (byte)0), 603, 594);
             FinancialReportsScreen.ႰႠ(label5, UnitsTableAdapter.Ⴗ(406, 447), 541, 568);
             RateCodeListDialog.ႨႠ(label5, new System.Drawing.Point(132, 71), 573, 547);
-            ZonesTableAdapter.Ⴀ(label5, ReservationPopUp.ႣႨ(96534655, 1), 727, 648);
+            ZonesTableAdapter.Ⴀ(label5, ReservationPopUp.DecryptString(96534655, 1), 727, 648);
             ChargeArray.ႠႣ(label5, new System.Drawing.Size(67, 15), 81, 12);
             UnitTypesComparisonRow.Ⴄ(label5, 53, 123, 50);
-            ZonesTableAdapter.Ⴀ(label5, RateCodeRow.Ⴐ(828696030, 1), 804, 836);
+            ZonesTableAdapter.Ⴀ(label5, RateCodeRow.DecodeString(828696030, 1), 804, 836);
 
             // button1
             GraphForm.ႭႤ(button1, TableAdapterManager.ႰႷ(377, 316), 329, 277);
             SecurityCentreDialog.Ⴜ(button1, GroupSearchPopUp.Ⴗ(788, 889), 467, 398);
-            UnitTypesComparisonRow.Ⴅ(button1, new Font(AccountTypesTableAdapter.Ⴜ(372485230, 3), 12f, FontStyle.Bold, GraphicsUnit.Pixel), 74, 67);
+            UnitTypesComparisonRow.Ⴅ(button1, new Font(AccountTypesTableAdapter.DecodeString(372485230, 3), 12f, FontStyle.Bold, GraphicsUnit.Pixel), 74, 67);
             FinancialReportsScreen.ႰႠ(button1, AccomFolioChargeItemsTableAdapter.Ⴜ(938, 912), 664, 701);
             RateCodeListDialog.ႨႠ(button1, new System.Drawing.Point(258, 128), 567, 553);
             UnitAllocationWalkupDialog.ႥႭ(button1, new System.Windows.Forms.Padding(1, 2, 1, 2), 45, 57);
-            ZonesTableAdapter.Ⴀ(button1, AccountTypesTableAdapter.Ⴜ(372484176, 3), 840, 791);
+            ZonesTableAdapter.Ⴀ(button1, AccountTypesTableAdapter.DecodeString(372484176, 3), 840, 791);
             button1.Size = new System.Drawing.Size(90, 25);
             button1.TabIndex = 0;
-            button1.Text = RateCodeRow.Ⴐ(828696907, 2);
+            button1.Text = RateCodeRow.DecodeString(828696907, 2);
             button1.UseVisualStyleBackColor = false;
             button1.Click += new System.EventHandler(this.button1_Click);
 
             // linkLabel1
             linkLabel1.AutoSize = true;
             linkLabel1.Location = new System.Drawing.Point(132, 46);
-            linkLabel1.Name = AccountTypesTableAdapter.Ⴜ(372482249, 5);
+            linkLabel1.Name = AccountTypesTableAdapter.DecodeString(372482249, 5);
             linkLabel1.Size = new System.Drawing.Size(119, 15);
             linkLabel1.TabIndex = 57;
             linkLabel1.TabStop = true;
@@ -271,7 +271,7 @@ namespace HotelMaster
             this.Controls.Add(this.label3);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label1);
-            this.Font = new System.Drawing.Font(AccountTypesTableAdapter.Ⴜ(372485231, 2), 12f, FontStyle.Regular, GraphicsUnit.Pixel, (byte)0);
+            this.Font = new System.Drawing.Font(AccountTypesTableAdapter.DecodeString(372485231, 2), 12f, FontStyle.Regular, GraphicsUnit.Pixel, (byte)0);
             this.ForeColor = System.Drawing.Color.Black;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
@@ -280,7 +280,7 @@ namespace HotelMaster
             this.Name = WebBookingAPIsTableAdapter.Ⴅ(599098040, 6);
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-            this.Text = UnitAllocationsTableAdapter.Ⴈ(1324913844, 4);
+            this.Text = UnitAllocationsTableAdapter.GetString(1324913844, 4);
             
             //RESUME LAYOUT
             this.ResumeLayout(false);

@@ -16,7 +16,7 @@ namespace HotelMaster
         /// </summary>
         private void FetchData()
         {
-            _ReportFooterRow = ManageExtrasTasksDialog.ႣႳ(907527105, 6);
+            _ReportFooterRow = ManageExtrasTasksDialog.GetString(907527105, 6);
             _ReportHeader = _AsAtDate.ToShortDateString();
 
             // Every reservation is loaded into memory and filtered in C#, so the month, year and
@@ -94,7 +94,7 @@ namespace HotelMaster
             }
             else
             {
-                _FullDataColumns.Add(new HMDataGridViewColumn() { HeaderText = ManageExtrasTasksDialog.ႣႳ(907527105, 1), ColumnWidth = 80 });
+                _FullDataColumns.Add(new HMDataGridViewColumn() { HeaderText = ManageExtrasTasksDialog.GetString(907527105, 1), ColumnWidth = 80 });
             }
             _FullDataColumns.Add(new HMDataGridViewColumn() { HeaderText = "Pay Meth", ColumnWidth = 80 });
            
@@ -137,8 +137,8 @@ namespace HotelMaster
                 }
                 else
                 {
-                    AddRow[3] = FilteredData1[i].FullAccountDiscountAmount.Value.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915367, 7));
-                    AddRow1[3] = FilteredData1[i].FullAccountDiscountAmount.Value.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915363, 3));
+                    AddRow[3] = FilteredData1[i].FullAccountDiscountAmount.Value.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915367, 7));
+                    AddRow1[3] = FilteredData1[i].FullAccountDiscountAmount.Value.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915363, 3));
                 }
 
                 if (FilteredData1[i].NetAccommCharges != null)
@@ -233,13 +233,13 @@ namespace HotelMaster
             // each total sits under its own figures. With no matching reservations every total
             // stays 0.
             _PaymentDataColumns = new List<HMDataGridViewColumn>();
-            _PaymentDataColumns.Add(new HMDataGridViewColumn() { HeaderText = ReservationPopUp.ႣႨ(96542457, 1), ColumnWidth = 415 });
-            _PaymentDataColumns.Add(new HMDataGridViewColumn() { HeaderText = SalesTax1TotalTotal.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915364, 4)), ColumnWidth = 80 });
-            _PaymentDataColumns.Add(new HMDataGridViewColumn() { HeaderText = SalesTax2TotalTotal.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915367, 7)), ColumnWidth = 80 });
-            _PaymentDataColumns.Add(new HMDataGridViewColumn() { HeaderText = Salestax3TotalTotal.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915361, 1)), ColumnWidth = 80 });
-            _PaymentDataColumns.Add(new HMDataGridViewColumn() { HeaderText = PayMethSurchargeTotal.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915363, 3)), ColumnWidth = 80 });
-            _PaymentDataColumns.Add(new HMDataGridViewColumn() { HeaderText = GrossTotalTotal.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915365, 5)), ColumnWidth = 85 });
-            _PaymentDataColumns.Add(new HMDataGridViewColumn() { HeaderText = BalanceTotal.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915362, 2)), ColumnWidth = 80 });
+            _PaymentDataColumns.Add(new HMDataGridViewColumn() { HeaderText = ReservationPopUp.DecryptString(96542457, 1), ColumnWidth = 415 });
+            _PaymentDataColumns.Add(new HMDataGridViewColumn() { HeaderText = SalesTax1TotalTotal.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915364, 4)), ColumnWidth = 80 });
+            _PaymentDataColumns.Add(new HMDataGridViewColumn() { HeaderText = SalesTax2TotalTotal.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915367, 7)), ColumnWidth = 80 });
+            _PaymentDataColumns.Add(new HMDataGridViewColumn() { HeaderText = Salestax3TotalTotal.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915361, 1)), ColumnWidth = 80 });
+            _PaymentDataColumns.Add(new HMDataGridViewColumn() { HeaderText = PayMethSurchargeTotal.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915363, 3)), ColumnWidth = 80 });
+            _PaymentDataColumns.Add(new HMDataGridViewColumn() { HeaderText = GrossTotalTotal.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915365, 5)), ColumnWidth = 85 });
+            _PaymentDataColumns.Add(new HMDataGridViewColumn() { HeaderText = BalanceTotal.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915362, 2)), ColumnWidth = 80 });
         }
 
 

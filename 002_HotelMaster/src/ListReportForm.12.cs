@@ -20,7 +20,7 @@ namespace HotelMaster
             // below, so the ID must name an existing payment type.
             PaymentType paymentType = paymentTypes.Find(typeMatcher.Ⴀ);
 
-            asr = FeatureRow.Ⴓ(RateCodeRow.Ⴐ(828702531, 4), ManagePaymentTypesDialog.ႠႰ(paymentType.TypeName, 520, 551), 121, 122);
+            asr = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702531, 4), ManagePaymentTypesDialog.ႠႰ(paymentType.TypeName, 520, 551), 121, 122);
             ass = UnitTypeDialog.ႰႣ(ref asg, 329, 309);
 
             List<Payment> allPayments = new List<Payment>();
@@ -45,14 +45,14 @@ namespace HotelMaster
             // The eight headings must stay in the same order and count as the eight cells of each
             // row below. The aup values appear to be column widths.
             ash = new List<Ⴀ.Ⴓ>();
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.Ⴍ(339820223, 1), aup = 100 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = RateCodeRow.Ⴐ(828702377, 8), aup = 130 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.ႣႳ(907527036, 6), aup = 100 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.ႷႠ(1276595227, 6), aup = 180 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.ႣႳ(907533251, 2), aup = 100 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.Ⴐ(828702513, 0), Globals.CurrencySymbol, 604, 607), aup = 120 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.ႣႳ(907532516, 2), aup = 100 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488570, 4), aup = 130 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.DecodeString(339820223, 1), aup = 100 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = RateCodeRow.DecodeString(828702377, 8), aup = 130 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907527036, 6), aup = 100 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595227, 6), aup = 180 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907533251, 2), aup = 100 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702513, 0), Globals.CurrencySymbol, 604, 607), aup = 120 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907532516, 2), aup = 100 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488570, 4), aup = 130 });
 
             // This is a net total. For example, a payment of 100 followed by a refund of 30 leaves
             // 70.
@@ -67,11 +67,11 @@ namespace HotelMaster
 
                 if (payments[i].PaymentNotRefund)
                 {
-                    row[1] = ManageExtrasTasksDialog.ႣႳ(907527148, 2);
+                    row[1] = ManageExtrasTasksDialog.GetString(907527148, 2);
                 }
                 else
                 {
-                    row[1] = HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547907041, 1);
+                    row[1] = HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547907041, 1);
                 }
 
                 row[2] = payments[i].Reservation.GuestID.ToString();
@@ -100,8 +100,8 @@ namespace HotelMaster
             // The footer has two cells, a label and the net total, formatted with the format
             // string passed to ToString.
             asi = new List<Ⴀ.Ⴓ>();
-            asi.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372484030, 4), aup = 610 });
-            asi.Add(new Ⴀ.Ⴓ { Ⴐ = total.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915362, 2)), aup = 100 });
+            asi.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372484030, 4), aup = 610 });
+            asi.Add(new Ⴀ.Ⴓ { Ⴐ = total.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915362, 2)), aup = 100 });
 
             // rowCount always equals payments.Count at this point.
             return rowCount > 0;
@@ -114,7 +114,7 @@ namespace HotelMaster
         private void BuildMonthlyPaymentReport()
         {
             asr = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599104238, 1);
-            ass = UnitDialog.ႤႣ(AccountsListScreen.ႥႥ((MonthTypes)asd, 288, 299), HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547910017, 3), ase.ToString(), 914, 957);
+            ass = UnitDialog.ႤႣ(AccountsListScreen.ႥႥ((MonthTypes)asd, 288, 299), HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910017, 3), ase.ToString(), 914, 957);
 
             List<Payment> allPayments = new List<Payment>();
             allPayments.AddRange(arz.Payments);
@@ -137,7 +137,7 @@ namespace HotelMaster
                     continue;
                 }
 
-                if (SecurityRow.Ⴃ(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.ႣႳ(907531637, 5), 0, 31))
+                if (SecurityRow.Ⴃ(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531637, 5), 0, 31))
                 {
                     payments.Add(allPayments[i]);
                 }
@@ -146,15 +146,15 @@ namespace HotelMaster
             // There are nine headings for the nine row cells. The amount column is last here,
             // unlike in the day report.
             ash = new List<Ⴀ.Ⴓ>();
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324908673, 2), aup = 110 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547906879, 0), aup = 80 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.Ⴍ(339815672, 5), aup = 80 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.ႣႳ(907527036, 6), aup = 80 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.ႷႠ(1276595226, 7), aup = 180 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.ႣႳ(907533250, 3), aup = 100 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.ႣႳ(907532517, 3), aup = 100 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488569, 7), aup = 150 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.Ⴐ(828702518, 7), Globals.CurrencySymbol, 23, 20), aup = 100 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908673, 2), aup = 110 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906879, 0), aup = 80 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.DecodeString(339815672, 5), aup = 80 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907527036, 6), aup = 80 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595226, 7), aup = 180 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907533250, 3), aup = 100 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907532517, 3), aup = 100 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488569, 7), aup = 150 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702518, 7), Globals.CurrencySymbol, 23, 20), aup = 100 });
 
             decimal total = new decimal(0);
             asj = new List<string[]>();
@@ -169,11 +169,11 @@ namespace HotelMaster
 
                 if (payments[i].PaymentNotRefund)
                 {
-                    row[2] = ManageExtrasTasksDialog.ႣႳ(907527148, 2);
+                    row[2] = ManageExtrasTasksDialog.GetString(907527148, 2);
                 }
                 else
                 {
-                    row[2] = HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547907046, 6);
+                    row[2] = HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547907046, 6);
                 }
 
                 // This expects every Payment to have a Reservation that has a Guest. A missing one
@@ -204,8 +204,8 @@ namespace HotelMaster
             // Unlike the day report, this method returns nothing, so an empty month still produces
             // headings and a footer of zero.
             asi = new List<Ⴀ.Ⴓ>();
-            asi.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372484029, 7), aup = 880 });
-            asi.Add(new Ⴀ.Ⴓ { Ⴐ = total.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915365, 5)), aup = 100 });
+            asi.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372484029, 7), aup = 880 });
+            asi.Add(new Ⴀ.Ⴓ { Ⴐ = total.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915365, 5)), aup = 100 });
         }
 
         /// <summary>
@@ -214,8 +214,8 @@ namespace HotelMaster
         /// </summary>
         private void BuildMonthlyAccountPaymentReport()
         {
-            asr = HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969485769, 6);
-            ass = UnitDialog.ႤႣ(AccountsListScreen.ႥႥ((MonthTypes)asd, 418, 425), HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547910019, 1), ase.ToString(), 907, 932);
+            asr = HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969485769, 6);
+            ass = UnitDialog.ႤႣ(AccountsListScreen.ႥႥ((MonthTypes)asd, 418, 425), HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910019, 1), ase.ToString(), 907, 932);
 
             List<GuestAccountPayment> allPayments = new List<GuestAccountPayment>();
             allPayments.AddRange(arz.GuestAccountPayments);
@@ -236,21 +236,21 @@ namespace HotelMaster
                     continue;
                 }
 
-                if (SecurityRow.Ⴃ(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.ႣႳ(907531632, 0), 69, 90))
+                if (SecurityRow.Ⴃ(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531632, 0), 69, 90))
                 {
                     payments.Add(allPayments[i]);
                 }
             }
 
             ash = new List<Ⴀ.Ⴓ>();
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324908672, 3), aup = 110 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = RateCodeRow.Ⴐ(828702359, 5), aup = 80 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.Ⴍ(339815678, 3), aup = 80 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.ႣႳ(907527039, 5), aup = 80 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.ႷႠ(1276595231, 2), aup = 180 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.ႣႳ(907532516, 2), aup = 140 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488575, 1), aup = 150 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.Ⴐ(828702519, 6), Globals.CurrencySymbol, 189, 190), aup = 100 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908672, 3), aup = 110 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = RateCodeRow.DecodeString(828702359, 5), aup = 80 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.DecodeString(339815678, 3), aup = 80 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907527039, 5), aup = 80 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595231, 2), aup = 180 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907532516, 2), aup = 140 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488575, 1), aup = 150 });
+            ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702519, 6), Globals.CurrencySymbol, 189, 190), aup = 100 });
 
             decimal total = new decimal(0);
             asj = new List<string[]>();
@@ -263,11 +263,11 @@ namespace HotelMaster
 
                 if (payments[i].PaymentNotRefund)
                 {
-                    row[2] = ManageExtrasTasksDialog.ႣႳ(907527146, 4);
+                    row[2] = ManageExtrasTasksDialog.GetString(907527146, 4);
                 }
                 else
                 {
-                    row[2] = HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547907044, 4);
+                    row[2] = HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547907044, 4);
                 }
 
                 // Account payments link directly to a guest, so Guest must not be null.
@@ -295,8 +295,8 @@ namespace HotelMaster
             // The footer label width of 820 differs from the 880 used in the guest report,
             // probably because this report has one column fewer.
             asi = new List<Ⴀ.Ⴓ>();
-            asi.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372484029, 7), aup = 820 });
-            asi.Add(new Ⴀ.Ⴓ { Ⴐ = total.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915363, 3)), aup = 100 });
+            asi.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372484029, 7), aup = 820 });
+            asi.Add(new Ⴀ.Ⴓ { Ⴐ = total.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915363, 3)), aup = 100 });
         }
     }
 }

@@ -22,7 +22,7 @@ namespace HotelMaster
             {
                 // Compares only the date part on both sides, so any payment made during the asg
                 // day is included whatever its time of day.
-                if (allPayments[i].PaymentDate.Date >= asg.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.Ⴃ(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.ႣႳ(907531640, 8), 798, 769))
+                if (allPayments[i].PaymentDate.Date >= asg.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.Ⴃ(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531640, 8), 798, 769))
                 {
                     matching.Add(allPayments[i]);
                 }
@@ -42,13 +42,13 @@ namespace HotelMaster
                 row[0] = sorted[j].ID.ToString();
                 if (sorted[j].PaymentNotRefund)
                 {
-                    row[1] = ManageExtrasTasksDialog.ႣႳ(907527145, 7);
+                    row[1] = ManageExtrasTasksDialog.GetString(907527145, 7);
                 }
                 else
                 {
-                    row[1] = HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547907044, 4);
+                    row[1] = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547907044, 4);
                 }
-                row[2] = ReservationPopUp.ႣႨ(96537236, 8);
+                row[2] = ReservationPopUp.DecryptString(96537236, 8);
                 // A DepartmentID of zero keeps the default text placed in column 2 just above.
                 if (sorted[j].DepartmentID != 0)
                 {
@@ -96,7 +96,7 @@ namespace HotelMaster
             allPayments.AddRange(arz.GuestAccountPayments);
             for (int i = 0; i < allPayments.Count; i++)
             {
-                if (allPayments[i].PaymentDate.Date >= asg.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.Ⴃ(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.ႣႳ(907531638, 6), 381, 354))
+                if (allPayments[i].PaymentDate.Date >= asg.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.Ⴃ(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531638, 6), 381, 354))
                 {
                     matching.Add(allPayments[i]);
                 }
@@ -113,11 +113,11 @@ namespace HotelMaster
                 row[0] = sorted[j].ID.ToString();
                 if (sorted[j].PaymentNotRefund)
                 {
-                    row[1] = ManageExtrasTasksDialog.ႣႳ(907527151, 1);
+                    row[1] = ManageExtrasTasksDialog.GetString(907527151, 1);
                 }
                 else
                 {
-                    row[1] = HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547907040, 0);
+                    row[1] = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547907040, 0);
                 }
                 row[2] = sorted[j].GuestID.ToString();
                 // Throws if the Guest navigation is null.
@@ -148,7 +148,7 @@ namespace HotelMaster
             allPayments.AddRange(arz.ChargeAccountPayments);
             for (int i = 0; i < allPayments.Count; i++)
             {
-                if (allPayments[i].PaymentDate.Date >= asg.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.Ⴃ(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.ႣႳ(907531637, 5), 62, 33))
+                if (allPayments[i].PaymentDate.Date >= asg.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.Ⴃ(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531637, 5), 62, 33))
                 {
                     matching.Add(allPayments[i]);
                 }
@@ -165,11 +165,11 @@ namespace HotelMaster
                 row[0] = sorted[j].ID.ToString();
                 if (sorted[j].PaymentNotRefund)
                 {
-                    row[1] = ManageExtrasTasksDialog.ႣႳ(907527142, 8);
+                    row[1] = ManageExtrasTasksDialog.GetString(907527142, 8);
                 }
                 else
                 {
-                    row[1] = HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547907041, 1);
+                    row[1] = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547907041, 1);
                 }
                 row[2] = sorted[j].ChargeAcctID.ToString();
                 // Throws if the ChargeAccount navigation is null.

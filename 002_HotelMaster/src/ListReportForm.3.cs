@@ -14,19 +14,19 @@ namespace HotelMaster
         /// </summary>
         private void LoadWriteOffReservations()
         {
-            asr = RateCodeRow.Ⴐ(828702599, 5);
+            asr = RateCodeRow.DecodeString(828702599, 5);
             DateTime today = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(407, 484);
             DateTime reportDate = SetupWizard.Ⴍ(ref today, 534, 604);
             ass = UnitTypeDialog.ႰႣ(ref reportDate, 637, 513);
 
             ash = new List<Ⴀ.Ⴓ>();
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372482193, 2), aup = 175 });
+            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482193, 2), aup = 175 });
             ash.Add(new Ⴀ.Ⴓ() { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599105012, 5), aup = 85 });
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = ManageExtrasTasksDialog.ႣႳ(907526938, 8), aup = 120 });
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = UnitAllocationDialog.Ⴍ(339815518, 3), aup = 130 });
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = FeatureRow.Ⴓ(ReservationPopUp.ႣႨ(96542234, 8), Globals.CurrencySymbol, 51, 48), aup = 130 });
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = FeatureRow.Ⴓ(StaticMethods.ႷႠ(1276595348, 1), Globals.CurrencySymbol, 52, 55), aup = 130 });
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547906980, 4), aup = 150 });
+            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = ManageExtrasTasksDialog.GetString(907526938, 8), aup = 120 });
+            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = UnitAllocationDialog.DecodeString(339815518, 3), aup = 130 });
+            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = FeatureRow.Ⴓ(ReservationPopUp.DecryptString(96542234, 8), Globals.CurrencySymbol, 51, 48), aup = 130 });
+            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = FeatureRow.Ⴓ(StaticMethods.DecodeString(1276595348, 1), Globals.CurrencySymbol, 52, 55), aup = 130 });
+            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906980, 4), aup = 150 });
 
             asj = new List<string[]>();
             var reservations = new List<Reservation>();
@@ -96,14 +96,14 @@ namespace HotelMaster
             {
                 if (asb - i > 0)
                 {
-                    atk.Items.Add((MonthTypes)(asb - i) + HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547910019, 1) + asc);
+                    atk.Items.Add((MonthTypes)(asb - i) + HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910019, 1) + asc);
                 }
                 else
                 {
                     // When asb - i is zero or negative, 12 is added to wrap to the previous year's
                     // month, and the year shown is asc - 1. This assumes i never reaches back more
                     // than one year, which holds for i < 13 while asb is at least 1.
-                    atk.Items.Add((MonthTypes)(asb - i + 12) + HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547910020, 6) + (asc - 1).ToString());
+                    atk.Items.Add((MonthTypes)(asb - i + 12) + HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910020, 6) + (asc - 1).ToString());
                 }
             }
 
@@ -165,7 +165,7 @@ namespace HotelMaster
 
             // A fixed first entry precedes the departments, so the combo index is one greater than
             // the index into asy.
-            ato.Items.Add(ReservationPopUp.ႣႨ(96537244, 0));
+            ato.Items.Add(ReservationPopUp.DecryptString(96537244, 0));
 
             for (int i = 0; i < asy.Count; i++)
             {
@@ -186,7 +186,7 @@ namespace HotelMaster
 
             for (int i = 0; i < aso.Count; i++)
             {
-                atk.Items.Add(aso[i].ID + ManageExtrasTasksDialog.ႣႳ(907526932, 8) + aso[i].LastName);
+                atk.Items.Add(aso[i].ID + ManageExtrasTasksDialog.GetString(907526932, 8) + aso[i].LastName);
             }
 
             asw = false;
@@ -222,11 +222,11 @@ namespace HotelMaster
                                 continue;
                             }
                         }
-                        atk.Items.Add(ata[i].ID + ManageExtrasTasksDialog.ႣႳ(907526937, 5) + ata[i].AccountName);
+                        atk.Items.Add(ata[i].ID + ManageExtrasTasksDialog.GetString(907526937, 5) + ata[i].AccountName);
                     }
                     catch(Exception)
                     {
-                        atk.Items.Add(ata[i].ID + ManageExtrasTasksDialog.ႣႳ(907526937, 5) + ata[i].AccountName);
+                        atk.Items.Add(ata[i].ID + ManageExtrasTasksDialog.GetString(907526937, 5) + ata[i].AccountName);
                     }                    
                 }
                 else
@@ -241,7 +241,7 @@ namespace HotelMaster
 
                     // Accounts without a group use a different separator string from group
                     // accounts.
-                    atk.Items.Add(ata[i].ID + ManageExtrasTasksDialog.ႣႳ(907526942, 2) + ata[i].AccountName);
+                    atk.Items.Add(ata[i].ID + ManageExtrasTasksDialog.GetString(907526942, 2) + ata[i].AccountName);
                 }
                 
             }

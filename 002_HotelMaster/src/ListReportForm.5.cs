@@ -15,14 +15,14 @@ namespace HotelMaster
 	{
 		private void LoadChargeAccountReport()
 		{
-			asr = GenderTableAdapter.Ⴀ(547907002, 5);
+			asr = GenderTableAdapter.DecryptString(547907002, 5);
 			// The early return sets only asr, so ash, asj, asi and ass keep whatever the previous
 			// report left in them.
 			if (asz == null)
 			{
 				return;
 			}
-			ass = AccountTypesTableAdapter.Ⴜ(372488367, 1) + asz.ID + ReservationPopUp.ႣႨ(96542415, 1) + asz.AccountName;
+			ass = AccountTypesTableAdapter.DecodeString(372488367, 1) + asz.ID + ReservationPopUp.DecryptString(96542415, 1) + asz.AccountName;
 			
 			// Every reservation is loaded into memory and filtered by ChargeAcctID here, not in
 			// the database query.
@@ -52,15 +52,15 @@ namespace HotelMaster
 			// The nine header entries line up by position with the nine cells of each row array
 			// built below.
 			ash = new List<Ⴀ.Ⴓ>();
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.ႣႳ(907533255, 6), aup=70});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationsTableAdapter.Ⴈ(1324908599, 2), aup=100});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = GenderTableAdapter.Ⴀ(547906999, 6), aup=100});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationsTableAdapter.Ⴈ(1324913904, 5), aup=70});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = SpecialDietsTableAdapter.Ⴀ(969486690, 3), aup=70});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.Ⴍ(339816909, 7), aup=100});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.ႣႳ(907527142, 3) + Globals.CurrencySymbol, aup=80});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = RateCodeRow.Ⴐ(828702688, 8) + Globals.CurrencySymbol, aup=100});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.Ⴍ(339815653, 2) + Globals.CurrencySymbol, aup=90});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.GetString(907533255, 6), aup=70});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationsTableAdapter.GetString(1324908599, 2), aup=100});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = GenderTableAdapter.DecryptString(547906999, 6), aup=100});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationsTableAdapter.GetString(1324913904, 5), aup=70});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = SpecialDietsTableAdapter.DecodeString(969486690, 3), aup=70});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.DecodeString(339816909, 7), aup=100});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.GetString(907527142, 3) + Globals.CurrencySymbol, aup=80});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = RateCodeRow.DecodeString(828702688, 8) + Globals.CurrencySymbol, aup=100});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.DecodeString(339815653, 2) + Globals.CurrencySymbol, aup=90});
             
             asj = new List<string[]>();
             decimal sellAmount = 0;
@@ -95,9 +95,9 @@ namespace HotelMaster
                 List<Payment> Paid = new List<Payment>();
                 for (int x = 0; x < HMPaymentList.Count; x++)
                 {
-                    if (WalkupUnitRow.Ⴀ(HMPaymentList[x].PaymentType.TypeName, ManageExtrasTasksDialog.ႣႳ(907531636, 4), 342, 325))
+                    if (WalkupUnitRow.Ⴀ(HMPaymentList[x].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531636, 4), 342, 325))
                     {
-                        if (WalkupUnitRow.Ⴀ(HMPaymentList[x].POSReceipt, GenderTableAdapter.Ⴀ(547910065, 1) + asz.ID, 265, 282))
+                        if (WalkupUnitRow.Ⴀ(HMPaymentList[x].POSReceipt, GenderTableAdapter.DecryptString(547910065, 1) + asz.ID, 265, 282))
                         {
                             Paid.Add(HMPaymentList[x]);
                         }
@@ -130,7 +130,7 @@ namespace HotelMaster
             }
             // The footer has a label cell followed by the sale, assigned and outstanding totals.
             asi = new List<Ⴀ.Ⴓ>();
-            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = ReservationPopUp.ႣႨ(96542448, 8), aup=530});
+            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = ReservationPopUp.DecryptString(96542448, 8), aup=530});
             asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = sellAmount.ToString(), aup=80});
             asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = assignAmount.ToString(), aup=100});
             asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = paidAmount.ToString(), aup=90});
@@ -138,12 +138,12 @@ namespace HotelMaster
 		
 		private void LoadGuestPaymentReport()
 		{
-			asr = RateCodeRow.Ⴐ(828702677, 1);
+			asr = RateCodeRow.DecodeString(828702677, 1);
 			if (asp == null)
 			{
 				return;
 			}
-			ass = UnitAllocationDialog.Ⴍ(339815561, 8) + asp.ID + ManageExtrasTasksDialog.ႣႳ(907526918, 2) + asp.LastName;
+			ass = UnitAllocationDialog.DecodeString(339815561, 8) + asp.ID + ManageExtrasTasksDialog.GetString(907526918, 2) + asp.LastName;
 
             List<Payment> HotelMasterPayments = new List<Payment>();
             HotelMasterPayments.AddRange(arz.Payments);
@@ -155,7 +155,7 @@ namespace HotelMaster
                 // are kept.
                 if (HotelMasterPayments[a].Reservation.GuestID == asp.ID)
                 {
-                    if (SecurityRow.Ⴃ(HotelMasterPayments[a].PaymentType.TypeName, ManageExtrasTasksDialog.ႣႳ(907531634, 2), 512, 543))
+                    if (SecurityRow.Ⴃ(HotelMasterPayments[a].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531634, 2), 512, 543))
                     {
                         HMPaymentsSelected.Add(HotelMasterPayments[a]);
                     }
@@ -171,14 +171,14 @@ namespace HotelMaster
             HMPaymentList = HMPaymentListlinq.ToList();
             
             ash = new List<Ⴀ.Ⴓ>();
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = SpecialDietsTableAdapter.Ⴀ(969486338, 7), aup=110});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.Ⴍ(339820223, 1), aup=80});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.Ⴍ(339815678, 3), aup=100});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.ႣႳ(907533257, 8), aup=80});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = GenderTableAdapter.Ⴀ(547906965, 2) + Globals.CurrencySymbol, aup=120});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = RateCodeRow.Ⴐ(828702514, 3) + Globals.CurrencySymbol, aup=120});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.ႣႳ(907532518, 0), aup=120});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = AccountTypesTableAdapter.Ⴜ(372488382, 3), aup=140});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = SpecialDietsTableAdapter.DecodeString(969486338, 7), aup=110});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.DecodeString(339820223, 1), aup=80});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.DecodeString(339815678, 3), aup=100});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.GetString(907533257, 8), aup=80});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = GenderTableAdapter.DecryptString(547906965, 2) + Globals.CurrencySymbol, aup=120});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = RateCodeRow.DecodeString(828702514, 3) + Globals.CurrencySymbol, aup=120});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.GetString(907532518, 0), aup=120});
+            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = AccountTypesTableAdapter.DecodeString(372488382, 3), aup=140});
 
 
             decimal totalpayment = 0;
@@ -201,13 +201,13 @@ namespace HotelMaster
                 // as a refund.
                 if (HMPaymentList[i].PaymentNotRefund == true)
                 {
-                    lis[2] = ManageExtrasTasksDialog.ႣႳ(907527149, 3);
+                    lis[2] = ManageExtrasTasksDialog.GetString(907527149, 3);
                     totalpayment = totalpayment + HMPaymentList[i].TotalPayment;
                     lis[5] = HMPaymentList[i].TotalPayment.ToString();
                 }
                 else
                 {
-                    lis[2] = GenderTableAdapter.Ⴀ(547907042, 2);
+                    lis[2] = GenderTableAdapter.DecryptString(547907042, 2);
                     // Refunds are subtracted, so the total is a net figure. For example, payments
                     // of 300 and 100 with a refund of 50 give 350, and the total can be negative.
                     totalpayment = totalpayment - HMPaymentList[i].TotalPayment;
@@ -220,10 +220,10 @@ namespace HotelMaster
             }
             
             asi = new List<Ⴀ.Ⴓ>();
-            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = RateCodeRow.Ⴐ(828702525, 6), aup=490});
+            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = RateCodeRow.DecodeString(828702525, 6), aup=490});
             // Only the net total gets an explicit format string; the per-row amounts use the
             // default ToString.
-            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = totalpayment.ToString(UnitAllocationsTableAdapter.Ⴈ(1324915366, 6)), aup=100});
+            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = totalpayment.ToString(UnitAllocationsTableAdapter.GetString(1324915366, 6)), aup=100});
 		}
 	}
 }

@@ -51,37 +51,37 @@ namespace HotelMaster
             ash = new List<Features>();
             ash.Add(new Features
             {
-                Caption = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969486349, 8),
+                Caption = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969486349, 8),
                 Width = 110
             });
             ash.Add(new Features
             {
-                Caption = UnitAllocationDialog.Ⴍ(339820221, 3),
+                Caption = UnitAllocationDialog.DecodeString(339820221, 3),
                 Width = 80
             });
             ash.Add(new Features
             {
-                Caption = UnitAllocationDialog.Ⴍ(339815677, 0),
+                Caption = UnitAllocationDialog.DecodeString(339815677, 0),
                 Width = 100
             });
             ash.Add(new Features
             {
-                Caption = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547906963, 4), Globals.CurrencySymbol, 330, 329),
+                Caption = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906963, 4), Globals.CurrencySymbol, 330, 329),
                 Width = 120
             });
             ash.Add(new Features
             {
-                Caption = FeatureRow.Ⴓ(RateCodeRow.Ⴐ(828702514, 3), Globals.CurrencySymbol, 767, 764),
+                Caption = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702514, 3), Globals.CurrencySymbol, 767, 764),
                 Width = 120
             });
             ash.Add(new Features
             {
-                Caption = ManageExtrasTasksDialog.ႣႳ(907532514, 4),
+                Caption = ManageExtrasTasksDialog.GetString(907532514, 4),
                 Width = 140
             });
             ash.Add(new Features
             {
-                Caption = StaticMethods.ႷႠ(1276595274, 4),
+                Caption = StaticMethods.DecodeString(1276595274, 4),
                 Width = 140
             });
 
@@ -99,12 +99,12 @@ namespace HotelMaster
                 // num and for the amount shown in cell 4.
                 if (list3[j].PaymentNotRefund)
                 {
-                    array[2] = ManageExtrasTasksDialog.ႣႳ(907527146, 4);
+                    array[2] = ManageExtrasTasksDialog.GetString(907527146, 4);
                     num = UnitAllocationWalkupDialog.Ⴜ(num, list3[j].TotalPayment, 414, 465);
                 }
                 else
                 {
-                    array[2] = HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547907042, 2);
+                    array[2] = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547907042, 2);
                     num = HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.Ⴃ(num, list3[j].TotalPayment, 793, 801);
                 }
                 // decimal.ToString() with no format uses the current culture.
@@ -127,11 +127,11 @@ namespace HotelMaster
             // string.
             asi = new List<Features> {
                 new Features {
-                    Caption = RateCodeRow.Ⴐ(828702520, 3),
+                    Caption = RateCodeRow.DecodeString(828702520, 3),
                     Width = 430
                 },
                 new Features {
-                    Caption = num.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915364, 4)),
+                    Caption = num.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915364, 4)),
                     Width = 100
                 }
             };
@@ -143,13 +143,13 @@ namespace HotelMaster
         /// </summary>
         private void BuildChargeAccountPaymentList()
         {
-            asr = HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488323, 6);
+            asr = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488323, 6);
             // With no account, ass, ash, asj and asi keep whatever an earlier build left in them.
             if (asz == null)
             {
                 return;
             }
-            ass = HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488358, 8) + asz.ID + ReservationPopUp.ႣႨ(96542408, 6) + asz.AccountName;
+            ass = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488358, 8) + asz.ID + ReservationPopUp.DecryptString(96542408, 6) + asz.AccountName;
             List<ChargeAccountPayment> list = new List<ChargeAccountPayment>();
             // The rows are filtered from a copy, so arz.ChargeAccountPayments itself is never
             // changed.
@@ -161,7 +161,7 @@ namespace HotelMaster
                 {
                     // The row is kept only when the type name differs exactly from the helper's
                     // result. PaymentType must not be null here.
-                    if (!(list[i].PaymentType.TypeName == ManageExtrasTasksDialog.ႣႳ(907531632, 0)))
+                    if (!(list[i].PaymentType.TypeName == ManageExtrasTasksDialog.GetString(907531632, 0)))
                         list2.Add(list[i]);
                 }
             }
@@ -174,37 +174,37 @@ namespace HotelMaster
             ash = new List<Features>();
             ash.Add(new Features
             {
-                Caption = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969486338, 7),
+                Caption = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969486338, 7),
                 Width = 110
             });
             ash.Add(new Features
             {
-                Caption = UnitAllocationDialog.Ⴍ(339820218, 4),
+                Caption = UnitAllocationDialog.DecodeString(339820218, 4),
                 Width = 80
             });
             ash.Add(new Features
             {
-                Caption = UnitAllocationDialog.Ⴍ(339815673, 4),
+                Caption = UnitAllocationDialog.DecodeString(339815673, 4),
                 Width = 100
             });
             ash.Add(new Features
             {
-                Caption = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547906963, 4), Globals.CurrencySymbol, 487, 484),
+                Caption = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906963, 4), Globals.CurrencySymbol, 487, 484),
                 Width = 120
             });
             ash.Add(new Features
             {
-                Caption = FeatureRow.Ⴓ(RateCodeRow.Ⴐ(828702514, 3), Globals.CurrencySymbol, 838, 837),
+                Caption = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702514, 3), Globals.CurrencySymbol, 838, 837),
                 Width = 120
             });
             ash.Add(new Features
             {
-                Caption = ManageExtrasTasksDialog.ႣႳ(907532513, 7),
+                Caption = ManageExtrasTasksDialog.GetString(907532513, 7),
                 Width = 140
             });
             ash.Add(new Features
             {
-                Caption = StaticMethods.ႷႠ(1276595276, 2),
+                Caption = StaticMethods.DecodeString(1276595276, 2),
                 Width = 140
             });
 
@@ -220,12 +220,12 @@ namespace HotelMaster
                 // Payments and refunds go through different helpers, both for num and for cell 4.
                 if (list3[j].PaymentNotRefund)
                 {
-                    array[2] = ManageExtrasTasksDialog.ႣႳ(907527149, 3);
+                    array[2] = ManageExtrasTasksDialog.GetString(907527149, 3);
                     num = UnitAllocationWalkupDialog.Ⴜ(num, list3[j].TotalPayment, 169, 230);
                 }
                 else
                 {
-                    array[2] = HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547907042, 2);
+                    array[2] = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547907042, 2);
                     num = HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.Ⴃ(num, list3[j].TotalPayment, 974, 1014);
                 }
                 array[3] = list3[j].PayMethSurAmount.ToString();
@@ -246,11 +246,11 @@ namespace HotelMaster
             // string.
             asi = new List<Features> {
                 new Features {
-                    Caption = RateCodeRow.Ⴐ(828702521, 2),
+                    Caption = RateCodeRow.DecodeString(828702521, 2),
                     Width = 430
                 },
                 new Features {
-                    Caption = num.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915362, 2)),
+                    Caption = num.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915362, 2)),
                     Width = 100
                 }
             };

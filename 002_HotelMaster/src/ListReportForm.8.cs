@@ -15,7 +15,7 @@ namespace HotelMaster
         /// </summary>
         private void FillList()
         {
-            asr = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969485576, 5);
+            asr = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969485576, 5);
             // asg must be set here, before the date filter below reads it.
             ass = UnitTypeDialog.ႰႣ(ref asg, 425, 469);
 
@@ -44,31 +44,31 @@ namespace HotelMaster
             sList = qry2.ToList();
 
             ash = new List<Column>();
-            ash.Add(new Column { Title = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969486340, 1), width = 80 });
-            ash.Add(new Column { Title = StaticMethods.ႷႠ(1276595238, 7), width = 55 });
-            ash.Add(new Column { Title = ManageExtrasTasksDialog.ႣႳ(907527130, 2), width = 55 });
-            ash.Add(new Column { Title = ManageExtrasTasksDialog.ႣႳ(907530589, 6), width = 130 });
-            ash.Add(new Column { Title = ManageExtrasTasksDialog.ႣႳ(907533251, 2), width = 60 });
-            ash.Add(new Column { Title = HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488553, 8), width = 110 });
+            ash.Add(new Column { Title = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969486340, 1), width = 80 });
+            ash.Add(new Column { Title = StaticMethods.DecodeString(1276595238, 7), width = 55 });
+            ash.Add(new Column { Title = ManageExtrasTasksDialog.GetString(907527130, 2), width = 55 });
+            ash.Add(new Column { Title = ManageExtrasTasksDialog.GetString(907530589, 6), width = 130 });
+            ash.Add(new Column { Title = ManageExtrasTasksDialog.GetString(907533251, 2), width = 60 });
+            ash.Add(new Column { Title = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488553, 8), width = 110 });
             // A configured tax name becomes the header only when the check on it passes; otherwise
             // a fixed title is used. All three tax columns follow this rule and keep their
             // positions.
             if (Globals.SalesTax1Name != null && SecurityRow.Ⴃ(Globals.SalesTax1Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101065, 7), 597, 586))
                 ash.Add(new Column { Title = Globals.SalesTax1Name, width = 60 });
             else
-                ash.Add(new Column { Title = RateCodeRow.Ⴐ(828702487, 5), width = 60 });
+                ash.Add(new Column { Title = RateCodeRow.DecodeString(828702487, 5), width = 60 });
             if (Globals.SalesTax2Name != null && SecurityRow.Ⴃ(Globals.SalesTax2Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101068, 2), 854, 841))
                 ash.Add(new Column { Title = Globals.SalesTax2Name, width = 60 });
             else
-                ash.Add(new Column { Title = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324908616, 6), width = 60 });
+                ash.Add(new Column { Title = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908616, 6), width = 60 });
             if (Globals.SalesTax3Name != null && SecurityRow.Ⴃ(Globals.SalesTax3Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8), 428, 435))
                 ash.Add(new Column { Title = Globals.SalesTax3Name, width = 60 });
             else
-                ash.Add(new Column { Title = ManageExtrasTasksDialog.ႣႳ(907527109, 5), width = 60 });
-            ash.Add(new Column { Title = UnitAllocationDialog.Ⴍ(339815664, 3), width = 60 });
+                ash.Add(new Column { Title = ManageExtrasTasksDialog.GetString(907527109, 5), width = 60 });
+            ash.Add(new Column { Title = UnitAllocationDialog.DecodeString(339815664, 3), width = 60 });
             // The currency symbol is added to these two titles, so they change when it changes.
-            ash.Add(new Column { Title = ReservationPopUp.ႣႨ(96542225, 3) + Globals.CurrencySymbol, width = 85 });
-            ash.Add(new Column { Title = HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547907049, 0) + Globals.CurrencySymbol, width = 80 });
+            ash.Add(new Column { Title = ReservationPopUp.DecryptString(96542225, 3) + Globals.CurrencySymbol, width = 85 });
+            ash.Add(new Column { Title = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547907049, 0) + Globals.CurrencySymbol, width = 80 });
 
             // Running totals for the totals row. col9Total holds tax 1, col11 tax 2, col6Total tax
             // 3, col7 surcharge, col8 gross and col12 balance. The names do not match the column
@@ -100,13 +100,13 @@ namespace HotelMaster
                 // .Value or dereferenced with no null check, so a null in any of them throws.
                 if (sList[t].FullAccountDiscTypePerc.Value)
                 {
-                    row[5] = sList[t].FullAccountDiscountPerc.ToString() + RateCodeRow.Ⴐ(828696953, 7);
-                    rowbook[5] = sList[t].FullAccountDiscountPerc.ToString() + RateCodeRow.Ⴐ(828696955, 5);
+                    row[5] = sList[t].FullAccountDiscountPerc.ToString() + RateCodeRow.DecodeString(828696953, 7);
+                    rowbook[5] = sList[t].FullAccountDiscountPerc.ToString() + RateCodeRow.DecodeString(828696955, 5);
                 }
                 else
                 {
-                    row[5] = sList[t].FullAccountDiscountAmount.Value.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915367, 7));
-                    rowbook[5] = sList[t].FullAccountDiscountAmount.Value.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915361, 1));
+                    row[5] = sList[t].FullAccountDiscountAmount.Value.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915367, 7));
+                    rowbook[5] = sList[t].FullAccountDiscountAmount.Value.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915361, 1));
                 }
                 if (sList[t].NetAccommCharges != null)
                     rowbook[6] = sList[t].NetAccommCharges.Value.ToString();
@@ -176,13 +176,13 @@ namespace HotelMaster
             // (80+55+55+130+60+110). This keeps each total under its column, so changing a header
             // width needs the same change here.
             asi = new List<Column>();
-            asi.Add(new Column { Title = ReservationPopUp.ႣႨ(96542460, 4), width = 490 });
-            asi.Add(new Column { Title = col9Total.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915366, 6)), width = 60 });
-            asi.Add(new Column { Title = col11.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915368, 8)), width = 60 });
-            asi.Add(new Column { Title = col6Total.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915363, 3)), width = 60 });
-            asi.Add(new Column { Title = col7.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915364, 4)), width = 60 });
-            asi.Add(new Column { Title = col8.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915360, 0)), width = 85 });
-            asi.Add(new Column { Title = col12.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324915360, 0)), width = 80 });
+            asi.Add(new Column { Title = ReservationPopUp.DecryptString(96542460, 4), width = 490 });
+            asi.Add(new Column { Title = col9Total.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915366, 6)), width = 60 });
+            asi.Add(new Column { Title = col11.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915368, 8)), width = 60 });
+            asi.Add(new Column { Title = col6Total.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915363, 3)), width = 60 });
+            asi.Add(new Column { Title = col7.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915364, 4)), width = 60 });
+            asi.Add(new Column { Title = col8.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915360, 0)), width = 85 });
+            asi.Add(new Column { Title = col12.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915360, 0)), width = 80 });
         }
     }
 }

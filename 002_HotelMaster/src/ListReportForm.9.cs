@@ -11,37 +11,37 @@ namespace HotelMaster
 	{
       private void showTransactions()
       {
-         asr = StaticMethods.Getstring(1276595245, 6);
+         asr = StaticMethods.DecodeString(1276595245, 6);
          ass = asg.ToLongDateString();
 
          //Col (For Column Width etc.
          ash = new List<Column>();
 
-         ash.Add(new Column() { Name = ManageExtrasTasksDialog.Getstring(907527032, 2), Width = 85 });
-         ash.Add(new Column() { Name = ManageExtrasTasksDialog.Getstring(907530588, 7), Width = 160 });
-         ash.Add(new Column() { Name = ManageExtrasTasksDialog.Getstring(907533257, 8), Width = 60 });
-         ash.Add(new Column() { Name = HMDBDataSetTableAdapters.AccountTypesTableAdapter.Getstring(372488553, 8), Width = 110 });
+         ash.Add(new Column() { Name = ManageExtrasTasksDialog.GetString(907527032, 2), Width = 85 });
+         ash.Add(new Column() { Name = ManageExtrasTasksDialog.GetString(907530588, 7), Width = 160 });
+         ash.Add(new Column() { Name = ManageExtrasTasksDialog.GetString(907533257, 8), Width = 60 });
+         ash.Add(new Column() { Name = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488553, 8), Width = 110 });
 
          // When a tax has no configured name, or its name equals this string, a default heading is
          // used. The column is always added, so the column count stays fixed.
          if (Globals.SalesTax1Name != null && Globals.SalesTax1Name != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Getstring(599101066, 4))
             ash.Add(new Column() { Name = Globals.SalesTax1Name, Width = 80 });
          else
-            ash.Add(new Column() { Name = RateCodeRow.Getstring(828702486, 4), Width = 80 });
+            ash.Add(new Column() { Name = RateCodeRow.DecodeString(828702486, 4), Width = 80 });
 
          if (Globals.SalesTax2Name != null && Globals.SalesTax2Name != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Getstring(599101071, 1))
             ash.Add(new Column() { Name = Globals.SalesTax2Name, Width = 80 });
          else
-            ash.Add(new Column() { Name = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Getstring(1324908618, 4), Width = 80 });
+            ash.Add(new Column() { Name = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908618, 4), Width = 80 });
 
          if (Globals.SalesTax3Name != null && Globals.SalesTax3Name != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Getstring(599101064, 6))
             ash.Add(new Column() { Name = Globals.SalesTax3Name, Width = 80 });
          else
-            ash.Add(new Column() { Name = ManageExtrasTasksDialog.Getstring(907527105, 1), Width = 80 });
+            ash.Add(new Column() { Name = ManageExtrasTasksDialog.GetString(907527105, 1), Width = 80 });
             
-         ash.Add(new Column() { Name = UnitAllocationDialog.Getstring(339815670, 5), Width = 80 });
-         ash.Add(new Column() { Name = ReservationPopUp.Getstring(96542224, 2) + Globals.CurrencySymbol, Width = 85 });
-         ash.Add(new Column() { Name = HMDBDataSetTableAdapters.GenderTableAdapter.Getstring(547907051, 2) + Globals.CurrencySymbol, Width = 80 });
+         ash.Add(new Column() { Name = UnitAllocationDialog.DecodeString(339815670, 5), Width = 80 });
+         ash.Add(new Column() { Name = ReservationPopUp.DecryptString(96542224, 2) + Globals.CurrencySymbol, Width = 85 });
+         ash.Add(new Column() { Name = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547907051, 2) + Globals.CurrencySymbol, Width = 80 });
 
          // All reservations are loaded, and the date and status filter runs in memory on the full
          // list.
@@ -89,13 +89,13 @@ namespace HotelMaster
             // suffix and a formatted amount.
             if (sorted[i].FullAccountDiscTypePerc.Value)
             {
-               str[3] = sorted[i].FullAccountDiscountPerc.ToString() + RateCodeRow.Getstring(828696956, 2);
-               sr[3] = sorted[i].FullAccountDiscountPerc.ToString() + RateCodeRow.Getstring(828696952, 6);
+               str[3] = sorted[i].FullAccountDiscountPerc.ToString() + RateCodeRow.DecodeString(828696956, 2);
+               sr[3] = sorted[i].FullAccountDiscountPerc.ToString() + RateCodeRow.DecodeString(828696952, 6);
             }
             else
             {
-               str[3] = ((decimal)sorted[i].FullAccountDiscountAmount).ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Getstring(1324915364, 4));
-               sr[3] = ((decimal)sorted[i].FullAccountDiscountAmount).ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Getstring(1324915361, 1));
+               str[3] = ((decimal)sorted[i].FullAccountDiscountAmount).ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915364, 4));
+               sr[3] = ((decimal)sorted[i].FullAccountDiscountAmount).ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915361, 1));
             }
 
             if (sorted[i].NetAccommCharges != null)
@@ -188,13 +188,13 @@ namespace HotelMaster
          // The label cell is 415 wide, the sum of the first four column widths (85 + 160 + 60 +
          // 110). This puts each total under its own column, so it must be kept in step with those
          // widths.
-         asi.Add(new Column() { Name = ReservationPopUp.Getstring(96542458, 2), Width = 415 });
-         asi.Add(new Column() { Name = totalSTax1.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Getstring(1324915368, 8)), Width = 80 });
-         asi.Add(new Column() { Name = toatlSTax2.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Getstring(1324915362, 2)), Width = 80 });
-         asi.Add(new Column() { Name = totalSTax3.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Getstring(1324915362, 2)), Width = 80 });
-         asi.Add(new Column() { Name = totalSurcharge.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Getstring(1324915363, 3)), Width = 80 });
-         asi.Add(new Column() { Name = totalGross.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Getstring(1324915364, 4)), Width = 85 });
-         asi.Add(new Column() { Name = totalBalance.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Getstring(1324915363, 3)), Width = 80 });
+         asi.Add(new Column() { Name = ReservationPopUp.DecryptString(96542458, 2), Width = 415 });
+         asi.Add(new Column() { Name = totalSTax1.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915368, 8)), Width = 80 });
+         asi.Add(new Column() { Name = toatlSTax2.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915362, 2)), Width = 80 });
+         asi.Add(new Column() { Name = totalSTax3.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915362, 2)), Width = 80 });
+         asi.Add(new Column() { Name = totalSurcharge.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915363, 3)), Width = 80 });
+         asi.Add(new Column() { Name = totalGross.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915364, 4)), Width = 85 });
+         asi.Add(new Column() { Name = totalBalance.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915363, 3)), Width = 80 });
       }
    }
 }

@@ -8,17 +8,17 @@ namespace HotelMaster {
     public partial class ListReportForm : Form {
         
         private void CurrentStatus() {
-            this.asr = UnitAllocationDialog.Ⴍ(339815533, 4);
+            this.asr = UnitAllocationDialog.DecodeString(339815533, 4);
             DateTime now = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(361, 282);
             DateTime today = SetupWizard.Ⴍ(ref now, 219, 145);
             this.ass = UnitTypeDialog.ႰႣ(ref today, 237, 145);
             this.ash = new List<Ⴀ.Ⴓ>();
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.ႣႳ(907527037, 7), aup = 100 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907527037, 7), aup = 100 });
             this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599098062, 7), aup = 200 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.Ⴍ(339815503, 6), aup = 130 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ReservationPopUp.ႣႨ(96542214, 5), aup = 130 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.ႷႠ(1276595376, 4), aup = 170 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547906149, 3), Globals.CurrencySymbol, 432, 435), aup = 120 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.DecodeString(339815503, 6), aup = 130 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ReservationPopUp.DecryptString(96542214, 5), aup = 130 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595376, 4), aup = 170 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906149, 3), Globals.CurrencySymbol, 432, 435), aup = 120 });
             List<string[]> rows = new List<string[]>();
             List<Reservation> reservations = new List<Reservation>();
             reservations.AddRange(this.arz.Reservations);
@@ -72,17 +72,17 @@ namespace HotelMaster {
         }
         
         private void AccountsInformation() {
-            this.asr = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324909039, 1);
+            this.asr = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324909039, 1);
             DateTime now = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(712, 699);
             DateTime today = SetupWizard.Ⴍ(ref now, 159, 213);
             this.ass = UnitTypeDialog.ႰႣ(ref today, 535, 619);
             this.ash = new List<Ⴀ.Ⴓ>();
             this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599104165, 7), aup = 85 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372482198, 5), aup = 175 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324908546, 3), aup = 200 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488409, 4), Globals.CurrencySymbol, 188, 191), aup = 160 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.ႣႳ(907526969, 7), aup = 150 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.Ⴐ(828702634, 1), Globals.CurrencySymbol, 239, 236), aup = 160 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482198, 5), aup = 175 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908546, 3), aup = 200 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488409, 4), Globals.CurrencySymbol, 188, 191), aup = 160 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907526969, 7), aup = 150 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702634, 1), Globals.CurrencySymbol, 239, 236), aup = 160 });
             List<string[]> rows = new List<string[]>();
             List<Reservation> reservations = StaticMethods.FillDueReservationList(this.arz);
             List<Payment> payments = new List<Payment>();
@@ -141,16 +141,16 @@ namespace HotelMaster {
         }
         
         private void ChargeAccountsInformation() {
-            this.asr = HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547906166, 2);
+            this.asr = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906166, 2);
             DateTime now = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(12, 127);
             DateTime today = SetupWizard.Ⴍ(ref now, 977, 923);
             this.ass = UnitTypeDialog.ႰႣ(ref today, 343, 299);
             this.ash = new List<Ⴀ.Ⴓ>();
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969485622, 7), aup = 85 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.ႷႠ(1276595329, 8), aup = 250 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488411, 6), Globals.CurrencySymbol, 942, 941), aup = 160 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.ႣႳ(907526972, 2), aup = 150 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.Ⴐ(828702627, 8), Globals.CurrencySymbol, 975, 972), aup = 160 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969485622, 7), aup = 85 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595329, 8), aup = 250 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488411, 6), Globals.CurrencySymbol, 942, 941), aup = 160 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907526972, 2), aup = 150 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702627, 8), Globals.CurrencySymbol, 975, 972), aup = 160 });
             List<string[]> rows = new List<string[]>();
             List<ChargeAccountPayment> payments = new List<ChargeAccountPayment>();
             payments.AddRange(this.arz.ChargeAccountPayments);

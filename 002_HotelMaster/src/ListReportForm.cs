@@ -150,7 +150,7 @@ namespace HotelMaster
 			{
 				this.Ⴀ();
 				_filterComboBox.SelectedIndex = 0;
-				_periodLabel.Text = RateCodeRow.Ⴐ(828700760, 7);
+				_periodLabel.Text = RateCodeRow.DecodeString(828700760, 7);
 				_forwardButton.Visible = true;
 				_periodLabel.Visible = true;
 				// The back button stays hidden, so the period can only move forward from its
@@ -205,12 +205,12 @@ namespace HotelMaster
 				RefreshReportView();
 				break;
 			case 1:
-				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488416, 2));
+				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488416, 2));
 				ႭႭ();
 				RefreshReportView();
 				break;
 			case 3:
-				ShowFilter(RateCodeRow.Ⴐ(828702649, 5));
+				ShowFilter(RateCodeRow.DecodeString(828702649, 5));
 				this.ႨႥ();
 				RefreshReportView();
 				break;
@@ -219,17 +219,17 @@ namespace HotelMaster
 				RefreshReportView();
 				break;
 			case 10:
-				ShowFilter(ManageExtrasTasksDialog.ႣႳ(907526999, 8));
+				ShowFilter(ManageExtrasTasksDialog.GetString(907526999, 8));
 				ႭႠ();
 				RefreshReportView();
 				break;
 			case 11:
-				ShowFilter(ManageExtrasTasksDialog.ႣႳ(907526999, 8));
+				ShowFilter(ManageExtrasTasksDialog.GetString(907526999, 8));
 				ႳႤ();
 				RefreshReportView();
 				break;
 			case 12:
-				ShowFilter(RateCodeRow.Ⴐ(828702654, 2));
+				ShowFilter(RateCodeRow.DecodeString(828702654, 2));
 				ႳႭ();
 				RefreshReportView();
 				break;
@@ -240,75 +240,75 @@ namespace HotelMaster
 				RefreshReportView();
 				break;
 			case 14:
-				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488420, 6));
+				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488420, 6));
 				ႭႳ();
 				RefreshReportView();
 				break;
 			case 15:
-				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488423, 5));
+				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488423, 5));
 				ႭႰ();
 				RefreshReportView();
 				break;
 			case 16:
-				ShowFilter(RateCodeRow.Ⴐ(828702655, 3));
+				ShowFilter(RateCodeRow.DecodeString(828702655, 3));
 				ႳႰ();
 				RefreshReportView();
 				break;
 			case 17:
-				ShowFilter(RateCodeRow.Ⴐ(828702648, 4));
-				_secondaryLabel.Text = ManageExtrasTasksDialog.ႣႳ(907526984, 7);
+				ShowFilter(RateCodeRow.DecodeString(828702648, 4));
+				_secondaryLabel.Text = ManageExtrasTasksDialog.GetString(907526984, 7);
 				_secondaryLabel.Visible = true;
 				_secondaryComboBox.Visible = true;
 				ႳႣ();
 				RefreshReportView();
 				break;
 			case 18:
-				ShowFilter(RateCodeRow.Ⴐ(828702650, 6));
+				ShowFilter(RateCodeRow.DecodeString(828702650, 6));
 				ႳႳ();
 				RefreshReportView();
 				break;
 			case 19:
-				ShowFilter(RateCodeRow.Ⴐ(828702644, 8));
+				ShowFilter(RateCodeRow.DecodeString(828702644, 8));
 				ႳႨ();
 				RefreshReportView();
 				break;
 			case 20:
-				ShowFilter(ManageExtrasTasksDialog.ႣႳ(907527003, 4));
+				ShowFilter(ManageExtrasTasksDialog.GetString(907527003, 4));
 				ႳႠ();
 				RefreshReportView();
 				break;
 			case 21:
-				ShowFilter(ManageExtrasTasksDialog.ႣႳ(907527006, 1));
+				ShowFilter(ManageExtrasTasksDialog.GetString(907527006, 1));
 				ႳႷ();
 				RefreshReportView();
 				break;
 			case 22:
-				ShowFilter(RateCodeRow.Ⴐ(828702653, 1));
+				ShowFilter(RateCodeRow.DecodeString(828702653, 1));
 				ႭႷ();
 				RefreshReportView();
 				break;
 			case 23:
-				ShowFilter(RateCodeRow.Ⴐ(828702649, 5));
+				ShowFilter(RateCodeRow.DecodeString(828702649, 5));
 				ႭႼ();
 				RefreshReportView();
 				break;
 			case 24:
-				ShowFilter(ManageExtrasTasksDialog.ႣႳ(907527004, 3));
+				ShowFilter(ManageExtrasTasksDialog.GetString(907527004, 3));
 				ႳႥ();
 				RefreshReportView();
 				break;
 			case 25:
-				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372488417, 3));
+				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488417, 3));
 				ႭႣ();
 				RefreshReportView();
 				break;
 			case 26:
-				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324909001, 6));
+				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324909001, 6));
 				ႭႨ();
 				RefreshReportView();
 				break;
 			case 27:
-				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324909000, 7));
+				ShowFilter(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324909000, 7));
 				ႭႤ();
 				RefreshReportView();
 				break;

@@ -34,7 +34,7 @@ namespace HotelMaster
                     guestName = string.Concat(
                         guestName, 
                         context.Titles.Single(x => x.ID == selectedGuest.Title.Value).TitleName, 
-                        GenderTableAdapter.DecodeString(547910016, 2));
+                        GenderTableAdapter.DecryptString(547910016, 2));
                 }
             }
             catch (Exception)
@@ -47,7 +47,7 @@ namespace HotelMaster
                 && selectedGuest.FirstName != WebBookingAPIsTableAdapter.DecodeString(599101070, 0))
             {
                 guestName = string.Concat(
-                    guestName, selectedGuest.FirstName, GenderTableAdapter.DecodeString(547910020, 6));
+                    guestName, selectedGuest.FirstName, GenderTableAdapter.DecryptString(547910020, 6));
             }
 
             guestName = string.Concat(guestName, selectedGuest.LastName);
@@ -57,7 +57,7 @@ namespace HotelMaster
                 statement, 
                 AccountTypesTableAdapter.DecodeString(372485796, 8), 
                 guestName, 
-                UnitAllocationsTableAdapter.DecodeString(1324915449, 3));
+                UnitAllocationsTableAdapter.GetString(1324915449, 3));
             statement = string.Concat(statement, RateCodeRow.DecodeString(828697339, 4));
             statement = string.Concat(statement, AccountTypesTableAdapter.DecodeString(372485795, 7));
             statement = string.Concat(
@@ -105,7 +105,7 @@ namespace HotelMaster
                 && Globals.Country != WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
             {
                 statement = string.Concat(
-                    statement, Globals.Country, UnitAllocationsTableAdapter.DecodeString(1324915450, 0));
+                    statement, Globals.Country, UnitAllocationsTableAdapter.GetString(1324915450, 0));
             }
 
             // The phone number is the only hotel field with decoded text both before and after its
@@ -115,7 +115,7 @@ namespace HotelMaster
             {
                 statement = string.Concat(
                     statement, 
-                    GenderTableAdapter.DecodeString(547909892, 8), 
+                    GenderTableAdapter.DecryptString(547909892, 8), 
                     Globals.TelNo, 
                     SpecialDietsTableAdapter.DecodeString(969489172, 2));
             }
@@ -139,15 +139,15 @@ namespace HotelMaster
             var statement = WebBookingAPIsTableAdapter.DecodeString(599101064, 6);
             // The contact keeps this decoded default unless the chosen contact name differs from
             // the compared decoded string.
-            var contact = UnitAllocationsTableAdapter.DecodeString(1324915441, 6);
+            var contact = UnitAllocationsTableAdapter.GetString(1324915441, 6);
             if (selectedAccount.GroupID == 0)
             {
                 // This replaces the initial statement value rather than appending to it, so only
                 // the value set here or in the group branch is carried forward.
                 statement = string.Concat(
-                    GenderTableAdapter.DecodeString(547909726, 6), 
+                    GenderTableAdapter.DecryptString(547909726, 6), 
                     selectedAccount.AccountName, 
-                    ManageExtrasTasksDialog.DecodeString(907531394, 7));
+                    ManageExtrasTasksDialog.GetString(907531394, 7));
                 // A null ContactName is not equal to the compared string, so it replaces the
                 // default, and string.Concat then adds it as empty text.
                 if (selectedAccount.ContactName != WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
@@ -164,9 +164,9 @@ namespace HotelMaster
                 // catches it, so the exception reaches the caller.
                 var group = cxt.GroupBookings.Single(x => x.ID == selectedAccount.GroupID);
                 statement = string.Concat(
-                    GenderTableAdapter.DecodeString(547909727, 7), 
+                    GenderTableAdapter.DecryptString(547909727, 7), 
                     group.GroupName, 
-                    ManageExtrasTasksDialog.DecodeString(907531392, 5));
+                    ManageExtrasTasksDialog.GetString(907531392, 5));
                 if (group.ContactName != WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
                 {
                     contact = group.ContactName;
@@ -179,7 +179,7 @@ namespace HotelMaster
                 statement, 
                 AccountTypesTableAdapter.DecodeString(372485805, 1), 
                 contact, 
-                UnitAllocationsTableAdapter.DecodeString(1324915448, 2));
+                UnitAllocationsTableAdapter.GetString(1324915448, 2));
             statement = string.Concat(statement, RateCodeRow.DecodeString(828697338, 5));
             statement = string.Concat(statement, AccountTypesTableAdapter.DecodeString(372485798, 2));
             statement = string.Concat(
@@ -224,7 +224,7 @@ namespace HotelMaster
                 && Globals.Country != WebBookingAPIsTableAdapter.DecodeString(599101070, 0))
             {
                 statement = string.Concat(
-                    statement, Globals.Country, UnitAllocationsTableAdapter.DecodeString(1324915454, 4));
+                    statement, Globals.Country, UnitAllocationsTableAdapter.GetString(1324915454, 4));
             }
 
             if (Globals.TelNo != null
@@ -232,7 +232,7 @@ namespace HotelMaster
             {
                 statement = string.Concat(
                     statement, 
-                    GenderTableAdapter.DecodeString(547909901, 1), 
+                    GenderTableAdapter.DecryptString(547909901, 1), 
                     Globals.TelNo, 
                     SpecialDietsTableAdapter.DecodeString(969489168, 6));
             }

@@ -10,7 +10,7 @@ namespace HotelMaster
         public OutlookEmailHelper()
         {
             outlookApp = new ApplicationClass();
-            mapiNamespace = outlookApp.GetNamespace(HotelMaster.ReservationPopUp.ႣႨ(96537581, 8));
+            mapiNamespace = outlookApp.GetNamespace(HotelMaster.ReservationPopUp.DecryptString(96537581, 8));
             // Logon with showDialog and newSession both true may prompt the user to pick a mail
             // profile.
             mapiNamespace.Logon(null, null, true, true);

@@ -21,27 +21,27 @@ namespace HotelMaster
             Server server = null;
             try
             {
-                string connectionString = ReservationPopUp.ႣႨ(96535124, 3);
+                string connectionString = ReservationPopUp.DecryptString(96535124, 3);
                 using (SqlConnection connection = new SqlConnection(connectionString))
                 {
                     server = new Server(new ServerConnection(connection));
-                    Database database = ManageAccountTypesDialog.ႣႣ(CompanyInfoDialog.ႭႤ(server, 181, 158), HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324910654, 4), 405, 412);
-                    string backupFile = FeatureRow.Ⴓ(Globals.TemplateFolderPath, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324912416, 7), 392, 395);
+                    Database database = ManageAccountTypesDialog.ႣႣ(CompanyInfoDialog.ႭႤ(server, 181, 158), HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910654, 4), 405, 412);
+                    string backupFile = FeatureRow.Ⴓ(Globals.TemplateFolderPath, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324912416, 7), 392, 395);
                     // When the template backup file is missing, an error is shown and the method
                     // returns false without restoring anything.
                     if (!RoomStatusCheckerDialog.ႣႰ(backupFile, 317, 360))
                     {
-                        HotelMaster.HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547912755, 4), UnitAllocationDialog.Ⴍ(339819022, 8), MessageBoxButtons.OK, MessageBoxIcon.Hand, 611, 522);
+                        HotelMaster.HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547912755, 4), UnitAllocationDialog.DecodeString(339819022, 8), MessageBoxButtons.OK, MessageBoxIcon.Hand, 611, 522);
                         if (FeatureRow.Ⴗ(HotelMaster.HMDBDataSetTableAdapters.UnitFeaturesTableAdapter.ႭႭ(server, 869, 781), 890, 808))
                         {
                             HotelMaster.HMDBDataSetTableAdapters.SeasonsTableAdapter.Ⴗ(HotelMaster.HMDBDataSetTableAdapters.UnitFeaturesTableAdapter.ႭႭ(server, 924, 1012), 878, 879);
                         }
                         return false;
                     }
-                    TempUnitAllocationRow.Ⴄ(server, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324910655, 5), 97, 25);
+                    TempUnitAllocationRow.Ⴄ(server, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910655, 5), 97, 25);
                     Restore restore = new Restore();
                     GuestAccountPaymentsDialog.ႳႳ(restore, true, 990, 898);
-                    HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.ႷႥ(restore, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324910650, 0), 258, 268);
+                    HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.ႷႥ(restore, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910650, 0), 258, 268);
                     RateCodeDialog.ႠႣ(restore, RestoreActionType.Database, 699, 642);
                     TotalRow.Ⴗ(MainForm.ႭႰ(restore, 711, 688), backupFile, DeviceType.File, 162, 213);
                     // The restore is set up to restore the whole database from one file device.
@@ -59,13 +59,13 @@ namespace HotelMaster
                         // Both branches add exactly two RelocateFile entries to the restore.
                         if (StaticMethods.is64bit())
                         {
-                            GuestReservationListScreen.ႭႭ(HotelMaster.HMDBDataSetTableAdapters.GroupBookingsTableAdapter.ႳႳ(restore, 236, 135), new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324910653, 7), FeatureRow.Ⴓ(text, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969484831, 5), 248, 251)), 147, 149);
-                            GuestReservationListScreen.ႭႭ(HotelMaster.HMDBDataSetTableAdapters.GroupBookingsTableAdapter.ႳႳ(restore, 96, 11), new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372482626, 7), FeatureRow.Ⴓ(text, HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547912905, 3), 514, 513)), 903, 897);
+                            GuestReservationListScreen.ႭႭ(HotelMaster.HMDBDataSetTableAdapters.GroupBookingsTableAdapter.ႳႳ(restore, 236, 135), new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910653, 7), FeatureRow.Ⴓ(text, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969484831, 5), 248, 251)), 147, 149);
+                            GuestReservationListScreen.ႭႭ(HotelMaster.HMDBDataSetTableAdapters.GroupBookingsTableAdapter.ႳႳ(restore, 96, 11), new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482626, 7), FeatureRow.Ⴓ(text, HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547912905, 3), 514, 513)), 903, 897);
                         }
                         else
                         {
-                            HotelMaster.HMDBDataSetTableAdapters.GroupBookingsTableAdapter.ႳႳ(restore, 963, 936).Add(new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547912920, 2), text + HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969484827, 1)));
-                            restore.RelocateFiles.Add(new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969485037, 3), text + HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547912898, 8)));
+                            HotelMaster.HMDBDataSetTableAdapters.GroupBookingsTableAdapter.ႳႳ(restore, 963, 936).Add(new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547912920, 2), text + HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969484827, 1)));
+                            restore.RelocateFiles.Add(new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969485037, 3), text + HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547912898, 8)));
                         }
                         // This second restore is not guarded here, so a failure in it falls
                         // through to the outer handler and the method returns false.
@@ -77,12 +77,12 @@ namespace HotelMaster
                     // Pooled connections opened before the restore are cleared so later
                     // connections do not reuse them.
                     SqlConnection.ClearAllPools();
-                    MessageBox.Show(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372482648, 6), UnitAllocationDialog.Ⴍ(339818204, 2), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482648, 6), UnitAllocationDialog.DecodeString(339818204, 2), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
             }
             catch (Exception)
             {
-                MessageBox.Show(ManageExtrasTasksDialog.ႣႳ(907527560, 0), UnitAllocationDialog.Ⴍ(339818207, 1), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ManageExtrasTasksDialog.GetString(907527560, 0), UnitAllocationDialog.DecodeString(339818207, 1), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 // If the failure comes before the Server object is created, server is still null
                 // here.
                 if (server.ConnectionContext.IsOpen)
@@ -260,7 +260,7 @@ namespace HotelMaster
                 }
                 return false;
             }
-            MessageBox.Show(ReservationPopUp.ႣႨ(96535290, 6), ReservationPopUp.ႣႨ(96537940, 6), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            MessageBox.Show(ReservationPopUp.DecryptString(96535290, 6), ReservationPopUp.DecryptString(96537940, 6), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             SetNoConnectionMenuState();
             return false;
         }
@@ -274,7 +274,7 @@ namespace HotelMaster
             try
             {
                 Configuration config = MainForm.ႭႣ(ConfigurationUserLevel.None, 617, 524);
-                if (ImagePopUp.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.ႰႳ(GuestAccountSearchPopUp.ႨႣ(HotelMaster.HMDBDataSetTableAdapters.DepartmentsTableAdapter.ႠႠ(config, 471, 396), 35, 66), RateCodeRow.Ⴐ(828695653, 5), 428, 417), 820, 780) == ProductVersion)
+                if (ImagePopUp.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.ႰႳ(GuestAccountSearchPopUp.ႨႣ(HotelMaster.HMDBDataSetTableAdapters.DepartmentsTableAdapter.ႠႠ(config, 471, 396), 35, 66), RateCodeRow.DecodeString(828695653, 5), 428, 417), 820, 780) == ProductVersion)
                 {
                     return false;
                 }

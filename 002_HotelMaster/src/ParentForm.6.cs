@@ -55,12 +55,12 @@ namespace HotelMaster
 
             // The backup runs only if the user confirms and then picks a file with OK. Cancelling
             // either dialog leaves the database untouched.
-            if (UnitTypesTableAdapter.MessageOKCancel(StaticMethods.GetText(1276597831, 5), RateCodeRow.GetText(828701367, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 538, 627) == DialogResult.Yes) {
+            if (UnitTypesTableAdapter.MessageOKCancel(StaticMethods.DecodeString(1276597831, 5), RateCodeRow.DecodeString(828701367, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 538, 627) == DialogResult.Yes) {
                 zd = new System.Windows.Forms.SaveFileDialog();
                 ExistingGuestSelectDialog.SetSaveDialogOption(zd, false, 935, 917);
                 UnitFeaturesTableAdapter.SetSaveDialogProperties(zd, Globals.TemplateFolderPath, 390, 386);
                 RateCardDialog.SetSaveDialogInitialDirectory(zd, WebBookingAPIsTableAdapter.Backups1(599097516, 0), 959, 910);
-                PaymentsTableAdapter.SetSaveDialogDefExt(zd, GenderTableAdapter.GetText(547913368, 4), 113, 10);
+                PaymentsTableAdapter.SetSaveDialogDefExt(zd, GenderTableAdapter.DecryptString(547913368, 4), 113, 10);
                 DialogResult dlgResult = zd.ShowDialog();
                 if (dlgResult == DialogResult.OK) {
                     BackupDatabase(zd.FileName);
@@ -78,7 +78,7 @@ namespace HotelMaster
 
         private void ParentForm_FormClosing(object sender, FormClosingEventArgs e) {
             // Answering No cancels the close, so none of the cleanup or backup below runs.
-            if (UnitTypesTableAdapter.MessageOKCancel(UnitAllocationsTableAdapter.Max(1324912215, 2), WebBookingAPIsTableAdapter.Backups1(599097483, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 280, 369) == DialogResult.No) {
+            if (UnitTypesTableAdapter.MessageOKCancel(UnitAllocationsTableAdapter.GetString(1324912215, 2), WebBookingAPIsTableAdapter.Backups1(599097483, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 280, 369) == DialogResult.No) {
                 NetworkWizard.SetCancel(e, true, 59, 21);
                 return;
             }
@@ -120,7 +120,7 @@ namespace HotelMaster
 
             // Global data is reloaded only if the switch to the new database succeeds. The current
             // user is signed out only if that reload succeeds.
-            DialogResult fch = UnitTypesTableAdapter.MessageOKCancel(UnitAllocationsTableAdapter.Max(1324912281, 5), WebBookingAPIsTableAdapter.Backups1(599097502, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 956, 981);
+            DialogResult fch = UnitTypesTableAdapter.MessageOKCancel(UnitAllocationsTableAdapter.GetString(1324912281, 5), WebBookingAPIsTableAdapter.Backups1(599097502, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 956, 981);
             if (fch == DialogResult.Yes) {
                 if (NewDatabase() == true) {
                     if (LoadGlobalData()) {
@@ -139,8 +139,8 @@ namespace HotelMaster
             UnitAllocationWalkupDialog.SetFormState(this, false, 1002, 984);
 
             // Check the licence before anything else
-            string licenceFilePath = FeatureRow.Concat(AccomFolioChargeItemsTableAdapter.Substring(ReservationCalendar.GetApplicationPath(419, 470), 0, ManageExtrasTasksDialog.LastIndexOf(ReservationCalendar.GetApplicationPath(58, 79), WebBookingAPIsTableAdapter.Backups1(599100884, 4), 176, 204), 248, 154), StaticMethods.GetText(1276594386, 2), 1004, 1007);
-            int licenceResult = com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.CallInstantPLUS(0, UnitAllocationDialog.GetText(339818247, 8), licenceFilePath);
+            string licenceFilePath = FeatureRow.Concat(AccomFolioChargeItemsTableAdapter.Substring(ReservationCalendar.GetApplicationPath(419, 470), 0, ManageExtrasTasksDialog.LastIndexOf(ReservationCalendar.GetApplicationPath(58, 79), WebBookingAPIsTableAdapter.Backups1(599100884, 4), 176, 204), 248, 154), StaticMethods.DecodeString(1276594386, 2), 1004, 1007);
+            int licenceResult = com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.CallInstantPLUS(0, UnitAllocationDialog.DecodeString(339818247, 8), licenceFilePath);
             // Any result other than this value disposes the form and ends the process, so no
             // settings, database or global data are touched without a passing licence check.
             if (licenceResult != 54261) {
@@ -216,7 +216,7 @@ namespace HotelMaster
             if (Globals.HotelName == null || Globals.HotelName == WebBookingAPIsTableAdapter.Backups1(599101070, 0)) {
                 DisableMenus();
                 aac.Enabled = false;
-                DialogResult setupResult = MessageBox.Show(SpecialDietsTableAdapter.GetText(969484960, 4), GenderTableAdapter.GetText(547913413, 8), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult setupResult = MessageBox.Show(SpecialDietsTableAdapter.DecodeString(969484960, 4), GenderTableAdapter.DecryptString(547913413, 8), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (setupResult == DialogResult.Yes) {
                     SetupfirstRoom(this, new EventArgs());
                 }
@@ -249,7 +249,7 @@ namespace HotelMaster
 
             // After a restore, global data is reloaded from the restored database. The current
             // user is signed out only when the reload succeeds.
-            DialogResult okCancel = UnitTypesTableAdapter.MessageOKCancel(AccountTypesTableAdapter.GetText(372482621, 5), WebBookingAPIsTableAdapter.Backups1(599098248, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 901, 1004);
+            DialogResult okCancel = UnitTypesTableAdapter.MessageOKCancel(AccountTypesTableAdapter.DecodeString(372482621, 5), WebBookingAPIsTableAdapter.Backups1(599098248, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 901, 1004);
             if (okCancel == DialogResult.Yes) {
                 RestoreBackup();
                 // Load any global stuff

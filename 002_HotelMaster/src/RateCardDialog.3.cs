@@ -25,7 +25,7 @@ namespace HotelMaster
 			// through.
 			if (bcb.seasonalRate.Value)
 			{
-				bdh.Text = StaticMethods.ႷႠ(1276598579, 8);
+				bdh.Text = StaticMethods.DecodeString(1276598579, 8);
 				ႭႣ();
 				// Ⴄ is skipped when bbx is set, even for a seasonal rate.
 				if (!bbx)
@@ -35,11 +35,11 @@ namespace HotelMaster
 			}
 			else if (bcb.permanentRate.Value)
 			{
-				bdh.Text = UnitAllocationDialog.Ⴍ(339818502, 7);
+				bdh.Text = UnitAllocationDialog.DecodeString(339818502, 7);
 			}
 			else
 			{
-				bdh.Text = ReservationPopUp.ႣႨ(96538597, 4);
+				bdh.Text = ReservationPopUp.DecryptString(96538597, 4);
 				if (bcb.packageLimitedPeriod.Value)
 				{
 					DateTime packageStart = bcb.packageStart.Value;
@@ -55,7 +55,7 @@ namespace HotelMaster
 			// disables the first group of price fields and enables the rest.
 			if (bcb.NightlyCharging.Value)
 			{
-				bdg.Text = UnitAllocationsTableAdapter.Ⴈ(1324909843, 5);
+				bdg.Text = UnitAllocationsTableAdapter.GetString(1324909843, 5);
 
 				bdr.Enabled = bdk.Enabled = bec.Enabled = bfq.Enabled = ႠႳ.Enabled = bfp.Enabled = bdv.Enabled =
 					bdy.Enabled = bdw.Enabled = bdt.Enabled = bdx.Enabled = bdu.Enabled = bgn.Enabled = bgl.Enabled =
@@ -71,24 +71,24 @@ namespace HotelMaster
 
 				if (bcb.discountAllNightsThroughout.Value)
 				{
-					ႭႥႤ.Text = RateCodeRow.Ⴐ(828701817, 2);
+					ႭႥႤ.Text = RateCodeRow.DecodeString(828701817, 2);
 				}
 				else if (bcb.discountOnce.Value)
 				{
 					string prefix = WebBookingAPIsTableAdapter.Ⴅ(599103838, 4);
 					// The summary joins a prefix, the night number and a suffix. For example, a
 					// night number of 3 puts "3" between the two lookup strings.
-					ႭႥႤ.Text = UnitDialog.ႤႣ(prefix, bcb.discountOnceNightNumValue.ToString(), SpecialDietsTableAdapter.Ⴀ(969482670, 6), 876, 835);
+					ႭႥႤ.Text = UnitDialog.ႤႣ(prefix, bcb.discountOnceNightNumValue.ToString(), SpecialDietsTableAdapter.DecodeString(969482670, 6), 876, 835);
 				}
 				else
 				{
-					string prefix = RateCodeRow.Ⴐ(828701770, 8);
-					ႭႥႤ.Text = UnitDialog.ႤႣ(prefix, bcb.discountThroughoutMultiplesValue.ToString(), ReservationPopUp.ႣႨ(96541200, 0), 9, 38);
+					string prefix = RateCodeRow.DecodeString(828701770, 8);
+					ႭႥႤ.Text = UnitDialog.ႤႣ(prefix, bcb.discountThroughoutMultiplesValue.ToString(), ReservationPopUp.DecryptString(96541200, 0), 9, 38);
 				}
 			}
 			else if (bcb.WeeklyCharging.Value)
 			{
-				bdg.Text = AccountTypesTableAdapter.Ⴜ(372487406, 1);
+				bdg.Text = AccountTypesTableAdapter.DecodeString(372487406, 1);
 
 				bdr.Enabled = bdk.Enabled = bec.Enabled = bfq.Enabled = ႠႳ.Enabled = bfp.Enabled = bdv.Enabled =
 					bdy.Enabled = bdw.Enabled = bdt.Enabled = bdx.Enabled = bdu.Enabled = bgn.Enabled = bgl.Enabled =
@@ -103,7 +103,7 @@ namespace HotelMaster
 			}
 			else if (bcb.MonthlyCharging.Value)
 			{
-				bdg.Text = ManageExtrasTasksDialog.ႣႳ(907529369, 1);
+				bdg.Text = ManageExtrasTasksDialog.GetString(907529369, 1);
 
 				bdr.Enabled = bdk.Enabled = bec.Enabled = bfq.Enabled = ႠႳ.Enabled = bfp.Enabled = bdv.Enabled =
 					bdy.Enabled = bdw.Enabled = bdt.Enabled = bdx.Enabled = bdu.Enabled = bgn.Enabled = bgl.Enabled =
@@ -122,7 +122,7 @@ namespace HotelMaster
 			}
 			else
 			{
-				bdg.Text = StaticMethods.ႷႠ(1276599265, 4);
+				bdg.Text = StaticMethods.DecodeString(1276599265, 4);
 
 				bdr.Enabled = bdk.Enabled = bec.Enabled = bfq.Enabled = ႠႳ.Enabled = bfp.Enabled = bdv.Enabled =
 					bdy.Enabled = bdw.Enabled = bdt.Enabled = bdx.Enabled = bdu.Enabled = bgn.Enabled = bgl.Enabled =

@@ -124,14 +124,14 @@ namespace HotelMaster
                             // save reports failure, so the dialog stays open for another attempt.
                             if (this.isNewRateCard)
                             {
-                                MessageBox.Show(ManageExtrasTasksDialog.GetString(907530134, 5), UnitAllocationDialog.GetString(339819022, 8), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                                MessageBox.Show(ManageExtrasTasksDialog.GetString(907530134, 5), UnitAllocationDialog.DecodeString(339819022, 8), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                                 this.ReloadRateCard();
                                 return false;
                             }
                             // For an existing rate card the dialog reports to its caller and
                             // disposes itself, but the loop then continues and the second submit
                             // below still runs against the disposed form's context.
-                            MessageBox.Show(UnitAllocationsTableAdapter.GetString(1324909865, 3), UnitAllocationDialog.GetString(339819013, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            MessageBox.Show(UnitAllocationsTableAdapter.GetString(1324909865, 3), UnitAllocationDialog.DecodeString(339819013, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             this.servantCallback.Invoke(ServantFormTypes.RateCardDialog, false, 0, WebBookingAPIsTableAdapter.GetString(599101068, 2), null);
                             base.Dispose();
                         }
@@ -144,7 +144,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
-                MessageBox.Show(ReservationPopUp.GetString(96541390, 1), UnitAllocationDialog.GetString(339819008, 6), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ReservationPopUp.DecryptString(96541390, 1), UnitAllocationDialog.DecodeString(339819008, 6), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
             // These steps run only after a successful submit, which gives a new rate card its

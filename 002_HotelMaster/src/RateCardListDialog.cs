@@ -232,7 +232,7 @@ namespace HotelMaster
                         }
                         catch (InvalidOperationException)
                         {
-                            MessageBox.Show(StaticMethods.ႷႠ(1276599925, 0), UnitAllocationDialog.Ⴍ(339819012, 2), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show(StaticMethods.DecodeString(1276599925, 0), UnitAllocationDialog.DecodeString(339819012, 2), MessageBoxButtons.OK, MessageBoxIcon.Error);
                             LoadListView();
                             return;
                         }
@@ -242,7 +242,7 @@ namespace HotelMaster
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(RateCodeRow.Ⴐ(828695079, 4), UnitAllocationDialog.Ⴍ(339819012, 2), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(RateCodeRow.DecodeString(828695079, 4), UnitAllocationDialog.DecodeString(339819012, 2), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     LoadListView();
                 }
 
@@ -350,7 +350,7 @@ namespace HotelMaster
             {
                 // Nothing is deleted unless the user answers Yes. Afterwards the list reloads so
                 // it shows database state whether the delete worked or not.
-                if (MessageBox.Show(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547912091, 4), HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969487081, 2), MessageBoxButtons.YesNo, MessageBoxIcon.Question) !=
+                if (MessageBox.Show(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547912091, 4), HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969487081, 2), MessageBoxButtons.YesNo, MessageBoxIcon.Question) !=
                     DialogResult.Yes)
                     return;
                 DeleteRateCards();

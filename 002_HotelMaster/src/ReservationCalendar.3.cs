@@ -80,11 +80,11 @@ namespace HotelMaster
 
             // Font sizes are scaled by nh and truncated to whole pixels. With nh = 1.5 the unit
             // font is 16 px, not 16.5.
-            using (Font unitFont = new Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485231, 2), (float)(int)(nh * 11f), FontStyle.Bold, GraphicsUnit.Pixel))
+            using (Font unitFont = new Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485231, 2), (float)(int)(nh * 11f), FontStyle.Bold, GraphicsUnit.Pixel))
             {
-                using (Font headingFont = new Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485226, 7), (float)(int)(nh * 15f), FontStyle.Bold, GraphicsUnit.Pixel))
+                using (Font headingFont = new Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485226, 7), (float)(int)(nh * 15f), FontStyle.Bold, GraphicsUnit.Pixel))
                 {
-                    using (Font subHeadingFont = new Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485227, 6), (float)(int)(nh * 12f), FontStyle.Bold, GraphicsUnit.Pixel))
+                    using (Font subHeadingFont = new Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485227, 6), (float)(int)(nh * 12f), FontStyle.Bold, GraphicsUnit.Pixel))
                     {
                         using (Pen separatorPen = new Pen(HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(616, 594), 2f))
                         {
@@ -125,7 +125,7 @@ namespace HotelMaster
 
                                         for (int typeIndex = 0; typeIndex < nl.Count; typeIndex++)
                                         {
-                                            if (!SecurityRow.Ⴃ(nl[typeIndex].TypeName, ReservationPopUp.ႣႨ(96536437, 6), 181, 170))
+                                            if (!SecurityRow.Ⴃ(nl[typeIndex].TypeName, ReservationPopUp.DecryptString(96536437, 6), 181, 170))
                                                 continue;
 
                                             // The list is built per zone and type pair. An empty

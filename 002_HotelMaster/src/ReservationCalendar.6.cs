@@ -39,7 +39,7 @@ namespace HotelMaster
                     // An allocation is looked up only when the popup's command matches. If the
                     // command does not match, or no allocation is found, selectedAllocation stays
                     // null and the downtime dialog opens instead of a booking record.
-                    if (SecurityRow.Ⴃ(command, StaticMethods.ႷႠ(1276596717, 5), 0xd0, 0xcf))
+                    if (SecurityRow.Ⴃ(command, StaticMethods.DecodeString(1276596717, 5), 0xd0, 0xcf))
                     {
                         // The view decides which allocation list is searched: view 1 uses mi and
                         // view 2 uses mk. Any other view value leaves selectedAllocation null.
@@ -117,7 +117,7 @@ namespace HotelMaster
                     // objects. Any other outcome re-enables the calendar and reloads it.
                     if (confirmed && (returnObjects != null))
                     {
-                        if (WalkupUnitRow.Ⴀ(command, ManageExtrasTasksDialog.ႣႳ(907532730, 1), 883, 864))
+                        if (WalkupUnitRow.Ⴀ(command, ManageExtrasTasksDialog.GetString(907532730, 1), 883, 864))
                         {
                             // nn is set here only when the command matches. It is later passed on
                             // to the guest list and guest record screens.

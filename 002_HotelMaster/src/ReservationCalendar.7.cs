@@ -19,11 +19,11 @@ namespace HotelMaster
                 {
                     //Compare the time of day at the start of the range
                     TimeSpan weekdaysSpan = e.Start.TimeOfDay;
-                    if (weekdaysSpan.ToString() == HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324914482, 8))
+                    if (weekdaysSpan.ToString() == HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324914482, 8))
                     {
                         //Then the time of day at the end of the range
                         TimeSpan customSpan = e.End.TimeOfDay;
-                        refreshCalendar = customSpan.ToString() == HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324914509, 0);
+                        refreshCalendar = customSpan.ToString() == HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324914509, 0);
                     }
                 }
 
@@ -79,7 +79,7 @@ namespace HotelMaster
                 {
                     this.CurrentView = CalendarViews.Week;
                     HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(ny, false, 379, 358);
-                    this.ob.Text = UnitAllocationDialog.Ⴍ(339817386, 4);
+                    this.ob.Text = UnitAllocationDialog.DecodeString(339817386, 4);
                     // The week scroll position is copied from the month scroll bar so switching
                     // views keeps the same vertical place in the unit list.
                     this.ny.Value = this.nv.Value;
@@ -95,7 +95,7 @@ namespace HotelMaster
                 {
                     this.CurrentView = CalendarViews.Month;
                     HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(nv, false, 432, 429);
-                    this.ob.Text = UnitAllocationDialog.Ⴍ(339817396, 8);
+                    this.ob.Text = UnitAllocationDialog.DecodeString(339817396, 8);
                     // The month scroll position is copied back from the week scroll bar for the
                     // same reason.
                     this.nv.Value = this.ny.Value;

@@ -78,7 +78,7 @@ namespace HotelMaster
             {
                 // Any exception ends the removal part. Items deleted before the failure stay
                 // deleted, and the method goes on to the adding part.
-                HotelMaster.HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599113013, 2), UnitAllocationDialog.Ⴍ(339819022, 8), MessageBoxButtons.OK, MessageBoxIcon.Error, 232, 129);
+                HotelMaster.HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599113013, 2), UnitAllocationDialog.DecodeString(339819022, 8), MessageBoxButtons.OK, MessageBoxIcon.Error, 232, 129);
             }
 
             try
@@ -153,7 +153,7 @@ namespace HotelMaster
             {
                 // Charges added before a failure remain in the context. Only the remaining nights
                 // and allocations are skipped.
-                MessageBox.Show(ReservationPopUp.ႣႨ(96566480, 3), UnitAllocationDialog.Ⴍ(339819011, 5), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ReservationPopUp.DecryptString(96566480, 3), UnitAllocationDialog.DecodeString(339819011, 5), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -219,7 +219,7 @@ namespace HotelMaster
             }
             catch (Exception CurrExceptionName)
             {
-                HotelMaster.HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599113013, 2), UnitAllocationDialog.Ⴍ(339819013, 3), MessageBoxButtons.OK, MessageBoxIcon.Error, 736, 649);
+                HotelMaster.HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599113013, 2), UnitAllocationDialog.DecodeString(339819013, 3), MessageBoxButtons.OK, MessageBoxIcon.Error, 736, 649);
             }
 
             // This block runs even if the removal block failed, so nights can be added while old
@@ -284,23 +284,23 @@ namespace HotelMaster
             }
             catch (Exception CurrExceptionName)
             {
-                MessageBox.Show(ReservationPopUp.ႣႨ(96566482, 1), UnitAllocationDialog.Ⴍ(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ReservationPopUp.DecryptString(96566482, 1), UnitAllocationDialog.DecodeString(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
         private void RecordLivelinessRetrieval()
         {
-            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(das, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969480195, 0), 884, 788);
+            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(das, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969480195, 0), 884, 788);
             HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(das, true, 883, 878);
-            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cyu, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969511126, 4), 376, 280);
-            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(dao, RateCodeRow.Ⴐ(828700521, 6), 96, 0);
-            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cym, ManageExtrasTasksDialog.ႣႳ(907521953, 6), 317, 349);
+            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cyu, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969511126, 4), 376, 280);
+            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(dao, RateCodeRow.DecodeString(828700521, 6), 96, 0);
+            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cym, ManageExtrasTasksDialog.GetString(907521953, 6), 317, 349);
             HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(cyo, false, 904, 917);
             // These two controls are disabled here and are not re-enabled anywhere in this method.
             daq.Enabled = false;
             dbc.Enabled = false;
-            cyr.Text = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324933813, 4);
-            dav.Text = HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969511073, 5);
+            cyr.Text = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324933813, 4);
+            dav.Text = HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969511073, 5);
         }
     }
 }

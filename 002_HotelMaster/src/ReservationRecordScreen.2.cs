@@ -122,7 +122,7 @@ namespace HotelMaster
                     // A matching company name ends this screen in the same way as the home path,
                     // except the parent is told ReservationRecordScreen, and the form is hidden
                     // and events pumped before the teardown.
-                    if (WalkupUnitRow.TextEquals(companyName, StaticMethods.DecodeText(1276594817, 3), 713, 730))
+                    if (WalkupUnitRow.TextEquals(companyName, StaticMethods.DecodeString(1276594817, 3), 713, 730))
                     {
                         HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 186, 165);
                         WalkupUnitRow.ProcessEvents(136, 210);
@@ -199,13 +199,13 @@ namespace HotelMaster
 
                             DateTime arrivalDay = SetupWizard.GetDatePart(ref arrivalDate, 132, 206);
                             object arrivalWeekday = ManageSpecialDietTypes.GetDayOfWeek(ref arrivalDay, 249, 183);
-                            string arrivalSeparator = RateCodeRow.DecodeText(828697421, 4);
+                            string arrivalSeparator = RateCodeRow.DecodeString(828697421, 4);
                             DateTime arrivalShort = SetupWizard.GetDatePart(ref arrivalDate, 6, 76);
                             HMDBDataSetTableAdapters.ZonesTableAdapter.SetText(arrivalDayTextBox, NightChargeItem.JoinText(arrivalWeekday, arrivalSeparator, ReservationPopUp.FormatShortDate(ref arrivalShort, 60, 96), 402, 405), 893, 797);
 
                             DateTime departureDay = SetupWizard.GetDatePart(ref departureDate, 732, 662);
                             object departureWeekday = ManageSpecialDietTypes.GetDayOfWeek(ref departureDay, 293, 363);
-                            string departureSeparator = RateCodeRow.DecodeText(828697422, 7);
+                            string departureSeparator = RateCodeRow.DecodeString(828697422, 7);
                             DateTime departureShort = SetupWizard.GetDatePart(ref departureDate, 783, 837);
                             HMDBDataSetTableAdapters.ZonesTableAdapter.SetText(departureDayTextBox, NightChargeItem.JoinText(departureWeekday, departureSeparator, ReservationPopUp.FormatShortDate(ref departureShort, 848, 780), 16, 23), 411, 507);
                         }
@@ -293,7 +293,7 @@ namespace HotelMaster
                                 // The first assignment is overwritten at once; only the built body
                                 // is sent.
                                 messageBody = BuildConfirmationEmailBody();
-                                StaticMethods.SendEmail(currentReservation.Guest.Email, RateCodeRow.DecodeText(828696351, 7), messageBody, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeText(599101064, 6));
+                                StaticMethods.SendEmail(currentReservation.Guest.Email, RateCodeRow.DecodeString(828696351, 7), messageBody, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeText(599101064, 6));
                                 confirmationDone = true;
                             }
                             else
@@ -308,7 +308,7 @@ namespace HotelMaster
                                     }
                                 }
 
-                                StaticMethods.SendEmail(currentReservation.Guest.Email, RateCodeRow.DecodeText(828696348, 4), StaticMethods.DecodeText(1276596895, 3), message1);
+                                StaticMethods.SendEmail(currentReservation.Guest.Email, RateCodeRow.DecodeString(828696348, 4), StaticMethods.DecodeString(1276596895, 3), message1);
                                 confirmationDone = true;
                             }
                         }
@@ -360,7 +360,7 @@ namespace HotelMaster
 
                             // The subject is reused inside the body text, between two fixed
                             // pieces.
-                            StaticMethods.SendEmail(currentReservation.Guest.Email, invoiceSubject, UnitAllocationDialog.DecodeText(339836774, 8) + invoiceSubject + HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DecodeText(1324934881, 2), message1);
+                            StaticMethods.SendEmail(currentReservation.Guest.Email, invoiceSubject, UnitAllocationDialog.DecodeString(339836774, 8) + invoiceSubject + HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324934881, 2), message1);
                             invoiceDone = true;
                         }
 

@@ -58,24 +58,24 @@ namespace HotelMaster
 			HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(deq, Globals.CurrencySymbol, 173, 205);
 
 			SystemSetupDialog.ႭႰ(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(cwd, 555, 553)[2],
-				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969512372, 0), Globals.CurrencySymbol, 218, 217), 114, 95);
+				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969512372, 0), Globals.CurrencySymbol, 218, 217), 114, 95);
 			SystemSetupDialog.ႭႰ(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(cyv, 146, 144)[2],
-				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547906966, 1), Globals.CurrencySymbol, 678, 677), 635, 598);
+				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906966, 1), Globals.CurrencySymbol, 678, 677), 635, 598);
 			SystemSetupDialog.ႭႰ(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(cyv, 984, 986)[5],
-				FeatureRow.Ⴓ(RateCodeRow.Ⴐ(828702517, 4), Globals.CurrencySymbol, 142, 141), 173, 128);
+				FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702517, 4), Globals.CurrencySymbol, 142, 141), 173, 128);
 			HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(ႤႼ,
-				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969512379, 1), Globals.CurrencySymbol, 515, 512), 635, 539);
+				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969512379, 1), Globals.CurrencySymbol, 515, 512), 635, 539);
 			SystemSetupDialog.ႭႰ(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(dcq, 204, 206)[6],
-				FeatureRow.Ⴓ(StaticMethods.ႷႠ(1276594741, 5), Globals.CurrencySymbol, 176, 179), 421, 392);
+				FeatureRow.Ⴓ(StaticMethods.DecodeString(1276594741, 5), Globals.CurrencySymbol, 176, 179), 421, 392);
 			SystemSetupDialog.ႭႰ(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(dcq, 608, 610)[8],
-				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372487258, 7), Globals.CurrencySymbol, 696, 699), 119, 90);
+				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372487258, 7), Globals.CurrencySymbol, 696, 699), 119, 90);
 			HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(dbg,
-				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969512370, 8), Globals.CurrencySymbol, 241, 242), 133, 229);
+				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969512370, 8), Globals.CurrencySymbol, 241, 242), 133, 229);
 			SystemSetupDialog.ႭႰ(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(dbt, 483, 481)[4],
-				FeatureRow.Ⴓ(StaticMethods.ႷႠ(1276594736, 0), Globals.CurrencySymbol, 503, 500), 855, 890);
+				FeatureRow.Ⴓ(StaticMethods.DecodeString(1276594736, 0), Globals.CurrencySymbol, 503, 500), 855, 890);
 
-			dbt.Columns[6].Text = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372487258, 7) + Globals.CurrencySymbol;
-			czb.Text = HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969512331, 0) + Globals.CurrencySymbol;
+			dbt.Columns[6].Text = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372487258, 7) + Globals.CurrencySymbol;
+			czb.Text = HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969512331, 0) + Globals.CurrencySymbol;
 
 			// A tax name that is null or equal to the compared value leaves that column and its
 			// labels unchanged, so unused taxes keep their designer text.
@@ -83,24 +83,24 @@ namespace HotelMaster
 				&& Globals.SalesTax1Name != HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101066, 4))
 			{
 				cyd.Columns[2].Text = Globals.SalesTax1Name;
-				cxv.Text = Globals.SalesTax1Name + ManageExtrasTasksDialog.ႣႳ(907532523, 6);
-				czp.Text = Globals.SalesTax1Name + ManageExtrasTasksDialog.ႣႳ(907532521, 4);
+				cxv.Text = Globals.SalesTax1Name + ManageExtrasTasksDialog.GetString(907532523, 6);
+				czp.Text = Globals.SalesTax1Name + ManageExtrasTasksDialog.GetString(907532521, 4);
 			}
 
 			if (Globals.SalesTax2Name != null
 				&& Globals.SalesTax2Name != HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8))
 			{
 				cyd.Columns[3].Text = Globals.SalesTax2Name;
-				cxt.Text = Globals.SalesTax2Name + ManageExtrasTasksDialog.ႣႳ(907532523, 6);
-				czo.Text = Globals.SalesTax2Name + ManageExtrasTasksDialog.ႣႳ(907532520, 5);
+				cxt.Text = Globals.SalesTax2Name + ManageExtrasTasksDialog.GetString(907532523, 6);
+				czo.Text = Globals.SalesTax2Name + ManageExtrasTasksDialog.GetString(907532520, 5);
 			}
 
 			if (Globals.SalesTax3Name != null
 				&& Globals.SalesTax3Name != HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101068, 2))
 			{
 				cyd.Columns[4].Text = Globals.SalesTax3Name;
-				cxs.Text = Globals.SalesTax3Name + ManageExtrasTasksDialog.ႣႳ(907532524, 1);
-				czq.Text = Globals.SalesTax3Name + ManageExtrasTasksDialog.ႣႳ(907532524, 1);
+				cxs.Text = Globals.SalesTax3Name + ManageExtrasTasksDialog.GetString(907532524, 1);
+				czq.Text = Globals.SalesTax3Name + ManageExtrasTasksDialog.GetString(907532524, 1);
 			}
 		}
 
@@ -136,13 +136,13 @@ namespace HotelMaster
 			if (cso)
 			{
 				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(ctr, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599112933, 1), 136, 232);
-				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cvp, HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372482430, 6), 325, 293);
+				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cvp, HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482430, 6), 325, 293);
 			}
 
 			if (csp)
 			{
-				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(ctr, HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547901405, 2), 446, 478);
-				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cvp, ManageExtrasTasksDialog.ႣႳ(907533257, 3), 630, 534);
+				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(ctr, HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547901405, 2), 446, 478);
+				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cvp, ManageExtrasTasksDialog.GetString(907533257, 3), 630, 534);
 			}
 
 			if (WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ႥႥ(ReservationStatus.Confirmed, 653, 646), 117, 102)
@@ -160,7 +160,7 @@ namespace HotelMaster
 			}
 
 			if (WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ႥႥ(ReservationStatus.CheckedIn, 211, 216), 1005, 1022))
-				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cua, RateCodeRow.Ⴐ(828639064, 1), 71, 39);
+				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cua, RateCodeRow.DecodeString(828639064, 1), 71, 39);
 
 			// CheckedOut and Cancelled reservations get cvh and ctz disabled, whatever the checks
 			// above did.
@@ -246,7 +246,7 @@ namespace HotelMaster
 			GuestAccountPaymentsDialog.ႳႨ(cyl, 210, 255).Clear();
 
 			// Excludes one payment type by name and sorts the rest by SortOrder before filtering.
-			var paymentTypeQ = cre.PaymentTypes.Where(pt => pt.TypeName != ManageExtrasTasksDialog.ႣႳ(907531635, 3))
+			var paymentTypeQ = cre.PaymentTypes.Where(pt => pt.TypeName != ManageExtrasTasksDialog.GetString(907531635, 3))
 				.OrderBy(pt => pt.SortOrder);
 
 			List<PaymentType> allPaymentTypes = paymentTypeQ.ToList();

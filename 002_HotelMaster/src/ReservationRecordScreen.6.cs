@@ -38,7 +38,7 @@ namespace HotelMaster
 				row.Temp = false;
 				row.ID = reservationUnitAllocations[i].ID;
 				if (csj != 0 && reservationUnitAllocations[i].UnitID == csj)
-					row.Main = HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372489420, 5);
+					row.Main = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372489420, 5);
 				else
 					row.Main = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8);
 
@@ -94,7 +94,7 @@ namespace HotelMaster
 				row.Temp = false;
 				row.ID = reservationUnitAllocations[i].ID;
 				if (csj != 0 && reservationUnitAllocations[i].UnitID == csj)
-					row.Main = HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372489423, 6);
+					row.Main = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372489423, 6);
 				else
 					row.Main = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101065, 7);
 
@@ -160,8 +160,8 @@ namespace HotelMaster
 			ddn.Value = cqz.ArrivalTime.Value;
 			csm = cqz.CheckInDate.Date;
 			csn = cqz.CheckOutDate.Date;
-			cvj.Text = csm.Date.DayOfWeek + RateCodeRow.Ⴐ(828697416, 1) + csm.Date.ToShortDateString();
-			cvi.Text = csn.Date.DayOfWeek + RateCodeRow.Ⴐ(828697418, 3) + csn.Date.ToShortDateString();
+			cvj.Text = csm.Date.DayOfWeek + RateCodeRow.DecodeString(828697416, 1) + csm.Date.ToShortDateString();
+			cvi.Text = csn.Date.DayOfWeek + RateCodeRow.DecodeString(828697418, 3) + csn.Date.ToShortDateString();
 			Ⴓ(csm, csn);
 			if (!crf)
 				Ⴗ();

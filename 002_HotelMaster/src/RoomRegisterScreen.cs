@@ -200,7 +200,7 @@ namespace HotelMaster
 					// and a null allocation.
 					for (int j = 0; j < allocations.Count; j++)
 					{
-						if (allocations[j].Unit == units[i] && allocations[j].Reservation.Status == ManageExtrasTasksDialog.ႣႳ(907532745, 6))
+						if (allocations[j].Unit == units[i] && allocations[j].Reservation.Status == ManageExtrasTasksDialog.GetString(907532745, 6))
 						{
 							row.thisUnitAllocation = allocations[j];
 							row.ResID = allocations[j].Reservation.ID.ToString();
@@ -213,7 +213,7 @@ namespace HotelMaster
 				}
 				else
 				{
-					row.UnitStatus = HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372483617, 6);
+					row.UnitStatus = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372483617, 6);
 				}
 				allRows.Add(row);
 			}

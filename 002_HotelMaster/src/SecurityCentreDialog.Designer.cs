@@ -76,7 +76,7 @@ namespace HotelMaster
             this.SecCentreGB.Size = new System.Drawing.Size(663, 433);
             this.SecCentreGB.TabIndex = 0;
             this.SecCentreGB.TabStop = false;
-            this.SecCentreGB.Text = ManageExtrasTasksDialog.ႣႳ(907497650, 0);
+            this.SecCentreGB.Text = ManageExtrasTasksDialog.GetString(907497650, 0);
             // 
             // helpLbl1
             // 
@@ -87,7 +87,7 @@ namespace HotelMaster
             this.helpLbl1.Name = "helpLbl1";
             this.helpLbl1.Size = new System.Drawing.Size(111, 13);
             this.helpLbl1.TabIndex = 62;
-            this.helpLbl1.Text = HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547900005, 5);
+            this.helpLbl1.Text = HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547900005, 5);
             this.helpLbl1.Visible = false;
             // 
             // SecurityUserListOLV
@@ -118,12 +118,12 @@ namespace HotelMaster
             // 
             // SecurityLogin
             // 
-            this.SecurityLogin.AspectName = ReservationPopUp.ႣႨ(96559634, 2);
+            this.SecurityLogin.AspectName = ReservationPopUp.DecryptString(96559634, 2);
             this.SecurityLogin.AspectToStringFormat = "";
             this.SecurityLogin.HeaderFont = new System.Drawing.Font("Century Gothic", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
             this.SecurityLogin.HeaderForeColor = HotelMaster.HMDBDataSetTableAdapters.TableAdapterManager.ႰႷ(467, 407);
             this.SecurityLogin.HeaderFormatStyle = this.optionHeaderFormat;
-            this.SecurityLogin.Text = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372451738, 7);
+            this.SecurityLogin.Text = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372451738, 7);
             this.SecurityLogin.Width = 130;
             // 
             // optionHeaderFormat
@@ -140,23 +140,23 @@ namespace HotelMaster
             // 
             // SecurityPassword
             // 
-            this.SecurityPassword.AspectName = RateCodeRow.Ⴐ(828701189, 6);
+            this.SecurityPassword.AspectName = RateCodeRow.DecodeString(828701189, 6);
             this.SecurityPassword.HeaderFont = new System.Drawing.Font("Century Gothic", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
             this.SecurityPassword.HeaderForeColor = HotelMaster.HMDBDataSetTableAdapters.TableAdapterManager.ႰႷ(719, 651);
             this.SecurityPassword.HeaderFormatStyle = this.optionHeaderFormat;
-            this.SecurityPassword.Text = RateCodeRow.Ⴐ(828701188, 7);
+            this.SecurityPassword.Text = RateCodeRow.DecodeString(828701188, 7);
             this.SecurityPassword.Width = 130;
             // 
             // SecurityPerLevel
             // 
-            this.SecurityPerLevel.AspectName = ReservationPopUp.ႣႨ(96566063, 2);
+            this.SecurityPerLevel.AspectName = ReservationPopUp.DecryptString(96566063, 2);
             this.SecurityPerLevel.AspectToStringFormat = "";
             this.SecurityPerLevel.CheckBoxes = true;
             this.SecurityPerLevel.HeaderFont = new System.Drawing.Font("Century Gothic", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
             this.SecurityPerLevel.HeaderForeColor = HotelMaster.HMDBDataSetTableAdapters.TableAdapterManager.ႰႷ(144, 212);
             this.SecurityPerLevel.HeaderFormatStyle = this.optionHeaderFormat;
             this.SecurityPerLevel.HeaderTextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.SecurityPerLevel.Text = UnitAllocationDialog.Ⴍ(339817310, 1);
+            this.SecurityPerLevel.Text = UnitAllocationDialog.DecodeString(339817310, 1);
             this.SecurityPerLevel.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.SecurityPerLevel.Width = 120;
             // 
@@ -170,7 +170,7 @@ namespace HotelMaster
             this.helpLbl2.Name = "helpLbl2";
             this.helpLbl2.Size = new System.Drawing.Size(205, 15);
             this.helpLbl2.TabIndex = 61;
-            this.helpLbl2.Text = UnitAllocationDialog.Ⴍ(339833083, 5);
+            this.helpLbl2.Text = UnitAllocationDialog.DecodeString(339833083, 5);
             // 
             // passwordTXT
             // 
@@ -195,7 +195,7 @@ namespace HotelMaster
             this.passwordLbl.Name = "passwordLbl";
             this.passwordLbl.Size = new System.Drawing.Size(68, 15);
             this.passwordLbl.TabIndex = 59;
-            this.passwordLbl.Text = StaticMethods.ႷႠ(1276594488, 2);
+            this.passwordLbl.Text = StaticMethods.DecodeString(1276594488, 2);
             // 
             // usernameTXT
             // 
@@ -220,7 +220,7 @@ namespace HotelMaster
             this.usernameLbl.Name = "usernameLbl";
             this.usernameLbl.Size = new System.Drawing.Size(73, 15);
             this.usernameLbl.TabIndex = 56;
-            this.usernameLbl.Text = RateCodeRow.Ⴐ(828701232, 1);
+            this.usernameLbl.Text = RateCodeRow.DecodeString(828701232, 1);
             // 
             // permissionLbl
             // 
@@ -232,7 +232,7 @@ namespace HotelMaster
             this.permissionLbl.Name = "permissionLbl";
             this.permissionLbl.Size = new System.Drawing.Size(90, 15);
             this.permissionLbl.TabIndex = 57;
-            this.permissionLbl.Text = UnitAllocationDialog.Ⴍ(339833052, 5);
+            this.permissionLbl.Text = UnitAllocationDialog.DecodeString(339833052, 5);
             // 
             // deleteBTN
             // 
@@ -258,7 +258,7 @@ namespace HotelMaster
             this.saveBTN.Name = "saveBTN";
             this.saveBTN.Size = new System.Drawing.Size(150, 27);
             this.saveBTN.TabIndex = 5;
-            this.saveBTN.Text = HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969509138, 7);
+            this.saveBTN.Text = HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969509138, 7);
             this.saveBTN.UseVisualStyleBackColor = true;
             this.saveBTN.Click += new System.EventHandler(this.saveBTN_Click);
             // 
@@ -285,7 +285,7 @@ namespace HotelMaster
             this.dividerLbl.Name = "dividerLbl";
             this.dividerLbl.Size = new System.Drawing.Size(133, 48);
             this.dividerLbl.TabIndex = 48;
-            this.dividerLbl.Text = StaticMethods.ႷႠ(1276578668, 7);
+            this.dividerLbl.Text = StaticMethods.DecodeString(1276578668, 7);
             this.dividerLbl.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             // 
             // permissionCMB
@@ -312,7 +312,7 @@ namespace HotelMaster
             this.backBTN.Name = "backBTN";
             this.backBTN.Size = new System.Drawing.Size(120, 26);
             this.backBTN.TabIndex = 1;
-            this.backBTN.Text = ManageExtrasTasksDialog.ႣႳ(907531117, 1);
+            this.backBTN.Text = ManageExtrasTasksDialog.GetString(907531117, 1);
             this.backBTN.UseVisualStyleBackColor = false;
             this.backBTN.Click += new System.EventHandler(this.backBTN_Click);
             // 
@@ -332,7 +332,7 @@ namespace HotelMaster
             this.Name = "SecurityCentreDialog";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-            this.Text = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372489601, 8);
+            this.Text = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372489601, 8);
             this.SecCentreGB.ResumeLayout(false);
             this.SecCentreGB.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.SecurityUserListOLV)).EndInit();

@@ -31,8 +31,8 @@ namespace HotelMaster
         private void populatePermissionsList()
         {
             permissionsList = new List<string>();
-            permissionsList.Add(ManageExtrasTasksDialog.ႣႳ(907534054, 7));
-            permissionsList.Add(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324913193, 8));
+            permissionsList.Add(ManageExtrasTasksDialog.GetString(907534054, 7));
+            permissionsList.Add(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324913193, 8));
 
             permissionCMB.Items.Clear();
 
@@ -62,7 +62,7 @@ namespace HotelMaster
             selectedItem = null;
             restoreFormVariables();
 
-            string hiddenUserName = StaticMethods.ႷႠ(1276594362, 8);
+            string hiddenUserName = StaticMethods.DecodeString(1276594362, 8);
             userLoginList = linqDB.UserLogins
                 .Where(userLogin => userLogin.UserName != hiddenUserName)
                 .OrderByDescending(userLogin => userLogin.AdminLevel)
@@ -81,9 +81,9 @@ namespace HotelMaster
                 securityRow.Login = userLogin.UserName;
                 securityRow.Password = userLogin.Password;
                 if (userLogin.AdminLevel)
-                    securityRow.PerLevel = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324913188, 5);
+                    securityRow.PerLevel = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324913188, 5);
                 else
-                    securityRow.PerLevel = ManageExtrasTasksDialog.ႣႳ(907534057, 8);
+                    securityRow.PerLevel = ManageExtrasTasksDialog.GetString(907534057, 8);
                 securityRowList.Add(securityRow);
             }
 
@@ -189,13 +189,13 @@ namespace HotelMaster
 
                 if (!otherAdminExists && selectedItem.AdminLevel)
                 {
-                    result1 = MessageBox.Show(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324882411, 4), HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599112086, 8), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    result1 = MessageBox.Show(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324882411, 4), HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599112086, 8), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (result1 == DialogResult.No)
                         return;
                 }
                 else
                 {
-                    result2 = MessageBox.Show(ManageExtrasTasksDialog.ႣႳ(907498354, 1), HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599112091, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    result2 = MessageBox.Show(ManageExtrasTasksDialog.GetString(907498354, 1), HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599112091, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (result2 == DialogResult.No)
                         return;
                 }
@@ -214,7 +214,7 @@ namespace HotelMaster
                         }
                         catch (InvalidOperationException)
                         {
-                            MessageBox.Show(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969509375, 7), UnitAllocationDialog.Ⴍ(339819011, 5), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            MessageBox.Show(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969509375, 7), UnitAllocationDialog.DecodeString(339819011, 5), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             refreshUserLoginList();
                             restoreFormVariables();
                             selectedItem = null;
@@ -226,7 +226,7 @@ namespace HotelMaster
                 }
                 catch (Exception)
                 {
-                    MessageBox.Show(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372451959, 6), UnitAllocationDialog.Ⴍ(339819022, 8), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372451959, 6), UnitAllocationDialog.DecodeString(339819022, 8), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
                 refreshUserLoginList();
@@ -248,7 +248,7 @@ namespace HotelMaster
 
                 if (usernameTXT.Text == "" || passwordTXT.Text == "" || permissionCMB.Text == "")
                 {
-                    MessageBox.Show(ReservationPopUp.ႣႨ(96566025, 3), UnitAllocationDialog.Ⴍ(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(ReservationPopUp.DecryptString(96566025, 3), UnitAllocationDialog.DecodeString(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
 
@@ -258,15 +258,15 @@ namespace HotelMaster
                     {
                         if (selectedItem == null || userLogin.ID != selectedItem.ID)
                         {
-                            MessageBox.Show(UnitAllocationDialog.Ⴍ(339833124, 3), UnitAllocationDialog.Ⴍ(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            MessageBox.Show(UnitAllocationDialog.DecodeString(339833124, 3), UnitAllocationDialog.DecodeString(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             return;
                         }
                     }
                 }
 
-                if (usernameTXT.Text.Trim() == StaticMethods.ႷႠ(1276594355, 1))
+                if (usernameTXT.Text.Trim() == StaticMethods.DecodeString(1276594355, 1))
                 {
-                    MessageBox.Show(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969509347, 3), UnitAllocationDialog.Ⴍ(339819022, 8), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969509347, 3), UnitAllocationDialog.DecodeString(339819022, 8), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
                 }
 
@@ -278,7 +278,7 @@ namespace HotelMaster
 
                         newUserLogin.UserName = usernameTXT.Text.Trim();
                         newUserLogin.Password = passwordTXT.Text.Trim();
-                        if (permissionCMB.Text == HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324913193, 8))
+                        if (permissionCMB.Text == HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324913193, 8))
                             newUserLogin.AdminLevel = true;
                         else
                             newUserLogin.AdminLevel = false;
@@ -289,7 +289,7 @@ namespace HotelMaster
                     {
                         selectedItem.UserName = usernameTXT.Text.Trim();
                         selectedItem.Password = passwordTXT.Text.Trim();
-                        if (permissionCMB.Text == HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324913190, 7))
+                        if (permissionCMB.Text == HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324913190, 7))
                             selectedItem.AdminLevel = true;
                         else
                             selectedItem.AdminLevel = false;
@@ -306,7 +306,7 @@ namespace HotelMaster
                         }
                         catch (InvalidOperationException)
                         {
-                            MessageBox.Show(RateCodeRow.Ⴐ(828643884, 4), UnitAllocationDialog.Ⴍ(339819014, 0), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            MessageBox.Show(RateCodeRow.DecodeString(828643884, 4), UnitAllocationDialog.DecodeString(339819014, 0), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             refreshUserLoginList();
                             restoreFormVariables();
                             selectedItem = null;
@@ -318,13 +318,13 @@ namespace HotelMaster
                 }
                 catch (SqlException)
                 {
-                    MessageBox.Show(UnitAllocationDialog.Ⴍ(339833121, 6), UnitAllocationDialog.Ⴍ(339819014, 0), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(UnitAllocationDialog.DecodeString(339833121, 6), UnitAllocationDialog.DecodeString(339819014, 0), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     refreshUserLoginList();
                     return;
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message + StaticMethods.ႷႠ(1276578615, 1), UnitAllocationDialog.Ⴍ(339819013, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(ex.Message + StaticMethods.DecodeString(1276578615, 1), UnitAllocationDialog.DecodeString(339819013, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     refreshUserLoginList();
                     return;
                 }

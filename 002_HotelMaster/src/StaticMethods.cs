@@ -9,6 +9,11 @@ namespace HotelMaster
 {
     public static partial class StaticMethods
     {
+        // The string table behind this class's hidden strings is not in the source, so each call fails.
+        internal static string DecodeString(int key1, int key2)
+        {
+            throw new global::System.InvalidOperationException();
+        }
         public static Font BoldFont(Font font)
         {
             if (font != null)

@@ -50,7 +50,7 @@ namespace HotelMaster
 
 			try
 			{
-				answer = MessageBox.Show(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324883391, 8), HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372486116, 4), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+				answer = MessageBox.Show(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324883391, 8), HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372486116, 4), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 				if (answer == DialogResult.Yes)
 				{
 					setDirectBooking();
@@ -81,11 +81,11 @@ namespace HotelMaster
 			drr = duk.Checked;
 			if (duk.Checked)
 			{
-				dtm.Text = UnitAllocationDialog.Ⴍ(339834663, 0);
+				dtm.Text = UnitAllocationDialog.DecodeString(339834663, 0);
 			}
 			else
 			{
-				dtm.Text = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969510002, 7);
+				dtm.Text = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969510002, 7);
 			}
 		}
 

@@ -133,7 +133,7 @@ namespace HotelMaster
             // newPickUp decides whether LoadAll tries to restore the previous list selections.
             newPickUp = reallocateOrAdd;
             allUnitTypeIDInts = new List<int>();
-            allocateUnitsButton.Text = StaticMethods.GetString(1276579185, 1);
+            allocateUnitsButton.Text = StaticMethods.DecodeString(1276579185, 1);
             SetStayDates();
             DateTime comparedCheckIn = checkInDTP.Value;
             DateTime comparedCheckOut = checkOutDTP.Value;
@@ -147,9 +147,9 @@ namespace HotelMaster
             // dates themselves still come from SetStayDates.
             if (reallocateOrAdd)
             {
-                checkInLBL.Text = RateCodeRow.GetString(828694675, 4);
+                checkInLBL.Text = RateCodeRow.DecodeString(828694675, 4);
                 checkOutLBL.Text = ManageExtrasTasksDialog.GetString(907532676, 5);
-                guestStayDetailsBox.Text = HMDBDataSetTableAdapters.GenderTableAdapter.GetString(547895078, 5);
+                guestStayDetailsBox.Text = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547895078, 5);
             }
             if (reschedule)
             {
@@ -184,8 +184,8 @@ namespace HotelMaster
             allUnitTypeIDInts = new List<int>();
             if (groupBooking)
             {
-                this.Text = ReservationPopUp.GetString(96565777, 7);
-                allocateUnitsButton.Text = UnitAllocationDialog.GetString(339834517, 4);
+                this.Text = ReservationPopUp.DecryptString(96565777, 7);
+                allocateUnitsButton.Text = UnitAllocationDialog.DecodeString(339834517, 4);
             }
             newRecord = true;
             editingStay = false;
@@ -216,8 +216,8 @@ namespace HotelMaster
             CalculateBookingInformation(comparedCheckIn.Date, comparedCheckOut.Date);
             LoadUnitTypeAndRateCardComparisons();
             allUnitTypeIDInts = new List<int>();
-            this.Text = StaticMethods.GetString(1276579197, 4);
-            allocateUnitsButton.Text = ReservationPopUp.GetString(96565957, 4);
+            this.Text = StaticMethods.DecodeString(1276579197, 4);
+            allocateUnitsButton.Text = ReservationPopUp.DecryptString(96565957, 4);
             newRecord = true;
             editingStay = false;
             loading = false;

@@ -13,6 +13,11 @@ namespace HotelMaster
 {
 	public partial class UnitAllocationDialog : Form
 	{
+		// The string table behind this class's hidden strings is not in the source, so each call fails.
+		internal static string DecodeString(int key1, int key2)
+		{
+		    throw new global::System.InvalidOperationException();
+		}
 		#region Event Handlers
 
 		/// <summary>

@@ -101,13 +101,13 @@ namespace HotelMaster
             ChargeAccountPaymentsDialog.ႨႭ(this.cmdCancel, true, 164, 233);
             GraphForm.ႭႤ(this.cmdCancel, HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(954, 896), 421, 505);
             SecurityCentreDialog.Ⴜ(this.cmdCancel, GroupSearchPopUp.Ⴗ(946, 991), 402, 463);
-            UnitTypesComparisonRow.Ⴅ(this.cmdCancel, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485226, 7), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 9, 0);
+            UnitTypesComparisonRow.Ⴅ(this.cmdCancel, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485226, 7), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 9, 0);
             FinancialReportsScreen.ႰႠ(this.cmdCancel, HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(1003, 976), 652, 681);
             RateCodeListDialog.ႨႠ(this.cmdCancel, new System.Drawing.Point(764, 590), 785, 783);
             HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.cmdCancel, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101093, 7), 894, 801);
             ChargeArray.ႠႣ(this.cmdCancel, new System.Drawing.Size(80, 26), 564, 617);
             UnitTypesComparisonRow.Ⴄ(this.cmdCancel, 3, 909, 964);
-            HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.cmdCancel, ReservationPopUp.ႣႨ(96537965, 3), 509, 413);
+            HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.cmdCancel, ReservationPopUp.DecryptString(96537965, 3), 509, 413);
             ManageZonesDialog.ႰႠ(this.cmdCancel, false, 193, 174);
             ManageFeatureTypesDialog.ႷႷ(this.cmdCancel, new System.EventHandler(this.cmdCancel_Click), 573, 596);
             // 
@@ -117,13 +117,13 @@ namespace HotelMaster
             GraphForm.ႭႤ(this.cmdOk, HMDBDataSetTableAdapters.TableAdapterManager.ႰႷ(46, 107), 312, 356);
             SecurityCentreDialog.Ⴜ(this.cmdOk, GroupSearchPopUp.Ⴗ(627, 542), 1019, 934);
             HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(this.cmdOk, false, 406, 395);
-            UnitTypesComparisonRow.Ⴅ(this.cmdOk, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485230, 3), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 629, 636);
+            UnitTypesComparisonRow.Ⴅ(this.cmdOk, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485230, 3), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 629, 636);
             FinancialReportsScreen.ႰႠ(this.cmdOk, HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(713, 755), 559, 522);
             RateCodeListDialog.ႨႠ(this.cmdOk, new System.Drawing.Point(618, 590), 566, 552);
-            HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.cmdOk, HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969487156, 4), 947, 1004);
+            HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.cmdOk, HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969487156, 4), 947, 1004);
             ChargeArray.ႠႣ(this.cmdOk, new System.Drawing.Size(140, 26), 698, 743);
             UnitTypesComparisonRow.Ⴄ(this.cmdOk, 2, 86, 31);
-            HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.cmdOk, StaticMethods.ႷႠ(1276596302, 0), 463, 431);
+            HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.cmdOk, StaticMethods.DecodeString(1276596302, 0), 463, 431);
             ManageZonesDialog.ႰႠ(this.cmdOk, false, 425, 454);
             ManageFeatureTypesDialog.ႷႷ(this.cmdOk, new System.EventHandler(this.cmdOk_Click), 289, 328);
             // 
@@ -152,7 +152,7 @@ namespace HotelMaster
             HKRecordDialog.Ⴜ(this.olvUnits, false, 293, 264);
             ReservationPopUp.ႠႨ(this.olvUnits, false, 923, 967);
             RateCodeListDialog.ႨႠ(this.olvUnits, new System.Drawing.Point(28, 93), 863, 833);
-            HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.olvUnits, HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969487112, 8), 126, 33);
+            HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.olvUnits, HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969487112, 8), 126, 33);
             HKRecordDialog.Ⴜ(this.olvUnits, false, 220, 242);
             ChargeArray.ႠႣ(this.olvUnits, new System.Drawing.Size(799, 473), 291, 382);
             NetworkWizard.ႷႤ(this.olvUnits, false, 257, 332);
@@ -165,39 +165,39 @@ namespace HotelMaster
             // 
             // olvColUnitName
             // 
-            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColUnitName, StaticMethods.ႷႠ(1276596263, 5), 558, 604);
-            TaskSchedulerScreen.ႭႤ(this.olvColUnitName, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485231, 2), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 241, 160);
+            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColUnitName, StaticMethods.DecodeString(1276596263, 5), 558, 604);
+            TaskSchedulerScreen.ႭႤ(this.olvColUnitName, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485231, 2), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 241, 160);
             HKRecordRow.Ⴓ(this.olvColUnitName, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(885, 863), 379, 312);
             RateCardDialog.ႨႳႤ(this.olvColUnitName, this.headerFormatStyle, 479, 411);
-            SystemSetupDialog.ႭႰ(this.olvColUnitName, HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372483661, 7), 334, 355);
+            SystemSetupDialog.ႭႰ(this.olvColUnitName, HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372483661, 7), 334, 355);
             AddEditExtrasDialog.ႣႭ(this.olvColUnitName, 140, 916, 920);
             // 
             // headerFormatStyle
             // 
-            GroupBookingListScreen.ႰႨ(headerStateStyle1, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485227, 6), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 188, 219);
+            GroupBookingListScreen.ႰႨ(headerStateStyle1, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485227, 6), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 188, 219);
             HMDBDataSetTableAdapters.HousekeepingRecordsTableAdapter.Ⴄ(headerStateStyle1, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(360, 322), 604, 526);
             HMDBDataSetTableAdapters.GroupBookingsTableAdapter.Ⴜ(this.headerFormatStyle, headerStateStyle1, 39, 42);
-            GroupBookingListScreen.ႰႨ(headerStateStyle2, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485227, 6), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 46, 73);
+            GroupBookingListScreen.ႰႨ(headerStateStyle2, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485227, 6), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 46, 73);
             HMDBDataSetTableAdapters.HousekeepingRecordsTableAdapter.Ⴄ(headerStateStyle2, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(87, 125), 258, 336);
             ChargeAccountSearchPopUp.ႠႷ(this.headerFormatStyle, headerStateStyle2, 439, 498);
-            GroupBookingListScreen.ႰႨ(headerStateStyle3, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485225, 4), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 149, 242);
+            GroupBookingListScreen.ႰႨ(headerStateStyle3, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485225, 4), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 149, 242);
             HMDBDataSetTableAdapters.HousekeepingRecordsTableAdapter.Ⴄ(headerStateStyle3, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(530, 568), 558, 636);
             ReservationsListScreen.ႰႤ(this.headerFormatStyle, headerStateStyle3, 269, 272);
             // 
             // olvColUnitType
             // 
-            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColUnitType, HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372483649, 2), 440, 458);
-            TaskSchedulerScreen.ႭႤ(this.olvColUnitType, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485224, 5), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 249, 168);
+            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColUnitType, HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372483649, 2), 440, 458);
+            TaskSchedulerScreen.ႭႤ(this.olvColUnitType, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485224, 5), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 249, 168);
             HKRecordRow.Ⴓ(this.olvColUnitType, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(335, 357), 814, 877);
             RateCardDialog.ႨႳႤ(this.olvColUnitType, this.headerFormatStyle, 720, 660);
-            SystemSetupDialog.ႭႰ(this.olvColUnitType, ManageExtrasTasksDialog.ႣႳ(907532608, 7), 439, 410);
+            SystemSetupDialog.ႭႰ(this.olvColUnitType, ManageExtrasTasksDialog.GetString(907532608, 7), 439, 410);
             AddEditExtrasDialog.ႣႭ(this.olvColUnitType, 110, 726, 730);
             // 
             // olvColZoneName
             // 
-            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColZoneName, HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324912839, 4), 407, 485);
+            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColZoneName, HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324912839, 4), 407, 485);
             CalendarKey.ႠႰ(this.olvColZoneName, true, 772, 856);
-            TaskSchedulerScreen.ႭႤ(this.olvColZoneName, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485225, 4), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 205, 156);
+            TaskSchedulerScreen.ႭႤ(this.olvColZoneName, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485225, 4), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 205, 156);
             HKRecordRow.Ⴓ(this.olvColZoneName, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(350, 372), 903, 964);
             RateCardDialog.ႨႳႤ(this.olvColZoneName, this.headerFormatStyle, 488, 428);
             SystemSetupDialog.ႭႰ(this.olvColZoneName, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100745, 8), 828, 785);
@@ -205,28 +205,28 @@ namespace HotelMaster
             // 
             // olvColUnitStatus
             // 
-            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColUnitStatus, HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547911884, 4), 400, 482);
-            SystemSetupDialog.ႭႰ(this.olvColUnitStatus, StaticMethods.ႷႠ(1276596275, 1), 916, 953);
+            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColUnitStatus, HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547911884, 4), 400, 482);
+            SystemSetupDialog.ႭႰ(this.olvColUnitStatus, StaticMethods.DecodeString(1276596275, 1), 916, 953);
             AddEditExtrasDialog.ႣႭ(this.olvColUnitStatus, 100, 299, 295);
             // 
             // olvColHKReqd
             // 
-            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColHKReqd, HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969487354, 6), 160, 210);
-            SystemSetupDialog.ႭႰ(this.olvColHKReqd, RateCodeRow.Ⴐ(828694939, 4), 299, 262);
+            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColHKReqd, HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969487354, 6), 160, 210);
+            SystemSetupDialog.ႭႰ(this.olvColHKReqd, RateCodeRow.DecodeString(828694939, 4), 299, 262);
             AddEditExtrasDialog.ႣႭ(this.olvColHKReqd, 80, 23, 27);
             // 
             // olvColLastHK
             // 
-            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColLastHK, HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547911901, 8), 686, 732);
-            SystemSetupDialog.ႭႰ(this.olvColLastHK, StaticMethods.ႷႠ(1276596281, 5), 992, 973);
+            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColLastHK, HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547911901, 8), 686, 732);
+            SystemSetupDialog.ႭႰ(this.olvColLastHK, StaticMethods.DecodeString(1276596281, 5), 992, 973);
             AddEditExtrasDialog.ႣႭ(this.olvColLastHK, 100, 957, 945);
             // 
             // txtUnitType
             // 
-            UnitTypesComparisonRow.Ⴅ(this.txtUnitType, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485224, 5), 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 318, 311);
+            UnitTypesComparisonRow.Ⴅ(this.txtUnitType, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485224, 5), 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 318, 311);
             FinancialReportsScreen.ႰႠ(this.txtUnitType, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(823, 798), 80, 117);
             RateCodeListDialog.ႨႠ(this.txtUnitType, new System.Drawing.Point(161, 49), 132, 154);
-            HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.txtUnitType, ReservationPopUp.ႣႨ(96536424, 1), 33, 126);
+            HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.txtUnitType, ReservationPopUp.DecryptString(96536424, 1), 33, 126);
             HMDBDataSetTableAdapters.UnitFeaturesTableAdapter.Ⴜ(this.txtUnitType, true, 922, 995);
             ChargeArray.ႠႣ(this.txtUnitType, new System.Drawing.Size(125, 22), 108, 49);
             UnitTypesComparisonRow.Ⴄ(this.txtUnitType, 90, 568, 625);
@@ -235,21 +235,21 @@ namespace HotelMaster
             // lblUnitType
             // 
             ChargeAccountPaymentsDialog.ႨႭ(this.lblUnitType, true, 790, 859);
-            UnitTypesComparisonRow.Ⴅ(this.lblUnitType, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485221, 8), 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 618, 611);
+            UnitTypesComparisonRow.Ⴅ(this.lblUnitType, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485221, 8), 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 618, 611);
             FinancialReportsScreen.ႰႠ(this.lblUnitType, ManageExtrasTasksDialog.ႣႥ(64, 64, 64, 1018, 917), 222, 251);
             RateCodeListDialog.ႨႠ(this.lblUnitType, new System.Drawing.Point(51, 52), 450, 476);
-            HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.lblUnitType, HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324916644, 0), 165, 250);
+            HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.lblUnitType, HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324916644, 0), 165, 250);
             ChargeArray.ႠႣ(this.lblUnitType, new System.Drawing.Size(104, 16), 963, 926);
             this.lblUnitType.TabIndex = 91;
-            this.lblUnitType.Text = StaticMethods.ႷႠ(1276596238, 4);
+            this.lblUnitType.Text = StaticMethods.DecodeString(1276596238, 4);
             // 
             // lblNote
             // 
             this.lblNote.AutoSize = true;
-            this.lblNote.Font = new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485221, 8), 11F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Pixel);
+            this.lblNote.Font = new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485221, 8), 11F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic, System.Drawing.GraphicsUnit.Pixel);
             this.lblNote.ForeColor = System.Drawing.Color.DarkGray;
             this.lblNote.Location = new System.Drawing.Point(654, 77);
-            this.lblNote.Name = ReservationPopUp.ႣႨ(96538532, 1);
+            this.lblNote.Name = ReservationPopUp.DecryptString(96538532, 1);
             this.lblNote.Size = new System.Drawing.Size(169, 13);
             this.lblNote.TabIndex = 92;
             this.lblNote.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100044, 7);
@@ -257,21 +257,21 @@ namespace HotelMaster
             // lblSubTitle
             // 
             this.lblSubTitle.AutoSize = true;
-            this.lblSubTitle.Font = new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485229, 0), 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.lblSubTitle.Font = new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485229, 0), 14F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
             this.lblSubTitle.ForeColor = System.Drawing.Color.DarkSlateGray;
             this.lblSubTitle.Location = new System.Drawing.Point(626, 24);
-            this.lblSubTitle.Name = ReservationPopUp.ႣႨ(96538565, 0);
+            this.lblSubTitle.Name = ReservationPopUp.DecryptString(96538565, 0);
             this.lblSubTitle.Size = new System.Drawing.Size(197, 16);
             this.lblSubTitle.TabIndex = 93;
-            this.lblSubTitle.Text = HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547911714, 0);
+            this.lblSubTitle.Text = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547911714, 0);
             // 
             // lblTitle
             // 
             this.lblTitle.AutoSize = true;
-            this.lblTitle.Font = new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485224, 5), 26F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.lblTitle.Font = new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485224, 5), 26F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.lblTitle.ForeColor = System.Drawing.Color.DarkSlateGray;
             this.lblTitle.Location = new System.Drawing.Point(12, 9);
-            this.lblTitle.Name = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.Ⴈ(1324916631, 4);
+            this.lblTitle.Name = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324916631, 4);
             this.lblTitle.Size = new System.Drawing.Size(294, 31);
             this.lblTitle.TabIndex = 94;
             this.lblTitle.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599099252, 1);
@@ -281,14 +281,14 @@ namespace HotelMaster
             this.btnViewUnit.BackColor = System.Drawing.Color.White;
             this.btnViewUnit.Cursor = System.Windows.Forms.Cursors.Hand;
             this.btnViewUnit.Enabled = false;
-            this.btnViewUnit.Font = new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485230, 3), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
+            this.btnViewUnit.Font = new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485230, 3), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel);
             this.btnViewUnit.ForeColor = System.Drawing.Color.DarkSlateGray;
             this.btnViewUnit.Location = new System.Drawing.Point(28, 572);
-            this.btnViewUnit.Name = RateCodeRow.Ⴐ(828694926, 4);
+            this.btnViewUnit.Name = RateCodeRow.DecodeString(828694926, 4);
             this.btnViewUnit.Size = new System.Drawing.Size(190, 26);
             this.btnViewUnit.TabIndex = 1;
             this.btnViewUnit.Tag = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101065, 7);
-            this.btnViewUnit.Text = UnitAllocationDialog.Ⴍ(339817325, 0);
+            this.btnViewUnit.Text = UnitAllocationDialog.DecodeString(339817325, 0);
             this.btnViewUnit.UseVisualStyleBackColor = false;
             this.btnViewUnit.Click += new System.EventHandler(this.btnViewUnit_Click);
             // 
@@ -308,16 +308,16 @@ namespace HotelMaster
             this.Controls.Add(this.olvUnits);
             this.Controls.Add(this.cmdOk);
             this.Controls.Add(this.cmdCancel);
-            this.Font = new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372485227, 6), 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.Font = new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485227, 6), 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
             this.ForeColor = System.Drawing.Color.Black;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969487296, 3);
+            this.Name = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969487296, 3);
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
-            this.Text = HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547911737, 0);
+            this.Text = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547911737, 0);
             ((System.ComponentModel.ISupportInitialize)(this.olvUnits)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -348,18 +348,18 @@ namespace HotelMaster
                 // must supply it for every unit.
                 if (occupied.Value)
                 {
-                    row.UnitStatus = HMDBDataSetTableAdapters.GenderTableAdapter.Ⴀ(547911702, 6);
+                    row.UnitStatus = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547911702, 6);
                 }
                 else
                 {
-                    row.UnitStatus = HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372483619, 4);
+                    row.UnitStatus = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372483619, 4);
                 }
                 bool? hkReqd = this.availableUnitList[i].HKReqd;
                 // HKReqd is read the same way as Occupied. A null value throws, so every unit must
                 // carry a housekeeping flag.
                 if (hkReqd.Value)
                 {
-                    row.HKReqd = RateCodeRow.Ⴐ(828695027, 8);
+                    row.HKReqd = RateCodeRow.DecodeString(828695027, 8);
                 }
                 else
                 {
@@ -437,7 +437,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
-                HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(RateCodeRow.Ⴐ(828695015, 6), UnitAllocationDialog.Ⴍ(339819011, 5), MessageBoxButtons.OK, MessageBoxIcon.Hand, 369, 280);
+                HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(RateCodeRow.DecodeString(828695015, 6), UnitAllocationDialog.DecodeString(339819011, 5), MessageBoxButtons.OK, MessageBoxIcon.Hand, 369, 280);
                 return;
             }
             // Success is reported through the callback first, and only then is the form disposed.

@@ -10,6 +10,11 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class GlobalConstantsTableAdapter : global::System.ComponentModel.Component {
+        // The string table behind this class's hidden strings is not in the source, so each call fails.
+        internal static string DecodeString(int key1, int key2)
+        {
+            throw new global::System.InvalidOperationException();
+        }
         
         /// <summary>
         /// Deletes the settings row only if every stored column still equals the original value

@@ -23,7 +23,7 @@ namespace HotelMaster.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool NetworkClient {
             get {
-                return ((bool)(this[global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.Ⴀ(969488957, 7)]));
+                return ((bool)(this[global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969488957, 7)]));
             }
         }
         
@@ -32,7 +32,7 @@ namespace HotelMaster.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string NetworkServerName {
             get {
-                return ((string)(this[global::HotelMaster.StaticMethods.ႷႠ(1276598405, 4)]));
+                return ((string)(this[global::HotelMaster.StaticMethods.DecodeString(1276598405, 4)]));
             }
         }
         
@@ -41,7 +41,7 @@ namespace HotelMaster.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string UserFolderPath {
             get {
-                return ((string)(this[global::HotelMaster.ReservationPopUp.ႣႨ(96537364, 0)]));
+                return ((string)(this[global::HotelMaster.ReservationPopUp.DecryptString(96537364, 0)]));
             }
         }
         
@@ -51,7 +51,7 @@ namespace HotelMaster.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Data Source=.\\SQLEXPRESS;Initial Catalog=HMDB;Integrated Security=True;Connect Timeout=5")]
         public string HMDBConnectString {
             get {
-                return ((string)(this[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.Ⴜ(372484827, 0)]));
+                return ((string)(this[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372484827, 0)]));
             }
         }
     }
