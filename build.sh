@@ -8,5 +8,5 @@ for p in stubs/*/*.csproj; do
   case "$p" in stubs/SqlServer/*) ;; *) dotnet build "$p" -nologo -v q ;; esac
 done
 dotnet build tests/Tests.csproj -nologo -v q
-errors=$(dotnet build 002_HotelMaster/HotelMaster.csproj -nologo -v q 2>&1 | grep -c "error CS" || true)
+errors=$(dotnet build 002_HotelMaster/HotelMaster.csproj -nologo -v q 2>&1 | grep -cE "error (CS|MSB)" || true)
 echo "HotelMaster: $errors compiler errors remain (it does not build yet)"

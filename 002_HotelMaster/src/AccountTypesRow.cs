@@ -477,8 +477,8 @@ namespace HotelMaster {
         public UnitTypeStandardFeaturesRow[] GetUnitTypeStandardFeaturesRows() {
             // Standard features attached to this type. Each child row links a feature to this type
             // with an optional count.
-            if ((this.Table.ChildRelations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599106646, 1)]) != null) {
-                return ((UnitTypeStandardFeaturesRow[])(base.GetChildRows(this.Table.ChildRelations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599106645, 2)])));
+            if ((this.Table.ChildRelations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599106646, 1)]) != null) {
+                return ((UnitTypeStandardFeaturesRow[])(base.GetChildRows(this.Table.ChildRelations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599106645, 2)])));
             }
             else {
                 return new UnitTypeStandardFeaturesRow[0];
@@ -564,10 +564,10 @@ namespace HotelMaster {
         public UnitTypesRow UnitTypesRow {
             get {
                 // Returns null when TypeID matches no loaded room type row.
-                return ((UnitTypesRow)(this.GetParentRow(this.Table.ParentRelations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599106646, 1)])));
+                return ((UnitTypesRow)(this.GetParentRow(this.Table.ParentRelations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599106646, 1)])));
             }
             set {
-                this.SetParentRow(value, this.Table.ParentRelations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599106642, 5)]);
+                this.SetParentRow(value, this.Table.ParentRelations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599106642, 5)]);
             }
         }
         

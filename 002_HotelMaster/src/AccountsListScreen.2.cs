@@ -79,7 +79,7 @@ namespace HotelMaster
             iconButton.Font = new Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485225, 4), 10f, FontStyle.Bold);
             iconButton.Image = global::Ⴀ.Ⴀ.ႣႭ;
             iconButton.Location = new Point(825, 619);
-            iconButton.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101112, 5);
+            iconButton.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101112, 5);
             iconButton.Size = new Size(32, 27);
             iconButton.TabIndex = 2;
             iconButton.TextAlign = ContentAlignment.MiddleLeft;
@@ -92,7 +92,7 @@ namespace HotelMaster
             cancelButton.Font = new Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485231, 2), 13f, FontStyle.Bold, GraphicsUnit.Pixel);
             cancelButton.ForeColor = Color.White;
             cancelButton.Location = new Point(863, 619);
-            cancelButton.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101095, 5);
+            cancelButton.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101095, 5);
             cancelButton.Size = new Size(140, 26);
             cancelButton.TabIndex = 1;
             cancelButton.Text = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969488805, 1);
@@ -137,7 +137,7 @@ namespace HotelMaster
             firstTabPage.Controls.Add(firstActionButton);
             firstTabPage.Controls.Add(firstListView);
             firstTabPage.Location = new Point(4, 25);
-            firstTabPage.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100374, 7);
+            firstTabPage.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100374, 7);
             firstTabPage.Padding = new Padding(3);
             firstTabPage.Size = new Size(976, 526);
             firstTabPage.TabIndex = 0;
@@ -195,7 +195,7 @@ namespace HotelMaster
             firstHintLabel.Name = ReservationPopUp.DecryptString(96538530, 7);
             firstHintLabel.Size = new Size(169, 13);
             firstHintLabel.TabIndex = 190;
-            firstHintLabel.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100041, 2);
+            firstHintLabel.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100041, 2);
 
             firstActionButton.BackColor = Color.White;
             firstActionButton.Cursor = Cursors.Hand;
@@ -206,7 +206,7 @@ namespace HotelMaster
             firstActionButton.Name = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547913065, 1);
             firstActionButton.Size = new Size(190, 26);
             firstActionButton.TabIndex = 3;
-            firstActionButton.Tag = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101065, 7);
+            firstActionButton.Tag = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101065, 7);
             firstActionButton.Text = StaticMethods.DecodeString(1276595010, 5);
             firstActionButton.UseVisualStyleBackColor = false;
             firstActionButton.Click += new EventHandler(firstActionButton_Click);
@@ -232,7 +232,7 @@ namespace HotelMaster
                 firstColumn7,
                 firstColumn8
             });
-            firstListView.Font = new Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100793, 2), 11f, FontStyle.Regular, GraphicsUnit.Pixel);
+            firstListView.Font = new Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100793, 2), 11f, FontStyle.Regular, GraphicsUnit.Pixel);
             firstListView.ForeColor = Color.FromArgb(53, 67, 29);
             firstListView.FullRowSelect = true;
             firstListView.GridLines = true;
@@ -273,7 +273,7 @@ namespace HotelMaster
             firstColumn2.HeaderForeColor = Color.Black;
             firstColumn2.HeaderFormatStyle = blackHeaderStyle;
             firstColumn2.IsEditable = false;
-            firstColumn2.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599098061, 4);
+            firstColumn2.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599098061, 4);
             firstColumn2.Width = 160;
 
             blackHotStyle.Font = new Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485230, 3), 12f, FontStyle.Bold, GraphicsUnit.Pixel);
@@ -324,7 +324,7 @@ namespace HotelMaster
             firstColumn7.HeaderForeColor = Color.Gray;
             firstColumn7.HeaderFormatStyle = grayHeaderStyle;
             firstColumn7.HeaderTextAlign = HorizontalAlignment.Right;
-            firstColumn7.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599104968, 1);
+            firstColumn7.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104968, 1);
             firstColumn7.TextAlign = HorizontalAlignment.Right;
             firstColumn7.Width = 110;
 
@@ -333,7 +333,7 @@ namespace HotelMaster
             firstColumn8.HeaderForeColor = Color.Black;
             firstColumn8.HeaderFormatStyle = blackHeaderStyle;
             firstColumn8.HeaderTextAlign = HorizontalAlignment.Right;
-            firstColumn8.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599104991, 6);
+            firstColumn8.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104991, 6);
             firstColumn8.TextAlign = HorizontalAlignment.Right;
             firstColumn8.Width = 100;
 
@@ -415,7 +415,7 @@ namespace HotelMaster
             secondHintLabel.Name = ReservationPopUp.DecryptString(96538181, 3);
             secondHintLabel.Size = new Size(169, 13);
             secondHintLabel.TabIndex = 195;
-            secondHintLabel.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100045, 6);
+            secondHintLabel.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100045, 6);
 
             secondListView.AllColumns.Add(secondColumn1);
             secondListView.AllColumns.Add(secondColumn2);
@@ -425,7 +425,7 @@ namespace HotelMaster
             secondListView.AllColumns.Add(secondColumn6);
             secondListView.AllColumns.Add(secondColumn7);
             secondListView.BackColor = Color.White;
-            secondListView.CheckedAspectName = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101068, 2);
+            secondListView.CheckedAspectName = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101068, 2);
             secondListView.Columns.AddRange(new ColumnHeader[]
             {
                 secondColumn1,
@@ -436,7 +436,7 @@ namespace HotelMaster
                 secondColumn6,
                 secondColumn7
             });
-            secondListView.Font = new Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100792, 3), 11f, FontStyle.Regular, GraphicsUnit.Pixel);
+            secondListView.Font = new Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100792, 3), 11f, FontStyle.Regular, GraphicsUnit.Pixel);
             secondListView.ForeColor = Color.FromArgb(53, 67, 29);
             secondListView.FullRowSelect = true;
             secondListView.GridLines = true;
@@ -470,7 +470,7 @@ namespace HotelMaster
             secondColumn2.Text = UnitAllocationDialog.DecodeString(339816349, 8);
             secondColumn2.Width = 200;
 
-            secondColumn3.AspectName = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100392, 7);
+            secondColumn3.AspectName = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100392, 7);
             secondColumn3.HeaderFont = new Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485231, 2), 12f, FontStyle.Bold, GraphicsUnit.Pixel);
             secondColumn3.HeaderForeColor = Color.Gray;
             secondColumn3.HeaderFormatStyle = grayHeaderStyle;
@@ -486,7 +486,7 @@ namespace HotelMaster
             secondColumn4.Width = 100;
 
             secondColumn5.AspectName = UnitAllocationDialog.DecodeString(339816419, 5);
-            secondColumn5.AspectToStringFormat = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101066, 4);
+            secondColumn5.AspectToStringFormat = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4);
             secondColumn5.HeaderFont = new Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485230, 3), 12f, FontStyle.Bold, GraphicsUnit.Pixel);
             secondColumn5.HeaderForeColor = Color.Gray;
             secondColumn5.HeaderFormatStyle = grayHeaderStyle;
@@ -499,7 +499,7 @@ namespace HotelMaster
             secondColumn6.HeaderForeColor = Color.Gray;
             secondColumn6.HeaderFormatStyle = grayHeaderStyle;
             secondColumn6.HeaderTextAlign = HorizontalAlignment.Right;
-            secondColumn6.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599104975, 6);
+            secondColumn6.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104975, 6);
             secondColumn6.TextAlign = HorizontalAlignment.Right;
             secondColumn6.Width = 120;
 
@@ -508,7 +508,7 @@ namespace HotelMaster
             secondColumn7.HeaderForeColor = Color.Black;
             secondColumn7.HeaderFormatStyle = blackHeaderStyle;
             secondColumn7.HeaderTextAlign = HorizontalAlignment.Right;
-            secondColumn7.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599104990, 7);
+            secondColumn7.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104990, 7);
             secondColumn7.TextAlign = HorizontalAlignment.Right;
             secondColumn7.Width = 120;
 

@@ -57,11 +57,11 @@ namespace HotelMaster
             {
                 this.guests = visibleGuests;
             }
-            else if ((this.guestFilter.invRcptNumTextBox.Text == WebBookingAPIsTableAdapter.Decode(599101065, 7))
-                && (this.guestFilter.idFilterTextBox.Text == WebBookingAPIsTableAdapter.Decode(599101070, 0))
-                && (this.guestFilter.nameFilterTextBox.Text == WebBookingAPIsTableAdapter.Decode(599101062, 8))
-                && (this.guestFilter.telFilterTextBox.Text == WebBookingAPIsTableAdapter.Decode(599101062, 8))
-                && (this.guestFilter.postcodeZIPFilterTextBox.Text == WebBookingAPIsTableAdapter.Decode(599101067, 5)))
+            else if ((this.guestFilter.invRcptNumTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101065, 7))
+                && (this.guestFilter.idFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101070, 0))
+                && (this.guestFilter.nameFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
+                && (this.guestFilter.telFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
+                && (this.guestFilter.postcodeZIPFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101067, 5)))
             {
                 this.guests = visibleGuests;
             }
@@ -75,7 +75,7 @@ namespace HotelMaster
                 List<Guest> byTel = new List<Guest>();
                 List<Guest> byPostcode = new List<Guest>();
 
-                if (this.guestFilter.idFilterTextBox.Text == WebBookingAPIsTableAdapter.Decode(599101067, 5))
+                if (this.guestFilter.idFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101067, 5))
                 {
                     // Assigning the list rather than copying it means byId and visibleGuests are
                     // the same object when this filter is skipped.
@@ -94,7 +94,7 @@ namespace HotelMaster
                     }
                 }
 
-                if (this.guestFilter.invRcptNumTextBox.Text == WebBookingAPIsTableAdapter.Decode(599101062, 8))
+                if (this.guestFilter.invRcptNumTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
                 {
                     byInvoice = byId;
                 }
@@ -121,7 +121,7 @@ namespace HotelMaster
                     }
                 }
 
-                if (this.guestFilter.nameFilterTextBox.Text == WebBookingAPIsTableAdapter.Decode(599101066, 4))
+                if (this.guestFilter.nameFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
                 {
                     byName = byInvoice;
                 }
@@ -129,7 +129,7 @@ namespace HotelMaster
                 {
                     for (int index = 0; index < byInvoice.Count; index++)
                     {
-                        if ((this.guestFilter.nameFilterTextBox.Text != WebBookingAPIsTableAdapter.Decode(599101066, 4))
+                        if ((this.guestFilter.nameFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
                             && byInvoice[index].LastName.ToLower().StartsWith(this.guestFilter.nameFilterTextBox.Text.ToLower()))
                         {
                             byName.Add(byInvoice[index]);
@@ -137,7 +137,7 @@ namespace HotelMaster
                     }
                 }
 
-                if (this.guestFilter.telFilterTextBox.Text == WebBookingAPIsTableAdapter.Decode(599101064, 6))
+                if (this.guestFilter.telFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101064, 6))
                 {
                     byTel = byName;
                 }
@@ -145,7 +145,7 @@ namespace HotelMaster
                 {
                     for (int index = 0; index < byName.Count; index++)
                     {
-                        if (this.guestFilter.telFilterTextBox.Text != WebBookingAPIsTableAdapter.Decode(599101071, 1))
+                        if (this.guestFilter.telFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101071, 1))
                         {
                             // A guest passes if either the contact or the secondary number starts
                             // with the typed text; a null number in either field throws here.
@@ -158,7 +158,7 @@ namespace HotelMaster
                     }
                 }
 
-                if (this.guestFilter.postcodeZIPFilterTextBox.Text == WebBookingAPIsTableAdapter.Decode(599101066, 4))
+                if (this.guestFilter.postcodeZIPFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
                 {
                     byPostcode = byTel;
                 }
@@ -166,7 +166,7 @@ namespace HotelMaster
                 {
                     for (int index = 0; index < byTel.Count; index++)
                     {
-                        if ((this.guestFilter.postcodeZIPFilterTextBox.Text != WebBookingAPIsTableAdapter.Decode(599101065, 7))
+                        if ((this.guestFilter.postcodeZIPFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101065, 7))
                             && byTel[index].PostcodeZIP.ToLower().StartsWith(this.guestFilter.postcodeZIPFilterTextBox.Text.ToLower()))
                         {
                             byPostcode.Add(byTel[index]);
@@ -300,9 +300,9 @@ namespace HotelMaster
             {
                 this.chargeAccounts = visibleAccounts;
             }
-            else if ((this.accountFilter.groupIDFilterTextBox.Text == WebBookingAPIsTableAdapter.Decode(599101067, 5))
-                && (this.accountFilter.nameFilterTextBox.Text == WebBookingAPIsTableAdapter.Decode(599101065, 7))
-                && (this.accountFilter.acctIDFilterTextBox.Text == WebBookingAPIsTableAdapter.Decode(599101068, 2)))
+            else if ((this.accountFilter.groupIDFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101067, 5))
+                && (this.accountFilter.nameFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101065, 7))
+                && (this.accountFilter.acctIDFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101068, 2)))
             {
                 this.chargeAccounts = visibleAccounts;
             }
@@ -314,7 +314,7 @@ namespace HotelMaster
                 List<ChargeAccount> byGroup = new List<ChargeAccount>();
                 List<ChargeAccount> byAccountId = new List<ChargeAccount>();
 
-                if (this.accountFilter.nameFilterTextBox.Text == WebBookingAPIsTableAdapter.Decode(599101062, 8))
+                if (this.accountFilter.nameFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
                 {
                     byName = visibleAccounts;
                 }
@@ -322,7 +322,7 @@ namespace HotelMaster
                 {
                     for (int index = 0; index < visibleAccounts.Count; index++)
                     {
-                        if ((this.accountFilter.nameFilterTextBox.Text != WebBookingAPIsTableAdapter.Decode(599101065, 7))
+                        if ((this.accountFilter.nameFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101065, 7))
                             && visibleAccounts[index].AccountName.ToLower().StartsWith(this.accountFilter.nameFilterTextBox.Text.ToLower()))
                         {
                             byName.Add(visibleAccounts[index]);
@@ -330,7 +330,7 @@ namespace HotelMaster
                     }
                 }
 
-                if (this.accountFilter.acctIDFilterTextBox.Text == WebBookingAPIsTableAdapter.Decode(599101070, 0))
+                if (this.accountFilter.acctIDFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101070, 0))
                 {
                     byAccountId = byName;
                 }
@@ -338,7 +338,7 @@ namespace HotelMaster
                 {
                     for (int index = 0; index < byName.Count; index++)
                     {
-                        if ((this.accountFilter.acctIDFilterTextBox.Text != WebBookingAPIsTableAdapter.Decode(599101067, 5))
+                        if ((this.accountFilter.acctIDFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101067, 5))
                             && byName[index].ID.ToString().StartsWith(this.accountFilter.acctIDFilterTextBox.Text.ToLower()))
                         {
                             byAccountId.Add(byName[index]);
@@ -346,7 +346,7 @@ namespace HotelMaster
                     }
                 }
 
-                if (this.accountFilter.groupIDFilterTextBox.Text == WebBookingAPIsTableAdapter.Decode(599101066, 4))
+                if (this.accountFilter.groupIDFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
                 {
                     byGroup = byAccountId;
                 }
@@ -354,7 +354,7 @@ namespace HotelMaster
                 {
                     for (int index = 0; index < byAccountId.Count; index++)
                     {
-                        if ((this.accountFilter.groupIDFilterTextBox.Text != WebBookingAPIsTableAdapter.Decode(599101071, 1))
+                        if ((this.accountFilter.groupIDFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101071, 1))
                             && byAccountId[index].GroupID.ToString().StartsWith(this.accountFilter.groupIDFilterTextBox.Text.ToLower()))
                         {
                             byGroup.Add(byAccountId[index]);
@@ -378,7 +378,7 @@ namespace HotelMaster
                 // second label.
                 if (this.chargeAccounts[index].GroupID > 0)
                 {
-                    item.AccountType = WebBookingAPIsTableAdapter.Decode(599104806, 2);
+                    item.AccountType = WebBookingAPIsTableAdapter.DecodeString(599104806, 2);
                 }
                 else
                 {

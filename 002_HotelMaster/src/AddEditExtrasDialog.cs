@@ -1598,5 +1598,21 @@ namespace HotelMaster
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        internal static void ႣႭ(BrightIdeasSoftware.OLVColumn column, int width, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 12)
+            {
+            }
+            column.Width = width;
+        }
+
+        internal static Screen ႣႼ(int key1, int key2)
+        {
+            while ((key2 ^ key1) != 27)
+            {
+            }
+            return Screen.PrimaryScreen;
+        }
     }
 }

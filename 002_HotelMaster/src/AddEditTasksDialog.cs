@@ -349,5 +349,21 @@ namespace HotelMaster
         }
 
 #endregion Functions and Methods
+
+        internal static void ႰႤ(System.Data.SqlClient.SqlConnection connection, string connectionString, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 48)
+            {
+            }
+            connection.ConnectionString = connectionString;
+        }
+
+        internal static void ႰႭ(System.Xml.Schema.XmlSchemaComplexType type, System.Xml.Schema.XmlSchemaSequence sequence, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 104)
+            {
+            }
+            type.Particle = sequence;
+        }
     }
 }

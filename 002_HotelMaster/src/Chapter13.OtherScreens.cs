@@ -116,15 +116,15 @@ namespace HotelMaster
             // The preview needs both the folder text and the logo file text to pass their checks.
             // Every branch that cannot load a logo clears the image, so a logo for an earlier
             // folder or file never stays on screen.
-            if (SecurityRow.Ⴃ(
+            if (SecurityRow.AreDifferent(
                     this.outputFolderTextBox.Text,
-                    WebBookingAPIsTableAdapter.Ⴅ(599101062, 8),
+                    WebBookingAPIsTableAdapter.DecodeString(599101062, 8),
                     247,
                     232))
             {
-                if (SecurityRow.Ⴃ(
+                if (SecurityRow.AreDifferent(
                         this.logoFileTextBox.Text,
-                        WebBookingAPIsTableAdapter.Ⴅ(599101067, 5),
+                        WebBookingAPIsTableAdapter.DecodeString(599101067, 5),
                         276,
                         267))
                 {
@@ -134,7 +134,7 @@ namespace HotelMaster
                         // as typed.
                         string filePath = UnitDialog.ႤႣ(
                             this.outputFolderTextBox.Text,
-                            WebBookingAPIsTableAdapter.Ⴅ(599100885, 5),
+                            WebBookingAPIsTableAdapter.DecodeString(599100885, 5),
                             this.logoFileTextBox.Text,
                             85,
                             122);
@@ -233,7 +233,7 @@ namespace HotelMaster
                 catch (Exception)
                 {
                     MessageBox.Show(
-                        WebBookingAPIsTableAdapter.Ⴅ(599104691, 4),
+                        WebBookingAPIsTableAdapter.DecodeString(599104691, 4),
                         UnitAllocationDialog.DecodeString(339819014, 0),
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Hand);
@@ -265,9 +265,9 @@ namespace HotelMaster
 
                 // The browser opens at the last saved folder when there is one. Otherwise it opens
                 // at its default.
-                if (SecurityRow.Ⴃ(
+                if (SecurityRow.AreDifferent(
                         Globals.UserFolderPath,
-                        WebBookingAPIsTableAdapter.Ⴅ(599101068, 2),
+                        WebBookingAPIsTableAdapter.DecodeString(599101068, 2),
                         810,
                         821)
                     && Globals.UserFolderPath != null)
@@ -304,9 +304,9 @@ namespace HotelMaster
                     594,
                     553);
 
-                RateCardDialog.ႨႳႣ(
+                RateCardDialog.SetFileName(
                     this.logoOpenFileDialog,
-                    WebBookingAPIsTableAdapter.Ⴅ(599101069, 3),
+                    WebBookingAPIsTableAdapter.DecodeString(599101069, 3),
                     716,
                     765);
 
@@ -318,7 +318,7 @@ namespace HotelMaster
                     // no match, the result is -1 and Substring(0) keeps the whole string.
                     int lastBackSlash =
                         fileFull.LastIndexOf(
-                            WebBookingAPIsTableAdapter.Ⴅ(599100881, 1));
+                            WebBookingAPIsTableAdapter.DecodeString(599100881, 1));
 
                     string fileName =
                         fileFull.Substring(
@@ -352,10 +352,10 @@ namespace HotelMaster
                     ServantFormTypes.AccountsPrintoutSetup,
                     false,
                     0,
-                    WebBookingAPIsTableAdapter.Ⴅ(599101062, 8),
+                    WebBookingAPIsTableAdapter.DecodeString(599101062, 8),
                     null);
 
-                WalkupUnitRow.Ⴍ(790, 844);
+                WalkupUnitRow.DoEvents(790, 844);
 
                 this.Dispose();
             }
@@ -376,10 +376,10 @@ namespace HotelMaster
                 ServantFormTypes.AccountsPrintoutSetup,
                 false,
                 0,
-                WebBookingAPIsTableAdapter.Ⴅ(599101064, 6),
+                WebBookingAPIsTableAdapter.DecodeString(599101064, 6),
                 null);
 
-            WalkupUnitRow.Ⴍ(470, 396);
+            WalkupUnitRow.DoEvents(470, 396);
 
             this.Dispose();
         }
@@ -396,7 +396,7 @@ namespace HotelMaster
                     ServantFormTypes.AccountsPrintoutSetup,
                     true,
                     1,
-                    WebBookingAPIsTableAdapter.Ⴅ(599101069, 3),
+                    WebBookingAPIsTableAdapter.DecodeString(599101069, 3),
                     null);
 
                 this.Dispose();
@@ -411,7 +411,7 @@ namespace HotelMaster
                     ServantFormTypes.AccountsPrintoutSetup,
                     true,
                     2,
-                    WebBookingAPIsTableAdapter.Ⴅ(599101070, 0),
+                    WebBookingAPIsTableAdapter.DecodeString(599101070, 0),
                     null);
 
                 this.Dispose();

@@ -13,6 +13,15 @@ namespace HotelMaster
     /// <seealso cref="System.Windows.Forms.Form" />
     public partial class ManageExtrasTasksDialog : Form
     {
+        private static readonly char[] ႣႰ;
+        private static readonly char[] ႣႣ;
+        private static readonly string[] ႣႤ;
+
+        // Messages whose text stands in the hidden string table.
+        internal static string SubmitFail => throw new InvalidOperationException();
+        internal static string Security_contact_network_administrator_if_problem_persists => throw new InvalidOperationException();
+        internal static string SaveError() => throw new InvalidOperationException();
+
         /// <summary>Gets a string from the encoded string table, caching it after the first call.</summary>
         /// <param name="id">The encoded string identifier.</param>
         /// <param name="key">The key for the identifier.</param>

@@ -9,7 +9,7 @@ namespace HotelMaster
 {
 public partial class ChargeAccountScreen : Form
 {
-    private void Ⴜ()
+    private void InitializeComponent()
     {
         // These labels are locals, not fields. Once this method returns, the only way to reach
         // them is through their parent's Controls collection.
@@ -252,7 +252,7 @@ public partial class ChargeAccountScreen : Form
         UnitTypesComparisonRow.Ⴅ(dwb, new Font(AccountTypesTableAdapter.DecodeString(372485230, 3), 10F, FontStyle.Bold), 322, 331);
         SetupWizard.Ⴜ(dwb, global::Ⴀ.Ⴀ.ႣႭ, 87, 8);
         RateCodeListDialog.ႨႠ(dwb, new Point(741, 619), 242, 236);
-        ZonesTableAdapter.Ⴀ(dwb, WebBookingAPIsTableAdapter.Ⴅ(599101109, 8), 617, 566);
+        ZonesTableAdapter.Ⴀ(dwb, WebBookingAPIsTableAdapter.DecodeString(599101109, 8), 617, 566);
         ChargeArray.ႠႣ(dwb, new Size(32, 27), 499, 430);
         UnitTypesComparisonRow.Ⴄ(dwb, 4, 460, 389);
         DaySectionsTableAdapter.Ⴜ(dwb, ContentAlignment.MiddleLeft, 294, 376);
@@ -265,14 +265,14 @@ public partial class ChargeAccountScreen : Form
         UnitTypesComparisonRow.Ⴅ(dwc, new Font(AccountTypesTableAdapter.DecodeString(372485224, 5), 13F, FontStyle.Bold, GraphicsUnit.Pixel), 835, 842);
         FinancialReportsScreen.ႰႠ(dwc, AccomFolioChargeItemsTableAdapter.Ⴜ(1014, 973), 503, 466);
         RateCodeListDialog.ႨႠ(dwc, new Point(863, 619), 878, 880);
-        ZonesTableAdapter.Ⴀ(dwc, WebBookingAPIsTableAdapter.Ⴅ(599101088, 2), 126, 33);
+        ZonesTableAdapter.Ⴀ(dwc, WebBookingAPIsTableAdapter.DecodeString(599101088, 2), 126, 33);
         ChargeArray.ႠႣ(dwc, new Size(140, 26), 326, 283);
         UnitTypesComparisonRow.Ⴄ(dwc, 6, 76, 5);
         ZonesTableAdapter.Ⴀ(dwc, RateCodeRow.DecodeString(828696010, 6), 606, 574);
         ManageZonesDialog.ႰႠ(dwc, false, 164, 203);
         ManageFeatureTypesDialog.ႷႷ(dwc, new EventHandler(Ⴗ), 959, 982);
 
-        FinancialReportsScreen.ႰႣ(dwd, global::Ⴀ.Ⴀ.Ⴜ, 62, 21);
+        FinancialReportsScreen.SetBackgroundImage(dwd, global::Ⴀ.Ⴀ.Ⴜ, 62, 21);
         PictureBoxZone.Ⴈ(dwd, ImageLayout.Zoom, 629, 536);
         RateCodeListDialog.ႨႠ(dwd, new Point(950, 7), 993, 1023);
         ZonesTableAdapter.Ⴀ(dwd, SpecialDietsTableAdapter.DecodeString(969488937, 6), 49, 110);
@@ -453,7 +453,7 @@ public partial class ChargeAccountScreen : Form
         FinancialReportsScreen.ႰႠ(ႨႥ, UnitsTableAdapter.Ⴗ(455, 494), 460, 489);
         RateCodeListDialog.ႨႠ(ႨႥ, new Point(139, 48), 24, 6);
         PaymentsTableAdapter.ႤႳ(ႨႥ, 40, 677, 662);
-        ZonesTableAdapter.Ⴀ(ႨႥ, WebBookingAPIsTableAdapter.Ⴅ(599097920, 5), 847, 784);
+        ZonesTableAdapter.Ⴀ(ႨႥ, WebBookingAPIsTableAdapter.DecodeString(599097920, 5), 847, 784);
         ChargeArray.ႠႣ(ႨႥ, new Size(202, 21), 523, 598);
         UnitTypesComparisonRow.Ⴄ(ႨႥ, 1, 736, 681);
 
@@ -472,7 +472,7 @@ public partial class ChargeAccountScreen : Form
         RateCodeListDialog.ႨႠ(ႨႰ, new Point(489, 174), 954, 932);
         PaymentsTableAdapter.ႤႳ(ႨႰ, 10000, 9, 58);
         UnitFeaturesTableAdapter.Ⴜ(ႨႰ, true, 361, 275);
-        ZonesTableAdapter.Ⴀ(ႨႰ, WebBookingAPIsTableAdapter.Ⴅ(599099449, 3), 368, 303);
+        ZonesTableAdapter.Ⴀ(ႨႰ, WebBookingAPIsTableAdapter.DecodeString(599099449, 3), 368, 303);
         global::Ⴀ.Ⴍ.Ⴓ(ႨႰ, ScrollBars.Vertical, 558, 582);
         // ႨႰ is the only text box given a vertical scroll bar. At 455 x 99 it is much taller than
         // the 21-pixel single-line fields.
@@ -511,7 +511,7 @@ public partial class ChargeAccountScreen : Form
         FinancialReportsScreen.ႰႠ(dxo, UnitsTableAdapter.Ⴗ(876, 837), 646, 675);
         RateCodeListDialog.ႨႠ(dxo, new Point(489, 63), 793, 775);
         PaymentsTableAdapter.ႤႳ(dxo, 40, 586, 633);
-        ZonesTableAdapter.Ⴀ(dxo, WebBookingAPIsTableAdapter.Ⴅ(599099396, 1), 686, 753);
+        ZonesTableAdapter.Ⴀ(dxo, WebBookingAPIsTableAdapter.DecodeString(599099396, 1), 686, 753);
         ChargeArray.ႠႣ(dxo, new Size(228, 21), 538, 583);
         UnitTypesComparisonRow.Ⴄ(dxo, 6, 579, 522);
 
@@ -529,7 +529,7 @@ public partial class ChargeAccountScreen : Form
         FinancialReportsScreen.ႰႠ(dxq, UnitsTableAdapter.Ⴗ(493, 452), 864, 837);
         RateCodeListDialog.ႨႠ(dxq, new Point(489, 116), 103, 121);
         PaymentsTableAdapter.ႤႳ(dxq, 30, 613, 598);
-        ZonesTableAdapter.Ⴀ(dxq, WebBookingAPIsTableAdapter.Ⴅ(599113519, 5), 162, 253);
+        ZonesTableAdapter.Ⴀ(dxq, WebBookingAPIsTableAdapter.DecodeString(599113519, 5), 162, 253);
         ChargeArray.ႠႣ(dxq, new Size(187, 21), 438, 491);
         UnitTypesComparisonRow.Ⴄ(dxq, 8, 913, 984);
 
@@ -577,7 +577,7 @@ public partial class ChargeAccountScreen : Form
         ZonesTableAdapter.Ⴀ(dxj, ManageExtrasTasksDialog.GetString(907532235, 7), 839, 792);
         ChargeArray.ႠႣ(dxj, new Size(112, 16), 623, 562);
         UnitTypesComparisonRow.Ⴄ(dxj, 100, 259, 330);
-        ZonesTableAdapter.Ⴀ(dxj, WebBookingAPIsTableAdapter.Ⴅ(599113533, 5), 971, 939);
+        ZonesTableAdapter.Ⴀ(dxj, WebBookingAPIsTableAdapter.DecodeString(599113533, 5), 971, 939);
 
         // dxn and dwv are the two pages of dwu. The order they are added here is the order their
         // tabs appear.
@@ -620,7 +620,7 @@ public partial class ChargeAccountScreen : Form
         UnitTypesComparisonRow.Ⴅ(dyg, new Font(AccountTypesTableAdapter.DecodeString(372485228, 1), 12F, FontStyle.Regular, GraphicsUnit.Pixel), 652, 645);
         FinancialReportsScreen.ႰႠ(dyg, AccomFolioChargeItemsTableAdapter.Ⴜ(98, 88), 276, 305);
         RateCodeListDialog.ႨႠ(dyg, new Point(259, 219), 263, 281);
-        ZonesTableAdapter.Ⴀ(dyg, WebBookingAPIsTableAdapter.Ⴅ(599113486, 6), 723, 652);
+        ZonesTableAdapter.Ⴀ(dyg, WebBookingAPIsTableAdapter.DecodeString(599113486, 6), 723, 652);
         ChargeArray.ႠႣ(dyg, new Size(164, 26), 606, 515);
         UnitTypesComparisonRow.Ⴄ(dyg, 2, 830, 887);
         ZonesTableAdapter.Ⴀ(dyg, SpecialDietsTableAdapter.DecodeString(969512317, 0), 895, 799);
@@ -636,7 +636,7 @@ public partial class ChargeAccountScreen : Form
         ZonesTableAdapter.Ⴀ(dyc, AccountTypesTableAdapter.DecodeString(372482221, 7), 629, 554);
         ChargeArray.ႠႣ(dyc, new Size(164, 26), 982, 907);
         UnitTypesComparisonRow.Ⴄ(dyc, 5, 678, 751);
-        ZonesTableAdapter.Ⴀ(dyc, WebBookingAPIsTableAdapter.Ⴅ(599098110, 4), 928, 960);
+        ZonesTableAdapter.Ⴀ(dyc, WebBookingAPIsTableAdapter.DecodeString(599098110, 4), 928, 960);
         ManageZonesDialog.ႰႠ(dyc, true, 494, 385);
         ManageFeatureTypesDialog.ႷႷ(dyc, new EventHandler(ႳႷ), 645, 748);
 
@@ -665,7 +665,7 @@ public partial class ChargeAccountScreen : Form
         dwk.AllColumns.Add(ႤႰ);
         dwk.AllColumns.Add(ႤႳ);
         GraphForm.ႭႤ(dwk, AccomFolioChargeItemsTableAdapter.Ⴜ(651, 688), 229, 185);
-        StaticMethods.ႷႥ(dwk, WebBookingAPIsTableAdapter.Ⴅ(599101069, 3), 660, 655);
+        StaticMethods.ႷႥ(dwk, WebBookingAPIsTableAdapter.DecodeString(599101069, 3), 660, 655);
         // This is the same ten columns in the same order as AllColumns. The order here is the
         // order they appear left to right.
         ExtraItemRecordsTableAdapter.Ⴓ(dwk, 379, 377).AddRange(new ColumnHeader[] {
@@ -679,7 +679,7 @@ public partial class ChargeAccountScreen : Form
             ႤႭ,
             ႤႰ,
             ႤႳ});
-        UnitTypesComparisonRow.Ⴅ(dwk, new Font(WebBookingAPIsTableAdapter.Ⴅ(599100797, 6), 11F, FontStyle.Regular, GraphicsUnit.Pixel), 663, 670);
+        UnitTypesComparisonRow.Ⴅ(dwk, new Font(WebBookingAPIsTableAdapter.DecodeString(599100797, 6), 11F, FontStyle.Regular, GraphicsUnit.Pixel), 663, 670);
         FinancialReportsScreen.ႰႠ(dwk, ManageExtrasTasksDialog.ႣႥ(53, 67, 29, 7, 104), 603, 638);
         RateCardListDialog.ႭႰ(dwk, true, 41, 6);
         PictureBoxZone.Ⴓ(dwk, true, 919, 998);
@@ -687,7 +687,7 @@ public partial class ChargeAccountScreen : Form
         ReservationPopUp.ႠႨ(dwk, false, 839, 795);
         RateCodeListDialog.ႨႠ(dwk, new Point(14, 15), 206, 208);
         PictureBoxZone.Ⴓ(dwk, false, 760, 650);
-        ZonesTableAdapter.Ⴀ(dwk, WebBookingAPIsTableAdapter.Ⴅ(599113570, 5), 743, 696);
+        ZonesTableAdapter.Ⴀ(dwk, WebBookingAPIsTableAdapter.DecodeString(599113570, 5), 743, 696);
         HKRecordDialog.Ⴜ(dwk, false, 415, 433);
         ChargeArray.ႠႣ(dwk, new Size(950, 198), 835, 798);
         UnitTypesComparisonRow.Ⴄ(dwk, 0, 996, 941);
@@ -705,7 +705,7 @@ public partial class ChargeAccountScreen : Form
         TaskSchedulerScreen.ႭႤ(dwl, new Font(AccountTypesTableAdapter.DecodeString(372485230, 3), 11F, FontStyle.Bold, GraphicsUnit.Pixel), 621, 572);
         HKRecordRow.Ⴓ(dwl, TableAdapterManager.ႰႷ(7, 67), 788, 855);
         RateCardDialog.ႨႳႤ(dwl, dwj, 320, 260);
-        TempUnitAllocationRow.Ⴜ(dwl, WebBookingAPIsTableAdapter.Ⴅ(599101064, 6), 858, 887);
+        TempUnitAllocationRow.Ⴜ(dwl, WebBookingAPIsTableAdapter.DecodeString(599101064, 6), 858, 887);
         MainForm.ႭႥ(dwl, false, 1018, 986);
         SystemSetupDialog.ႭႰ(dwl, ManageExtrasTasksDialog.GetString(907533251, 2), 290, 271);
         AddEditExtrasDialog.ႣႭ(dwl, 55, 756, 760);
@@ -723,7 +723,7 @@ public partial class ChargeAccountScreen : Form
         ReservationsListScreen.ႰႤ(dwj, headerStateStyle3, 887, 874);
 
         AccountTypesTableAdapter.ႨႥ(dwq, AccountTypesTableAdapter.DecodeString(372482193, 2), 598, 548);
-        ManageExtrasTasksDialog.ႣႭ(dwq, WebBookingAPIsTableAdapter.Ⴅ(599101067, 5), 323, 282);
+        ManageExtrasTasksDialog.ႣႭ(dwq, WebBookingAPIsTableAdapter.DecodeString(599101067, 5), 323, 282);
         CalendarKey.ႠႰ(dwq, true, 829, 865);
         TaskSchedulerScreen.ႭႤ(dwq, new Font(AccountTypesTableAdapter.DecodeString(372485227, 6), 12F, FontStyle.Bold, GraphicsUnit.Pixel), 127, 46);
         HKRecordRow.Ⴓ(dwq, UnitsTableAdapter.Ⴗ(220, 245), 709, 646);
@@ -820,7 +820,7 @@ public partial class ChargeAccountScreen : Form
         ႤႳ.HeaderFont = new Font(AccountTypesTableAdapter.DecodeString(372485225, 4), 12F, FontStyle.Bold, GraphicsUnit.Pixel);
         ႤႳ.HeaderForeColor = Color.Black;
         ႤႳ.HeaderFormatStyle = dwi;
-        ႤႳ.Text = WebBookingAPIsTableAdapter.Ⴅ(599104169, 1);
+        ႤႳ.Text = WebBookingAPIsTableAdapter.DecodeString(599104169, 1);
         ႤႳ.Width = 80;
 
         // dwg starts disabled. It stays unusable until other code enables it, typically once a
@@ -884,7 +884,7 @@ public partial class ChargeAccountScreen : Form
         dyf.Name = StaticMethods.DecodeString(1276581760, 5);
         dyf.Size = new Size(113, 34);
         dyf.TabIndex = 2;
-        dyf.Text = WebBookingAPIsTableAdapter.Ⴅ(599113546, 8);
+        dyf.Text = WebBookingAPIsTableAdapter.DecodeString(599113546, 8);
         dyf.UseVisualStyleBackColor = true;
         // ႳႭ is attached after Checked is set to true, so the initial tick does not run the
         // handler during construction.
@@ -912,7 +912,7 @@ public partial class ChargeAccountScreen : Form
         dye.AutoSize = true;
         dye.Font = new Font(AccountTypesTableAdapter.DecodeString(372485230, 3), 12F, FontStyle.Regular, GraphicsUnit.Pixel);
         dye.Location = new Point(823, 160);
-        dye.Name = WebBookingAPIsTableAdapter.Ⴅ(599112866, 1);
+        dye.Name = WebBookingAPIsTableAdapter.DecodeString(599112866, 1);
         dye.Size = new Size(121, 34);
         dye.TabIndex = 4;
         dye.Text = ReservationPopUp.DecryptString(96560051, 3);
@@ -964,7 +964,7 @@ public partial class ChargeAccountScreen : Form
         dxl.Font = new Font(AccountTypesTableAdapter.DecodeString(372485229, 0), 12F, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Pixel);
         dxl.ForeColor = Color.DarkSlateGray;
         dxl.Location = new Point(24, 247);
-        dxl.Name = WebBookingAPIsTableAdapter.Ⴅ(599100153, 1);
+        dxl.Name = WebBookingAPIsTableAdapter.DecodeString(599100153, 1);
         dxl.Size = new Size(150, 15);
         dxl.TabIndex = 101;
         dxl.Text = UnitAllocationDialog.DecodeString(339816897, 0);
@@ -1001,7 +1001,7 @@ public partial class ChargeAccountScreen : Form
         dxb.BackColor = Color.White;
         // CheckedAspectName binds each row's check box to the named property on the row object.
         // Ticking a row writes that property, and the property's value sets the tick.
-        dxb.CheckedAspectName = WebBookingAPIsTableAdapter.Ⴅ(599101062, 8);
+        dxb.CheckedAspectName = WebBookingAPIsTableAdapter.DecodeString(599101062, 8);
         dxb.Columns.AddRange(new ColumnHeader[] {
             dxc,
             ႤႤ,
@@ -1010,7 +1010,7 @@ public partial class ChargeAccountScreen : Form
             dxf,
             ႤႷ,
             ႤႣ});
-        dxb.Font = new Font(WebBookingAPIsTableAdapter.Ⴅ(599100794, 1), 11F, FontStyle.Regular, GraphicsUnit.Pixel);
+        dxb.Font = new Font(WebBookingAPIsTableAdapter.DecodeString(599100794, 1), 11F, FontStyle.Regular, GraphicsUnit.Pixel);
         dxb.ForeColor = Color.FromArgb(53, 67, 29);
         // Full-row selection makes a click anywhere on a row select it, not just on the first
         // cell.
@@ -1086,7 +1086,7 @@ public partial class ChargeAccountScreen : Form
         ႤႷ.Text = ManageExtrasTasksDialog.GetString(907533252, 5);
         ႤႷ.Width = 80;
 
-        ႤႣ.AspectName = WebBookingAPIsTableAdapter.Ⴅ(599109297, 4);
+        ႤႣ.AspectName = WebBookingAPIsTableAdapter.DecodeString(599109297, 4);
         // FillsFreeSpace makes this last column stretch to take up leftover width. The Width of
         // 140 is only its starting and minimum share: in a 759-pixel list the other six columns
         // take 560 pixels.

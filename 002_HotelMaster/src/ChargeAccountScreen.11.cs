@@ -1,9 +1,7 @@
 using System;
 using System.Globalization;
 using System.Windows.Forms;
-using HotelMaster.Classes;
 using System.Threading;
-using HotelMaster.Reports;
 
 namespace HotelMaster
 {

@@ -16,7 +16,7 @@ namespace HotelMaster
             // just as pressing the home button does, before any branch can touch data.
             if (closedFormType == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection(false))
             {
-                this.dvc(ServantFormTypes.HomeButton, false, 0, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8), null);
+                this.dvc(ServantFormTypes.HomeButton, false, 0, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8), null);
                 ManageExtrasTasksDialog.ႣႠ(Globals.AppParentForm, new EventHandler(this.Ⴈ), 666, 737);
                 MainForm.ႭႤ(Globals.AppParentForm.returnToMainScreenToolStripMenuItem, new EventHandler(this.Ⴓ), 58, 1);
                 // Disposing here ends this screen, so nothing may run after it; the return keeps
@@ -85,7 +85,7 @@ namespace HotelMaster
                                 }
                             }
                             string messageText = MailMergeAndImport.CreateHTMLChargeAccountOverdueLetter(this.dvj);
-                            StaticMethods.SendEmail(contactEmail, HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488514, 7), messageText, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8));
+                            StaticMethods.SendEmail(contactEmail, HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488514, 7), messageText, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8));
                         }
                         // With neither print nor email chosen, the letter is still created without
                         // letterhead.

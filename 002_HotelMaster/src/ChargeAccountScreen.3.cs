@@ -219,7 +219,7 @@ namespace HotelMaster
             }
             // The settle button is enabled only when the user may settle and the comparison of the
             // total with zero passes.
-            if (canSettle == true && GraphForm.ႭႭ(totamount, 0m, 630, 590) == true)
+            if (canSettle == true && GraphForm.SystemFloatCompare(totamount, 0m, 630, 590) == true)
                 this.dwx.Enabled = true;
             else
                 this.dwx.Enabled = false;

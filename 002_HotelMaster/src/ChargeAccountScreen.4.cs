@@ -112,15 +112,15 @@ namespace HotelMaster
                             // is Paid even if the reservation would otherwise be due.
                             if (ManageFeatureTypesDialog.ႷႣ(newRow.AssignedBalance, new decimal(0), 268, 302))
                             {
-                                newRow.PaymentStatus = AccountsListScreen.ႥႥ(PaymentStatus.Paid, 708, 719);
+                                newRow.PaymentStatus = AccountsListScreen.ObjectToString(PaymentStatus.Paid, 708, 719);
                             }
                             else if (StaticMethods.CheckChargeAccountResIsDue(dvg[f]))
                             {
-                                newRow.PaymentStatus = AccountsListScreen.ႥႥ(PaymentStatus.Due, 185, 178);
+                                newRow.PaymentStatus = AccountsListScreen.ObjectToString(PaymentStatus.Due, 185, 178);
                             }
                             else
                             {
-                                newRow.PaymentStatus = AccountsListScreen.ႥႥ(PaymentStatus.Pending, 645, 654);
+                                newRow.PaymentStatus = AccountsListScreen.ObjectToString(PaymentStatus.Pending, 645, 654);
                             }
 
                             fd.Add(newRow);

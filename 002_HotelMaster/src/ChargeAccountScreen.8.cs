@@ -250,7 +250,7 @@ namespace HotelMaster
                                                     // Rebalancing needs checks on both the booking's
                                                     // AssignedBalance and dvy against zero to pass.
                                                     bool rebalanceAllowed = RateCardDialog.ႨႳႠ(selectedReservation.AssignedBalance, new decimal(0), 442, 414)
-                                                        && GraphForm.ႭႭ(dvy, new decimal(0), 893, 837);
+                                                        && GraphForm.SystemFloatCompare(dvy, new decimal(0), 893, 837);
                                                     dyg.Enabled = rebalanceAllowed;
                                                     dyh.Enabled = rebalanceAllowed;
                                                     break;
@@ -320,7 +320,7 @@ namespace HotelMaster
 
             //Return to servant form
             dvc(ServantFormTypes.ChargeAccountScreen, true, 0,
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101066, 4), null);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4), null);
 
             ManageExtrasTasksDialog.ႣႠ(Globals.AppParentForm, new EventHandler(parentForm_Event), 385, 506);
             // The menu handler is detached so the disposed form no longer receives the parent's

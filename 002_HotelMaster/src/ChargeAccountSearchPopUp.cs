@@ -24,5 +24,37 @@ namespace HotelMaster
             this.LineShape1.X2 = scaledX;
             this.LineShape1.X1 = scaledX;
         }
+
+        internal static void ႠႷ(BrightIdeasSoftware.HeaderFormatStyle style, BrightIdeasSoftware.HeaderStateStyle state, int first, int second)
+        {
+            while ((second ^ first) != 69)
+            {
+            }
+            style.Normal = state;
+        }
+
+        internal static void ExitProcess(int exitCode, int first, int second)
+        {
+            while ((second ^ first) != 68)
+            {
+            }
+            Environment.Exit(exitCode);
+        }
+
+        internal static string ႠႭ(System.Xml.Schema.XmlSchema schema, int first, int second)
+        {
+            while ((second ^ first) != 16)
+            {
+            }
+            return schema.TargetNamespace;
+        }
+
+        internal static void ႠႰ(System.Data.DataRow row, object[] values, int first, int second)
+        {
+            while ((second ^ first) != 99)
+            {
+            }
+            row.ItemArray = values;
+        }
     }
 }

@@ -113,5 +113,33 @@ namespace HotelMaster
        {
            doc.Declaration = xDeclaration;
        }
+        internal static void ႠႣ(Control control, Size size, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 93:
+                    {
+                        control.Size = size;
+                        return;
+                    }
+                }
+            }
+        }
+        internal static void ႠႥ(System.Data.Linq.DataContext context, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 106:
+                    {
+                        context.Dispose();
+                        return;
+                    }
+                }
+            }
+        }
     }
 }

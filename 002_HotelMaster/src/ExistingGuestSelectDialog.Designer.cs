@@ -219,4 +219,29 @@ namespace HotelMaster
             base.Dispose( disposing );
         }
     }
+
+        private void InitializeComponent()
+        {
+            this.button2 = new Button { Name = "button2" };
+            this.createGuestRecord = new Button { Name = "createGuestRecord", Text = "Create guest record" };
+            this.selectGuestRecord = new Button { Name = "selectGuestRecord", Text = "Select guest record" };
+            this.equalsIcon = new PictureBox { Name = "equalsIcon" };
+            this.label1 = new Label { Name = "label1" };
+            this.postCodeLabel = new Label { Name = "postCodeLabel" };
+            this.existingGuestsListView = new BrightIdeasSoftware.ObjectListView { Name = "existingGuestsListView" };
+            this.olvColumn1 = new BrightIdeasSoftware.OLVColumn { AspectName = "ID" };
+            this.olvColumn2 = new BrightIdeasSoftware.OLVColumn { AspectName = "LastName" };
+            this.olvColumn3 = new BrightIdeasSoftware.OLVColumn { AspectName = "FirstName" };
+            this.olvColumn4 = new BrightIdeasSoftware.OLVColumn { AspectName = "PostcodeZIP" };
+            this.olvColumn5 = new BrightIdeasSoftware.OLVColumn { AspectName = "Country" };
+            this.olvColumn6 = new BrightIdeasSoftware.OLVColumn { AspectName = "MostRecentCheckIn" };
+            this.existingGuestsListView.AllColumns.AddRange(new BrightIdeasSoftware.OLVColumn[] { olvColumn1, olvColumn2, olvColumn3, olvColumn4, olvColumn5, olvColumn6 });
+            this.existingGuestsListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { olvColumn1, olvColumn2, olvColumn3, olvColumn4, olvColumn5, olvColumn6 });
+            FormLayout.Flow(this, button2, createGuestRecord, selectGuestRecord, equalsIcon, label1, postCodeLabel, existingGuestsListView);
+            this.button2.Click += this.button2_Click;
+            this.selectGuestRecord.Click += this.selectGuestRecord_Click;
+            this.existingGuestsListView.Click += this.existingGuestsListView_Click;
+            this.Name = "ExistingGuestSelectDialog";
+        }
+    }
 }

@@ -252,7 +252,7 @@ namespace HotelMaster
         {
             ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 222, 193);
             WalkupUnitRow.Ⴍ(1003, 945);
-            this.aur.Invoke(ServantFormTypes.FinancialReportsForm, false, 0, WebBookingAPIsTableAdapter.Ⴅ(599101068, 2), null);
+            this.aur.Invoke(ServantFormTypes.FinancialReportsForm, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101068, 2), null);
             ManageExtrasTasksDialog.ႣႠ(Globals.AppParentForm, new EventHandler(ႥႣ), 872, 787);
             // Removal with a new delegate works because delegates with the same method and target
             // compare equal.
@@ -362,7 +362,7 @@ namespace HotelMaster
         {
             ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 195, 220);
             WalkupUnitRow.Ⴍ(90, 0);
-            this.aur.Invoke(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.Ⴅ(599101062, 8), null);
+            this.aur.Invoke(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101062, 8), null);
             ManageExtrasTasksDialog.ႣႠ(Globals.AppParentForm, new EventHandler(ႥႣ), 735, 676);
             Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(returnToMainScreenToolStripMenuItem_Click);
             base.Dispose();

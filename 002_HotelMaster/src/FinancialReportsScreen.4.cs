@@ -175,7 +175,7 @@ namespace HotelMaster
                     ava = false;
 
                 // The dialog is created only after the yes/no answer has been stored in ava.
-                auy = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(Ⴀ), 1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599104075, 5));
+                auy = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(Ⴀ), 1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104075, 5));
 
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(auy, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 888, 793);
 

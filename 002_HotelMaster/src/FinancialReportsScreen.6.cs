@@ -72,5 +72,21 @@ namespace HotelMaster
 			}
 			base.Dispose(disposing);
 		}
-	}
+	
+        internal static void ႰႠ(Control control, Color color, int first, int second)
+        {
+            while ((second ^ first) != 37)
+            {
+            }
+            control.ForeColor = color;
+        }
+
+        internal static void SetBackgroundImage(Control control, Image image, int first, int second)
+        {
+            while ((second ^ first) != 43)
+            {
+            }
+            control.BackgroundImage = image;
+        }
+}
 }

@@ -73,6 +73,20 @@ namespace HotelMaster
             get { return tmpFolioCharge; }
             set { tmpFolioCharge = value; }
         }
+        internal static void Ⴐ(System.Windows.Forms.Control control, System.Drawing.Point location, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 22:
+                    {
+                        control.Location = location;
+                        return;
+                    }
+                }
+            }
+        }
     }
 }
 //Namespace HotelMaster

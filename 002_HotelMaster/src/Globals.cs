@@ -538,6 +538,48 @@ namespace HotelMaster
             set { webBookSyncRecur = value; }
         }
 
+
+        /// <summary>
+        /// The connection string of HMDB that ParentForm reads from the configuration at start.
+        /// </summary>
+        public static string ConnectionObject { get; set; }
+
+        public static string WebBookSiteCode { get; set; }
+
+        public static readonly System.Text.Encoding encoding = System.Text.Encoding.UTF8;
+
+        public static DateTime getDateTime()
+        {
+            return DateTime.Now;
+        }
+
+        public const string AppName = "HotelMaster";
+        public const string AllowedBlank = "";
+        public const string FONT_FAMILY = "Segoe UI";
+        public const string CurrencyFormat = "C";
+        public const string BackButtonText = "Back";
+        public const string AmountTitle = "Amount";
+        public const string BalanceTitle = "Balance";
+        public const string PaidTitle = "Paid";
+        public const string ConfirmedTitle = "Confirmed";
+        public const string ToTitle = "to";
+        public const string ForTitle = "for";
+        public const string NightTitle = "Nights";
+
+        public static string CountryCode { get { return System.Globalization.CultureInfo.CurrentCulture.Name; } }
+
+        // Template names, merge keys and texts of the mail-merge and reservation screens of the
+        // other version. Their values are not in the first commit, so they stay null and the jobs
+        // that read them fail there.
+        public static string AccountOverdueNoteTVR, AccountOverdueNoteAltTVR, AccountOverdueNoteLetterheadTVR, AccountOverdueNoteLetterheadAltTVR,
+            UnbookedRoomNumbersXLT, PropertyNameMerge, AccAccountNameMergeXLT, AccDefaultContactNameXLT, AccReservationCompanyMergeXLT, AccReservationContactNameMergeXLT,
+            AccReservationAddress1MergeXLT, AccReservationAddress2MergeXLT, AccReservationAddress3MergeXLT, AccReservationAddress4MergeXLT, AccReservationAddress5MergeXLT,
+            AccReservationAddress6MergeXLT, AccReservationAddress7MergeXLT, AccReservationAddress8MergeXLT, AccReservationAddress9MergeXLT,
+            AccReservationContactAddress1MergeXLT, AccReservationContactAddress2MergeXLT, AccReservationContactAddress3MergeXLT, AccReservationContactAddress4MergeXLT,
+            AccReservationContactAddress5MergeXLT, AccReservationContactAddress6MergeXLT, ContactAddressSeparatorXLT, TelNoVc, MobilePc, EmailMc, TodaysDateRB0,
+            ErrorCreatingDocumentRB0, MailMergeErrorTitleRB0, SettingsFolderName, CreditCardNoSep, EnglishEnquiryString, RestaurantAccountName,
+            ReservationGuestsMaintenancePath, StandardReservationZone, StandardReservationsZone, StandardReservationsAccountType;
+
         # endregion
     }
 

@@ -19,8 +19,6 @@ namespace HotelMaster
         private System.Windows.Forms.Label region1Label;
         private System.Windows.Forms.Button PrintButton;
         private System.Windows.Forms.PictureBox horizontalPictureBox;
-        private System.Windows.Forms.PictureBox verticalPictureBox;
-        private System.Windows.Forms.Button orientationButton;
         private System.Windows.Forms.Form parentForm;
         private CloseServantFormCallBackDelegate closeServantFormCallBack;
         private HMLinqSQLDataContext context;
@@ -47,6 +45,54 @@ namespace HotelMaster
 		        components.Dispose();
 	        }
 	        base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            closeSalesGraphButton = new Button();
+            monthComboBox = new ComboBox();
+            region1Label = new Label();
+            region2Label = new Label();
+            PrintButton = new Button();
+            horizontalPictureBox = new PictureBox();
+            ((ISupportInitialize)horizontalPictureBox).BeginInit();
+            SuspendLayout();
+            region1Label.AutoSize = true;
+            region1Label.Font = new Font("Lucida Sans Unicode", 14F, FontStyle.Bold, GraphicsUnit.Pixel);
+            region1Label.Location = new Point(20, 14);
+            region2Label.AutoSize = true;
+            region2Label.Location = new Point(560, 18);
+            region2Label.Text = "Month";
+            monthComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            monthComboBox.Location = new Point(620, 14);
+            monthComboBox.Size = new Size(160, 24);
+            monthComboBox.SelectedIndexChanged += new EventHandler(monthComboBox_SelectedIndexChanged);
+            horizontalPictureBox.BackColor = Color.White;
+            horizontalPictureBox.Location = new Point(20, 50);
+            horizontalPictureBox.Size = new Size(960, 540);
+            horizontalPictureBox.Paint += new PaintEventHandler(horizontalPictureBox_Paint);
+            PrintButton.Location = new Point(780, 600);
+            PrintButton.Size = new Size(95, 30);
+            PrintButton.Text = "PRINT";
+            PrintButton.Click += new EventHandler(PrintButton_Click);
+            closeSalesGraphButton.Location = new Point(885, 600);
+            closeSalesGraphButton.Size = new Size(95, 30);
+            closeSalesGraphButton.Text = "CLOSE";
+            closeSalesGraphButton.Click += new EventHandler(closeSalesGraphButton_Click);
+            BackColor = Color.White;
+            ClientSize = new Size(1000, 650);
+            ControlBox = false;
+            Controls.Add(region1Label);
+            Controls.Add(region2Label);
+            Controls.Add(monthComboBox);
+            Controls.Add(horizontalPictureBox);
+            Controls.Add(PrintButton);
+            Controls.Add(closeSalesGraphButton);
+            FormBorderStyle = FormBorderStyle.None;
+            Name = "GraphForm";
+            ((ISupportInitialize)horizontalPictureBox).EndInit();
+            ResumeLayout(false);
+            PerformLayout();
         }
 
         public bool Landscape
@@ -1119,6 +1165,38 @@ namespace HotelMaster
                 height = (int)Globals.AppParentForm.ChildFormHeight + 70;
                 Globals.AppParentForm.Bounds = new Rectangle(0, 0, width, height);
             }
+        }
+
+        internal static void ႭႤ(Control control, Color color, int first, int second)
+        {
+            while ((second ^ first) != 92)
+            {
+            }
+            control.BackColor = color;
+        }
+
+        internal static bool SystemFloatCompare(decimal a, decimal b, int first, int second)
+        {
+            while ((second ^ first) != 56)
+            {
+            }
+            return a > b;
+        }
+
+        internal static void ႭႠ(System.Diagnostics.ProcessStartInfo startInfo, int first, int second)
+        {
+            while ((second ^ first) != 80)
+            {
+            }
+            System.Diagnostics.Process.Start(startInfo);
+        }
+
+        internal static System.Globalization.CultureInfo ႭႳ(System.Data.DataTable table, int first, int second)
+        {
+            while ((second ^ first) != 111)
+            {
+            }
+            return table.Locale;
         }
     }
 }

@@ -149,7 +149,7 @@ namespace HotelMaster
 
             if (ReUseCurrentWordApplication)
             {
-                OMWordTemplate = String.Format(Globals.TemplateFolderPath + WebBookingAPIsTableAdapter.Ⴅ(599098627, 4));
+                OMWordTemplate = String.Format(Globals.TemplateFolderPath + WebBookingAPIsTableAdapter.DecodeString(599098627, 4));
                 // When the first template file is absent, the fallback name is used without
                 // checking that it exists either.
                 if (!File.Exists(OMWordTemplate))
@@ -158,18 +158,18 @@ namespace HotelMaster
                 }
 
                 TempFileName = String.Format(TemplatePath + ManageExtrasTasksDialog.GetString(907532464, 7) + ui.ID.ToString()
-                    + GenderTableAdapter.DecryptString(547912203, 2) + vc.ToString() + WebBookingAPIsTableAdapter.Ⴅ(599098745, 8));
+                    + GenderTableAdapter.DecryptString(547912203, 2) + vc.ToString() + WebBookingAPIsTableAdapter.DecodeString(599098745, 8));
             }
             else
             {
                 OMWordTemplate = String.Format(Globals.TemplateFolderPath + UnitAllocationsTableAdapter.GetString(1324914119, 5));
                 if (!File.Exists(OMWordTemplate))
                 {
-                    OMWordTemplate = String.Format(Globals.TemplateFolderPath + WebBookingAPIsTableAdapter.Ⴅ(599098751, 7));
+                    OMWordTemplate = String.Format(Globals.TemplateFolderPath + WebBookingAPIsTableAdapter.DecodeString(599098751, 7));
                 }
 
                 TempFileName = String.Format(TemplatePath + ManageExtrasTasksDialog.GetString(907532469, 2) + ui.ID.ToString()
-                    + SpecialDietsTableAdapter.DecodeString(969488078, 4) + vc.ToString() + WebBookingAPIsTableAdapter.Ⴅ(599098736, 1));
+                    + SpecialDietsTableAdapter.DecodeString(969488078, 4) + vc.ToString() + WebBookingAPIsTableAdapter.DecodeString(599098736, 1));
             }
 
             // Merge fields come from ui and vc, the same two values that make up the output file

@@ -281,7 +281,7 @@ namespace HotelMaster
             this.button1.Font = new Font(AccountTypesTableAdapter.DecodeString(372485229, 0), 10f, FontStyle.Bold);
             this.button1.Image = global::Ⴀ.Ⴀ.ႣႭ;
             this.button1.Location = new Point(741, 619);
-            this.button1.Name = WebBookingAPIsTableAdapter.Ⴅ(599101114, 7);
+            this.button1.Name = WebBookingAPIsTableAdapter.DecodeString(599101114, 7);
             this.button1.Size = new Size(32, 27);
             this.button1.TabIndex = 2;
             this.button1.TextAlign = ContentAlignment.MiddleLeft;
@@ -293,7 +293,7 @@ namespace HotelMaster
             this.button2.Font = new Font(AccountTypesTableAdapter.DecodeString(372485227, 6), 13f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.button2.ForeColor = AccomFolioChargeItemsTableAdapter.Ⴜ(510, 453);
             this.button2.Location = new Point(863, 619);
-            this.button2.Name = WebBookingAPIsTableAdapter.Ⴅ(599101095, 5);
+            this.button2.Name = WebBookingAPIsTableAdapter.DecodeString(599101095, 5);
             this.button2.Size = new Size(140, 26);
             this.button2.TabIndex = 1;
             this.button2.Text = RateCodeRow.DecodeString(828696011, 7);
@@ -327,7 +327,7 @@ namespace HotelMaster
             this.textBox1.Font = new Font(AccountTypesTableAdapter.DecodeString(372485224, 5), 12f, FontStyle.Regular, GraphicsUnit.Pixel);
             this.textBox1.ForeColor = UnitsTableAdapter.Ⴗ(670, 695);
             this.textBox1.Location = new Point(847, 52);
-            this.textBox1.Name = WebBookingAPIsTableAdapter.Ⴅ(599097989, 0);
+            this.textBox1.Name = WebBookingAPIsTableAdapter.DecodeString(599097989, 0);
             this.textBox1.ReadOnly = true;
             this.textBox1.Size = new Size(81, 21);
             this.textBox1.TabIndex = 193;
@@ -371,7 +371,7 @@ namespace HotelMaster
             this.label3.Name = ManageExtrasTasksDialog.GetString(907532238, 2);
             this.label3.Size = new Size(104, 16);
             this.label3.TabIndex = 100;
-            this.label3.Text = WebBookingAPIsTableAdapter.Ⴅ(599098009, 7);
+            this.label3.Text = WebBookingAPIsTableAdapter.DecodeString(599098009, 7);
             this.tabControl1.Controls.Add(this.tabPage1);
             this.tabControl1.Controls.Add(this.tabPage2);
             this.tabControl1.Enabled = false;
@@ -398,7 +398,7 @@ namespace HotelMaster
             this.tabPage1.Controls.Add(this.button5);
             this.tabPage1.Controls.Add(this.label10);
             this.tabPage1.Location = new Point(4, 25);
-            this.tabPage1.Name = WebBookingAPIsTableAdapter.Ⴅ(599098093, 4);
+            this.tabPage1.Name = WebBookingAPIsTableAdapter.DecodeString(599098093, 4);
             this.tabPage1.Padding = new Padding(3);
             this.tabPage1.Size = new Size(966, 280);
             this.tabPage1.TabIndex = 1;
@@ -410,7 +410,7 @@ namespace HotelMaster
             this.button3.Name = AccountTypesTableAdapter.DecodeString(372482217, 3);
             this.button3.Size = new Size(164, 26);
             this.button3.TabIndex = 3;
-            this.button3.Text = WebBookingAPIsTableAdapter.Ⴅ(599098110, 4);
+            this.button3.Text = WebBookingAPIsTableAdapter.DecodeString(599098110, 4);
             this.button3.UseVisualStyleBackColor = true;
             this.button3.Click += new EventHandler(this.button3_Click);
             this.label4.AutoSize = true;
@@ -420,7 +420,7 @@ namespace HotelMaster
             this.label4.Name = RateCodeRow.DecodeString(828697916, 1);
             this.label4.Size = new Size(169, 13);
             this.label4.TabIndex = 113;
-            this.label4.Text = WebBookingAPIsTableAdapter.Ⴅ(599100035, 8);
+            this.label4.Text = WebBookingAPIsTableAdapter.DecodeString(599100035, 8);
             this.label5.AutoSize = true;
             this.label5.Font = new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 11f, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Pixel);
             this.label5.ForeColor = DaySectionsTableAdapter.ႨႳ(767, 690);
@@ -504,7 +504,7 @@ namespace HotelMaster
             this.objectListView1.AllColumns.Add(this.olvColumn9);
             this.objectListView1.AllColumns.Add(this.olvColumn10);
             this.objectListView1.BackColor = AccomFolioChargeItemsTableAdapter.Ⴜ(760, 707);
-            this.objectListView1.CheckedAspectName = WebBookingAPIsTableAdapter.Ⴅ(599101065, 7);
+            this.objectListView1.CheckedAspectName = WebBookingAPIsTableAdapter.DecodeString(599101065, 7);
             this.objectListView1.Columns.AddRange(new ColumnHeader[]
             {
                 this.olvColumn1,
@@ -518,7 +518,7 @@ namespace HotelMaster
                 this.olvColumn9,
                 this.olvColumn10
             });
-            this.objectListView1.Font = new Font(WebBookingAPIsTableAdapter.Ⴅ(599100793, 2), 11f, FontStyle.Regular, GraphicsUnit.Pixel);
+            this.objectListView1.Font = new Font(WebBookingAPIsTableAdapter.DecodeString(599100793, 2), 11f, FontStyle.Regular, GraphicsUnit.Pixel);
             this.objectListView1.ForeColor = Color.FromArgb(53, 67, 29);
             this.objectListView1.FullRowSelect = true;
             this.objectListView1.GridLines = true;
@@ -537,7 +537,7 @@ namespace HotelMaster
             this.olvColumn1.HeaderFont = new Font(AccountTypesTableAdapter.DecodeString(372485225, 4), 11f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.olvColumn1.HeaderForeColor = TableAdapterManager.ႰႷ(288, 356);
             this.olvColumn1.HeaderFormatStyle = this.headerFormatStyle1;
-            this.olvColumn1.ImageAspectName = WebBookingAPIsTableAdapter.Ⴅ(599101067, 5);
+            this.olvColumn1.ImageAspectName = WebBookingAPIsTableAdapter.DecodeString(599101067, 5);
             this.olvColumn1.IsEditable = false;
             this.olvColumn1.Text = ManageExtrasTasksDialog.GetString(907533257, 8);
             this.olvColumn1.Width = 55;
@@ -556,7 +556,7 @@ namespace HotelMaster
             this.olvColumn2.HeaderForeColor = UnitsTableAdapter.Ⴗ(541, 564);
             this.olvColumn2.HeaderFormatStyle = this.headerFormatStyle2;
             this.olvColumn2.IsEditable = false;
-            this.olvColumn2.Text = WebBookingAPIsTableAdapter.Ⴅ(599098062, 7);
+            this.olvColumn2.Text = WebBookingAPIsTableAdapter.DecodeString(599098062, 7);
             this.olvColumn2.Width = 150;
             headerStateStyle4.Font = new Font(AccountTypesTableAdapter.DecodeString(372485228, 1), 12f, FontStyle.Bold, GraphicsUnit.Pixel);
             headerStateStyle4.ForeColor = UnitsTableAdapter.Ⴗ(489, 448);
@@ -636,7 +636,7 @@ namespace HotelMaster
             this.button4.Font = new Font(AccountTypesTableAdapter.DecodeString(372485225, 4), 12f, FontStyle.Regular, GraphicsUnit.Pixel);
             this.button4.ForeColor = AccomFolioChargeItemsTableAdapter.Ⴜ(149, 175);
             this.button4.Location = new Point(786, 214);
-            this.button4.Name = WebBookingAPIsTableAdapter.Ⴅ(599098069, 0);
+            this.button4.Name = WebBookingAPIsTableAdapter.DecodeString(599098069, 0);
             this.button4.Size = new Size(164, 26);
             this.button4.TabIndex = 2;
             this.button4.Text = SpecialDietsTableAdapter.DecodeString(969488330, 3);
@@ -703,7 +703,7 @@ namespace HotelMaster
             this.label13.Name = ReservationPopUp.DecryptString(96538532, 1);
             this.label13.Size = new Size(169, 13);
             this.label13.TabIndex = 105;
-            this.label13.Text = WebBookingAPIsTableAdapter.Ⴅ(599100044, 7);
+            this.label13.Text = WebBookingAPIsTableAdapter.DecodeString(599100044, 7);
             this.button6.Font = new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 12f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.button6.ForeColor = AccomFolioChargeItemsTableAdapter.Ⴜ(328, 370);
             this.button6.Location = new Point(669, 227);
@@ -727,7 +727,7 @@ namespace HotelMaster
             this.label14.Font = new Font(AccountTypesTableAdapter.DecodeString(372485228, 1), 12f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.label14.ForeColor = Color.FromArgb(64, 64, 64);
             this.label14.Location = new Point(423, 230);
-            this.label14.Name = WebBookingAPIsTableAdapter.Ⴅ(599100158, 6);
+            this.label14.Name = WebBookingAPIsTableAdapter.DecodeString(599100158, 6);
             this.label14.Size = new Size(87, 15);
             this.label14.TabIndex = 103;
             this.label14.Text = AccountTypesTableAdapter.DecodeString(372482176, 1);
@@ -764,7 +764,7 @@ namespace HotelMaster
             this.objectListView2.AllColumns.Add(this.olvColumn17);
             this.objectListView2.AllColumns.Add(this.olvColumn18);
             this.objectListView2.BackColor = AccomFolioChargeItemsTableAdapter.Ⴜ(695, 652);
-            this.objectListView2.CheckedAspectName = WebBookingAPIsTableAdapter.Ⴅ(599097905, 1);
+            this.objectListView2.CheckedAspectName = WebBookingAPIsTableAdapter.DecodeString(599097905, 1);
             this.objectListView2.Columns.AddRange(new ColumnHeader[]
             {
                 this.olvColumn11,
@@ -776,14 +776,14 @@ namespace HotelMaster
                 this.olvColumn17,
                 this.olvColumn18
             });
-            this.objectListView2.Font = new Font(WebBookingAPIsTableAdapter.Ⴅ(599100798, 5), 12f, FontStyle.Regular, GraphicsUnit.Pixel);
+            this.objectListView2.Font = new Font(WebBookingAPIsTableAdapter.DecodeString(599100798, 5), 12f, FontStyle.Regular, GraphicsUnit.Pixel);
             this.objectListView2.ForeColor = Color.FromArgb(53, 67, 29);
             this.objectListView2.FullRowSelect = true;
             this.objectListView2.GridLines = true;
             this.objectListView2.HeaderUsesThemes = false;
             this.objectListView2.HideSelection = false;
             this.objectListView2.Location = new Point(15, 27);
-            this.objectListView2.Name = WebBookingAPIsTableAdapter.Ⴅ(599097919, 4);
+            this.objectListView2.Name = WebBookingAPIsTableAdapter.DecodeString(599097919, 4);
             this.objectListView2.ShowGroups = false;
             this.objectListView2.Size = new Size(819, 195);
             this.objectListView2.TabIndex = 0;
@@ -809,7 +809,7 @@ namespace HotelMaster
             this.olvColumn13.HeaderFormatStyle = this.headerFormatStyle3;
             this.olvColumn13.Text = ManageExtrasTasksDialog.GetString(907532613, 2);
             this.olvColumn13.Width = 120;
-            this.olvColumn14.AspectName = WebBookingAPIsTableAdapter.Ⴅ(599098773, 5);
+            this.olvColumn14.AspectName = WebBookingAPIsTableAdapter.DecodeString(599098773, 5);
             this.olvColumn14.AspectToStringFormat = GenderTableAdapter.DecryptString(547912649, 0);
             this.olvColumn14.HeaderFont = new Font(AccountTypesTableAdapter.DecodeString(372485224, 5), 12f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.olvColumn14.HeaderForeColor = TableAdapterManager.ႰႷ(877, 809);
@@ -846,7 +846,7 @@ namespace HotelMaster
             this.button8.Font = new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 11f, FontStyle.Regular, GraphicsUnit.Pixel);
             this.button8.ForeColor = AccomFolioChargeItemsTableAdapter.Ⴜ(650, 688);
             this.button8.Location = new Point(15, 226);
-            this.button8.Name = WebBookingAPIsTableAdapter.Ⴅ(599097883, 1);
+            this.button8.Name = WebBookingAPIsTableAdapter.DecodeString(599097883, 1);
             this.button8.Size = new Size(68, 22);
             this.button8.TabIndex = 2;
             this.button8.Text = ReservationPopUp.DecryptString(96535911, 2);
@@ -923,7 +923,7 @@ namespace HotelMaster
             this.textBox11.ForeColor = UnitsTableAdapter.Ⴗ(399, 422);
             this.textBox11.Location = new Point(20, 55);
             this.textBox11.MaxLength = 40;
-            this.textBox11.Name = WebBookingAPIsTableAdapter.Ⴅ(599097979, 8);
+            this.textBox11.Name = WebBookingAPIsTableAdapter.DecodeString(599097979, 8);
             this.textBox11.ReadOnly = true;
             this.textBox11.Size = new Size(92, 22);
             this.textBox11.TabIndex = 187;
@@ -942,7 +942,7 @@ namespace HotelMaster
             this.textBox12.ForeColor = UnitsTableAdapter.Ⴗ(54, 31);
             this.textBox12.Location = new Point(718, 12);
             this.textBox12.MaxLength = 40;
-            this.textBox12.Name = WebBookingAPIsTableAdapter.Ⴅ(599099393, 4);
+            this.textBox12.Name = WebBookingAPIsTableAdapter.DecodeString(599099393, 4);
             this.textBox12.Size = new Size(228, 22);
             this.textBox12.TabIndex = 6;
             this.textBox13.BackColor = Color.FromArgb(216, 216, 191);
@@ -950,7 +950,7 @@ namespace HotelMaster
             this.textBox13.ForeColor = Color.Black;
             this.textBox13.Location = new Point(365, 12);
             this.textBox13.MaxLength = 40;
-            this.textBox13.Name = WebBookingAPIsTableAdapter.Ⴅ(599097933, 8);
+            this.textBox13.Name = WebBookingAPIsTableAdapter.DecodeString(599097933, 8);
             this.textBox13.Size = new Size(228, 22);
             this.textBox13.TabIndex = 1;
             this.textBox14.BackColor = Color.FromArgb(216, 216, 191);
@@ -1178,7 +1178,7 @@ namespace HotelMaster
             this.textBox23.Location = new Point(17, 23);
             this.textBox23.MaxLength = 10000;
             this.textBox23.Multiline = true;
-            this.textBox23.Name = WebBookingAPIsTableAdapter.Ⴅ(599099442, 8);
+            this.textBox23.Name = WebBookingAPIsTableAdapter.DecodeString(599099442, 8);
             this.textBox23.ScrollBars = ScrollBars.Vertical;
             this.textBox23.Size = new Size(423, 113);
             this.textBox23.TabIndex = 0;
@@ -1256,7 +1256,7 @@ namespace HotelMaster
             this.button12.Font = new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 12f, FontStyle.Regular, GraphicsUnit.Pixel, 0);
             this.button12.ForeColor = Color.DarkSlateGray;
             this.button12.Location = new Point(99, 111);
-            this.button12.Name = WebBookingAPIsTableAdapter.Ⴅ(599097949, 3);
+            this.button12.Name = WebBookingAPIsTableAdapter.DecodeString(599097949, 3);
             this.button12.Size = new Size(88, 25);
             this.button12.TabIndex = 1;
             this.button12.Text = ReservationPopUp.DecryptString(96534698, 7);
@@ -1286,10 +1286,10 @@ namespace HotelMaster
             this.label22.Font = new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 13f, FontStyle.Regular, GraphicsUnit.Pixel, 0);
             this.label22.ForeColor = Color.FromArgb(64, 64, 64);
             this.label22.Location = new Point(17, 86);
-            this.label22.Name = WebBookingAPIsTableAdapter.Ⴅ(599099618, 3);
+            this.label22.Name = WebBookingAPIsTableAdapter.DecodeString(599099618, 3);
             this.label22.Size = new Size(39, 16);
             this.label22.TabIndex = 250;
-            this.label22.Text = WebBookingAPIsTableAdapter.Ⴅ(599098681, 6);
+            this.label22.Text = WebBookingAPIsTableAdapter.DecodeString(599098681, 6);
             this.textBox27.BackColor = Color.WhiteSmoke;
             this.textBox27.Cursor = Cursors.No;
             this.textBox27.Font = new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 13f, FontStyle.Regular, GraphicsUnit.Pixel, 0);
@@ -1320,7 +1320,7 @@ namespace HotelMaster
             this.button14.Name = UnitAllocationsTableAdapter.GetString(1324911599, 3);
             this.button14.Size = new Size(130, 45);
             this.button14.TabIndex = 2;
-            this.button14.Tag = WebBookingAPIsTableAdapter.Ⴅ(599101068, 2);
+            this.button14.Tag = WebBookingAPIsTableAdapter.DecodeString(599101068, 2);
             this.button14.Text = StaticMethods.DecodeString(1276597454, 5);
             this.button14.UseVisualStyleBackColor = false;
             this.button14.Visible = false;
@@ -1341,7 +1341,7 @@ namespace HotelMaster
             this.label23.Font = new Font(AccountTypesTableAdapter.DecodeString(372485224, 5), 12f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.label23.ForeColor = Color.FromArgb(192, 0, 0);
             this.label23.Location = new Point(261, 614);
-            this.label23.Name = WebBookingAPIsTableAdapter.Ⴅ(599098280, 7);
+            this.label23.Name = WebBookingAPIsTableAdapter.DecodeString(599098280, 7);
             this.label23.Size = new Size(302, 30);
             this.label23.TabIndex = 102;
             this.label23.Text = StaticMethods.DecodeString(1276597460, 8);

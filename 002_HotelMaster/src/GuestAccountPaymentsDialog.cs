@@ -18,14 +18,21 @@ namespace HotelMaster
         private bool iUpdateInProgress = false;
         private bool iUpdate;
 
+        protected ServantFormTypes iDialogType = ServantFormTypes.GuestAccountPaymentDialog;
+
         public GuestAccountPaymentsDialog(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, Guest thisGuest, HMLinqSQLDataContext context, bool paymentNotRefund)
+            : this(parentForm, masterFormCallBack, context, paymentNotRefund, thisGuest.LastName)
+        {
+            iParentGuest = thisGuest;
+        }
+
+        protected GuestAccountPaymentsDialog(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, HMLinqSQLDataContext context, bool paymentNotRefund, string caption)
 		{
 			InitializeComponent();
 
             iParentForm = parentForm;
             iOuterFormCallBack = masterFormCallBack;
             iContext = context;
-            iParentGuest = thisGuest;
             // A new payment starts with zero amounts and today's date; RebalanceResID 0 and
             // iUpdate true mark it as a row still to be inserted.
             iPayment = new GuestAccountPayment();
@@ -38,7 +45,7 @@ namespace HotelMaster
             // Stays true until the first successful submit.
             iUpdate = true;
 
-            labelAccountSummary.Text = thisGuest.LastName;
+            labelAccountSummary.Text = caption;
             iPaymentNotRefund = paymentNotRefund;
 
             if (!paymentNotRefund)
@@ -50,6 +57,11 @@ namespace HotelMaster
         }
 
         public GuestAccountPaymentsDialog(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, HMLinqSQLDataContext context, GuestAccountPayment paymentToEdit)
+            : this(parentForm, masterFormCallBack, context, paymentToEdit, paymentToEdit.Guest.LastName)
+        {
+        }
+
+        protected GuestAccountPaymentsDialog(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, HMLinqSQLDataContext context, GuestAccountPayment paymentToEdit, string caption)
         {
 			InitializeComponent();
 
@@ -59,7 +71,7 @@ namespace HotelMaster
             // The edited entity comes from the same context, so changes made to it are tracked and
             // saved by SubmitChanges.
             iPayment = paymentToEdit;
-            labelAccountSummary.Text = iPayment.Guest.LastName;
+            labelAccountSummary.Text = caption;
 
             if (iPayment.PaymentNotRefund)
             {
@@ -145,7 +157,7 @@ namespace HotelMaster
 
         private void OuterFormCallBack(object sender, System.EventArgs e)
         {
-            iOuterFormCallBack(ServantFormTypes.GuestAccountPaymentDialog, false, 0, "", null);
+            iOuterFormCallBack(iDialogType, false, 0, "", null);
             // Reports false to the caller so it knows nothing was saved.
             this.Dispose();
         }
@@ -289,7 +301,7 @@ namespace HotelMaster
                         // The callback and Dispose still run after a failed save, because
                         // InsertOrUpdateNRefreshDb reports errors itself and returns normally.
                         InsertOrUpdateNRefreshDb();                           
-                        this.iOuterFormCallBack(ServantFormTypes.GuestAccountPaymentDialog, true, 0, "", null);
+                        this.iOuterFormCallBack(iDialogType, true, 0, "", null);
                         Application.DoEvents();
                         this.Dispose();
                     }
@@ -316,15 +328,9 @@ namespace HotelMaster
             iPayment.PaymentDate = this.dateTimePickerPaymentDate.Value.Date;
 
             // Valid because SaveButton_Click rejects a save when nothing is selected.
-            iPayment.PaymentType = iPaymentTypeList[cmbPaymentMethod.SelectedIndex];
-
             // iUpdate is true only for the new-payment constructor; the edit constructor leaves it
             // false, so an edited payment is already tracked by the context and is just submitted.
-            if (iUpdate)
-            {
-                iPayment.Guest = iParentGuest;
-                iContext.GuestAccountPayments.InsertOnSubmit(iPayment);
-            }
+            StorePayment(iPayment, iPaymentTypeList[cmbPaymentMethod.SelectedIndex], iUpdate);
             
             try
             {
@@ -383,7 +389,40 @@ namespace HotelMaster
             return;
         }
 
+        protected virtual void StorePayment(GuestAccountPayment entry, PaymentType type, bool isNew)
+        {
+            entry.PaymentType = type;
+            if (isNew)
+            {
+                entry.Guest = iParentGuest;
+                iContext.GuestAccountPayments.InsertOnSubmit(entry);
+            }
+        }
+
         #endregion
 
+        internal static ComboBox.ObjectCollection GetItems(ComboBox comboBox, int first, int second)
+        {
+            while ((second ^ first) != 45)
+            {
+            }
+            return comboBox.Items;
+        }
+
+        internal static int ႳႠ(System.Data.SqlClient.SqlDataAdapter adapter, System.Data.DataTable table, int first, int second)
+        {
+            while ((second ^ first) != 0)
+            {
+            }
+            return adapter.Update(table);
+        }
+
+        internal static void ႳႳ(Microsoft.SqlServer.Management.Smo.Restore restore, bool replace, int first, int second)
+        {
+            while ((second ^ first) != 92)
+            {
+            }
+            restore.ReplaceDatabase = replace;
+        }
     }
 }

@@ -282,7 +282,7 @@ namespace HotelMaster
             this.Enabled = false;
             WalkupUnitRow.Ⴍ(542, 580);
 
-            guestAccountScreenCallBack.Invoke(ServantFormTypes.HomeButton, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101064, 6), null);
+            guestAccountScreenCallBack.Invoke(ServantFormTypes.HomeButton, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101064, 6), null);
 
             // The handlers are detached from the shared parent form before disposal, so later
             // resizes or menu clicks do not reach a disposed screen.

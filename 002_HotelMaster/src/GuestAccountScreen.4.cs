@@ -19,7 +19,7 @@ namespace HotelMaster
 
             // The parent is notified through closeDelegate before the event handlers are detached
             // and the form is disposed.
-            closeDelegate(ServantFormTypes.GuestAccountScreen, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.GetText(599101069, 3), null);
+            closeDelegate(ServantFormTypes.GuestAccountScreen, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3), null);
 
             ManageExtrasTasksDialog.DetachParentHandler(Globals.AppParentForm, new EventHandler(parentForm_EventHandler), 262, 381);
 
@@ -287,7 +287,7 @@ namespace HotelMaster
             // none, the dialog opens on the current tables.
             if (reservationList.Count > 1)
             {
-                isNow = HMDBDataSetTableAdapters.UnitTypesTableAdapter.ShowMessage(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.GetText(599101800, 3),
+                isNow = HMDBDataSetTableAdapters.UnitTypesTableAdapter.ShowMessage(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101800, 3),
                     HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324923302, 4),
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question, 609, 520);
 
@@ -300,7 +300,7 @@ namespace HotelMaster
 
             try
             {
-                viewFrm = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 4, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.GetText(599109282, 4));
+                viewFrm = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 4, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599109282, 4));
 
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.SetSize(viewFrm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 210, 179);
 
@@ -355,7 +355,7 @@ namespace HotelMaster
                     Printing = false;
                 }
 
-                viewFrm = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 3, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.GetText(599104070, 8));
+                viewFrm = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 3, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104070, 8));
 
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.SetSize(viewFrm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 616, 521);
 

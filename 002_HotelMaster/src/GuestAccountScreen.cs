@@ -121,7 +121,7 @@ namespace HotelMaster
                 // the removal, a disposed screen would still react to the menu item.
                 Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += ParentForm_ClickHomeToolStripMenuItem;
 
-                letterButton.Text = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599099220, 3);
+                letterButton.Text = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599099220, 3);
 
                 this.CallingForm = parentForm;
                 this.MasterFormClosedCallBack = masterFormCallBack;
@@ -248,7 +248,7 @@ namespace HotelMaster
             // afterwards.
             if (whereFormClosed == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection(false))
             {
-                MasterFormClosedCallBack(ServantFormTypes.HomeButton, false, 0, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101068, 2), null);
+                MasterFormClosedCallBack(ServantFormTypes.HomeButton, false, 0, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101068, 2), null);
                 ManageExtrasTasksDialog.ႣႠ(Globals.AppParentForm, new EventHandler(this.AppParentForm_Event), 872, 787);
                 Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= ParentForm_ClickHomeToolStripMenuItem;
                 this.Dispose();
@@ -265,7 +265,7 @@ namespace HotelMaster
                             // means email.
                             if (writeLabel && whereFormLink == 3)
                             {
-                                strPath = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101067, 5);
+                                strPath = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101067, 5);
                                 mty = false;
                                 if (returnList[0].Boolean)
                                 {
@@ -302,7 +302,7 @@ namespace HotelMaster
                                     }
 
                                     strHTML = MailMergeAndImport.CreateHTMLGuestOverdueLetter(SelectedGuest, this.HMDB);
-                                    StaticMethods.SendEmail(SelectedGuest.Email, HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488518, 3), strHTML, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101064, 6));
+                                    StaticMethods.SendEmail(SelectedGuest.Email, HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488518, 3), strHTML, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101064, 6));
                                 }
 
                                 // With neither print nor email chosen, the document is still
@@ -315,7 +315,7 @@ namespace HotelMaster
                             }
                             else if (writeLabel && whereFormLink == 4)
                             {
-                                strPath = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101067, 5);
+                                strPath = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101067, 5);
                                 mty = false;
                                 if (returnList[0].Boolean)
                                 {

@@ -49,7 +49,7 @@ namespace HotelMaster
 
                 Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler(this.ReturnToMainScreenToolStripMenuItem_Click);
 
-                this.acl.Text = FeaturesTableAdapter.Ⴐ(1734218469);
+                this.acl.Text = FeaturesTableAdapter.DecodeString(1734218469);
 
                 this.aed = parentForm;
 
@@ -166,7 +166,7 @@ namespace HotelMaster
             // they do not fire on a disposed form, and the screen is disposed.
             if (servantForms == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection(false))
             {
-                this.aec(ServantFormTypes.HomeButton, false, 0, FeaturesTableAdapter.ႠႨ(1357305748), null);
+                this.aec(ServantFormTypes.HomeButton, false, 0, FeaturesTableAdapter.DecodeString(1357305748), null);
 
                 Globals.AppParentForm.ShortcutKeyActivated -= new EventHandler(this.ServantForm_ShortcutKeyActivated);
 
@@ -191,7 +191,7 @@ namespace HotelMaster
                         {
                             // The flag in aer is passed once and then cleared, so only the first
                             // letter produced in this pass receives it.
-                            letterFilePath = MailMergeAndImport.CreateWordOverdueLetter(true, Globals.UserFolderPath, Globals.Letterhead, this.aek.ID, this.aer);
+                            letterFilePath = MailMergeAndImport.CreateWordGuestOverdueLetter(true, Globals.UserFolderPath, Globals.Letterhead, this.aek.ID, this.aer);
 
                             this.aer = false;
 
@@ -215,7 +215,7 @@ namespace HotelMaster
                             // printed copy used the letterhead or when nothing was printed.
                             if (Globals.Letterhead || !letterPrinted)
                             {
-                                letterFilePath = MailMergeAndImport.CreateWordOverdueLetter(false, Globals.UserFolderPath, false, this.aek.ID, this.aer);
+                                letterFilePath = MailMergeAndImport.CreateWordGuestOverdueLetter(false, Globals.UserFolderPath, false, this.aek.ID, this.aer);
 
                                 this.aer = false;
 
@@ -227,16 +227,16 @@ namespace HotelMaster
                                 }
                             }
 
-                            emailMessage = MailMergeAndImport.CreateHTMLOverdueLetter(this.aek, this.aen, StaticMethods.FillDueInvoicedReservationList(this.aen));
+                            emailMessage = MailMergeAndImport.CreateHTMLGuestOverdueLetter(this.aek, this.aen);
 
-                            StaticMethods.SendEmail(this.aek.ID, FeaturesTableAdapter.Ⴅ(1521666335), emailMessage, FeaturesTableAdapter.ႠႷ(1448895639));
+                            StaticMethods.SendEmail(this.aek.ID, FeaturesTableAdapter.DecodeString(1521666335), emailMessage, FeaturesTableAdapter.DecodeString(1448895639));
                         }
 
                         // With neither print nor e-mail chosen, the document is still generated,
                         // but nothing is printed or sent.
                         if (!formReturnValues[0].Boolean && !formReturnValues[1].Boolean)
                         {
-                            letterFilePath = MailMergeAndImport.CreateWordOverdueLetter(false, Globals.UserFolderPath, false, this.aek.ID, this.aer);
+                            letterFilePath = MailMergeAndImport.CreateWordGuestOverdueLetter(false, Globals.UserFolderPath, false, this.aek.ID, this.aer);
 
                             this.aer = false;
                         }
@@ -248,7 +248,7 @@ namespace HotelMaster
 
                         if (formReturnValues[0].Boolean)
                         {
-                            statementFilePath = MailMergeAndImport.CreateClientAccountStatement(true, Globals.UserFolderPath, Globals.Letterhead, this.aek.ID);
+                            statementFilePath = MailMergeAndImport.CreateGuestAccountStatement(true, Globals.UserFolderPath, Globals.Letterhead, this.aek.ID);
 
                             if (statementFilePath == null)
                             {
@@ -266,7 +266,7 @@ namespace HotelMaster
                         {
                             if (Globals.Letterhead || !statementPrinted)
                             {
-                                statementFilePath = MailMergeAndImport.CreateClientAccountStatement(false, Globals.UserFolderPath, Globals.Letterhead, this.aek.ID);
+                                statementFilePath = MailMergeAndImport.CreateGuestAccountStatement(false, Globals.UserFolderPath, Globals.Letterhead, this.aek.ID);
 
                                 if (statementFilePath == null)
                                 {
@@ -276,16 +276,16 @@ namespace HotelMaster
                                 }
                             }
 
-                            emailMessage = MailMergeAndImport.CreateHTMLAccountStatement(this.aek, this.aen);
+                            emailMessage = MailMergeAndImport.CreateHTMLGuestAccountStatement(this.aek, this.aen);
 
                             // The statement file is attached to the e-mail. When it was printed
                             // without letterhead it is the same file as the printed one.
-                            StaticMethods.SendEmail(this.aek.ID, FeaturesTableAdapter.ႠႳ(1657480291), emailMessage, statementFilePath);
+                            StaticMethods.SendEmail(this.aek.ID, FeaturesTableAdapter.DecodeString(1657480291), emailMessage, statementFilePath);
                         }
 
                         if (!formReturnValues[0].Boolean && !formReturnValues[1].Boolean)
                         {
-                            statementFilePath = MailMergeAndImport.CreateClientAccountStatement(false, Globals.UserFolderPath, Globals.Letterhead, this.aek.ID);
+                            statementFilePath = MailMergeAndImport.CreateGuestAccountStatement(false, Globals.UserFolderPath, Globals.Letterhead, this.aek.ID);
                         }
                     }
 
@@ -347,13 +347,13 @@ namespace HotelMaster
         {
             // Column indexes are fixed positions in the designer layout; adding or reordering
             // columns in either list needs these indexes changed.
-            this.acw.Columns[6].Text  = FeaturesTableAdapter.ႠႷ(1448895516) + Globals.CurrencySymbol;
+            this.acw.Columns[6].Text  = FeaturesTableAdapter.DecodeString(1448895516) + Globals.CurrencySymbol;
 
-            this.acw.Columns[7].Text  = FeaturesTableAdapter.ႠႼ(922905319) + Globals.CurrencySymbol;
+            this.acw.Columns[7].Text  = FeaturesTableAdapter.DecodeString(922905319) + Globals.CurrencySymbol;
 
-            this.adj.Columns[9].Text  = FeaturesTableAdapter.ႨႠ(576918265) + Globals.CurrencySymbol;
+            this.adj.Columns[9].Text  = FeaturesTableAdapter.DecodeString(576918265) + Globals.CurrencySymbol;
 
-            this.adj.Columns[10].Text = FeaturesTableAdapter.ႠႳ(1657480290) + Globals.CurrencySymbol;
+            this.adj.Columns[10].Text = FeaturesTableAdapter.DecodeString(1657480290) + Globals.CurrencySymbol;
         }
     }
 }

@@ -97,5 +97,18 @@ namespace HotelMaster
             set { this._AcctBal = value; }
         }
 
+        internal static System.Drawing.PointF Ⴓ(System.Drawing.Point point, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 55:
+                    {
+                        return point;
+                    }
+                }
+            }
+        }
     }
 }

@@ -49,12 +49,12 @@ namespace HotelMaster {
                 this.ႨႨ = base.Columns["Contact_SpecialDiet"];
                 this.ႨႭ = base.Columns["GroupBookingPeriodID"];
                 this.ႨႥ = base.Columns[ReservationPopUp.DecryptString(96544633, 8)];
-                this.ႨႣ = base.Columns[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599109001, 0)];
+                this.ႨႣ = base.Columns[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599109001, 0)];
                 this.ႨႠ = base.Columns[StaticMethods.DecodeString(1276607379, 5)];
                 this.ႨႰ = base.Columns[UnitAllocationDialog.DecodeString(339806532, 3)];
                 this.ႨႷ = base.Columns[global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547901609, 2)];
                 this.ႨႼ = base.Columns[ReservationPopUp.DecryptString(96544605, 4)];
-                this.ႭႤ = base.Columns[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599109088, 3)];
+                this.ႭႤ = base.Columns[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599109088, 3)];
             }
         }
     }

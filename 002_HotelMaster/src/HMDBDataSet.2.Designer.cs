@@ -122,8 +122,8 @@ namespace HotelMaster {
                 if ((ds.Tables[global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969497058, 1)] != null)) {
                     base.Tables.Add(new UnitInactivePeriodsDataTable(ds.Tables[global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969497067, 8)]));
                 }
-                if ((ds.Tables[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100360, 1)] != null)) {
-                    base.Tables.Add(new UnitsDataTable(ds.Tables[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100367, 6)]));
+                if ((ds.Tables[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100360, 1)] != null)) {
+                    base.Tables.Add(new UnitsDataTable(ds.Tables[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100367, 6)]));
                 }
                 if ((ds.Tables[global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969497087, 2)] != null)) {
                     base.Tables.Add(new UnitTypesDataTable(ds.Tables[global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969497085, 0)]));

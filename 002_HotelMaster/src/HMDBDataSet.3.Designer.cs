@@ -212,7 +212,7 @@ namespace HotelMaster {
                     this.tableUnitInactivePeriods.InitVars();
                 }
             }
-            this.tableUnits = ((UnitsDataTable)(base.Tables[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Decode(599100361, 0)]));
+            this.tableUnits = ((UnitsDataTable)(base.Tables[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100361, 0)]));
             if ((initTable == true)) {
                 if ((this.tableUnits != null)) {
                     this.tableUnits.InitVars();
@@ -255,7 +255,7 @@ namespace HotelMaster {
             this.relation05 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372504423, 5)];
             this.relation06 = this.Relations[global::HotelMaster.UnitAllocationDialog.DecodeString(339804883, 7)];
             this.relation07 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324931429, 2)];
-            this.relation08 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Decode(599106599, 0)];
+            this.relation08 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599106599, 0)];
             this.relation09 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372494038, 6)];
             this.relation10 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969496361, 4)];
             this.relation11 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324929891, 4)];
@@ -265,11 +265,11 @@ namespace HotelMaster {
             this.relation15 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969493080, 2)];
             this.relation16 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324930898, 1)];
             this.relation17 = this.Relations[RateCodeRow.DecodeString(828676953, 3)];
-            this.relation18 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Decode(599106679, 7)];
+            this.relation18 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599106679, 7)];
             this.relation19 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969492531, 4)];
-            this.relation20 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Decode(599106586, 1)];
+            this.relation20 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599106586, 1)];
             this.relation21 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969498323, 5)];
-            this.relation22 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Decode(599106564, 4)];
+            this.relation22 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599106564, 4)];
             this.relation23 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372490976, 2)];
             this.relation24 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969493329, 1)];
             this.relation25 = this.Relations[global::HotelMaster.ManageExtrasTasksDialog.GetString(907512117, 1)];
@@ -282,7 +282,7 @@ namespace HotelMaster {
             this.relation32 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372491179, 6)];
             this.relation33 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547903362, 7)];
             this.relation34 = this.Relations[RateCodeRow.DecodeString(828673453, 2)];
-            this.relation35 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Decode(599106641, 6)];
+            this.relation35 = this.Relations[global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599106641, 6)];
         }
 	}
 }

@@ -17,7 +17,7 @@ namespace HotelMaster {
             private void InitClass() {
                 this.columnID = new global::System.Data.DataColumn(global::HotelMaster.UnitAllocationDialog.DecodeString(339820214, 8), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnID);
-                this.column2 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSet.RateCodeRow.DecodeString(828680983, 2), typeof(string), null, global::System.Data.MappingType.Element);
+                this.column2 = new global::System.Data.DataColumn(global::HotelMaster.RateCodeRow.DecodeString(828680983, 2), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column2);
                 this.column3 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372475348, 4), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column3);
@@ -37,7 +37,7 @@ namespace HotelMaster {
                 base.Columns.Add(this.column10);
                 this.columnreferrerType = new global::System.Data.DataColumn("referrerType", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnreferrerType);
-                this.column12 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSet.RateCodeRow.DecodeString(828680967, 5), typeof(string), null, global::System.Data.MappingType.Element);
+                this.column12 = new global::System.Data.DataColumn(global::HotelMaster.RateCodeRow.DecodeString(828680967, 5), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column12);
                 this.columnrestriction = new global::System.Data.DataColumn("restriction", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnrestriction);
@@ -77,7 +77,7 @@ namespace HotelMaster {
                 base.Columns.Add(this.column30);
                 this.column31 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324922675, 6), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column31);
-                this.column32 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSet.RateCodeRow.DecodeString(828681029, 7), typeof(bool), null, global::System.Data.MappingType.Element);
+                this.column32 = new global::System.Data.DataColumn(global::HotelMaster.RateCodeRow.DecodeString(828681029, 7), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column32);
                 this.column33 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372475287, 0), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column33);
@@ -87,7 +87,7 @@ namespace HotelMaster {
                 base.Columns.Add(this.column35);
                 this.column36 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324922714, 6), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column36);
-                this.column37 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSet.RateCodeRow.DecodeString(828680887, 0), typeof(bool), null, global::System.Data.MappingType.Element);
+                this.column37 = new global::System.Data.DataColumn(global::HotelMaster.RateCodeRow.DecodeString(828680887, 0), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column37);
                 this.column38 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372475500, 7), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column38);
@@ -97,7 +97,7 @@ namespace HotelMaster {
                 base.Columns.Add(this.columnisRowan);
                 this.column41 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324922706, 0), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column41);
-                this.column42 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSet.RateCodeRow.DecodeString(828680869, 0), typeof(bool), null, global::System.Data.MappingType.Element);
+                this.column42 = new global::System.Data.DataColumn(global::HotelMaster.RateCodeRow.DecodeString(828680869, 0), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column42);
                 this.column43 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372475491, 0), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column43);
@@ -107,7 +107,7 @@ namespace HotelMaster {
                 base.Columns.Add(this.columnlastModifiedDate);
                 this.column46 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324922731, 1), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column46);
-                this.column47 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSet.RateCodeRow.DecodeString(828680876, 1), typeof(string), null, global::System.Data.MappingType.Element);
+                this.column47 = new global::System.Data.DataColumn(global::HotelMaster.RateCodeRow.DecodeString(828680876, 1), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column47);
                 this.column48 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372475515, 0), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column48);
@@ -117,7 +117,7 @@ namespace HotelMaster {
                 base.Columns.Add(this.columnAccountTypeColour);
                 this.column51 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324922744, 6), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column51);
-                this.column52 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSet.RateCodeRow.DecodeString(828680862, 4), typeof(int), null, global::System.Data.MappingType.Element);
+                this.column52 = new global::System.Data.DataColumn(global::HotelMaster.RateCodeRow.DecodeString(828680862, 4), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column52);
                 this.column53 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372475467, 7), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column53);
@@ -127,7 +127,7 @@ namespace HotelMaster {
                 base.Columns.Add(this.column55);
                 this.column56 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324922765, 0), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column56);
-                this.column57 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSet.RateCodeRow.DecodeString(828680844, 4), typeof(bool), null, global::System.Data.MappingType.Element);
+                this.column57 = new global::System.Data.DataColumn(global::HotelMaster.RateCodeRow.DecodeString(828680844, 4), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column57);
                 this.column58 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372475474, 8), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column58);
@@ -137,7 +137,7 @@ namespace HotelMaster {
                 base.Columns.Add(this.column60);
                 this.column61 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324922775, 7), typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column61);
-                this.column62 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSet.RateCodeRow.DecodeString(828680953, 4), typeof(int), null, global::System.Data.MappingType.Element);
+                this.column62 = new global::System.Data.DataColumn(global::HotelMaster.RateCodeRow.DecodeString(828680953, 4), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column62);
                 this.column63 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372475433, 8), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column63);

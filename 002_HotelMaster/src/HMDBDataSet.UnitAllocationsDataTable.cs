@@ -17,11 +17,11 @@ namespace HotelMaster {
                 // is not in the collection leaves the field null rather than throwing. So these
                 // names must stay equal to the names used in InitClass.
                 this.Ⴍ = base.Columns[UnitAllocationDialog.DecodeString(339820219, 5)];
-                this.bzv = base.Columns[HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599107648, 3)];
+                this.bzv = base.Columns[HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599107648, 3)];
                 this.Ⴐ = base.Columns[ManageExtrasTasksDialog.GetString(907533217, 2)];
                 this.Ⴈ = base.Columns[HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482340, 0)];
                 this.Ⴃ = base.Columns[HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547902845, 1)];
-                this.bzw = base.Columns[HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599108362, 3)];
+                this.bzw = base.Columns[HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599108362, 3)];
                 this.Ⴓ = base.Columns[HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547902795, 2)];
                 this.Ⴄ = base.Columns[ReservationPopUp.DecryptString(96552490, 7)];
                 this.Ⴀ = base.Columns[HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324917040, 1)];
@@ -29,7 +29,7 @@ namespace HotelMaster {
                 this.ႥႭ = base.Columns[HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372477252, 0)];
                 this.ႥႥ = base.Columns[ManageExtrasTasksDialog.GetString(907539510, 2)];
                 this.ႥႰ = base.Columns[ReservationPopUp.DecryptString(96552502, 1)];
-                this.ႥႨ = base.Columns[HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599098773, 5)];
+                this.ႥႨ = base.Columns[HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599098773, 5)];
                 this.ႥႣ = base.Columns[StaticMethods.DecodeString(1276596553, 7)];
                 this.ႥႷ = base.Columns[HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372505065, 0)];
                 this.ႥႳ = base.Columns[HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969500270, 6)];
@@ -53,7 +53,7 @@ namespace HotelMaster {
                 // the same.
                 this.Ⴍ = new global::System.Data.DataColumn(UnitAllocationDialog.DecodeString(339820223, 1), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.Ⴍ);
-                this.bzv = new global::System.Data.DataColumn(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599107652, 7), typeof(int), null, global::System.Data.MappingType.Element);
+                this.bzv = new global::System.Data.DataColumn(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599107652, 7), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.bzv);
                 this.Ⴐ = new global::System.Data.DataColumn(ManageExtrasTasksDialog.GetString(907533217, 2), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.Ⴐ);
@@ -61,7 +61,7 @@ namespace HotelMaster {
                 base.Columns.Add(this.Ⴈ);
                 this.Ⴃ = new global::System.Data.DataColumn(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547902841, 5), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.Ⴃ);
-                this.bzw = new global::System.Data.DataColumn(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599108360, 1), typeof(int), null, global::System.Data.MappingType.Element);
+                this.bzw = new global::System.Data.DataColumn(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599108360, 1), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.bzw);
                 this.Ⴓ = new global::System.Data.DataColumn(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547902795, 2), typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.Ⴓ);
@@ -77,7 +77,7 @@ namespace HotelMaster {
                 base.Columns.Add(this.ႥႥ);
                 this.ႥႰ = new global::System.Data.DataColumn(ReservationPopUp.DecryptString(96552511, 8), typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.ႥႰ);
-                this.ႥႨ = new global::System.Data.DataColumn(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599098774, 6), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                this.ႥႨ = new global::System.Data.DataColumn(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599098774, 6), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.ႥႨ);
                 this.ႥႣ = new global::System.Data.DataColumn(StaticMethods.DecodeString(1276596552, 6), typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.ႥႣ);

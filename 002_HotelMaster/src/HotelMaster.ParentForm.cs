@@ -20,7 +20,7 @@ namespace HotelMaster
       {
         // The three string arguments come from lookup calls on other types. They are passed
         // through unchanged.
-        this.aay = new AboutBox(this, new CloseServantFormCallBackDelegate(this.closeServantForm), ReservationPopUp.DecryptString(96537975, 2), StaticMethods.DecodeString(1276594350, 4), WebBookingAPIsTableAdapter.Ⴅ(599101065, 7));
+        this.aay = new AboutBox(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), ReservationPopUp.DecryptString(96537975, 2), StaticMethods.DecodeString(1276594350, 4), WebBookingAPIsTableAdapter.DecodeString(599101065, 7));
         // Scaling by ChildScaleFactor on both axes keeps the child in proportion with the rest of
         // the UI.
         this.aay.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
@@ -30,7 +30,7 @@ namespace HotelMaster
         this.aay.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
         this.aay.Show((IWin32Window) Globals.AppParentForm);
         // Disabling happens after Show so that a failed Show never leaves the form disabled.
-        // closeServantForm is passed in as the callback that ends this state when the child
+        // CloseServantFormCallBack is passed in as the callback that ends this state when the child
         // closes.
         this.aac.Enabled = false;
         this.DisableMenus();
@@ -85,13 +85,13 @@ namespace HotelMaster
       {
         // Clearing the user must come before setToolbar so the toolbar is built for the logged-out
         // state.
-        Globals.LoggedInUser = (db_mgrLogin) null;
-        this.setToolbar();
+        Globals.LoggedInUser = null;
+        this.SecuritySetup();
         return;
       }
       try
       {
-        this.aaz = new LoginDialog((Form) this, new CloseServantFormCallBackDelegate(this.closeServantForm));
+        this.aaz = new LoginDialog((Form) this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
         this.aaz.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
         this.aaz.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
         this.aaz.Show((IWin32Window) Globals.AppParentForm);
@@ -115,7 +115,7 @@ namespace HotelMaster
         return;
       try
       {
-        this.aaq = new SystemSetupDialog(new CloseServantFormCallBackDelegate(this.closeServantForm), false);
+        this.aaq = new SystemSetupDialog(new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
         this.aaq.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
         this.aaq.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
         this.aaq.Show((IWin32Window) Globals.AppParentForm);
@@ -138,7 +138,7 @@ namespace HotelMaster
         return;
       try
       {
-        this.aae = new RateCodeListDialog(this, new CloseServantFormCallBackDelegate(this.closeServantForm), false);
+        this.aae = new RateCodeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
         this.aae.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
         this.aae.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
         this.aae.Show((IWin32Window) Globals.AppParentForm);
@@ -158,7 +158,7 @@ namespace HotelMaster
         return;
       try
       {
-        this.aaf = new UnitTypeListDialog(this, new CloseServantFormCallBackDelegate(this.closeServantForm), false);
+        this.aaf = new UnitTypeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
         this.aaf.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
         this.aaf.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
         this.aaf.Show((IWin32Window) Globals.AppParentForm);
@@ -178,7 +178,7 @@ namespace HotelMaster
         return;
       try
       {
-        this.aag = new RateCardListDialog(this, new CloseServantFormCallBackDelegate(this.closeServantForm), false);
+        this.aag = new RateCardListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
         this.aag.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
         this.aag.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
         // Unlike the other dialogs, this one is owned by this form rather than
@@ -201,7 +201,7 @@ namespace HotelMaster
         return;
       try
       {
-        this.aah = new SeasonsDialog(this, new CloseServantFormCallBackDelegate(this.closeServantForm));
+        this.aah = new SeasonsDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
         this.aah.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
         this.aah.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
         this.aah.Show((IWin32Window) Globals.AppParentForm);
@@ -238,7 +238,7 @@ namespace HotelMaster
       }
       try
       {
-        this.aai = new UnitListDialog(this, new CloseServantFormCallBackDelegate(this.closeServantForm), false);
+        this.aai = new UnitListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
         this.aai.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
         this.aai.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
         this.aai.Show((IWin32Window) Globals.AppParentForm);
@@ -258,7 +258,7 @@ namespace HotelMaster
         return;
       try
       {
-        this.aaj = new ManageZonesDialog(this, new CloseServantFormCallBackDelegate(this.closeServantForm));
+        this.aaj = new ManageZonesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
         this.aaj.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
         this.aaj.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
         this.aaj.Show((IWin32Window) Globals.AppParentForm);
@@ -278,7 +278,7 @@ namespace HotelMaster
         return;
       try
       {
-        this.aak = new ManageFeatureTypesDialog(this, new CloseServantFormCallBackDelegate(this.closeServantForm));
+        this.aak = new ManageFeatureTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
         this.aak.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
         this.aak.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
         this.aak.Show((IWin32Window) Globals.AppParentForm);
@@ -298,7 +298,7 @@ namespace HotelMaster
         return;
       try
       {
-        this.aal = new ManageReferralTypesDialog(this, new CloseServantFormCallBackDelegate(this.closeServantForm));
+        this.aal = new ManageReferralTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
         this.aal.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
         this.aal.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
         this.aal.Show((IWin32Window) Globals.AppParentForm);
@@ -318,7 +318,7 @@ namespace HotelMaster
         return;
       try
       {
-        this.aam = new ManagePaymentTypesDialog(this, new CloseServantFormCallBackDelegate(this.closeServantForm), false);
+        this.aam = new ManagePaymentTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
         this.aam.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
         this.aam.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
         this.aam.Show((IWin32Window) Globals.AppParentForm);

@@ -144,7 +144,7 @@ namespace HotelMaster
             TitlesTableAdapter.Ⴓ(Globals.AppParentForm, true, 652, 657);
             // Tells the main window the AboutBox is closing, so it can restore the screen that
             // opened it. This must run before the dispose below.
-            this.masterFormCallBack(ServantFormTypes.AboutBox, false, 0, WebBookingAPIsTableAdapter.Ⴅ(599101069, 3), null);
+            this.masterFormCallBack(ServantFormTypes.AboutBox, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101069, 3), null);
             // The form is disposed last, so the callback above runs while the form is still alive.
             base.Dispose();
         }
@@ -256,7 +256,7 @@ namespace HotelMaster
             linkLabel1.Size = new System.Drawing.Size(119, 15);
             linkLabel1.TabIndex = 57;
             linkLabel1.TabStop = true;
-            linkLabel1.Text = WebBookingAPIsTableAdapter.Ⴅ(599098016, 6);
+            linkLabel1.Text = WebBookingAPIsTableAdapter.DecodeString(599098016, 6);
             linkLabel1.LinkClicked += new LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
             
             // AboutBox
@@ -277,7 +277,7 @@ namespace HotelMaster
             this.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = WebBookingAPIsTableAdapter.Ⴅ(599098040, 6);
+            this.Name = WebBookingAPIsTableAdapter.DecodeString(599098040, 6);
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = UnitAllocationsTableAdapter.GetString(1324913844, 4);

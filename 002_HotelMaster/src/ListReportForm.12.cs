@@ -113,8 +113,8 @@ namespace HotelMaster
         /// </summary>
         private void BuildMonthlyPaymentReport()
         {
-            asr = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599104238, 1);
-            ass = UnitDialog.ႤႣ(AccountsListScreen.ႥႥ((MonthTypes)asd, 288, 299), HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910017, 3), ase.ToString(), 914, 957);
+            asr = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104238, 1);
+            ass = UnitDialog.ႤႣ(AccountsListScreen.ObjectToString((MonthTypes)asd, 288, 299), HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910017, 3), ase.ToString(), 914, 957);
 
             List<Payment> allPayments = new List<Payment>();
             allPayments.AddRange(arz.Payments);
@@ -215,7 +215,7 @@ namespace HotelMaster
         private void BuildMonthlyAccountPaymentReport()
         {
             asr = HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969485769, 6);
-            ass = UnitDialog.ႤႣ(AccountsListScreen.ႥႥ((MonthTypes)asd, 418, 425), HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910019, 1), ase.ToString(), 907, 932);
+            ass = UnitDialog.ႤႣ(AccountsListScreen.ObjectToString((MonthTypes)asd, 418, 425), HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910019, 1), ase.ToString(), 907, 932);
 
             List<GuestAccountPayment> allPayments = new List<GuestAccountPayment>();
             allPayments.AddRange(arz.GuestAccountPayments);

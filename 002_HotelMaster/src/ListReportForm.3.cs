@@ -21,7 +21,7 @@ namespace HotelMaster
 
             ash = new List<Ⴀ.Ⴓ>();
             ash.Add(new Ⴀ.Ⴓ() { Ⴐ = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482193, 2), aup = 175 });
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599105012, 5), aup = 85 });
+            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599105012, 5), aup = 85 });
             ash.Add(new Ⴀ.Ⴓ() { Ⴐ = ManageExtrasTasksDialog.GetString(907526938, 8), aup = 120 });
             ash.Add(new Ⴀ.Ⴓ() { Ⴐ = UnitAllocationDialog.DecodeString(339815518, 3), aup = 130 });
             ash.Add(new Ⴀ.Ⴓ() { Ⴐ = FeatureRow.Ⴓ(ReservationPopUp.DecryptString(96542234, 8), Globals.CurrencySymbol, 51, 48), aup = 130 });
@@ -50,13 +50,13 @@ namespace HotelMaster
                     {
                         // A null invoice number and a zero invoice number both produce the same
                         // placeholder text in columns 2 and 3, so zero is treated as "no invoice".
-                        row[2] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101064, 6);
-                        row[3] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8);
+                        row[2] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101064, 6);
+                        row[3] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8);
                     }
                     else if (reservations[i].InvoiceNumber == 0)
                     {
-                        row[2] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101064, 6);
-                        row[3] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8);
+                        row[2] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101064, 6);
+                        row[3] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8);
                     }
                     else
                     {
@@ -68,7 +68,7 @@ namespace HotelMaster
                         }
                         else
                         {
-                            row[3] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101065, 7);
+                            row[3] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101065, 7);
                         }
                     }
 

@@ -53,15 +53,15 @@ namespace HotelMaster
             // A configured tax name becomes the header only when the check on it passes; otherwise
             // a fixed title is used. All three tax columns follow this rule and keep their
             // positions.
-            if (Globals.SalesTax1Name != null && SecurityRow.Ⴃ(Globals.SalesTax1Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101065, 7), 597, 586))
+            if (Globals.SalesTax1Name != null && SecurityRow.Ⴃ(Globals.SalesTax1Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101065, 7), 597, 586))
                 ash.Add(new Column { Title = Globals.SalesTax1Name, width = 60 });
             else
                 ash.Add(new Column { Title = RateCodeRow.DecodeString(828702487, 5), width = 60 });
-            if (Globals.SalesTax2Name != null && SecurityRow.Ⴃ(Globals.SalesTax2Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101068, 2), 854, 841))
+            if (Globals.SalesTax2Name != null && SecurityRow.Ⴃ(Globals.SalesTax2Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101068, 2), 854, 841))
                 ash.Add(new Column { Title = Globals.SalesTax2Name, width = 60 });
             else
                 ash.Add(new Column { Title = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908616, 6), width = 60 });
-            if (Globals.SalesTax3Name != null && SecurityRow.Ⴃ(Globals.SalesTax3Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8), 428, 435))
+            if (Globals.SalesTax3Name != null && SecurityRow.Ⴃ(Globals.SalesTax3Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8), 428, 435))
                 ash.Add(new Column { Title = Globals.SalesTax3Name, width = 60 });
             else
                 ash.Add(new Column { Title = ManageExtrasTasksDialog.GetString(907527109, 5), width = 60 });
@@ -111,12 +111,12 @@ namespace HotelMaster
                 if (sList[t].NetAccommCharges != null)
                     rowbook[6] = sList[t].NetAccommCharges.Value.ToString();
                 else
-                    rowbook[6] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101069, 3);
+                    rowbook[6] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3);
 
                 if (sList[t].NetNonAccommCharges != null)
                     rowbook[7] = sList[t].NetNonAccommCharges.Value.ToString();
                 else
-                    rowbook[7] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101068, 2);
+                    rowbook[7] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101068, 2);
                 // AddPrice collects only the taxes that are present on this reservation. A missing
                 // tax adds nothing and gets a placeholder cell instead.
                 decimal AddPrice = 0;
@@ -129,8 +129,8 @@ namespace HotelMaster
                 }
                 else
                 {
-                    row[6] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8);
-                    rowbook[9] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101064, 6);
+                    row[6] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8);
+                    rowbook[9] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101064, 6);
                 }
                 if (sList[t].SalesTax2Total != null)
                 {
@@ -141,8 +141,8 @@ namespace HotelMaster
                 }
                 else
                 {
-                    row[7] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101070, 0);
-                    rowbook[10] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101068, 2);
+                    row[7] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101070, 0);
+                    rowbook[10] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101068, 2);
                 }
                 if (sList[t].Salestax3Total != null)
                 {
@@ -153,8 +153,8 @@ namespace HotelMaster
                 }
                 else
                 {
-                    row[8] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101064, 6);
-                    rowbook[11] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101071, 1);
+                    row[8] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101064, 6);
+                    rowbook[11] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101071, 1);
                 }
                 row[9] = sList[t].PayMethSurcharge.ToString();
                 rowbook[12] = sList[t].PayMethSurcharge.ToString();

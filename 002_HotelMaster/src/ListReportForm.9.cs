@@ -24,17 +24,17 @@ namespace HotelMaster
 
          // When a tax has no configured name, or its name equals this string, a default heading is
          // used. The column is always added, so the column count stays fixed.
-         if (Globals.SalesTax1Name != null && Globals.SalesTax1Name != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Getstring(599101066, 4))
+         if (Globals.SalesTax1Name != null && Globals.SalesTax1Name != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
             ash.Add(new Column() { Name = Globals.SalesTax1Name, Width = 80 });
          else
             ash.Add(new Column() { Name = RateCodeRow.DecodeString(828702486, 4), Width = 80 });
 
-         if (Globals.SalesTax2Name != null && Globals.SalesTax2Name != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Getstring(599101071, 1))
+         if (Globals.SalesTax2Name != null && Globals.SalesTax2Name != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101071, 1))
             ash.Add(new Column() { Name = Globals.SalesTax2Name, Width = 80 });
          else
             ash.Add(new Column() { Name = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908618, 4), Width = 80 });
 
-         if (Globals.SalesTax3Name != null && Globals.SalesTax3Name != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Getstring(599101064, 6))
+         if (Globals.SalesTax3Name != null && Globals.SalesTax3Name != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101064, 6))
             ash.Add(new Column() { Name = Globals.SalesTax3Name, Width = 80 });
          else
             ash.Add(new Column() { Name = ManageExtrasTasksDialog.GetString(907527105, 1), Width = 80 });
@@ -104,7 +104,7 @@ namespace HotelMaster
             }
             else
             {
-               sr[4] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Getstring(599101071, 1);
+               sr[4] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101071, 1);
             }
             if (sorted[i].NetNonAccommCharges != null)
             {
@@ -112,7 +112,7 @@ namespace HotelMaster
             }
             else
             {
-               sr[5] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Getstring(599101064, 6);
+               sr[5] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101064, 6);
             }
 
             // Each tax starts at zero in both branches, so a row with no value for a tax subtracts
@@ -130,8 +130,8 @@ namespace HotelMaster
             else
             {
                sTax = 0;
-               str[4] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Getstring(599101071, 1);
-               sr[7] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Getstring(599101071, 1);
+               str[4] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101071, 1);
+               sr[7] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101071, 1);
             }
             decimal sTax2;
             if (sorted[i].SalesTax2Total != null)
@@ -145,8 +145,8 @@ namespace HotelMaster
             else
             {
                sTax2 = 0;
-               str[5] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Getstring(599101071, 1);
-               sr[8] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Getstring(599101066, 4);
+               str[5] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101071, 1);
+               sr[8] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4);
             }
 
             decimal sTax3;
@@ -162,8 +162,8 @@ namespace HotelMaster
             else
             {
                sTax3 = 0;
-               str[6] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Getstring(599101067, 5);
-               sr[9] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Getstring(599101064, 6);
+               str[6] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101067, 5);
+               sr[9] = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101064, 6);
             }
 
             // Surcharge, gross and balance are cast to decimal, so each reservation in the report

@@ -14,7 +14,7 @@ namespace HotelMaster {
             this.ass = UnitTypeDialog.ႰႣ(ref today, 237, 145);
             this.ash = new List<Ⴀ.Ⴓ>();
             this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907527037, 7), aup = 100 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599098062, 7), aup = 200 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599098062, 7), aup = 200 });
             this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.DecodeString(339815503, 6), aup = 130 });
             this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ReservationPopUp.DecryptString(96542214, 5), aup = 130 });
             this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595376, 4), aup = 170 });
@@ -24,8 +24,8 @@ namespace HotelMaster {
             reservations.AddRange(this.arz.Reservations);
             List<Reservation> currentstatus = new List<Reservation>();
             for (int j = 0; (j < reservations.Count); j = (j + 1)) {
-                if ((WalkupUnitRow.Ⴀ(reservations[j].Status, AccountsListScreen.ႥႥ((object)ReservationStatus.CheckedOut, 61, 54), 49, 34) 
-                            || WalkupUnitRow.Ⴀ(reservations[j].Status, AccountsListScreen.ႥႥ((object)ReservationStatus.CheckedIn, 638, 629), 345, 330))) {
+                if ((WalkupUnitRow.Ⴀ(reservations[j].Status, AccountsListScreen.ObjectToString((object)ReservationStatus.CheckedOut, 61, 54), 49, 34) 
+                            || WalkupUnitRow.Ⴀ(reservations[j].Status, AccountsListScreen.ObjectToString((object)ReservationStatus.CheckedIn, 638, 629), 345, 330))) {
                     currentstatus.Add(reservations[j]);
                 }
             }
@@ -77,7 +77,7 @@ namespace HotelMaster {
             DateTime today = SetupWizard.Ⴍ(ref now, 159, 213);
             this.ass = UnitTypeDialog.ႰႣ(ref today, 535, 619);
             this.ash = new List<Ⴀ.Ⴓ>();
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599104165, 7), aup = 85 });
+            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104165, 7), aup = 85 });
             this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482198, 5), aup = 175 });
             this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908546, 3), aup = 200 });
             this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488409, 4), Globals.CurrencySymbol, 188, 191), aup = 160 });

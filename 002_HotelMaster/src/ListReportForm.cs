@@ -195,7 +195,7 @@ namespace HotelMaster
 			// A new data context on each build keeps query results from being served out of an
 			// older context's cache.
 			_dataContext = new HMLinqSQLDataContext();
-			_reportCaption = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101069, 3);
+			_reportCaption = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3);
 			_reportRows = new List<string[]>();
 			_reportColumns = new List<Ⴀ.Ⴓ>();
 			switch (_version)
@@ -343,8 +343,8 @@ namespace HotelMaster
 		/// </summary>
 		private void PrintReportPage(PrintPageEventArgs e)
 		{
-			_reportCaption = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8);
-			_printCaption = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101069, 3);
+			_reportCaption = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8);
+			_printCaption = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3);
 			// The lists are cleared on every page, so each page rebuilds the whole report before
 			// drawing its part.
 			_reportRows = new List<string[]>();
@@ -400,5 +400,12 @@ namespace HotelMaster
 			}
 			Ⴈ(e);
 		}
+        internal static string ႤႰ(Exception exception, int first, int second)
+        {
+            while ((second ^ first) != 27)
+            {
+            }
+            return exception.Message;
+        }
 	}
 }

@@ -7,7 +7,7 @@ using System.Data.SqlClient;
 
 namespace HotelMaster
 {
-    public static class MailMergeAndImport
+    public static partial class MailMergeAndImport
     {
         /// <summary>
         /// Returns one entry per merge field for the invoice document. Keys are added with

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Drawing;
 
 namespace HotelMaster {
-    public static class MailMergeAndImport {
+    public static partial class MailMergeAndImport {
 
         public static string MailMergeSingleWordDoc(string wordDocpath, string wordDocDestination, Dictionary<string, string> mailMergeData, bool visible, bool letterHead, bool logo, List<string[]>[] tableContentsArray, int blankTable, List<string> attachDocsList) {
 

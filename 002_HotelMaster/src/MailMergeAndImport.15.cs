@@ -13,7 +13,7 @@ using Word = Microsoft.Office.Interop.Word;
 
 namespace HotelMaster
 {
-    public static class MailMergeAndImport
+    public static partial class MailMergeAndImport
     {
         public static string MailMergeMultiPageWordDoc(string wordDocpath, string wordDocDestination, List<Dictionary<string, string>> mailMergeDataList, bool visible, bool letterHead, List<List<string[]>[]> tableContentsArrayList, int blankTable, bool logo)
         {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 namespace HotelMaster {
-    public static class MailMergeAndImport {
+    public static partial class MailMergeAndImport {
 
         /// <summary>
         /// Returns merge field names mapped to values for a group booking confirmation. Many fields

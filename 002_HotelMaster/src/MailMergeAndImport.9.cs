@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace HotelMaster
 {
-    static public class MailMergeAndImport
+    public static partial class MailMergeAndImport
     {
         /// <summary>
         /// Builds the merge-field name to value map for a check-in sheet; keys must match the field

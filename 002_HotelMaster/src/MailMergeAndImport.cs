@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace HotelMaster
 {
-    public static class MailMergeAndImport
+    public static partial class MailMergeAndImport
     {
         #region |   MAIL MERGE  |
         /// <summary>
@@ -215,6 +215,13 @@ namespace HotelMaster
 
     
 
+        internal static void Ⴀ(System.Data.DataTable table, bool caseSensitive, int first, int second)
+        {
+            while ((second ^ first) != 43)
+            {
+            }
+            table.CaseSensitive = caseSensitive;
+        }
     }
 
 }

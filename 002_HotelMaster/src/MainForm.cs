@@ -364,10 +364,10 @@ namespace HotelMaster
 
                 try
                 {
-                    Properties.OutlookMail mail = new Properties.OutlookMail();
+                    OutlookEmailHelper mail = new OutlookEmailHelper();
                     // The global Email value is passed as the first argument along with the joined
                     // address list. The two empty strings and null are the remaining arguments.
-                    mail.CreateMail(Globals.Email, addresses, "", "", null);
+                    mail.SaveEmail(Globals.Email, addresses, "", "", null);
 
                     ProcessStartInfo startInfo = new ProcessStartInfo();
                     startInfo.Verb = EmailClientVerb;
@@ -972,6 +972,99 @@ namespace HotelMaster
                 components.Dispose();
             }
             base.Dispose(disposing);
+        }
+        internal static void RemoveClickHandler(ToolStripItem item, EventHandler handler, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 59:
+                    {
+                        item.Click -= handler;
+                        return;
+                    }
+                }
+            }
+        }
+        internal static System.Configuration.Configuration ႭႣ(System.Configuration.ConfigurationUserLevel level, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 101:
+                    {
+                        return System.Configuration.ConfigurationManager.OpenExeConfiguration(level);
+                    }
+                }
+            }
+        }
+        internal static void ႭႥ(OLVColumn column, bool editable, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 32:
+                    {
+                        column.IsEditable = editable;
+                        return;
+                    }
+                }
+            }
+        }
+        internal static System.Data.Common.DataColumnMappingCollection ႭႨ(System.Data.Common.DataTableMapping tableMapping, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 3:
+                    {
+                        return tableMapping.ColumnMappings;
+                    }
+                }
+            }
+        }
+        internal static Image ႭႭ(string fileName, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 89:
+                    {
+                        return Image.FromFile(fileName);
+                    }
+                }
+            }
+        }
+        internal static BackupDeviceList ႭႰ(Restore restore, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 119:
+                    {
+                        return restore.Devices;
+                    }
+                }
+            }
+        }
+        internal static Color ႭႳ(int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 48:
+                    {
+                        return Color.FromArgb(64, 64, 64);
+                    }
+                }
+            }
         }
     }
 }

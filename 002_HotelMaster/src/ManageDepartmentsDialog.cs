@@ -282,5 +282,13 @@ namespace HotelMaster
         {
             this.btnAddDept.Focus();
         }
+
+        internal static int ႤႥ(System.Collections.ArrayList list, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 1)
+            {
+            }
+            return list.Count;
+        }
     }
 }

@@ -465,5 +465,45 @@ namespace HotelMaster
             base.ResumeLayout(false);
             base.PerformLayout();
         }
+
+        internal static bool ႷႣ(decimal left, decimal right, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 34)
+            {
+            }
+            return left <= right;
+        }
+
+        internal static string ႷႥ(Microsoft.SqlServer.Management.Smo.Server server, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 111)
+            {
+            }
+            return server.Settings.DefaultFile;
+        }
+
+        internal static void ႷႭ(Control control, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 72)
+            {
+            }
+            control.SuspendLayout();
+        }
+
+        internal static void ႷႷ(Control control, EventHandler handler, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 105:
+                        control.Click += handler;
+                        return;
+                    case 106:
+                        control.Resize += handler;
+                        return;
+                }
+            }
+        }
     }
 }

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.ComponentModel;
 using System;
-using System.Reflection.Emit;
 using System.Linq.Expressions;
 using System.Resources;
 using System.Data.Linq.Mapping;

@@ -419,5 +419,21 @@ namespace HotelMaster
             closeCallBack(ServantFormTypes.PaymentTypeListDialog, true, 2, "PaymentTypeListDialog", null);
             base.Dispose();
         }
+
+        internal static string GetTemplateFolder(string folder, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 48)
+            {
+            }
+            return System.IO.Path.GetFullPath(folder);
+        }
+
+        internal static string ႠႰ(string text, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 47)
+            {
+            }
+            return text.ToUpper();
+        }
     }
 }

@@ -537,6 +537,48 @@ namespace HotelMaster
         }
         #endregion
 
+        internal static void SetCancel(System.ComponentModel.CancelEventArgs args, bool cancel, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 46:
+                    {
+                        args.Cancel = cancel;
+                        return;
+                    }
+                }
+            }
+        }
+        internal static void ႷႤ(BrightIdeasSoftware.ObjectListView listView, bool value, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 77:
+                    {
+                        listView.SortGroupItemsByPrimaryColumn = value;
+                        return;
+                    }
+                }
+            }
+        }
+        internal static void Ⴜ(Control control, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 79:
+                    {
+                        control.SuspendLayout();
+                        return;
+                    }
+                }
+            }
+        }
     }
     #endregion
 

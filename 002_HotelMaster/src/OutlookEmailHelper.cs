@@ -35,7 +35,7 @@ namespace HotelMaster
             OlAttachmentType attachmentType = OlAttachmentType.olByValue;
             // A null path skips the attachment entirely.
             if (attachmentPath != null)
-                if (HotelMaster.SecurityRow.Ⴃ(attachmentPath, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101071, 1), 779, 788))
+                if (HotelMaster.SecurityRow.AreDifferent(attachmentPath, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101071, 1), 779, 788))
                     mailItem.Attachments.Add(attachmentPath, attachmentType, 1, attachmentPath);
 
             // The item is only saved, never sent.

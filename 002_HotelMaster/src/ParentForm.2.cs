@@ -23,7 +23,7 @@ namespace HotelMaster
             {
                 // The import runs only when this check on the returned value passes; otherwise the
                 // dialog's result is dropped without a message.
-                if (SecurityRow.Ⴃ(returnValue, WebBookingAPIsTableAdapter.Ⴅ(599101065, 7), 282, 261))
+                if (SecurityRow.AreDifferent(returnValue, WebBookingAPIsTableAdapter.DecodeString(599101065, 7), 282, 261))
                 {
                     // The accepted flag is passed on rather than tested here, so the import
                     // routine decides what a cancelled dialog means.
@@ -36,22 +36,22 @@ namespace HotelMaster
                 // main window.
                 if (accepted && returnCode == 0)
                 {
-                    ExitApplication();
+                    Application.Exit();
                     return;
                 }
                 // Order matters: the connection must be set up before the main form opens and
                 // before global data loads, since loading reads through that connection.
-                SetupConnection();
+                ReadApplicationSettings();
                 OpenMainForm();
                 // If global data cannot load, the program exits rather than start a main window
                 // with no data behind it.
                 if (!Globals.AppParentForm.LoadGlobalData())
                 {
-                    ExitApplication();
+                    Application.Exit();
                     return;
                 }
                 // After StartMainForm the method still falls through to the common tail, so
-                // mainForm must exist by then for the re-enable below.
+                // aac must exist by then for the re-enable below.
                 StartMainForm();
             }
             else if (formType == ServantFormTypes.SetupWizard)
@@ -74,13 +74,13 @@ namespace HotelMaster
                         Application.DoEvents();
                         // The final true argument is the same on every dialog opened from here;
                         // this method always passes it when chaining setup screens.
-                        companyInfoDialog = new CompanyInfoDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                        companyInfoDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                        aad = new CompanyInfoDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                        aad.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
                         // Each chained dialog sits 40 pixels right of and below the child-form
                         // origin, offset from this form's own position, so every step appears in
                         // the same place.
-                        companyInfoDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                        companyInfoDialog.Show(this);
+                        aad.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                        aad.Show(this);
                     }
                     catch (Exception)
                     {
@@ -112,13 +112,13 @@ namespace HotelMaster
                     try
                     {
                         Application.DoEvents();
-                        systemSetupDialog = new SystemSetupDialog(new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                        systemSetupDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                        systemSetupDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                        systemSetupDialog.Show(this);
+                        aaq = new SystemSetupDialog(new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                        aaq.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                        aaq.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                        aaq.Show(this);
                         // FillForm runs after Show, so the dialog's handle and controls exist
                         // before they are filled.
-                        systemSetupDialog.FillForm();
+                        aaq.FillForm();
                     }
                     catch (Exception)
                     {
@@ -164,10 +164,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    companyInfoDialog = new CompanyInfoDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    companyInfoDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    companyInfoDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    companyInfoDialog.Show(this);
+                                    aad = new CompanyInfoDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    aad.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    aad.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    aad.Show(this);
                                 }
                                 catch (Exception)
                                 {
@@ -200,10 +200,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    outputFolderSetupDialog = new OutputFolderSetupDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    outputFolderSetupDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    outputFolderSetupDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    outputFolderSetupDialog.Show(this);
+                                    aau = new OutputFolderSetupDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    aau.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    aau.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    aau.Show(this);
                                 }
                                 catch (Exception)
                                 {
@@ -232,11 +232,11 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    systemSetupDialog = new SystemSetupDialog(new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    systemSetupDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    systemSetupDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    systemSetupDialog.Show(this);
-                                    systemSetupDialog.FillForm();
+                                    aaq = new SystemSetupDialog(new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    aaq.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    aaq.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    aaq.Show(this);
+                                    aaq.FillForm();
                                 }
                                 catch (Exception)
                                 {
@@ -256,10 +256,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    manageAccountTypesDialog = new ManageAccountTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    manageAccountTypesDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    manageAccountTypesDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    manageAccountTypesDialog.Show(this);
+                                    aar = new ManageAccountTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    aar.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    aar.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    aar.Show(this);
                                 }
                                 catch (Exception)
                                 {
@@ -288,10 +288,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    outputFolderSetupDialog = new OutputFolderSetupDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    outputFolderSetupDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    outputFolderSetupDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    outputFolderSetupDialog.Show(this);
+                                    aau = new OutputFolderSetupDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    aau.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    aau.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    aau.Show(this);
                                 }
                                 catch (Exception)
                                 {
@@ -309,13 +309,13 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    manageExtrasTasksDialog = new ManageExtrasTasksDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    manageExtrasTasksDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    manageExtrasTasksDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    aaw = new ManageExtrasTasksDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    aaw.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    aaw.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
                                     // From here on, the next dialog is owned by
                                     // Globals.AppParentForm rather than this, so its owner can
                                     // differ if the global points at another form.
-                                    manageExtrasTasksDialog.Show(Globals.AppParentForm);
+                                    aaw.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -344,10 +344,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    manageAccountTypesDialog = new ManageAccountTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    manageAccountTypesDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    manageAccountTypesDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    manageAccountTypesDialog.Show(Globals.AppParentForm);
+                                    aar = new ManageAccountTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    aar.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    aar.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    aar.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -364,10 +364,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    managePaymentTypesDialog = new ManagePaymentTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    managePaymentTypesDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    managePaymentTypesDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    managePaymentTypesDialog.Show(Globals.AppParentForm);
+                                    aam = new ManagePaymentTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    aam.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    aam.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    aam.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -396,10 +396,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    manageExtrasTasksDialog = new ManageExtrasTasksDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    manageExtrasTasksDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    manageExtrasTasksDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    manageExtrasTasksDialog.Show(Globals.AppParentForm);
+                                    aaw = new ManageExtrasTasksDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    aaw.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    aaw.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    aaw.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -416,10 +416,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    unitTypeListDialog = new UnitTypeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    unitTypeListDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    unitTypeListDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    unitTypeListDialog.Show(Globals.AppParentForm);
+                                    aaf = new UnitTypeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    aaf.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    aaf.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    aaf.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -448,10 +448,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    managePaymentTypesDialog = new ManagePaymentTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    managePaymentTypesDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    managePaymentTypesDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    managePaymentTypesDialog.Show(Globals.AppParentForm);
+                                    aam = new ManagePaymentTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    aam.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    aam.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    aam.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -468,10 +468,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    unitListDialog = new UnitListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    unitListDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    unitListDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    unitListDialog.Show(Globals.AppParentForm);
+                                    aai = new UnitListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    aai.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    aai.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    aai.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -500,10 +500,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    unitTypeListDialog = new UnitTypeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    unitTypeListDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    unitTypeListDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    unitTypeListDialog.Show(Globals.AppParentForm);
+                                    aaf = new UnitTypeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    aaf.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    aaf.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    aaf.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -520,10 +520,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    rateCodeListDialog = new RateCodeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    rateCodeListDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    rateCodeListDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    rateCodeListDialog.Show(Globals.AppParentForm);
+                                    aae = new RateCodeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    aae.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    aae.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    aae.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -552,10 +552,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    unitListDialog = new UnitListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    unitListDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    unitListDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    unitListDialog.Show(Globals.AppParentForm);
+                                    aai = new UnitListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    aai.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    aai.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    aai.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -572,10 +572,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    rateCardListDialog = new RateCardListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    rateCardListDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    rateCardListDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    rateCardListDialog.Show(Globals.AppParentForm);
+                                    aag = new RateCardListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    aag.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    aag.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    aag.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -605,10 +605,10 @@ namespace HotelMaster
                         try
                         {
                             Application.DoEvents();
-                            rateCodeListDialog = new RateCodeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                            rateCodeListDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                            rateCodeListDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                            rateCodeListDialog.Show(Globals.AppParentForm);
+                            aae = new RateCodeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                            aae.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                            aae.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                            aae.Show(Globals.AppParentForm);
                         }
                         catch (Exception)
                         {
@@ -649,10 +649,53 @@ namespace HotelMaster
             Enabled = true;
             // Both this form and the main form are re-enabled here, because opening a dialog may
             // have disabled either one.
-            mainForm.Enabled = true;
+            aac.Enabled = true;
             // Refresh runs last, after the windows are enabled, so it can show any data the closed
             // dialog changed.
             RefreshAfterDialog();
+        }
+
+        /// <summary>
+        /// Shows the main form once a connection and global data stand, with menus set by the
+        /// security settings.
+        /// </summary>
+        private void StartMainForm()
+        {
+            SetConnectedMenuState();
+            SecuritySetup();
+        }
+
+        /// <summary>
+        /// Brings menus and the main form back in line with the security settings after a dialog
+        /// closes, since a log-in or a setup change may have altered them.
+        /// </summary>
+        private void RefreshAfterDialog()
+        {
+            SecuritySetup();
+        }
+
+        /// <summary>
+        /// Closes the screens the signed-out user had open.
+        /// </summary>
+        private void SignOut()
+        {
+            if (CloseAllScreensThatAreOpen != null)
+            {
+                CloseAllScreensThatAreOpen(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// True when the database can be reached, after which the main form and menus are shown.
+        /// </summary>
+        private bool CheckNetworkSetup()
+        {
+            if (!CheckDatabaseConnection())
+            {
+                return false;
+            }
+            SetConnectedMenuState();
+            return true;
         }
     }
 }

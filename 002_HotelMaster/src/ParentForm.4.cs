@@ -17,7 +17,7 @@ namespace HotelMaster
         public bool NewDatabase()
         {
             ChargeArray.ႠႥ(abc, 1003, 897);
-            WalkupUnitRow.Ⴍ(641, 731);
+            WalkupUnitRow.DoEvents(641, 731);
             Server server = null;
             try
             {
@@ -42,7 +42,7 @@ namespace HotelMaster
                     Restore restore = new Restore();
                     GuestAccountPaymentsDialog.ႳႳ(restore, true, 990, 898);
                     HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.ႷႥ(restore, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910650, 0), 258, 268);
-                    RateCodeDialog.ႠႣ(restore, RestoreActionType.Database, 699, 642);
+                    RateCodeDialog.SetRestoreAction(restore, RestoreActionType.Database, 699, 642);
                     TotalRow.Ⴗ(MainForm.ႭႰ(restore, 711, 688), backupFile, DeviceType.File, 162, 213);
                     // The restore is set up to restore the whole database from one file device.
                     HotelMaster.HMDBDataSetTableAdapters.DaySectionsTableAdapter.ႨႤ(restore, false, 206, 247);
@@ -59,12 +59,12 @@ namespace HotelMaster
                         // Both branches add exactly two RelocateFile entries to the restore.
                         if (StaticMethods.is64bit())
                         {
-                            GuestReservationListScreen.ႭႭ(HotelMaster.HMDBDataSetTableAdapters.GroupBookingsTableAdapter.ႳႳ(restore, 236, 135), new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910653, 7), FeatureRow.Ⴓ(text, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969484831, 5), 248, 251)), 147, 149);
-                            GuestReservationListScreen.ႭႭ(HotelMaster.HMDBDataSetTableAdapters.GroupBookingsTableAdapter.ႳႳ(restore, 96, 11), new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482626, 7), FeatureRow.Ⴓ(text, HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547912905, 3), 514, 513)), 903, 897);
+                            GuestReservationListScreen.ႭႭ(HotelMaster.HMDBDataSetTableAdapters.GroupBookingsTableAdapter.GetRelocateFiles(restore, 236, 135), new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910653, 7), FeatureRow.Ⴓ(text, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969484831, 5), 248, 251)), 147, 149);
+                            GuestReservationListScreen.ႭႭ(HotelMaster.HMDBDataSetTableAdapters.GroupBookingsTableAdapter.GetRelocateFiles(restore, 96, 11), new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482626, 7), FeatureRow.Ⴓ(text, HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547912905, 3), 514, 513)), 903, 897);
                         }
                         else
                         {
-                            HotelMaster.HMDBDataSetTableAdapters.GroupBookingsTableAdapter.ႳႳ(restore, 963, 936).Add(new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547912920, 2), text + HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969484827, 1)));
+                            HotelMaster.HMDBDataSetTableAdapters.GroupBookingsTableAdapter.GetRelocateFiles(restore, 963, 936).Add(new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547912920, 2), text + HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969484827, 1)));
                             restore.RelocateFiles.Add(new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969485037, 3), text + HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547912898, 8)));
                         }
                         // This second restore is not guarded here, so a failure in it falls
@@ -167,13 +167,13 @@ namespace HotelMaster
         private void SetNoConnectionMenuState()
         {
             HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(aac, false, 752, 749);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.ႤႳ(yu, true, 432, 509);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.ႤႳ(zn, false, 200, 133);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.ႤႳ(yv, false, 843, 774);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.ႤႳ(yw, true, 157, 208);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.ႤႳ(zh, true, 920, 981);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.ႤႳ(zi, false, 63, 114);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.ႤႳ(zx, true, 82, 31);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(yu, true, 432, 509);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(zn, false, 200, 133);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(yv, false, 843, 774);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(yw, true, 157, 208);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(zh, true, 920, 981);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(zi, false, 63, 114);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(zx, true, 82, 31);
             ႷႳ.Enabled = false;
             returnToMainScreenToolStripMenuItem.Enabled = false;
             ze.Enabled = true;
@@ -187,13 +187,13 @@ namespace HotelMaster
         private void SetConnectedMenuState()
         {
             HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(aac, true, 629, 616);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.ႤႳ(yu, true, 722, 671);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.ႤႳ(zn, true, 1010, 959);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.ႤႳ(yv, true, 661, 728);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.ႤႳ(yw, true, 109, 32);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.ႤႳ(zh, true, 658, 735);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.ႤႳ(zi, true, 762, 695);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.ႤႳ(zx, true, 969, 900);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(yu, true, 722, 671);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(zn, true, 1010, 959);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(yv, true, 661, 728);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(yw, true, 109, 32);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(zh, true, 658, 735);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(zi, true, 762, 695);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(zx, true, 969, 900);
             ႷႳ.Enabled = true;
             returnToMainScreenToolStripMenuItem.Enabled = true;
             ze.Enabled = true;
@@ -227,7 +227,7 @@ namespace HotelMaster
             HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(aac, false, 4, 25);
             for (int i = 0; i < 3; i++)
             {
-                ChargeAccountScreen.ႥႭ(3000, 683, 765);
+                ChargeAccountScreen.PauseFor(3000, 683, 765);
                 abc = new HMLinqSQLDataContext();
                 if (HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.ႥႤ(abc, 1008, 1023))
                 {
@@ -240,7 +240,7 @@ namespace HotelMaster
             {
                 try
                 {
-                    aat = new NetworkWizard(new CloseServantFormCallBackDelegate(Ⴄ), abe);
+                    aat = new NetworkWizard(new CloseServantFormCallBackDelegate(CloseServantFormCallBack), abe);
                     HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aat, new SizeF(ChildScaleFactor, ChildScaleFactor), 282, 379);
                     NetworkWizard wizard = aat;
                     Point location = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.ႤႤ(this, 182, 247);
@@ -248,7 +248,7 @@ namespace HotelMaster
                     // relative to the parent's location.
                     int x = RateCardComparisonRow.Ⴄ(ref location, 297, 382) + ChildFormXCoord + 40;
                     Point location2 = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.ႤႤ(this, 377, 312);
-                    RateCodeDialog.ႠႰ(wizard, new Point(x, ChargeAccountRow.Ⴍ(ref location2, 904, 927) + ChildFormYCoord + 40), 822, 886);
+                    RateCodeDialog.SetFormLocation(wizard, new Point(x, ChargeAccountRow.GetY(ref location2, 904, 927) + ChildFormYCoord + 40), 822, 886);
                     aat.Show(Globals.AppParentForm);
                     DisableMenus();
                     aac.Enabled = false;

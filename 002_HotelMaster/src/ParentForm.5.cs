@@ -6,6 +6,8 @@ using HotelMaster.HMDBDataSetTableAdapters;
 using System.Data.Linq;
 using System.Xml.Linq;
 using System.Threading;
+using HotelMaster.Properties;
+using eCommLibrary;
 
 namespace HotelMaster
 {
@@ -16,33 +18,33 @@ namespace HotelMaster
         /// </summary>
         private void CloseModelessForms()
         {
-            // mainForm is closed without a null check, so it must exist before the other dialogs
+            // aac is closed without a null check, so it must exist before the other dialogs
             // are closed.
-            mainForm.Close();
-            if (!(rateCodeListDlg == null)) rateCodeListDlg.Close();
-            if (!(unitTypeListDlg == null)) unitTypeListDlg.Close();
-            if (!(rateCardListDlg == null)) rateCardListDlg.Close();
-            if (!(rateSeasonsDlg == null)) rateSeasonsDlg.Close();
-            if (!(unitListDlg == null)) unitListDlg.Close();
-            if (!(manageZonesDlg == null)) manageZonesDlg.Close();
-            if (!(manageFeatureTypesDlg == null)) manageFeatureTypesDlg.Close();
-            if (!(manageReferralTypesDlg == null)) manageReferralTypesDlg.Close();
-            if (!(managePaymentTypesDlg == null)) managePaymentTypesDlg.Close();
-            if (!(manageTitlesDlg == null)) manageTitlesDlg.Close();
-            if (!(manageSpecialDietTypesDlg == null)) manageSpecialDietTypesDlg.Close();
-            if (!(manageTelTypesDlg == null)) manageTelTypesDlg.Close();
-            if (!(manageAccountTypesDlg == null)) manageAccountTypesDlg.Close();
-            if (!(manageDepartmentsDlg == null)) manageDepartmentsDlg.Close();
-            if (!(manageExtrasTasksDlg == null)) manageExtrasTasksDlg.Close();
-            if (!(companyInfoDlg == null)) companyInfoDlg.Close();
-            if (!(systemSetupDlg == null)) systemSetupDlg.Close();
+            aac.Close();
+            if (!(aae == null)) aae.Close();
+            if (!(aaf == null)) aaf.Close();
+            if (!(aag == null)) aag.Close();
+            if (!(aah == null)) aah.Close();
+            if (!(aai == null)) aai.Close();
+            if (!(aaj == null)) aaj.Close();
+            if (!(aak == null)) aak.Close();
+            if (!(aal == null)) aal.Close();
+            if (!(aam == null)) aam.Close();
+            if (!(aan == null)) aan.Close();
+            if (!(aao == null)) aao.Close();
+            if (!(aap == null)) aap.Close();
+            if (!(aar == null)) aar.Close();
+            if (!(aas == null)) aas.Close();
+            if (!(aaw == null)) aaw.Close();
+            if (!(aad == null)) aad.Close();
+            if (!(aaq == null)) aaq.Close();
             // These dialogs are disposed rather than closed, which also releases their handles.
-            if (!(networkingHelpDlg == null)) networkingHelpDlg.Dispose();
-            if (!(guestImportDlg == null)) guestImportDlg.Dispose();
-            if (!(setOutputFolderDlg == null)) setOutputFolderDlg.Dispose();
-            if (!(setupWizard == null)) setupWizard.Dispose();
-            if (!(aboutDlg == null)) aboutDlg.Dispose();
-            if (!(loginDlg == null)) loginDlg.Dispose();
+            if (!(aat == null)) aat.Dispose();
+            if (!(aav == null)) aav.Dispose();
+            if (!(aau == null)) aau.Dispose();
+            if (!(aax == null)) aax.Dispose();
+            if (!(aay == null)) aay.Dispose();
+            if (!(aaz == null)) aaz.Dispose();
 
             // finally dispose all the owned forms
             for (int i = 0; i < OwnedForms.Count(); i++)
@@ -61,7 +63,7 @@ namespace HotelMaster
             List<TemporaryUnitAllocation> unitAllList;
             // This loads all temporary allocations into memory so they can be counted and deleted
             // in one submit.
-            unitAllList = dataContext.TemporaryUnitAllocations.ToList();
+            unitAllList = abc.TemporaryUnitAllocations.ToList();
             if (unitAllList.Count > 0)
             {
                 // If the delete or submit fails, nothing is shown to the user and the rows may
@@ -71,8 +73,8 @@ namespace HotelMaster
                     // The count is taken before the delete so the message can report how many
                     // rooms were freed.
                     int count = unitAllList.Count;
-                    dataContext.TemporaryUnitAllocations.DeleteAllOnSubmit(unitAllList);
-                    dataContext.SubmitChanges();
+                    abc.TemporaryUnitAllocations.DeleteAllOnSubmit(unitAllList);
+                    abc.SubmitChanges();
                     MessageBox.Show(count.ToString() + Resources.MSG_AFFECTEDROOMUNALLOWED,
                     Resources.CAP_WARNING, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -92,22 +94,22 @@ namespace HotelMaster
         public void TriggerWebBookTimer()
         {
             // restart sysCheckTimer to trigger Web Bookings check countdown.
-            triggerCount = 0;
-            // Each call creates a new timer and attaches sysCheckTimer_Tick to it. The counter is
+            abg = 0;
+            // Each call creates a new timer and attaches MainTimer_Tick to it. The counter is
             // reset first, so the countdown starts again from zero.
             sysCheckTimer = new System.Windows.Forms.Timer();
-            // The timer ticks once per second, and sysCheckTimer_Tick runs on each tick.
+            // The timer ticks once per second, and MainTimer_Tick runs on each tick.
             sysCheckTimer.Interval = 1000;
             sysCheckTimer.Enabled = false;
             sysCheckTimer.Tick +=
-        new System.EventHandler(this.sysCheckTimer_Tick);
+        new System.EventHandler(this.MainTimer_Tick);
             sysCheckTimer.Enabled = true;
 
         }
 
         public void WebSync()
         {
-            triggerCount = 0;
+            abg = 0;
             // WebSync starts no new thread while trafficReportSent is true. Each error dialog sets
             // the flag around its MessageBox, so no further sync starts while an error message is
             // waiting for the user.
@@ -199,7 +201,7 @@ namespace HotelMaster
                         {
                             // A reservation that conflicts with existing data is never written. It
                             // goes to rejectedList instead.
-                            if (StaticWebCommMethods.CheckWebResConflict(dataContext, reservationList[i]))
+                            if (StaticWebCommMethods.CheckWebResConflict(abc, reservationList[i]))
                             {
                                 rejectedList.Add(reservationList[i]);
                                 addedToRejected = true;
@@ -208,7 +210,7 @@ namespace HotelMaster
                             {
                                 try
                                 {
-                                    StaticWebCommMethods.AddAOResToDatabase(dataContext, reservationList[i]); ;
+                                    StaticWebCommMethods.AddAOResToDatabase(abc, reservationList[i]); ;
                                 }
                                 catch (Exception)
                                 {
@@ -228,7 +230,7 @@ namespace HotelMaster
                             trafficReportSent = false;
                             // Rejected reservations are passed on in one batch, only after the
                             // user has dismissed the warning.
-                            StaticWebCommMethods.ProcessRejectedAOResList(dataContext, rejectedList);
+                            StaticWebCommMethods.ProcessRejectedAOResList(abc, rejectedList);
                         }
                     }
                     // The confirm call lists every fetched id, both stored and rejected. With ids

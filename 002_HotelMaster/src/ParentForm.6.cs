@@ -11,10 +11,6 @@ namespace HotelMaster
 {
     public partial class ParentForm : Form
     {
-        #region Externs
-        [DllImport("user32.dll")]
-        static extern int ShowScrollBar(IntPtr hWnd, int wBar, int value);
-        #endregion Externs
 
 
         #region Event Handlers
@@ -28,13 +24,13 @@ namespace HotelMaster
         private void mnuHotelInfo_Click(object sender, EventArgs e) {
             if (StaticMethods.CheckDatabaseConnection())  {
                 try {
-                    aad = new CompanyInfoDialog(this, CloseForm, false);
+                    aad = new CompanyInfoDialog(this, CloseServantFormCallBack, false);
                     WebBookingAPIsTableAdapter.ScaleChildControl(aad, new SizeF(ChildScaleFactor, ChildScaleFactor), 519, 614);
                     Point xOrigin = PaymentsTableAdapter.MenuHeight(this, 83, 18);
                     Point yOrigin = PaymentsTableAdapter.MenuHeight(this, 190, 255);
                     // The dialog is placed relative to the child form origin, offset by 40 pixels
                     // on each axis.
-                    aad.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 853, 770) + ChildFormXCoord + 40, ChargeAccountRow.Min(ref yOrigin, 924, 907) + ChildFormYCoord + 40);
+                    aad.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 853, 770) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 924, 907) + ChildFormYCoord + 40);
                     
                     aad.Show(Globals.AppParentForm);
                     DisableMenus();
@@ -59,7 +55,7 @@ namespace HotelMaster
                 zd = new System.Windows.Forms.SaveFileDialog();
                 ExistingGuestSelectDialog.SetSaveDialogOption(zd, false, 935, 917);
                 UnitFeaturesTableAdapter.SetSaveDialogProperties(zd, Globals.TemplateFolderPath, 390, 386);
-                RateCardDialog.SetSaveDialogInitialDirectory(zd, WebBookingAPIsTableAdapter.Backups1(599097516, 0), 959, 910);
+                RateCardDialog.SetFileName(zd, WebBookingAPIsTableAdapter.DecodeString(599097516, 0), 959, 910);
                 PaymentsTableAdapter.SetSaveDialogDefExt(zd, GenderTableAdapter.DecryptString(547913368, 4), 113, 10);
                 DialogResult dlgResult = zd.ShowDialog();
                 if (dlgResult == DialogResult.OK) {
@@ -71,14 +67,14 @@ namespace HotelMaster
         public void exitToolStripMenuItem_Click(object sender, EventArgs e) {
             // Application.Exit raises FormClosing on open forms, so the exit confirmation and
             // backup in ParentForm_FormClosing also apply to this path.
-            WalkupUnitRow.PrepareForExit(468, 398);
+            WalkupUnitRow.DoEvents(468, 398);
             // Exit the application
             Application.Exit();                                                            
         } 
 
         private void ParentForm_FormClosing(object sender, FormClosingEventArgs e) {
             // Answering No cancels the close, so none of the cleanup or backup below runs.
-            if (UnitTypesTableAdapter.MessageOKCancel(UnitAllocationsTableAdapter.GetString(1324912215, 2), WebBookingAPIsTableAdapter.Backups1(599097483, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 280, 369) == DialogResult.No) {
+            if (UnitTypesTableAdapter.MessageOKCancel(UnitAllocationsTableAdapter.GetString(1324912215, 2), WebBookingAPIsTableAdapter.DecodeString(599097483, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 280, 369) == DialogResult.No) {
                 NetworkWizard.SetCancel(e, true, 59, 21);
                 return;
             }
@@ -94,7 +90,7 @@ namespace HotelMaster
 
                         // Backup performance data
                         if (Globals.MaintainPerf) {
-                            SaveWorkingDays();
+                            CancelOldPendingReservations();
                         }
 
                         // Do database backup
@@ -120,14 +116,14 @@ namespace HotelMaster
 
             // Global data is reloaded only if the switch to the new database succeeds. The current
             // user is signed out only if that reload succeeds.
-            DialogResult fch = UnitTypesTableAdapter.MessageOKCancel(UnitAllocationsTableAdapter.GetString(1324912281, 5), WebBookingAPIsTableAdapter.Backups1(599097502, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 956, 981);
+            DialogResult fch = UnitTypesTableAdapter.MessageOKCancel(UnitAllocationsTableAdapter.GetString(1324912281, 5), WebBookingAPIsTableAdapter.DecodeString(599097502, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 956, 981);
             if (fch == DialogResult.Yes) {
                 if (NewDatabase() == true) {
                     if (LoadGlobalData()) {
                         // Signout current user
                         SignOut();
                         Globals.LoggedInUser = null;
-                        SetupSignOnMenu();
+                        SecuritySetup();
                     }
                 }
             }
@@ -136,10 +132,10 @@ namespace HotelMaster
         private void ParentForm_Load(object sender, EventArgs e) {
             // The form state is set here and set again once the licence check has passed, so the
             // check runs before the form reaches its normal state.
-            UnitAllocationWalkupDialog.SetFormState(this, false, 1002, 984);
+            UnitAllocationWalkupDialog.ႥႤ(this, false, 1002, 984);
 
             // Check the licence before anything else
-            string licenceFilePath = FeatureRow.Concat(AccomFolioChargeItemsTableAdapter.Substring(ReservationCalendar.GetApplicationPath(419, 470), 0, ManageExtrasTasksDialog.LastIndexOf(ReservationCalendar.GetApplicationPath(58, 79), WebBookingAPIsTableAdapter.Backups1(599100884, 4), 176, 204), 248, 154), StaticMethods.DecodeString(1276594386, 2), 1004, 1007);
+            string licenceFilePath = FeatureRow.Concat(AccomFolioChargeItemsTableAdapter.Substring(ReservationCalendar.GetApplicationPath(419, 470), 0, ManageExtrasTasksDialog.LastIndexOf(ReservationCalendar.GetApplicationPath(58, 79), WebBookingAPIsTableAdapter.DecodeString(599100884, 4), 176, 204), 248, 154), StaticMethods.DecodeString(1276594386, 2), 1004, 1007);
             int licenceResult = com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.CallInstantPLUS(0, UnitAllocationDialog.DecodeString(339818247, 8), licenceFilePath);
             // Any result other than this value disposes the form and ends the process, so no
             // settings, database or global data are touched without a passing licence check.
@@ -148,12 +144,12 @@ namespace HotelMaster
                 ChargeAccountSearchPopUp.ExitProcess(0, 713, 653);
             }
 
-            UnitAllocationWalkupDialog.SetFormState(this, true, 73, 123);
+            UnitAllocationWalkupDialog.ႥႤ(this, true, 73, 123);
 
             // Give the MDI client area the form's appearance
             foreach (Control control in ChargeAccountRow.GetControls(this, 241, 195)) {
                 if (control is MdiClient) {
-                    GraphForm.SetBackColor(control, AllocationBlock.GetBackColor(this, 924, 939), 872, 820);
+                    GraphForm.ႭႤ(control, AllocationBlock.GetBackColor(this, 924, 939), 872, 820);
                     FinancialReportsScreen.SetBackgroundImage(control, StaticWebCommMethods.GetBackgroundImage(this, 492, 438), 716, 743);
                     mdiClient = control as MdiClient;
                 }
@@ -162,8 +158,8 @@ namespace HotelMaster
             Globals.AppParentForm = this;
             Globals.BookingCalendarMonthViewIndex = 0;
             Globals.BCSortTypeIndex = 0;
-            Globals.TemplateFolderPath = WebBookingAPIsTableAdapter.Backups1(599101065, 7);
-            Globals.UserFolderPath = WebBookingAPIsTableAdapter.Backups1(599101069, 3);
+            Globals.TemplateFolderPath = WebBookingAPIsTableAdapter.DecodeString(599101065, 7);
+            Globals.UserFolderPath = WebBookingAPIsTableAdapter.DecodeString(599101069, 3);
             Globals.NetworkClient = false;
             // This overrides the template folder path set a few lines above with one derived from
             // the folder of the running assembly.
@@ -179,7 +175,7 @@ namespace HotelMaster
             catch (Exception) {
             }
 
-            SetupChildFormScaling();
+            SetChildFormDimensions();
             OpenMainForm();
             // This flag stays true while the network setup is checked and is passed to the network
             // wizard, so a wizard opened during this phase gets true.
@@ -193,12 +189,12 @@ namespace HotelMaster
                 return;
             }
 
-            TasksTableAdapter.RefreshForm(this, 241, 245);
+            TasksTableAdapter.ShowControl(this, 241, 245);
             abe = false;
             // Any upgrade runs before global data is loaded, so the data is read from the upgraded
             // database.
-            if (DatabaseUpgradeRequired()) {
-                UpgradeDatabase();
+            if (IsNewVersion()) {
+                writeUserSettings();
             }
 
             // Load any global stuff
@@ -206,14 +202,14 @@ namespace HotelMaster
                 return;
             }
 
-            SetupSignOnMenu();
+            SecuritySetup();
             StaticMethods.UpdateTodayHKDuringStayReqd(abc);
             Application.DoEvents();
 
             // A missing hotel name, or one equal to this configured value, is treated as a first
             // run. The user is offered the setup wizard, and the menus stay disabled while it is
             // open.
-            if (Globals.HotelName == null || Globals.HotelName == WebBookingAPIsTableAdapter.Backups1(599101070, 0)) {
+            if (Globals.HotelName == null || Globals.HotelName == WebBookingAPIsTableAdapter.DecodeString(599101070, 0)) {
                 DisableMenus();
                 aac.Enabled = false;
                 DialogResult setupResult = MessageBox.Show(SpecialDietsTableAdapter.DecodeString(969484960, 4), GenderTableAdapter.DecryptString(547913413, 8), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
@@ -249,7 +245,7 @@ namespace HotelMaster
 
             // After a restore, global data is reloaded from the restored database. The current
             // user is signed out only when the reload succeeds.
-            DialogResult okCancel = UnitTypesTableAdapter.MessageOKCancel(AccountTypesTableAdapter.DecodeString(372482621, 5), WebBookingAPIsTableAdapter.Backups1(599098248, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 901, 1004);
+            DialogResult okCancel = UnitTypesTableAdapter.MessageOKCancel(AccountTypesTableAdapter.DecodeString(372482621, 5), WebBookingAPIsTableAdapter.DecodeString(599098248, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 901, 1004);
             if (okCancel == DialogResult.Yes) {
                 RestoreBackup();
                 // Load any global stuff
@@ -257,7 +253,7 @@ namespace HotelMaster
                     // Signout current user
                     SignOut();
                     Globals.LoggedInUser = null;
-                    SetupSignOnMenu();
+                    SecuritySetup();
                 }
             }
         }
@@ -269,11 +265,11 @@ namespace HotelMaster
             }
 
             try {
-                aav = new GuestImportDialog(CloseForm);
+                aav = new GuestImportDialog(CloseServantFormCallBack);
                 WebBookingAPIsTableAdapter.ScaleChildControl(aav, new SizeF(ChildScaleFactor, ChildScaleFactor), 103, 6);
                 Point xOrigin = PaymentsTableAdapter.MenuHeight(this, 718, 655);
                 Point yOrigin = PaymentsTableAdapter.MenuHeight(this, 686, 751);
-                aav.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 223, 136) + ChildFormXCoord + 40, ChargeAccountRow.Min(ref yOrigin, 409, 398) + ChildFormYCoord + 40);
+                aav.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 223, 136) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 409, 398) + ChildFormYCoord + 40);
                 aav.Show(Globals.AppParentForm);
                 DisableMenus();
                 aac.Enabled = false;
@@ -290,11 +286,11 @@ namespace HotelMaster
         /// </summary>
         private void mnuNetworkSupport_Click(object sender, EventArgs e) {
             try {
-                aat = new NetworkWizard(CloseForm, abe);
+                aat = new NetworkWizard(CloseServantFormCallBack, abe);
                 WebBookingAPIsTableAdapter.ScaleChildControl(aat, new SizeF(ChildScaleFactor, ChildScaleFactor), 509, 412);
                 Point xOrigin = PaymentsTableAdapter.MenuHeight(this, 941, 1004);
                 Point yOrigin = PaymentsTableAdapter.MenuHeight(this, 110, 47);
-                aat.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 590, 537) + ChildFormXCoord + 40, ChargeAccountRow.Min(ref yOrigin, 41, 62) + ChildFormYCoord + 40);
+                aat.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 590, 537) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 41, 62) + ChildFormYCoord + 40);
                 aat.Show(Globals.AppParentForm);
 
                 aac.Enabled = false;
@@ -313,12 +309,12 @@ namespace HotelMaster
             }
 
             try {
-                aau = new OutputFolderSetupDialog(this, CloseForm, false);
+                aau = new OutputFolderSetupDialog(this, CloseServantFormCallBack, false);
                 WebBookingAPIsTableAdapter.ScaleChildControl(aau, new SizeF(ChildScaleFactor, ChildScaleFactor), 851, 818);
 
                 Point xOrigin = PaymentsTableAdapter.MenuHeight(this, 610, 547);
                 Point yOrigin = PaymentsTableAdapter.MenuHeight(this, 190, 255);
-                aau.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 407, 448) + ChildFormXCoord + 40, ChargeAccountRow.Min(ref yOrigin, 493, 506) + ChildFormYCoord + 40);
+                aau.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 407, 448) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 493, 506) + ChildFormYCoord + 40);
                 aau.Show(Globals.AppParentForm);
                 DisableMenus();
                 aac.Enabled = false;
@@ -340,11 +336,11 @@ namespace HotelMaster
             }
 
             try {
-                aax = new SetupWizard(this, CloseForm);
+                aax = new SetupWizard(this, CloseServantFormCallBack);
                 WebBookingAPIsTableAdapter.ScaleChildControl(aax, new SizeF(ChildScaleFactor, ChildScaleFactor), 209, 176);
                 Point xOrigin = PaymentsTableAdapter.MenuHeight(this, 392, 457);
                 Point yOrigin = PaymentsTableAdapter.MenuHeight(this, 271, 334);
-                aax.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 455, 400) + ChildFormXCoord + 40, ChargeAccountRow.Min(ref yOrigin, 708, 723) + ChildFormYCoord + 40);
+                aax.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 455, 400) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 708, 723) + ChildFormYCoord + 40);
                 aax.Show(Globals.AppParentForm);
                 DisableMenus();
                 aac.Enabled = false;

@@ -19,7 +19,7 @@ namespace HotelMaster
             // either was already turned off.
             try
             {
-                aan = new ManageTitlesDialog(this, new CloseServantFormCallBackDelegate(CloseAnyServantForm));
+                aan = new ManageTitlesDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack));
                 // Scaling uses the same factor on both axes, so the dialog keeps its proportions.
                 aan.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
                 // The dialog sits 40 pixels right of and below the child form origin, measured
@@ -46,7 +46,7 @@ namespace HotelMaster
 
             try
             {
-                aao = new ManageSpecialDietTypes(this, new CloseServantFormCallBackDelegate(CloseAnyServantForm));
+                aao = new ManageSpecialDietTypes(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack));
                 aao.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
                 aao.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
                 aao.Show(Globals.AppParentForm);
@@ -67,7 +67,7 @@ namespace HotelMaster
 
             try
             {
-                aap = new ManageTelTypesDialog(this, new CloseServantFormCallBackDelegate(CloseAnyServantForm));
+                aap = new ManageTelTypesDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack));
                 aap.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
                 aap.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
                 aap.Show(Globals.AppParentForm);
@@ -81,20 +81,6 @@ namespace HotelMaster
                 EnableMenus();
             }
         }
-        void Exit_Click(object sender, EventArgs e)
-        {
-            if (MessageBoxDialog.Show(Warnings.ConfirmExit, "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-                Application.Exit();
-        }
-        void MainScreen_Click(object sender, EventArgs e)
-        {
-            // Servant forms close before the main form opens, so no setup dialog stays on top of
-            // the returned main screen.
-            CloseAllServantForms();
-            OpenMainForm();
-            // Menus come back last because an open setup dialog had disabled them.
-            EnableMenus();
-        }
         void AccountTypes_Click(object sender, EventArgs e)
         {
             if (!StaticMethods.CheckDatabaseConnection(false))
@@ -102,7 +88,7 @@ namespace HotelMaster
 
             try
             {
-                aar = new ManageAccountTypesDialog(this, new CloseServantFormCallBackDelegate(CloseAnyServantForm), false);
+                aar = new ManageAccountTypesDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), false);
                 aar.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
                 aar.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
                 aar.Show(Globals.AppParentForm);
@@ -123,7 +109,7 @@ namespace HotelMaster
 
             try
             {
-                aaw = new ManageExtrasTasksDialog(this, new CloseServantFormCallBackDelegate(CloseAnyServantForm), false);
+                aaw = new ManageExtrasTasksDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), false);
                 aaw.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
                 aaw.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
                 aaw.Show(Globals.AppParentForm);
@@ -144,7 +130,7 @@ namespace HotelMaster
 
             try
             {
-                aas = new ManageDepartmentsDialog(this, new CloseServantFormCallBackDelegate(CloseAnyServantForm));
+                aas = new ManageDepartmentsDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack));
                 aas.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
                 aas.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
                 aas.Show(Globals.AppParentForm);
@@ -175,7 +161,7 @@ namespace HotelMaster
         void Application_ThreadException(object sender, System.Threading.ThreadExceptionEventArgs e)
         {
             // Unhandled errors on the UI thread show a stop icon instead of ending the process.
-            MessageBoxDialog.Show("", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+            MessageBox.Show("", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
         }
     }
     #endregion

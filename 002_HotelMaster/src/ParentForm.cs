@@ -17,6 +17,46 @@ namespace HotelMaster
 	/// </summary>
 	public partial class ParentForm : System.Windows.Forms.Form
 	{
+        private MainForm aac;
+        private CompanyInfoDialog aad;
+        private RateCodeListDialog aae;
+        private UnitTypeListDialog aaf;
+        private RateCardListDialog aag;
+        private SeasonsDialog aah;
+        private UnitListDialog aai;
+        private ManageZonesDialog aaj;
+        private ManageFeatureTypesDialog aak;
+        private ManageReferralTypesDialog aal;
+        private ManagePaymentTypesDialog aam;
+        private ManageTitlesDialog aan;
+        private ManageSpecialDietTypes aao;
+        private ManageTelTypesDialog aap;
+        private SystemSetupDialog aaq;
+        private ManageAccountTypesDialog aar;
+        private ManageDepartmentsDialog aas;
+        private NetworkWizard aat;
+        private OutputFolderSetupDialog aau;
+        private GuestImportDialog aav;
+        private ManageExtrasTasksDialog aaw;
+        private SetupWizard aax;
+        private AboutBox aay;
+        private LoginDialog aaz;
+        private int aba, abb, abg, abj, abk;
+        private float abl, abm, abn;
+        private HMLinqSQLDataContext abc;
+        private SplashScreen abd;
+        private bool abe;
+        private SaveFileDialog zd;
+        private MdiClient mdiClient;
+        private bool trafficReportSent;
+        private readonly object syncRoot = new object();
+        private System.Windows.Forms.Timer sysCheckTimer;
+        private int triggerCount;
+        public List<ReturnObject> tempAllocationHeldList;
+        public event EventHandler ShortcutKeyActivated;
+        public event EventHandler HomeButtonClick;
+        public event EventHandler NewDatabaseSelected;
+        public event EventHandler CloseAllScreensThatAreOpen;
         /// <summary>
         /// This calls the Win32 ShowScrollBar function in user32.dll directly, since Windows Forms
         /// gives no managed way to hide the MDI client's scrollbars.
@@ -80,6 +120,7 @@ namespace HotelMaster
         
         public ParentForm()
         {
+            InitializeComponent();
             abd = new SplashScreen();
             abd.Show();
             abd.Refresh();
@@ -91,6 +132,20 @@ namespace HotelMaster
             // Settings are read only after the splash is disposed, so a slow read does not keep it
             // on screen.
             ReadApplicationSettings();
+        }
+
+        /// <summary>
+        /// Reads the connection string that StaticMethods.ChangeHMConnectString saves.
+        /// </summary>
+        private void ReadApplicationSettings()
+        {
+            try
+            {
+                Globals.ConnectionObject = ConfigurationManager.ConnectionStrings["HMDBConnectionString"].ConnectionString;
+            }
+            catch (Exception)
+            {
+            }
         }
 
         /// <summary>
@@ -346,7 +401,7 @@ namespace HotelMaster
                 // NULL column, and all menus are disabled.
                 MessageBox.Show("Unable to Connect to Server! Please contact Application Support.", "Failed to Initialize", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 success = false;
-                disableAllMenus();
+                DisableMenus();
                 return success;
                 
             }

@@ -25,6 +25,80 @@ namespace HotelMaster
             this.ScreenZone = screenZone;
         }
 
+        internal static void SetSelectedIndex(System.Windows.Forms.ComboBox comboBox, int index, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 24:
+                    {
+                        comboBox.SelectedIndex = index;
+                        return;
+                    }
+                }
+            }
+        }
+        internal static string Ⴅ(ref decimal value, string format, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 5:
+                    {
+                        return value.ToString(format);
+                    }
+                }
+            }
+        }
+        internal static void Ⴈ(System.Windows.Forms.Control control, System.Windows.Forms.ImageLayout layout, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 109:
+                    {
+                        control.BackgroundImageLayout = layout;
+                        return;
+                    }
+                }
+            }
+        }
+        internal static void ႭႨ(System.Data.SqlClient.SqlCommand command, System.Data.SqlClient.SqlConnection connection, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 50:
+                    {
+                        command.Connection = connection;
+                        return;
+                    }
+                }
+            }
+        }
+        internal static void Ⴓ(System.Windows.Forms.ListView listView, bool value, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 113:
+                    {
+                        listView.GridLines = value;
+                        return;
+                    }
+                    case 114:
+                    {
+                        listView.MultiSelect = value;
+                        return;
+                    }
+                }
+            }
+        }
     }
 
 }

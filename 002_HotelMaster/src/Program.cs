@@ -11,7 +11,7 @@ namespace HotelMaster
 			// Runs before anything else in Main, the same call each class's static constructor
 			// makes.
 			ReservationRow.ႣႭ();
-			HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႭႼ(569, 520);
+			HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.EnableVisualStyles(569, 520);
 			// The keys give 236 XOR 211 = 63, the only case that helper handles. This must stay
 			// ahead of Application.Run, because the text-rendering default cannot be changed after
 			// the first window exists.

@@ -17,9 +17,9 @@ namespace HotelMaster
 			bdf.Text = bcb.Description;
 			// These two lookups also serve as the comparison values in the checks at the end of
 			// this method.
-			bfn.Text = WebBookingAPIsTableAdapter.Ⴅ(599101068, 2);
+			bfn.Text = WebBookingAPIsTableAdapter.DecodeString(599101068, 2);
 
-			bfm.Text = WebBookingAPIsTableAdapter.Ⴅ(599101067, 5);
+			bfm.Text = WebBookingAPIsTableAdapter.DecodeString(599101067, 5);
 
 			// The flags are read with .Value, so a null flag on bcb throws here instead of falling
 			// through.
@@ -75,7 +75,7 @@ namespace HotelMaster
 				}
 				else if (bcb.discountOnce.Value)
 				{
-					string prefix = WebBookingAPIsTableAdapter.Ⴅ(599103838, 4);
+					string prefix = WebBookingAPIsTableAdapter.DecodeString(599103838, 4);
 					// The summary joins a prefix, the night number and a suffix. For example, a
 					// night number of 3 puts "3" between the two lookup strings.
 					ႭႥႤ.Text = UnitDialog.ႤႣ(prefix, bcb.discountOnceNightNumValue.ToString(), SpecialDietsTableAdapter.DecodeString(969482670, 6), 876, 835);
@@ -137,19 +137,19 @@ namespace HotelMaster
 			beg.Enabled = bcb.seasonalRate.Value;
 
 			// Each loader runs only when its field differs from the lookup it is compared against.
-			if (bff.Text != WebBookingAPIsTableAdapter.Ⴅ(599101067, 5))
+			if (bff.Text != WebBookingAPIsTableAdapter.DecodeString(599101067, 5))
 			{
 				ႭႷ();
 			}
-			if (bip.Text != WebBookingAPIsTableAdapter.Ⴅ(599101067, 5))
+			if (bip.Text != WebBookingAPIsTableAdapter.DecodeString(599101067, 5))
 			{
 				ႭႠ();
 			}
-			if (bkf.Text != WebBookingAPIsTableAdapter.Ⴅ(599101068, 2))
+			if (bkf.Text != WebBookingAPIsTableAdapter.DecodeString(599101068, 2))
 			{
 				ႭႳ();
 			}
-			if (bkz.Text != WebBookingAPIsTableAdapter.Ⴅ(599101062, 8))
+			if (bkz.Text != WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
 			{
 				ႭႰ();
 			}

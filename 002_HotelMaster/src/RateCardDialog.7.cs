@@ -44,7 +44,7 @@ namespace HotelMaster
             if (formType == ServantFormTypes.HomeButton)
             {
                 base.Dispose();
-                this.servantCallback.Invoke(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.GetString(599101069, 3), null);
+                this.servantCallback.Invoke(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101069, 3), null);
                 return;
             }
             if (StaticMethods.CheckDatabaseConnection(false))
@@ -54,7 +54,7 @@ namespace HotelMaster
                 return;
             }
             base.Dispose();
-            this.servantCallback.Invoke(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.GetString(599101069, 3), null);
+            this.servantCallback.Invoke(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101069, 3), null);
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace HotelMaster
                             // disposes itself, but the loop then continues and the second submit
                             // below still runs against the disposed form's context.
                             MessageBox.Show(UnitAllocationsTableAdapter.GetString(1324909865, 3), UnitAllocationDialog.DecodeString(339819013, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                            this.servantCallback.Invoke(ServantFormTypes.RateCardDialog, false, 0, WebBookingAPIsTableAdapter.GetString(599101068, 2), null);
+                            this.servantCallback.Invoke(ServantFormTypes.RateCardDialog, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101068, 2), null);
                             base.Dispose();
                         }
                     }
@@ -324,14 +324,14 @@ namespace HotelMaster
             // inputs are not lost.
             if (this.SaveRateCard())
             {
-                this.servantCallback.Invoke(ServantFormTypes.RateCardDialog, false, 0, WebBookingAPIsTableAdapter.GetString(599101070, 0), null);
+                this.servantCallback.Invoke(ServantFormTypes.RateCardDialog, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101070, 0), null);
                 base.Dispose();
             }
         }
 
         private void cancelButton_Click(object sender, EventArgs e)
         {
-            this.servantCallback.Invoke(ServantFormTypes.RateCardDialog, false, 0, WebBookingAPIsTableAdapter.GetString(599101066, 4), null);
+            this.servantCallback.Invoke(ServantFormTypes.RateCardDialog, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101066, 4), null);
             base.Dispose();
         }
 
@@ -340,7 +340,7 @@ namespace HotelMaster
             // The parent form is enabled again before the callback, so it can respond once this
             // dialog is gone.
             TitlesTableAdapter.SetControlState(Globals.AppParentForm, true, 373, 360);
-            this.servantCallback.Invoke(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.GetString(599101067, 5), null);
+            this.servantCallback.Invoke(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101067, 5), null);
             base.Dispose();
         }
     }

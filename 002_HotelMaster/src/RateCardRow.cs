@@ -107,5 +107,18 @@ namespace HotelMaster
 			}
 		}
 
+        internal static int Ⴅ(System.Data.SqlClient.SqlDataAdapter adapter, System.Data.DataSet dataSet, string tableName, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 44:
+                    {
+                        return adapter.Fill(dataSet, tableName);
+                    }
+                }
+            }
+        }
 	}
 }

@@ -467,5 +467,29 @@ namespace HotelMaster
             }
         }
         #endregion
+
+        internal static void ႨႠ(Control control, System.Drawing.Point location, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 30)
+            {
+            }
+            control.Location = location;
+        }
+
+        internal static void ႨႳ(MonthCalendar calendar, bool showToday, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 28)
+            {
+            }
+            calendar.ShowToday = showToday;
+        }
+
+        internal static decimal GetDecimalValue(NumericUpDown upDown, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 75)
+            {
+            }
+            return upDown.Value;
+        }
     }
 }

@@ -68,5 +68,9 @@ namespace HotelMaster
             }
             return schemaSet.Contains(targetNamespace);
         }
+        internal static class Globals
+        {
+            internal const string PercentSymbol = "%";
+        }
     }
 }

@@ -23,7 +23,7 @@ namespace HotelMaster
             // calendar closes instead of working against a dead connection.
             if (formType == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection(false))
             {
-                this.lz(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.Ⴅ(599101067, 5), null);
+                this.lz(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101067, 5), null);
                 ManageExtrasTasksDialog.ႣႠ(Globals.AppParentForm, new System.EventHandler(this.ႷႳ), 0x165, 0x11e);
                 MainForm.ႭႤ(Globals.AppParentForm.returnToMainScreenToolStripMenuItem, new System.EventHandler(this.ႷႠ), 0x125, 0x11e);
                 // The calendar disposes itself after the handlers are rewired. The early return

@@ -241,7 +241,7 @@ namespace HotelMaster
             HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 974, 977);
             WalkupUnitRow.Ⴍ(228, 190);
             //Tell the parent screen that this form is closing
-            this.lz.Invoke(ServantFormTypes.ReservationCalendar, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101071, 1), null);
+            this.lz.Invoke(ServantFormTypes.ReservationCalendar, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101071, 1), null);
             // The resize and menu handlers are removed before disposing so the parent form holds
             // no references to this closed form.
             Globals.AppParentForm.Resize -= new EventHandler(this.AppParentForm_Resize);

@@ -45,7 +45,7 @@ namespace HotelMaster
                     }
 
                     string customerName;
-                    customerName = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101065, 7);
+                    customerName = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101065, 7);
                     try
                     {
                         customerName = allocation.Reservation.Guest.LastName;
@@ -94,7 +94,7 @@ namespace HotelMaster
                         inactiveEnd = ((int)((this.ng * (147 + ((WalkupUnitRow.Ⴗ(ref periodEnd, 943, 923) - 1) * 24)))));
                     }
 
-                    AllocationBlock unitInactiveBlock = new AllocationBlock(null, period, period.StartDate, period.EndDate, inactiveStart, inactiveEnd, inactiveStartGrid, height, unit, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101066, 4));
+                    AllocationBlock unitInactiveBlock = new AllocationBlock(null, period, period.StartDate, period.EndDate, inactiveStart, inactiveEnd, inactiveStartGrid, height, unit, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4));
                     this.mm.Add(unitInactiveBlock);
                 }
             }
@@ -158,7 +158,7 @@ namespace HotelMaster
                     }
 
                     string customerName;
-                    customerName = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101066, 4);
+                    customerName = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4);
                     try
                     {
                         customerName = allocation.Reservation.Guest.LastName;
@@ -222,7 +222,7 @@ namespace HotelMaster
                         }
                     }
 
-                    AllocationBlock unitInactiveBlock = new AllocationBlock(null, period, period.StartDate, period.EndDate, inactiveStart, inactiveEnd, inactiveStartGrid, height, unit, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8));
+                    AllocationBlock unitInactiveBlock = new AllocationBlock(null, period, period.StartDate, period.EndDate, inactiveStart, inactiveEnd, inactiveStartGrid, height, unit, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8));
                     this.mn.Add(unitInactiveBlock);
                 }
             }

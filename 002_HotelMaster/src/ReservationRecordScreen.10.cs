@@ -56,7 +56,7 @@ namespace HotelMaster
 
         private bool SaveRecord()
         {
-            SetNewReservationValues();
+            EnableFormControls();
             // When crf is set, the record is new and must be queued for insert before the first
             // submit so that cqz.ID exists for the allocations below.
             if (crf)

@@ -148,7 +148,7 @@ namespace HotelMaster
                         {
                             MessageBox.Show(SelectPaymentMethodDialog.ConflictError(), UnitAllocationDialog.UnitChangeError(),
                             MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                            ReloadRecords();
+                            TransferFromDB();
                             return;
                         }
                     }
@@ -160,7 +160,7 @@ namespace HotelMaster
                 catch (Exception)
                 {
                     MessageBox.Show(ManageExtrasTasksDialog.SaveError(), UnitAllocationDialog.UnitChangeError(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    ReloadRecords();
+                    TransferFromDB();
                 }
             }
         }

@@ -78,7 +78,7 @@ namespace HotelMaster
             {
                 // Any exception ends the removal part. Items deleted before the failure stay
                 // deleted, and the method goes on to the adding part.
-                HotelMaster.HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599113013, 2), UnitAllocationDialog.DecodeString(339819022, 8), MessageBoxButtons.OK, MessageBoxIcon.Error, 232, 129);
+                HotelMaster.HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599113013, 2), UnitAllocationDialog.DecodeString(339819022, 8), MessageBoxButtons.OK, MessageBoxIcon.Error, 232, 129);
             }
 
             try
@@ -219,7 +219,7 @@ namespace HotelMaster
             }
             catch (Exception CurrExceptionName)
             {
-                HotelMaster.HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599113013, 2), UnitAllocationDialog.DecodeString(339819013, 3), MessageBoxButtons.OK, MessageBoxIcon.Error, 736, 649);
+                HotelMaster.HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599113013, 2), UnitAllocationDialog.DecodeString(339819013, 3), MessageBoxButtons.OK, MessageBoxIcon.Error, 736, 649);
             }
 
             // This block runs even if the removal block failed, so nights can be added while old

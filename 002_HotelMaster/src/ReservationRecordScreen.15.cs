@@ -248,8 +248,8 @@ namespace HotelMaster
             {
                 int maxheight, maxwidth;
 
-                maxwidth = Globals.AppParentForm.ChildFormWidth + 9;
-                maxheight = Globals.AppParentForm.ChildFormHeight + 70;
+                maxwidth = (int)Globals.AppParentForm.ChildFormWidth + 9;
+                maxheight = (int)Globals.AppParentForm.ChildFormHeight + 70;
 
                 Globals.AppParentForm.Bounds = new Rectangle(0, 0, maxwidth, maxheight);
             }
@@ -272,7 +272,7 @@ namespace HotelMaster
 
                 if (cqz.Status == ReservationStatus.Cancelled.ToString())
                 {
-                    if (!canCloseCancelledReservation())
+                    if (!ConfirmClose())
                     {
                         return;
                     }
@@ -386,9 +386,9 @@ namespace HotelMaster
                     // disposed form.
                     Globals.AppParentForm.Resize -= new EventHandler(ParentFormResize);
 
-                    Globals.AppParentForm.FormClosing -= new FormClosingEventHandler(this.ReservationFormClosing_setBounds);
+                    Globals.AppParentForm.FormClosing -= new FormClosingEventHandler(this.AppParentForm_FormClosing);
 
-                    Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(ReservationToolStripMenuItemClick);
+                    Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(returnToMainScreenToolStripMenuItem_Click);
 
                     Dispose();
                 }

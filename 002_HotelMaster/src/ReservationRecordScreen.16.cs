@@ -75,7 +75,7 @@ namespace HotelMaster
                                 }
                                 // Group mode only updates the temporary allocation. It never asks
                                 // about the minimum charge and never recalculates charges.
-                                RefreshUnitsForAllocation();
+                                FillTempUnitAllocationList();
                             }
                             else
                             {
@@ -112,7 +112,7 @@ namespace HotelMaster
                                             && (int)e.NewValue + unitAllocation.Children != 1)
                                         {
                                             unitAllocation.Adults = (int)e.NewValue;
-                                            RefreshUnitsForAllocation();
+                                            FillTempUnitAllocationList();
                                             // This returns before the recalculation below, so the
                                             // charges stay as they were.
                                             return;
@@ -142,7 +142,7 @@ namespace HotelMaster
                                             && unitAllocation.Adults + (int)e.NewValue != 1)
                                         {
                                             unitAllocation.Children = (int)e.NewValue;
-                                            RefreshUnitsForAllocation();
+                                            FillTempUnitAllocationList();
                                             return;
                                         }
                                         if (MessageBox.Show("", "", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == System.Windows.Forms.DialogResult.No)
@@ -155,9 +155,9 @@ namespace HotelMaster
                                 }
                                 // The allocation is recalculated before the child form and totals
                                 // are refreshed, so both show the new charges.
-                                RecalculateUnitAllocation(unitAllocation);
+                                RebuildAllocationFolioCharges(unitAllocation);
                                 RefreshActiveChildForm();
-                                UpdateReservationTotals();
+                                RecalculateAllocationChargeTaxes();
                             }
                         }
 
@@ -212,14 +212,14 @@ namespace HotelMaster
                 // the path back if opening it fails.
                 Visible = false;
                 Application.DoEvents();
-                GroupBooking = new GroupBookingScreen(this, new CloseServantFormCallBackDelegate(GroupBookingClosed), GroupReservation.GroupBookingID.Value);
-                GroupBooking.MdiParent = Globals.AppParentForm;
+                groupBookingScreen = new GroupBookingScreen(this, new CloseServantFormCallBackDelegate(GroupBookingClosed), GroupReservation.GroupBookingID.Value);
+                groupBookingScreen.MdiParent = Globals.AppParentForm;
                 // The form is placed off-screen while it is scaled and first shown, then moved
                 // into the child area. This way it never appears in view at its unscaled size.
-                GroupBooking.Location = new Point(0, -1000);
-                GroupBooking.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                GroupBooking.Show();
-                GroupBooking.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                groupBookingScreen.Location = new Point(0, -1000);
+                groupBookingScreen.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                groupBookingScreen.Show();
+                groupBookingScreen.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {

@@ -29,10 +29,10 @@ namespace HotelMaster
                 // The parent is told first, then the handlers this screen hooked onto the main
                 // form are unhooked, so the disposed form gets no more refresh, closing or menu
                 // click events.
-                returnServantFormMethod.Invoke(ServantFormTypes.HomeButton, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeText(599101064, 6), null);
-                ManageExtrasTasksDialog.RemoveFormHandler(Globals.AppParentForm, new EventHandler(this.RefreshScreen), 48, 75);
-                HMDBDataSetTableAdapters.RateCodesTableAdapter.RemoveClosingHandler(Globals.AppParentForm, new FormClosingEventHandler(this.ParentFormClosing), 199, 164);
-                MainForm.RemoveClickHandler(Globals.AppParentForm.returnToMainScreenToolStripMenuItem, new EventHandler(ReturnToMainScreenClick), 694, 653);
+                returnServantFormMethod.Invoke(ServantFormTypes.HomeButton, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101064, 6), null);
+                ManageExtrasTasksDialog.RemoveFormHandler(Globals.AppParentForm, new EventHandler(this.AppParentForm_Activated), 48, 75);
+                HMDBDataSetTableAdapters.RateCodesTableAdapter.RemoveClosingHandler(Globals.AppParentForm, new FormClosingEventHandler(this.AppParentForm_FormClosing), 199, 164);
+                MainForm.RemoveClickHandler(Globals.AppParentForm.returnToMainScreenToolStripMenuItem, new EventHandler(returnToMainScreenToolStripMenuItem_Click), 694, 653);
 
                 // After Dispose nothing else in this method may touch the form, hence the
                 // immediate return.
@@ -126,10 +126,10 @@ namespace HotelMaster
                     {
                         HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 186, 165);
                         WalkupUnitRow.ProcessEvents(136, 210);
-                        returnServantFormMethod.Invoke(ServantFormTypes.ReservationRecordScreen, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeText(599101070, 0), null);
-                        ManageExtrasTasksDialog.RemoveFormHandler(Globals.AppParentForm, new EventHandler(this.RefreshScreen), 690, 713);
-                        HMDBDataSetTableAdapters.RateCodesTableAdapter.RemoveClosingHandler(Globals.AppParentForm, new FormClosingEventHandler(this.ParentFormClosing), 1015, 916);
-                        MainForm.RemoveClickHandler(Globals.AppParentForm.returnToMainScreenToolStripMenuItem, new EventHandler(ReturnToMainScreenClick), 719, 756);
+                        returnServantFormMethod.Invoke(ServantFormTypes.ReservationRecordScreen, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101070, 0), null);
+                        ManageExtrasTasksDialog.RemoveFormHandler(Globals.AppParentForm, new EventHandler(this.AppParentForm_Activated), 690, 713);
+                        HMDBDataSetTableAdapters.RateCodesTableAdapter.RemoveClosingHandler(Globals.AppParentForm, new FormClosingEventHandler(this.AppParentForm_FormClosing), 1015, 916);
+                        MainForm.RemoveClickHandler(Globals.AppParentForm.returnToMainScreenToolStripMenuItem, new EventHandler(returnToMainScreenToolStripMenuItem_Click), 719, 756);
 
                         Dispose();
                         return;
@@ -170,7 +170,7 @@ namespace HotelMaster
                             // reset before returning.
                             if (WalkupUnitRow.TextEquals(currentReservation.Status, AccountsListScreen.ToText(ReservationStatus.CheckedIn, 134, 141), 89, 74))
                             {
-                                if (!IsStayDateValid(roList[0].FirstDate))
+                                if (!RoomChanges(roList[0].FirstDate))
                                 {
                                     StaticMethods.DeleteAnyTempAllocationROs(roList, dataContext);
                                     unitsChanged = false;
@@ -215,14 +215,14 @@ namespace HotelMaster
                         // recalculated.
                         if (isNewRecord)
                         {
-                            LoadNewAllocations(roList);
-                            ShowNewAllocations();
+                            addTempUnitAllocsToList(roList);
+                            UnitAllocsToOlv();
                         }
                         else
                         {
-                            UpdateAllocations(roList);
-                            RecalculateCharges();
-                            RefreshStatus();
+                            sendUnitAllocsToDB(roList);
+                            RecalculateDepositsAndSave();
+                            PopulateStatusComboBox();
                         }
 
                         try
@@ -250,7 +250,7 @@ namespace HotelMaster
                 // slot 0 is print and slot 1 is email.
                 if (servantType == ServantFormTypes.PrintvsEmailDialog && showAmountPayable)
                 {
-                    message1 = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeText(599101068, 2);
+                    message1 = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101068, 2);
 
                     if (RRNumber == 1)
                     {
@@ -264,7 +264,7 @@ namespace HotelMaster
                             message1 = CreateConfirmationDocument(true, Globals.UserFolderPath, Globals.Letterhead);
                             // A matching result means document creation was abandoned. The form is
                             // re-enabled and nothing further is sent.
-                            if (WalkupUnitRow.TextEquals(message1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeText(599101069, 3), 745, 762))
+                            if (WalkupUnitRow.TextEquals(message1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3), 745, 762))
                             {
                                 UnitAllocationWalkupDialog.SetEnabled(this, true, 894, 844);
                                 return;
@@ -280,7 +280,7 @@ namespace HotelMaster
                             if (Globals.Letterhead || !confirmationDone)
                             {
                                 message1 = CreateConfirmationDocument(false, Globals.UserFolderPath, false);
-                                if (WalkupUnitRow.TextEquals(message1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeText(599101070, 0), 729, 714))
+                                if (WalkupUnitRow.TextEquals(message1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101070, 0), 729, 714))
                                 {
                                     UnitAllocationWalkupDialog.SetEnabled(this, true, 32, 18);
                                     return;
@@ -289,11 +289,11 @@ namespace HotelMaster
 
                             if (Globals.SMTPEmail)
                             {
-                                messageBody = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeText(599101065, 7);
+                                messageBody = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101065, 7);
                                 // The first assignment is overwritten at once; only the built body
                                 // is sent.
-                                messageBody = BuildConfirmationEmailBody();
-                                StaticMethods.SendEmail(currentReservation.Guest.Email, RateCodeRow.DecodeString(828696351, 7), messageBody, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeText(599101064, 6));
+                                messageBody = GenerateConfirmationMessage();
+                                StaticMethods.SendEmail(currentReservation.Guest.Email, RateCodeRow.DecodeString(828696351, 7), messageBody, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101064, 6));
                                 confirmationDone = true;
                             }
                             else
@@ -301,7 +301,7 @@ namespace HotelMaster
                                 if (Globals.Letterhead || !confirmationDone)
                                 {
                                     message1 = CreateConfirmationDocument(false, Globals.UserFolderPath, false);
-                                    if (WalkupUnitRow.TextEquals(message1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeText(599101066, 4), 983, 964))
+                                    if (WalkupUnitRow.TextEquals(message1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4), 983, 964))
                                     {
                                         UnitAllocationWalkupDialog.SetEnabled(this, true, 758, 708);
                                         return;
@@ -318,7 +318,7 @@ namespace HotelMaster
                         if (!roList[0].Boolean && !roList[1].Boolean)
                         {
                             message1 = CreateConfirmationDocument(false, Globals.UserFolderPath, false);
-                            if (message1 == HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeText(599101065, 7))
+                            if (message1 == HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101065, 7))
                             {
                                 Enabled = true;
                                 return;
@@ -333,8 +333,8 @@ namespace HotelMaster
 
                         if (roList[0].Boolean)
                         {
-                            message1 = CreateInvoiceDocument(true, Globals.UserFolderPath, Globals.Letterhead, invoiceIsOriginal);
-                            if (message1 == HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeText(599101066, 4))
+                            message1 = ProduceInvoice(true, Globals.UserFolderPath, Globals.Letterhead, invoiceIsOriginal);
+                            if (message1 == HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
                             {
                                 Enabled = true;
                                 return;
@@ -350,8 +350,8 @@ namespace HotelMaster
                         {
                             if (Globals.Letterhead || !invoiceDone)
                             {
-                                message1 = CreateInvoiceDocument(false, Globals.UserFolderPath, false, invoiceIsOriginal);
-                                if (message1 == HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeText(599101065, 7))
+                                message1 = ProduceInvoice(false, Globals.UserFolderPath, false, invoiceIsOriginal);
+                                if (message1 == HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101065, 7))
                                 {
                                     Enabled = true;
                                     return;
@@ -366,8 +366,8 @@ namespace HotelMaster
 
                         if (!roList[0].Boolean && !roList[1].Boolean)
                         {
-                            message1 = CreateInvoiceDocument(false, Globals.UserFolderPath, false, invoiceIsOriginal);
-                            if (message1 == HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeText(599101069, 3))
+                            message1 = ProduceInvoice(false, Globals.UserFolderPath, false, invoiceIsOriginal);
+                            if (message1 == HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3))
                             {
                                 Enabled = true;
                                 return;
@@ -376,7 +376,7 @@ namespace HotelMaster
                         }
                     }
 
-                    RefreshStatus();
+                    PopulateStatusComboBox();
                     Enabled = true;
                 }
 

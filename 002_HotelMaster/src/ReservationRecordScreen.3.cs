@@ -80,7 +80,7 @@ namespace HotelMaster
 			// A tax name that is null or equal to the compared value leaves that column and its
 			// labels unchanged, so unused taxes keep their designer text.
 			if (Globals.SalesTax1Name != null
-				&& Globals.SalesTax1Name != HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101066, 4))
+				&& Globals.SalesTax1Name != HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
 			{
 				cyd.Columns[2].Text = Globals.SalesTax1Name;
 				cxv.Text = Globals.SalesTax1Name + ManageExtrasTasksDialog.GetString(907532523, 6);
@@ -88,7 +88,7 @@ namespace HotelMaster
 			}
 
 			if (Globals.SalesTax2Name != null
-				&& Globals.SalesTax2Name != HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8))
+				&& Globals.SalesTax2Name != HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
 			{
 				cyd.Columns[3].Text = Globals.SalesTax2Name;
 				cxt.Text = Globals.SalesTax2Name + ManageExtrasTasksDialog.GetString(907532523, 6);
@@ -96,7 +96,7 @@ namespace HotelMaster
 			}
 
 			if (Globals.SalesTax3Name != null
-				&& Globals.SalesTax3Name != HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101068, 2))
+				&& Globals.SalesTax3Name != HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101068, 2))
 			{
 				cyd.Columns[4].Text = Globals.SalesTax3Name;
 				cxs.Text = Globals.SalesTax3Name + ManageExtrasTasksDialog.GetString(907532524, 1);
@@ -122,11 +122,11 @@ namespace HotelMaster
 			FolioChargeRow.Ⴐ(this, new System.Drawing.Point(0, -1000), 385, 407); // move this form offscreen so it isn't stuck over the form
 
 			SetupCurrencyAndSalesTaxLabels();
-			Ⴅ();
+			PopulateDepartmentComboBox();
 			crf = false;
-			Ⴄ(0, reservationId);
+			PopulateUnitAllocations(0, reservationId);
 
-			ႳႼ();
+			PopulateStatusComboBox();
 			ManageTitlesDialog.ႣႨ(ctr, 583, 561);
 
 			// Only runs when cqy is set and cqx is not a GuestReservationListScreen.
@@ -135,7 +135,7 @@ namespace HotelMaster
 
 			if (cso)
 			{
-				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(ctr, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599112933, 1), 136, 232);
+				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(ctr, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599112933, 1), 136, 232);
 				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cvp, HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482430, 6), 325, 293);
 			}
 

@@ -27,7 +27,7 @@ namespace HotelMaster
 			dcg.Checked = false;
 			dcf.Checked = false;
 			dce.Checked = false;
-			ႳႳ();
+			LoadReservationUnitAllocations();
 			crq = new List<UnitAllocationRow>();
 			cro = new List<ExtraItemRecord>();
 			dbt.SetObjects(cro);
@@ -40,7 +40,7 @@ namespace HotelMaster
 				if (csj != 0 && reservationUnitAllocations[i].UnitID == csj)
 					row.Main = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372489420, 5);
 				else
-					row.Main = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8);
+					row.Main = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8);
 
 				Unit unit = new Unit();
 				try
@@ -84,7 +84,7 @@ namespace HotelMaster
 
 		private void FillUnitAllocationList()
 		{
-			ႳႤ();
+			LoadReservationUnitAllocations();
 			StaticMethods.FillReservationFolioChargesList(cre, cqz);
 			crp = new List<UnitAllocationRow>();
 
@@ -96,7 +96,7 @@ namespace HotelMaster
 				if (csj != 0 && reservationUnitAllocations[i].UnitID == csj)
 					row.Main = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372489423, 6);
 				else
-					row.Main = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101065, 7);
+					row.Main = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101065, 7);
 
 				Unit unit = new Unit();
 				try
@@ -119,7 +119,7 @@ namespace HotelMaster
 				crp.Add(row);
 			}
 
-			List<UnitAllocationRow> sortedRows = crp.OrderBy<UnitAllocationRow, string>(ႨႨ).ToList();
+			List<UnitAllocationRow> sortedRows = crp.OrderBy<UnitAllocationRow, string>(row => row.Main).ToList();
 			cwi.SetObjects(sortedRows);
 			// Set before the count check, so it runs even when no rows were loaded.
 			cwi.SelectedIndex = 0;
@@ -149,7 +149,7 @@ namespace HotelMaster
 		{
 			// Stays true for the whole load; an exception in any step below leaves it set.
 			crh = true;
-			Ⴄ();
+			PopulateSpecialDietsList();
 			cvz.Text = cqz.Status;
 			ShowGuestDetails();
 			ctv.Text = cqz.ID.ToString();
@@ -162,18 +162,18 @@ namespace HotelMaster
 			csn = cqz.CheckOutDate.Date;
 			cvj.Text = csm.Date.DayOfWeek + RateCodeRow.DecodeString(828697416, 1) + csm.Date.ToShortDateString();
 			cvi.Text = csn.Date.DayOfWeek + RateCodeRow.DecodeString(828697418, 3) + csn.Date.ToShortDateString();
-			Ⴓ(csm, csn);
+			DisplayStayLength(csm, csn);
 			if (!crf)
-				Ⴗ();
+				PopulateConnectedAccountComboBox();
 			crr = StaticMethods.FillReservationFolioChargesList(cre, cqz);
-			Ⴐ();
-			ႣႤ();
+			LoadPayments();
+			PopulateExtraItems();
 			FillTempUnitAllocationList();
-			ႳႭ();
-			ႣႨ();
+			PopulateTasks();
+			LoadUnallocatedReservation();
 			FillUnitAllocationList();
-			ႣႼ();
-			ႣႥ();
+			DisplayTotals();
+			PopulateGroupAndAccount();
 
 			// The invoice number is assigned only once: cta is cleared after use, so later
 			// refreshes of the same screen keep the stored number.
@@ -185,7 +185,7 @@ namespace HotelMaster
 				cxn.Text = cqz.InvoiceDate.Value.ToShortDateString();
 				dgd.Enabled = true;
 				cta = false;
-				ႤႨ();
+				SaveRecord();
 			}
 
 			// Same pattern as the invoice block, using ctc, ctd and today's date for the
@@ -198,7 +198,7 @@ namespace HotelMaster
 				ddo.Text = cqz.ConfDate.Value.ToShortDateString();
 				dgh.Enabled = true;
 				ctc = false;
-				ႤႨ();
+				SaveRecord();
 			}
 
 			crh = false;

@@ -138,8 +138,8 @@ namespace HotelMaster
         private void ResetPaymentFields()
         {
             csu = true;
-            FillPaymentTypeList();
-            FillPaymentMethodList();
+            PopulateConnectedAccountComboBox();
+            PopulateDepartmentComboBox();
             das.Enabled = false;
             dar.Value = DateTime.Now;
             dap.Value = 0;

@@ -53,7 +53,7 @@ namespace HotelMaster
                 this.cqy = selectedGuest;
 
 
-                getPaymentModes();
+                doPayControlLists();
 
                 cqz = new Reservation();
                 cqz.PaymentStatus = PaymentStatus.Pending.ToString();

@@ -155,5 +155,62 @@ namespace HotelMaster {
             get { return _Received; }
         }
         #endregion
+        /// <summary>
+        /// Would load the hidden string tables; they are not in the first commit, so it does
+        /// nothing.
+        /// </summary>
+        internal static void ႣႭ()
+        {
+        }
+        internal static void Initialize()
+        {
+        }
+        internal static void InitializeModule()
+        {
+        }
+        internal static void InitializeRuntime()
+        {
+        }
+        internal static void ႣႰ(System.Data.SqlClient.SqlDataAdapter adapter, SqlCommand command, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 32:
+                    {
+                        adapter.SelectCommand = command;
+                        return;
+                    }
+                }
+            }
+        }
+        internal static void ႣႷ(System.Xml.Schema.XmlSchemaParticle particle, decimal value, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 51:
+                    {
+                        particle.MaxOccurs = value;
+                        return;
+                    }
+                }
+            }
+        }
+        internal static bool Ⴜ(DateTime first, DateTime second, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 8:
+                    {
+                        return first == second;
+                    }
+                }
+            }
+        }
     }
 }

@@ -54,5 +54,33 @@ namespace HotelMaster
         }
 
         #endregion
+        internal static void Ⴓ(System.Drawing.Graphics graphics, string text, System.Drawing.Font font, System.Drawing.Brush brush, System.Drawing.PointF point, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 51:
+                    {
+                        graphics.DrawString(text, font, brush, point);
+                        return;
+                    }
+                }
+            }
+        }
+        internal static void Ⴜ(System.Data.SqlClient.SqlCommand command, System.Data.CommandType type, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 125:
+                    {
+                        command.CommandType = type;
+                        return;
+                    }
+                }
+            }
+        }
     }
 }

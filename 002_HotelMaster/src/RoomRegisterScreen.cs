@@ -219,7 +219,7 @@ namespace HotelMaster
 			}
 			// The list is filtered only while the search pop-up exists and at least one of its
 			// boxes differs from the compared values. Otherwise every built row is shown.
-			if (searchPopUp == null || (searchPopUp.roomFilterTextBox.Text == HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101062, 8) && searchPopUp.nameFilterTextBox.Text == HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101070, 0)))
+			if (searchPopUp == null || (searchPopUp.roomFilterTextBox.Text == HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8) && searchPopUp.nameFilterTextBox.Text == HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101070, 0)))
 			{
 				rows = allRows;
 			}
@@ -227,7 +227,7 @@ namespace HotelMaster
 			{
 				List<RoomRegisterRow> roomMatches = new List<RoomRegisterRow>();
 				List<RoomRegisterRow> nameMatches = new List<RoomRegisterRow>();
-				if (searchPopUp.roomFilterTextBox.Text == HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101070, 0))
+				if (searchPopUp.roomFilterTextBox.Text == HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101070, 0))
 				{
 					roomMatches = allRows;
 				}
@@ -236,13 +236,13 @@ namespace HotelMaster
 					for (int k = 0; k < allRows.Count; k++)
 					{
 						// Room matching is a case-insensitive prefix test on the unit name.
-						if (searchPopUp.roomFilterTextBox.Text != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101069, 3) && allRows[k].thisUnit.Name.ToLower().StartsWith(searchPopUp.roomFilterTextBox.Text.ToLower()))
+						if (searchPopUp.roomFilterTextBox.Text != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3) && allRows[k].thisUnit.Name.ToLower().StartsWith(searchPopUp.roomFilterTextBox.Text.ToLower()))
 						{
 							roomMatches.Add(allRows[k]);
 						}
 					}
 				}
-				if (searchPopUp.nameFilterTextBox.Text == HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101070, 0))
+				if (searchPopUp.nameFilterTextBox.Text == HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101070, 0))
 				{
 					nameMatches = roomMatches;
 				}
@@ -253,7 +253,7 @@ namespace HotelMaster
 						// The name filter runs on the room matches, so both filters must pass. A
 						// row without an allocation never passes a non-empty name filter, so
 						// vacant rooms drop out.
-						if (searchPopUp.nameFilterTextBox.Text != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101071, 1) && roomMatches[k].thisUnitAllocation != null && roomMatches[k].GuestName.ToLower().StartsWith(searchPopUp.nameFilterTextBox.Text.ToLower()))
+						if (searchPopUp.nameFilterTextBox.Text != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101071, 1) && roomMatches[k].thisUnitAllocation != null && roomMatches[k].GuestName.ToLower().StartsWith(searchPopUp.nameFilterTextBox.Text.ToLower()))
 						{
 							nameMatches.Add(roomMatches[k]);
 						}
@@ -291,7 +291,7 @@ namespace HotelMaster
 				}
 				return;
 			}
-			closeCallBack(ServantFormTypes.HomeButton, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101065, 7), null);
+			closeCallBack(ServantFormTypes.HomeButton, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101065, 7), null);
 			// Unsubscribing before disposal keeps the parent form's events from reaching a
 			// disposed form.
 			Globals.AppParentForm.Resize -= ParentForm_Resize;
@@ -313,7 +313,7 @@ namespace HotelMaster
 			}
 			Visible = false;
 			Application.DoEvents();
-			closeCallBack(ServantFormTypes.RoomRegister, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101064, 6), null);
+			closeCallBack(ServantFormTypes.RoomRegister, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101064, 6), null);
 			Globals.AppParentForm.Resize -= ParentForm_Resize;
 			Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= homeButton_Click;
 			base.Dispose();
@@ -331,7 +331,7 @@ namespace HotelMaster
 			}
 			Visible = false;
 			Application.DoEvents();
-			closeCallBack(ServantFormTypes.HomeButton, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101067, 5), null);
+			closeCallBack(ServantFormTypes.HomeButton, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101067, 5), null);
 			Globals.AppParentForm.Resize -= ParentForm_Resize;
 			Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= homeButton_Click;
 			base.Dispose();
@@ -552,7 +552,7 @@ namespace HotelMaster
 			try
 			{
 				// The clear button stays enabled while either box differs from the compared value.
-				if (searchPopUp.roomFilterTextBox.Text != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101069, 3) || searchPopUp.nameFilterTextBox.Text != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101069, 3))
+				if (searchPopUp.roomFilterTextBox.Text != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3) || searchPopUp.nameFilterTextBox.Text != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3))
 				{
 					searchPopUp.clearButton.Enabled = true;
 				}
@@ -574,7 +574,7 @@ namespace HotelMaster
 		{
 			try
 			{
-				if (searchPopUp.roomFilterTextBox.Text != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101065, 7) || searchPopUp.nameFilterTextBox.Text != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101069, 3))
+				if (searchPopUp.roomFilterTextBox.Text != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101065, 7) || searchPopUp.nameFilterTextBox.Text != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3))
 				{
 					searchPopUp.clearButton.Enabled = true;
 				}

@@ -100,7 +100,7 @@ namespace HotelMaster
             this.SecurityLogin,
             this.SecurityPassword,
             this.SecurityPerLevel});
-            this.SecurityUserListOLV.Font = new System.Drawing.Font(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100792, 3), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
+            this.SecurityUserListOLV.Font = new System.Drawing.Font(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100792, 3), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel);
             this.SecurityUserListOLV.ForeColor = System.Drawing.Color.FromArgb(53, 67, 29);
             this.SecurityUserListOLV.FullRowSelect = true;
             this.SecurityUserListOLV.GridLines = true;
@@ -244,7 +244,7 @@ namespace HotelMaster
             this.deleteBTN.Name = "deleteBTN";
             this.deleteBTN.Size = new System.Drawing.Size(150, 27);
             this.deleteBTN.TabIndex = 6;
-            this.deleteBTN.Text = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599112090, 4);
+            this.deleteBTN.Text = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599112090, 4);
             this.deleteBTN.UseVisualStyleBackColor = true;
             this.deleteBTN.Click += new System.EventHandler(this.deleteBTN_Click);
             // 
@@ -271,7 +271,7 @@ namespace HotelMaster
             this.newLoginBTN.Name = "newLoginBTN";
             this.newLoginBTN.Size = new System.Drawing.Size(150, 27);
             this.newLoginBTN.TabIndex = 1;
-            this.newLoginBTN.Text = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599112135, 6);
+            this.newLoginBTN.Text = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599112135, 6);
             this.newLoginBTN.UseVisualStyleBackColor = true;
             this.newLoginBTN.Click += new System.EventHandler(this.newLoginBTN_Click);
             // 

@@ -189,13 +189,13 @@ namespace HotelMaster
 
                 if (!otherAdminExists && selectedItem.AdminLevel)
                 {
-                    result1 = MessageBox.Show(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324882411, 4), HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599112086, 8), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    result1 = MessageBox.Show(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324882411, 4), HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599112086, 8), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (result1 == DialogResult.No)
                         return;
                 }
                 else
                 {
-                    result2 = MessageBox.Show(ManageExtrasTasksDialog.GetString(907498354, 1), HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599112091, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    result2 = MessageBox.Show(ManageExtrasTasksDialog.GetString(907498354, 1), HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599112091, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (result2 == DialogResult.No)
                         return;
                 }
@@ -348,6 +348,20 @@ namespace HotelMaster
 
             saveBTN.Enabled = true;
             saveBTN.ForeColor = System.Drawing.Color.DarkRed;
+        }
+        internal static void Ⴜ(Control control, Cursor cursor, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 93:
+                    {
+                        control.Cursor = cursor;
+                        return;
+                    }
+                }
+            }
         }
     }
 }

@@ -64,5 +64,32 @@ namespace HotelMaster
             _parentForm = parentForm;
             _masterFormCallBack = masterFormCallBack;
 		}
+        internal static DateTime Ⴍ(ref DateTime date, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 74:
+                    {
+                        return date.Date;
+                    }
+                }
+            }
+        }
+        internal static void Ⴜ(ButtonBase button, System.Drawing.Image image, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 95:
+                    {
+                        button.Image = image;
+                        return;
+                    }
+                }
+            }
+        }
 	}
 }

@@ -31,7 +31,7 @@ namespace HotelMaster
             MailAddress fromAddress;
             string emailAttemptOutcome;
             DialogResult response;
-            Extensions.Outlook oMail;
+            OutlookEmailHelper oMail;
             ProcessStartInfo pInfo;
 
             // Hotel name and hotel email address must be set before sending email.
@@ -159,15 +159,15 @@ namespace HotelMaster
                 try
                 {
                     // Create new email item in Outlook.
-                    oMail = new Extensions.Outlook();
+                    oMail = new OutlookEmailHelper();
                     if (attachmentFilename != "")
                     {
                         // With no attachment, null is passed rather than the empty name.
-                        oMail.SendEmail(emailAddress, "", subject, body, attachmentFilename);
+                        oMail.SaveEmail(emailAddress, "", subject, body, attachmentFilename);
                     }
                     else
                     {
-                        oMail.SendEmail(emailAddress, "", subject, body, null);
+                        oMail.SaveEmail(emailAddress, "", subject, body, null);
                     }
 
                     // Open Outlook for the user to send the email.

@@ -11,7 +11,7 @@ using System.Windows.Forms;
 
 namespace HotelMaster
 {
-    public static class StaticMethods
+    public static partial class StaticMethods
     {
         public static List<Unit> CheckAvailableUnits(int unitType, DateTime checkInDate, DateTime checkOutDate, HMLinqSQLDataContext context, List<UnitAllocation> unitAllocationsToBeDisregarded, int unitAllocationForReallocation, bool tempAllocationForReallocation)
         {

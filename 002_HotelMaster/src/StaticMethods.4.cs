@@ -5,7 +5,7 @@ using System.Linq;
 namespace HotelMaster
 {
 
-	public static class StaticMethods
+	public static partial class StaticMethods
 	{
 
 		public static List<TotalRow> RecalcResTotals(HMLinqSQLDataContext context, Reservation myReservation, List<AccomFolioChargeItem> reservationAccommFolioChargeList, List<UnitAllocation> unitAllocationList, List<ExtraItemRecord> reservationExtrasList, List<Task> reservationTasksList, List<Payment> resPaymentList, List<TotalRow> totalRowList)

@@ -174,7 +174,7 @@ namespace HotelMaster
 
       #region checker
 
-   public static bool CheckDatabaseConnection(bool shutdown)
+   public static bool CheckDatabaseConnection(bool shutdown = false)
       {
          try
          {

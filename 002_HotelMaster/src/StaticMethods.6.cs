@@ -9,7 +9,7 @@ using System.Drawing;
 
 namespace HotelMaster
 {
-    public static class StaticMethods
+    public static partial class StaticMethods
     {
         #region Task Occurrences Calculation
         public static int CalculateTaskOccurrences(DateTime startDate, DateTime endDate, string frequency, int period)

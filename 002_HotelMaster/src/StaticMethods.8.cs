@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace HotelMaster
 {
-    public static class StaticMethods
+    public static partial class StaticMethods
     {
         /// <summary>
         /// Returns false as soon as any blocking record overlaps the requested stay, and true only

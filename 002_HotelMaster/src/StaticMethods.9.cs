@@ -210,7 +210,7 @@ namespace HotelMaster
                     {
                         // A cancelled reservation does not block the unit, but the loop keeps
                         // looking for another live allocation of the same unit.
-                        if (overlapAllocations[j].Reservation.Status != (short)ReservationStatus.Canceled)
+                        if (overlapAllocations[j].Reservation.Status != ReservationStatus.Cancelled.ToString())
                         {
                             presentFlag = true;
                             break;

@@ -224,5 +224,139 @@ namespace HotelMaster
             {
             }
         }
+        internal static void ႷႤ(System.Windows.Forms.NumericUpDown upDown, int decimalPlaces, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 48:
+                    {
+                        upDown.DecimalPlaces = decimalPlaces;
+                        return;
+                    }
+                }
+            }
+        }
+        internal static void ႷႥ(BrightIdeasSoftware.ObjectListView listView, string message, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 27:
+                    {
+                        listView.EmptyListMsg = message;
+                        return;
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// Queues one night's accommodation charge of the allocation on its folio (account type 1,
+        /// accommodation) with the allocation's sales taxes, and returns its gross amount.
+        /// </summary>
+        public static decimal AddAccomFolioChargeItem(HMLinqSQLDataContext context, UnitAllocation allocation, NightChargeItem nightCharge)
+        {
+            AccomFolioChargeItem item = new AccomFolioChargeItem();
+            decimal charge = nightCharge.Charge - nightCharge.Discount;
+            decimal tax1 = allocation.SalesTax1Perc ?? 0, tax2 = allocation.SalesTax2Perc ?? 0, tax3 = allocation.SalesTax3Perc ?? 0;
+            item.UnitAllocation = allocation;
+            item.Date = nightCharge.Night;
+            item.AccountTypeID = 1;
+            item.SalesTax1Perc = tax1;
+            item.SalesTax2Perc = tax2;
+            item.SalesTax3Perc = tax3;
+            if (Globals.AmountsInclSalesTax)
+            {
+                decimal baseAmount = charge / (100m + tax1 + tax2 + tax3);
+                item.GrossCharge = charge;
+                item.SalesTax1Amount = Math.Round(baseAmount * tax1, 2, MidpointRounding.AwayFromZero);
+                item.SalesTax2Amount = Math.Round(baseAmount * tax2, 2, MidpointRounding.AwayFromZero);
+                item.SalesTax3Amount = Math.Round(baseAmount * tax3, 2, MidpointRounding.AwayFromZero);
+                item.NetCharge = charge - item.SalesTax1Amount - item.SalesTax2Amount - item.SalesTax3Amount;
+                item.DisplayTotalCharge = item.GrossCharge;
+            }
+            else
+            {
+                item.NetCharge = charge;
+                item.SalesTax1Amount = Math.Round(charge * tax1 / 100m, 2, MidpointRounding.AwayFromZero);
+                item.SalesTax2Amount = Math.Round(charge * tax2 / 100m, 2, MidpointRounding.AwayFromZero);
+                item.SalesTax3Amount = Math.Round(charge * tax3 / 100m, 2, MidpointRounding.AwayFromZero);
+                item.GrossCharge = charge + item.SalesTax1Amount + item.SalesTax2Amount + item.SalesTax3Amount;
+                item.DisplayTotalCharge = item.NetCharge;
+            }
+            context.AccomFolioChargeItems.InsertOnSubmit(item);
+            return item.GrossCharge.Value;
+        }
+
+        /// <summary>
+        /// 0 when the rate card can price every night of the stay; 1 when the card or its charges
+        /// cannot be read; 2 when a night of a seasonal card falls in none of its seasons.
+        /// </summary>
+        public static int BookingRateCardIntegrityCheck(int rateCardID, DateTime arrivalDate, DateTime departureDate, int numAdults, int numChildren, HMLinqSQLDataContext context)
+        {
+            try
+            {
+                RateCard rateCard = context.RateCards.Single(r => r.ID == rateCardID);
+                List<NightChargeItem> charges = CreateBookingRateCardChargeList(rateCardID, arrivalDate, departureDate, numAdults, numChildren, context);
+                if (rateCard.RateCode.permanentRate == true)
+                {
+                    return 0;
+                }
+                List<RateCardSeasonRate> seasonRates = context.RateCardSeasonRates.Where(r => r.RateCardID == rateCardID).ToList();
+                foreach (NightChargeItem night in charges)
+                {
+                    if (!seasonRates.Any(r => night.Night.Date >= ((DateTime)r.Season.StartDate).Date && night.Night.Date <= ((DateTime)r.Season.EndDate).Date))
+                    {
+                        return 2;
+                    }
+                }
+                return 0;
+            }
+            catch (Exception)
+            {
+                return 1;
+            }
+        }
+
+        public static string ConfirmDeleteLoc()
+        {
+            return "Confirm delete?";
+        }
+
+        public const string DuplicateReservatTypePartA = "This type name already exists. ";
+        public const string DuplicateReservatTypePartB = "Please enter another name.";
+
+        /// <summary>
+        /// The preselected date of the payments report, today.
+        /// </summary>
+        public static DateTime paymentCode
+        {
+            get { return DateTime.Now; }
+        }
+
+        /// <summary>
+        /// A hidden caption; its string table is not in the first commit, so this fails as
+        /// DecodeString does.
+        /// </summary>
+        public static string GetCaption(int key)
+        {
+            return DecodeString(key, 0);
+        }
+
+        public static System.Windows.Forms.DialogResult ShowMessageBox(string text, string caption, System.Windows.Forms.MessageBoxButtons buttons, System.Windows.Forms.MessageBoxIcon icon)
+        {
+            return System.Windows.Forms.MessageBox.Show(text, caption, buttons, icon);
+        }
+
+        /// <summary>
+        /// Selects the row at index and scrolls it into view.
+        /// </summary>
+        public static void cursorZoneLocator(System.Windows.Forms.ListView listView, int index)
+        {
+            listView.Items[index].Selected = true;
+            listView.EnsureVisible(index);
+        }
     }
 }

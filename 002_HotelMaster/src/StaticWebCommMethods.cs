@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using System.Linq;
 using System.Data.Linq;
 using System.Xml;
+using eCommLibrary;
 
 
 namespace HotelMaster
@@ -987,5 +988,63 @@ namespace HotelMaster
             return retString;
         }//end of method UnitAvailabilityMarkersByDate
 
+        internal static System.Drawing.Image GetBackgroundImage(Control control, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 90:
+                    {
+                        return control.BackgroundImage;
+                    }
+                }
+            }
+        }
+        internal static int GetSelectedIndex(ComboBox comboBox, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 5:
+                    {
+                        return comboBox.SelectedIndex;
+                    }
+                }
+            }
+        }
+        internal static System.Drawing.Brush Ⴀ(int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 105:
+                    {
+                        return System.Drawing.Brushes.Black;
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// Keeps each rejected web reservation in WebBookingRejects so that staff can book it by
+        /// hand.
+        /// </summary>
+        public static void ProcessRejectedAOResList(HMLinqSQLDataContext context, List<ao_responseReservation> rejectedList)
+        {
+            foreach (ao_responseReservation rejected in rejectedList)
+            {
+                WebBookingReject reject = new WebBookingReject();
+                reject.DateTaken = DateTime.Now;
+                reject.LastName = rejected.purchaser[0].last_name;
+                reject.CheckInDate = InputMMDDYYYDateString(rejected.details[0].arrival_date);
+                reject.Nights = Convert.ToInt32(rejected.details[0].nights);
+                reject.NumRooms = 1;
+                reject.ResDetail = rejected.id;
+                context.WebBookingRejects.InsertOnSubmit(reject);
+            }
+            context.SubmitChanges();
+        }
     }//end of class StaticWebCommMethods
 }

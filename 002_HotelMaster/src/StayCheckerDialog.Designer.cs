@@ -145,7 +145,7 @@ namespace HotelMaster
             this.totalsHeaderLabel.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485230, 3), 11f, global::System.Drawing.FontStyle.Underline, global::System.Drawing.GraphicsUnit.Pixel);
             this.totalsHeaderLabel.ForeColor = global::System.Drawing.Color.FromArgb(64, 64, 64);
             this.totalsHeaderLabel.Location = new global::System.Drawing.Point(121, 7);
-            this.totalsHeaderLabel.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100250, 3);
+            this.totalsHeaderLabel.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100250, 3);
             this.totalsHeaderLabel.Size = new global::System.Drawing.Size(60, 14);
             this.totalsHeaderLabel.TabIndex = 36;
             this.totalsHeaderLabel.Text = UnitAllocationDialog.DecodeString(339832875, 4);
@@ -231,9 +231,9 @@ namespace HotelMaster
             this.filterListView.AllColumns.Add(this.filterNameColumn);
             this.filterListView.AllColumns.Add(this.filterCountColumn);
             this.filterListView.BackColor = HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(967, 1020);
-            this.filterListView.CheckedAspectName = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599097912, 8);
+            this.filterListView.CheckedAspectName = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599097912, 8);
             this.filterListView.Columns.AddRange(new global::System.Windows.Forms.ColumnHeader[] { this.filterNameColumn, this.filterCountColumn });
-            this.filterListView.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100797, 6), 12f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Pixel);
+            this.filterListView.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100797, 6), 12f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Pixel);
             this.filterListView.ForeColor = global::System.Drawing.Color.FromArgb(53, 67, 29);
             this.filterListView.FullRowSelect = true;
             this.filterListView.GridLines = true;
@@ -288,9 +288,9 @@ namespace HotelMaster
             this.upperItemsListView.AllColumns.Add(this.upperColumn6);
             this.upperItemsListView.AllColumns.Add(this.upperColumn7);
             this.upperItemsListView.BackColor = HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(208, 235);
-            this.upperItemsListView.CheckedAspectName = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599097905, 1);
+            this.upperItemsListView.CheckedAspectName = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599097905, 1);
             this.upperItemsListView.Columns.AddRange(new global::System.Windows.Forms.ColumnHeader[] { this.upperColumn1, this.upperColumn2, this.upperColumn3, this.upperColumn4, this.upperColumn5, this.upperColumn6, this.upperColumn7 });
-            this.upperItemsListView.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100787, 8), 12f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Pixel);
+            this.upperItemsListView.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100787, 8), 12f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Pixel);
             this.upperItemsListView.ForeColor = global::System.Drawing.Color.FromArgb(53, 67, 29);
             this.upperItemsListView.FullRowSelect = true;
             this.upperItemsListView.GridLines = true;
@@ -325,7 +325,7 @@ namespace HotelMaster
             this.upperColumn2.HeaderFont = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485221, 8), 12f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Pixel);
             this.upperColumn2.HeaderForeColor = HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(125, 87);
             this.upperColumn2.HeaderFormatStyle = this.headerFormatStyle2;
-            this.upperColumn2.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100736, 1);
+            this.upperColumn2.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100736, 1);
             this.upperColumn2.Width = 200;
             this.upperColumn3.AspectName = StaticMethods.DecodeString(1276579552, 3);
             this.upperColumn3.HeaderFont = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485226, 7), 11f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Pixel);
@@ -353,7 +353,7 @@ namespace HotelMaster
             this.upperColumn5.HeaderFont = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485231, 2), 11f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Pixel);
             this.upperColumn5.HeaderForeColor = HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(312, 274);
             this.upperColumn5.HeaderFormatStyle = this.headerFormatStyle3;
-            this.upperColumn5.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599111509, 3);
+            this.upperColumn5.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599111509, 3);
             this.upperColumn6.AspectName = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547895084, 0);
             this.upperColumn6.HeaderFont = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485230, 3), 11f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Pixel);
             this.upperColumn6.HeaderForeColor = HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(414, 436);
@@ -371,9 +371,9 @@ namespace HotelMaster
             this.lowerItemsListView.AllColumns.Add(this.lowerColumn4);
             this.lowerItemsListView.AllColumns.Add(this.lowerColumn5);
             this.lowerItemsListView.BackColor = HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(802, 793);
-            this.lowerItemsListView.CheckedAspectName = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599097907, 3);
+            this.lowerItemsListView.CheckedAspectName = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599097907, 3);
             this.lowerItemsListView.Columns.AddRange(new global::System.Windows.Forms.ColumnHeader[] { this.lowerColumn1, this.lowerColumn2, this.lowerColumn3, this.lowerColumn4, this.lowerColumn5 });
-            this.lowerItemsListView.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100796, 7), 12f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Pixel);
+            this.lowerItemsListView.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100796, 7), 12f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Pixel);
             this.lowerItemsListView.ForeColor = global::System.Drawing.Color.FromArgb(53, 67, 29);
             this.lowerItemsListView.FullRowSelect = true;
             this.lowerItemsListView.GridLines = true;
@@ -399,7 +399,7 @@ namespace HotelMaster
             this.lowerColumn2.HeaderFont = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485227, 6), 12f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Pixel);
             this.lowerColumn2.HeaderForeColor = HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(98, 72);
             this.lowerColumn2.HeaderFormatStyle = this.headerFormatStyle2;
-            this.lowerColumn2.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100743, 6);
+            this.lowerColumn2.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100743, 6);
             this.lowerColumn2.Width = 200;
             this.lowerColumn3.AspectName = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372483531, 0);
             this.lowerColumn3.HeaderFont = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485230, 3), 12f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Pixel);
@@ -427,9 +427,9 @@ namespace HotelMaster
             this.guestListView.AllColumns.Add(this.guestColumn6);
             this.guestListView.AllColumns.Add(this.guestColumn7);
             this.guestListView.BackColor = HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(40, 19);
-            this.guestListView.CheckedAspectName = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599097908, 4);
+            this.guestListView.CheckedAspectName = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599097908, 4);
             this.guestListView.Columns.AddRange(new global::System.Windows.Forms.ColumnHeader[] { this.guestColumn1, this.guestColumn2, this.guestColumn3, this.guestColumn4, this.guestColumn5, this.guestColumn6, this.guestColumn7 });
-            this.guestListView.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100794, 1), 12f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Pixel);
+            this.guestListView.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100794, 1), 12f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Pixel);
             this.guestListView.ForeColor = global::System.Drawing.Color.FromArgb(53, 67, 29);
             this.guestListView.FullRowSelect = true;
             this.guestListView.GridLines = true;
@@ -493,7 +493,7 @@ namespace HotelMaster
             this.imageButton.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485231, 2), 10f, global::System.Drawing.FontStyle.Bold);
             this.imageButton.Image = global::Ⴀ.Ⴀ.ႣႭ;
             this.imageButton.Location = new global::System.Drawing.Point(630, 618);
-            this.imageButton.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101114, 7);
+            this.imageButton.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101114, 7);
             this.imageButton.Size = new global::System.Drawing.Size(32, 27);
             this.imageButton.TabIndex = 5;
             this.imageButton.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
@@ -505,7 +505,7 @@ namespace HotelMaster
             this.leftFooterButton.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485227, 6), 11f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Pixel);
             this.leftFooterButton.ForeColor = HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(981, 1006);
             this.leftFooterButton.Location = new global::System.Drawing.Point(668, 618);
-            this.leftFooterButton.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101089, 3);
+            this.leftFooterButton.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101089, 3);
             this.leftFooterButton.Size = new global::System.Drawing.Size(80, 26);
             this.leftFooterButton.TabIndex = 4;
             this.leftFooterButton.Text = StaticMethods.DecodeString(1276599217, 3);
@@ -527,7 +527,7 @@ namespace HotelMaster
             this.guestListButton.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485230, 3), 11f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Pixel);
             this.guestListButton.ForeColor = HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(471, 493);
             this.guestListButton.Location = new global::System.Drawing.Point(198, 154);
-            this.guestListButton.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599097882, 0);
+            this.guestListButton.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599097882, 0);
             this.guestListButton.Size = new global::System.Drawing.Size(68, 22);
             this.guestListButton.TabIndex = 3;
             this.guestListButton.Text = ReservationPopUp.DecryptString(96535911, 2);
@@ -549,7 +549,7 @@ namespace HotelMaster
             this.optionCheckBox.Name = StaticMethods.DecodeString(1276579520, 8);
             this.optionCheckBox.Size = new global::System.Drawing.Size(108, 18);
             this.optionCheckBox.TabIndex = 2;
-            this.optionCheckBox.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599111514, 7);
+            this.optionCheckBox.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599111514, 7);
             this.optionCheckBox.UseVisualStyleBackColor = true;
             this.secondValueUpDown.BackColor = global::System.Drawing.Color.FromArgb(216, 216, 191);
             this.secondValueUpDown.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485227, 6), 13f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Pixel);
@@ -567,7 +567,7 @@ namespace HotelMaster
             this.secondValueLabel.Name = ReservationPopUp.DecryptString(96537497, 1);
             this.secondValueLabel.Size = new global::System.Drawing.Size(72, 16);
             this.secondValueLabel.TabIndex = 80;
-            this.secondValueLabel.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599104921, 5);
+            this.secondValueLabel.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104921, 5);
             this.firstValueLabel.AutoSize = true;
             this.firstValueLabel.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485228, 1), 14f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Pixel);
             this.firstValueLabel.ForeColor = global::System.Drawing.Color.FromArgb(64, 64, 64);
@@ -626,7 +626,7 @@ namespace HotelMaster
             this.upperItemsButton.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485229, 0), 11f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Pixel);
             this.upperItemsButton.ForeColor = global::System.Drawing.Color.DarkSlateGray;
             this.upperItemsButton.Location = new global::System.Drawing.Point(558, 51);
-            this.upperItemsButton.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599110839, 4);
+            this.upperItemsButton.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599110839, 4);
             this.upperItemsButton.Size = new global::System.Drawing.Size(105, 22);
             this.upperItemsButton.TabIndex = 3;
             this.upperItemsButton.Text = ReservationPopUp.DecryptString(96565909, 7);
@@ -669,7 +669,7 @@ namespace HotelMaster
             this.guestField4Label.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485225, 4), 12f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Pixel);
             this.guestField4Label.ForeColor = global::System.Drawing.Color.FromArgb(64, 64, 64);
             this.guestField4Label.Location = new global::System.Drawing.Point(491, 160);
-            this.guestField4Label.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100144, 8);
+            this.guestField4Label.Name = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100144, 8);
             this.guestField4Label.Size = new global::System.Drawing.Size(87, 15);
             this.guestField4Label.TabIndex = 95;
             this.guestField4Label.Text = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482185, 8);
@@ -720,7 +720,7 @@ namespace HotelMaster
             this.guestField1Label.Name = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324916641, 5);
             this.guestField1Label.Size = new global::System.Drawing.Size(78, 14);
             this.guestField1Label.TabIndex = 89;
-            this.guestField1Label.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599110787, 7);
+            this.guestField1Label.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599110787, 7);
             this.guestField2TextBox.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485228, 1), 11f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
             this.guestField2TextBox.ForeColor = global::System.Drawing.Color.Black;
             this.guestField2TextBox.Location = new global::System.Drawing.Point(90, 64);

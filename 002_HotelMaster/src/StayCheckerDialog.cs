@@ -233,7 +233,7 @@ namespace HotelMaster
             if (sender == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection(false))
             {
                 masterFormCallBack(ServantFormTypes.HomeButton, false, 0,
-                    HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.GetString(599101069, 3), null);
+                    HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3), null);
                 Globals.AppParentForm.FormClosing -= new FormClosingEventHandler(MakeSureServantFormsAreClosed);
                 Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(returnToMainScreenToolStripMenuItem_Click);
                 Dispose();

@@ -172,7 +172,7 @@ namespace HotelMaster
             {
                 // Ⴅ is shown only as a call here, so its returned text is passed straight through
                 // as the callback message without being read.
-                masterFormCallBack(ServantFormTypes.HomeButton, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101069, 3), null);
+                masterFormCallBack(ServantFormTypes.HomeButton, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3), null);
                 // The return that follows matters, because nothing after the dispose may touch the
                 // controls of a disposed form.
                 base.Dispose();

@@ -60,5 +60,19 @@ namespace HotelMaster
 			get { return dcGross; }
 			set { dcGross = value; }
 		}
+        internal static void Ⴗ(Microsoft.SqlServer.Management.Smo.BackupDeviceList devices, string name, Microsoft.SqlServer.Management.Smo.DeviceType type, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 119:
+                    {
+                        devices.AddDevice(name, type);
+                        return;
+                    }
+                }
+            }
+        }
 	}
 }

@@ -114,5 +114,51 @@ namespace HotelMaster
             get { return dTo; }
             set { dTo = value; }
         }
+        internal static System.Drawing.Rectangle Ⴈ(System.Windows.Forms.Screen screen, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 115:
+                    {
+                        return screen.WorkingArea;
+                    }
+                }
+            }
+        }
+        internal static void ႷႭ(System.Data.SqlClient.SqlDataAdapter adapter, System.Data.SqlClient.SqlCommand command, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 60:
+                    {
+                        adapter.DeleteCommand = command;
+                        return;
+                    }
+                    case 61:
+                    {
+                        adapter.InsertCommand = command;
+                        return;
+                    }
+                }
+            }
+        }
+        internal static void Ⴜ(System.Data.Common.DataTableMapping tableMapping, string name, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 43:
+                    {
+                        tableMapping.SourceTable = name;
+                        return;
+                    }
+                }
+            }
+        }
     }
 }

@@ -104,7 +104,7 @@ namespace HotelMaster
             UnitTypesComparisonRow.Ⴅ(this.cmdCancel, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485226, 7), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 9, 0);
             FinancialReportsScreen.ႰႠ(this.cmdCancel, HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(1003, 976), 652, 681);
             RateCodeListDialog.ႨႠ(this.cmdCancel, new System.Drawing.Point(764, 590), 785, 783);
-            HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.cmdCancel, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101093, 7), 894, 801);
+            HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.cmdCancel, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101093, 7), 894, 801);
             ChargeArray.ႠႣ(this.cmdCancel, new System.Drawing.Size(80, 26), 564, 617);
             UnitTypesComparisonRow.Ⴄ(this.cmdCancel, 3, 909, 964);
             HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.cmdCancel, ReservationPopUp.DecryptString(96537965, 3), 509, 413);
@@ -143,7 +143,7 @@ namespace HotelMaster
             this.olvColUnitStatus,
             this.olvColHKReqd,
             this.olvColLastHK});
-            UnitTypesComparisonRow.Ⴅ(this.olvUnits, new System.Drawing.Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100794, 1), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0))), 863, 854);
+            UnitTypesComparisonRow.Ⴅ(this.olvUnits, new System.Drawing.Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100794, 1), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0))), 863, 854);
             FinancialReportsScreen.ႰႠ(this.olvUnits, ManageExtrasTasksDialog.ႣႥ(53, 67, 29, 421, 458), 959, 922);
             RateCardListDialog.ႭႰ(this.olvUnits, true, 134, 169);
             PictureBoxZone.Ⴓ(this.olvUnits, true, 161, 208);
@@ -200,7 +200,7 @@ namespace HotelMaster
             TaskSchedulerScreen.ႭႤ(this.olvColZoneName, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485225, 4), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 205, 156);
             HKRecordRow.Ⴓ(this.olvColZoneName, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(350, 372), 903, 964);
             RateCardDialog.ႨႳႤ(this.olvColZoneName, this.headerFormatStyle, 488, 428);
-            SystemSetupDialog.ႭႰ(this.olvColZoneName, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100745, 8), 828, 785);
+            SystemSetupDialog.ႭႰ(this.olvColZoneName, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100745, 8), 828, 785);
             AddEditExtrasDialog.ႣႭ(this.olvColZoneName, 250, 177, 189);
             // 
             // olvColUnitStatus
@@ -252,7 +252,7 @@ namespace HotelMaster
             this.lblNote.Name = ReservationPopUp.DecryptString(96538532, 1);
             this.lblNote.Size = new System.Drawing.Size(169, 13);
             this.lblNote.TabIndex = 92;
-            this.lblNote.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599100044, 7);
+            this.lblNote.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100044, 7);
             // 
             // lblSubTitle
             // 
@@ -274,7 +274,7 @@ namespace HotelMaster
             this.lblTitle.Name = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324916631, 4);
             this.lblTitle.Size = new System.Drawing.Size(294, 31);
             this.lblTitle.TabIndex = 94;
-            this.lblTitle.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599099252, 1);
+            this.lblTitle.Text = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599099252, 1);
             // 
             // btnViewUnit
             // 
@@ -287,7 +287,7 @@ namespace HotelMaster
             this.btnViewUnit.Name = RateCodeRow.DecodeString(828694926, 4);
             this.btnViewUnit.Size = new System.Drawing.Size(190, 26);
             this.btnViewUnit.TabIndex = 1;
-            this.btnViewUnit.Tag = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101065, 7);
+            this.btnViewUnit.Tag = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101065, 7);
             this.btnViewUnit.Text = UnitAllocationDialog.DecodeString(339817325, 0);
             this.btnViewUnit.UseVisualStyleBackColor = false;
             this.btnViewUnit.Click += new System.EventHandler(this.btnViewUnit_Click);
@@ -363,7 +363,7 @@ namespace HotelMaster
                 }
                 else
                 {
-                    row.HKReqd = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599099222, 4);
+                    row.HKReqd = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599099222, 4);
                 }
                 DateTime? lastHK = this.availableUnitList[i].LastHK;
                 // LastHK is read with .Value, so a unit that has never had a cleaning date throws
@@ -381,7 +381,7 @@ namespace HotelMaster
         {
             // Cancel reports failure with no return objects, then disposes the form. The owner
             // must not use this instance after the callback.
-            this.masterFormCallBack.Invoke(ServantFormTypes.UnitAllocationWalkupDialog, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101071, 1), null);
+            this.masterFormCallBack.Invoke(ServantFormTypes.UnitAllocationWalkupDialog, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101071, 1), null);
             this.Dispose();
         }
 
@@ -442,7 +442,7 @@ namespace HotelMaster
             }
             // Success is reported through the callback first, and only then is the form disposed.
             // Swapping these would dispose the form before the owner hears the result.
-            this.masterFormCallBack.Invoke(ServantFormTypes.UnitAllocationWalkupDialog, true, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.Ⴅ(599101070, 0), returnObjects);
+            this.masterFormCallBack.Invoke(ServantFormTypes.UnitAllocationWalkupDialog, true, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101070, 0), returnObjects);
             this.Dispose();
         }
 

@@ -1697,5 +1697,12 @@ namespace HotelMaster
 
         }
 
+        internal static string ႤႣ(object first, object second, object third, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 47)
+            {
+            }
+            return string.Concat(first, second, third);
+        }
     }
 }

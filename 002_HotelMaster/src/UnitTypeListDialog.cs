@@ -452,5 +452,29 @@ namespace HotelMaster
             masterFormCallBack.Invoke(ServantFormTypes.UnitTypeListDialog, true, 2, "", null);
             Dispose();
         }
+
+        internal static void ႭႥ(NumericUpDown upDown, HorizontalAlignment alignment, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 88)
+            {
+            }
+            upDown.TextAlign = alignment;
+        }
+
+        internal static void ႭႭ(NumericUpDown upDown, decimal value, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 39)
+            {
+            }
+            upDown.Value = value;
+        }
+
+        internal static void ႭႷ(System.Data.Common.DataTableMapping mapping, string dataSetTable, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 33)
+            {
+            }
+            mapping.DataSetTable = dataSetTable;
+        }
     }
 }

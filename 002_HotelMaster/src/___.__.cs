@@ -49,5 +49,18 @@ namespace HotelMaster
         {
             return string.Equals(e, m, x);
         }
+        internal static string JoinText(string first, string second, string third, int key1, int key2)
+        {
+            while (true)
+            {
+                switch (key2 ^ key1)
+                {
+                    case 7:
+                    {
+                        return first + second + third;
+                    }
+                }
+            }
+        }
     }
 }

@@ -137,7 +137,7 @@ namespace HotelMaster
                         catch
                         {
                         }
-                        tempUnitAllocsToOlv();
+                        UnitAllocsToOlv();
                     }
                     catch
                     {

@@ -1,4 +1,4 @@
-namespace DallaVel
+namespace HotelMaster
 {
     partial class ManageZonesDialog
     {

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
 
-namespace DallaVel
+namespace HotelMaster
 {
     public partial class ManageZonesDialog : Form
     {
@@ -424,5 +424,21 @@ namespace DallaVel
         }
 
         #endregion
+
+        internal static void ႰႠ(ButtonBase button, bool useVisualStyleBackColor, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 111)
+            {
+            }
+            button.UseVisualStyleBackColor = useVisualStyleBackColor;
+        }
+
+        internal static int ႰႷ(ref System.Drawing.Rectangle rectangle, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 50)
+            {
+            }
+            return rectangle.Height;
+        }
     }
 }

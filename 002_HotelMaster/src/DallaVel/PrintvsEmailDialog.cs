@@ -7,7 +7,7 @@ using System.Data.Linq.Mapping;
 using System.IO;
 using BrightIdeasSoftware;
 
-namespace DallaVel
+namespace HotelMaster
 {
     public class PrintvsEmailDialog : Form
     {

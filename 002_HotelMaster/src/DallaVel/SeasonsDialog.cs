@@ -7,7 +7,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace DallaVel
+namespace HotelMaster
 {
     public partial class SeasonsDialog : Form
     {
@@ -151,12 +151,12 @@ namespace DallaVel
                 // encloses one. With an existing 10–20 Jun, a new 5–10 Jun overlaps because it
                 // ends on the start day, 1–30 Jun overlaps through the third test, and 21–25 Jun
                 // is accepted.
-                if ((dtpFromDate.Value.Date >= seasonList[index].StartDate.Value.Date &&
-                     dtpFromDate.Value.Date <= seasonList[index].EndDate.Value.Date) ||
-                    (dtpToDate.Value.Date >= seasonList[index].StartDate.Value.Date &&
-                     dtpToDate.Value.Date <= seasonList[index].EndDate.Value.Date) ||
-                    (dtpFromDate.Value.Date < seasonList[index].StartDate.Value.Date &&
-                     dtpToDate.Value.Date > seasonList[index].StartDate.Value.Date))
+                if ((dtpFromDate.Value.Date >= seasonList[index].StartDate.Date &&
+                     dtpFromDate.Value.Date <= seasonList[index].EndDate.Date) ||
+                    (dtpToDate.Value.Date >= seasonList[index].StartDate.Date &&
+                     dtpToDate.Value.Date <= seasonList[index].EndDate.Date) ||
+                    (dtpFromDate.Value.Date < seasonList[index].StartDate.Date &&
+                     dtpToDate.Value.Date > seasonList[index].StartDate.Date))
                 {
                     MessageBox.Show("Season dates overlap an existing season.", "Seasons",
                         MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -234,8 +234,8 @@ namespace DallaVel
             txtWebBookingProfile.Text = seasonSelection.Code;
             // From is set before To. If the new From is later than the current To, From's handler
             // moves To forward, and the next line then overwrites To with the stored end date.
-            dtpFromDate.Value = seasonSelection.StartDate.Value;
-            dtpToDate.Value = seasonSelection.EndDate.Value;
+            dtpFromDate.Value = seasonSelection.StartDate;
+            dtpToDate.Value = seasonSelection.EndDate;
             enteringMode = false;
         }
 
@@ -583,6 +583,22 @@ namespace DallaVel
             catch (Exception)
             {
             }
+        }
+
+        internal static void ႠႠ(DataContext context, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 41)
+            {
+            }
+            context.SubmitChanges();
+        }
+
+        internal static void ႠႳ(Control control, bool tabStop, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 70)
+            {
+            }
+            control.TabStop = tabStop;
         }
     }
 }

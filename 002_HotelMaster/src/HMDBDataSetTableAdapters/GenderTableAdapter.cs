@@ -1,5 +1,10 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
     public partial class GenderTableAdapter {
+        // The string tables are not in the source; they stay null, so the decoder fails at run time.
+        private static char[] ႤႰ;
+        private static string[] ႤႤ;
+        private static char[] Ⴜ;
+
         
         internal static string DecryptString(int e, int m) {
             int offset = e ^ 547910050 ^ m;

@@ -77,5 +77,11 @@ namespace HotelMaster.HMDBDataSetTableAdapters
       }
       return table.Columns;
     }
+
+        internal static void Ⴜ(global::BrightIdeasSoftware.HeaderFormatStyle format, global::BrightIdeasSoftware.HeaderStateStyle state, int key1, int key2) {
+            while ((key2 ^ key1) != 13) {
+            }
+            format.Hot = state;
+        }
   }
 }

@@ -1791,6 +1791,12 @@ namespace HotelMaster.HMDBDataSetTableAdapters
 			// its key while every other column may change.
 			return this.Update(Code, Description, NightlyCharging, WeeklyCharging, MonthlyCharging, FixedCharge, MinNumPersons, MinNumNights, AvailMon, AvailTue, AvailWed, AvailThu, AvailFri, AvailSat, AvailSun, IncludesBreakfast, IncludesLunch, IncludesDinner, percDepReqd, percDepValue, fixedDepReqd, fixedDepValue, advPaymentReqd, seasonalRate, permanentRate, packageRate, packageStart, packageEnd, commisionable, taxExempt, Archived, packageLimitedPeriod, discountApplicable, discountAllNightsThroughout, discountOnce, discountOnceNightNumValue, discountThroughoutMultiples, discountThroughoutMultiplesValue, packageExtrasNotes, MinNumWkndNights, Original_ID, Original_Code, Original_Description, Original_NightlyCharging, Original_WeeklyCharging, Original_MonthlyCharging, Original_FixedCharge, Original_MinNumPersons, Original_MinNumNights, Original_AvailMon, Original_AvailTue, Original_AvailWed, Original_AvailThu, Original_AvailFri, Original_AvailSat, Original_AvailSun, Original_IncludesBreakfast, Original_IncludesLunch, Original_IncludesDinner, Original_percDepReqd, Original_percDepValue, Original_fixedDepReqd, Original_fixedDepValue, Original_advPaymentReqd, Original_seasonalRate, Original_permanentRate, Original_packageRate, Original_packageStart, Original_packageEnd, Original_commisionable, Original_taxExempt, Original_Archived, Original_packageLimitedPeriod, Original_discountApplicable, Original_discountAllNightsThroughout, Original_discountOnce, Original_discountOnceNightNumValue, Original_discountThroughoutMultiples, Original_discountThroughoutMultiplesValue, Original_MinNumWkndNights, Original_ID);
 		}
+
+        internal static void RemoveClosingHandler(global::System.Windows.Forms.Form form, global::System.Windows.Forms.FormClosingEventHandler handler, int key1, int key2) {
+            while ((key2 ^ key1) != 99) {
+            }
+            form.FormClosing -= handler;
+        }
 	}
 
 }

@@ -463,5 +463,11 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             // so the caller must check it.
             return returnValue;
         }
+
+        internal static void ApplyStartInfo(global::System.Diagnostics.ProcessStartInfo startInfo, string fileName, int key1, int key2) {
+            while ((key2 ^ key1) != 71) {
+            }
+            startInfo.FileName = fileName;
+        }
     }
 }

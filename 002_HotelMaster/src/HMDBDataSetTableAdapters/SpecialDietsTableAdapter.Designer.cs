@@ -2,6 +2,11 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
     
     
     public partial class SpecialDietsTableAdapter : global::System.ComponentModel.Component {
+        // The string tables are not in the source; they stay null, so the decoder fails at run time.
+        private static char[] ႰႥ;
+        private static string[] ႰႰ;
+        private static char[] Ⴜ;
+
 
 internal static string DecodeString(int e, int m) {
 	int @as;

@@ -156,6 +156,17 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
                 return count;
             }
         }
+
+        internal static global::System.Drawing.Color ႰႷ(int key1, int key2) {
+            while (true) {
+                switch (key2 ^ key1) {
+                    case 68:
+                        return global::System.Drawing.SystemColors.ControlText;
+                    case 69:
+                        return global::System.Drawing.SystemColors.Control;
+                }
+            }
+        }
     }
 }
 #pragma warning restore 1591

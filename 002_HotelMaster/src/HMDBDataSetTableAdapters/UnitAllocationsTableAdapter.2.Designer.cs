@@ -6,6 +6,11 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
     public partial class UnitAllocationsTableAdapter : global::System.ComponentModel.Component {
+        // The string tables are not in the source; they stay null, so the decoder fails at run time.
+        private static char[] ႭႨ;
+        private static string[] ႭႭ;
+        private static char[] Ⴜ;
+
         internal static string GetString(int id, int key) {
             int offset = id ^ 1324915468 ^ key;
             char[] data = ႭႨ;

@@ -1,0 +1,9 @@
+namespace HotelMaster.HMDBDataSetTableAdapters {
+    public partial class DepartmentsTableAdapter : global::System.ComponentModel.Component {
+        internal static global::System.Configuration.AppSettingsSection ႠႠ(global::System.Configuration.Configuration config, int key1, int key2) {
+            while ((key2 ^ key1) != 91) {
+            }
+            return config.AppSettings;
+        }
+    }
+}

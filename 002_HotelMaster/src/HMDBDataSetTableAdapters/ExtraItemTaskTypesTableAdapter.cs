@@ -1,0 +1,9 @@
+namespace HotelMaster.HMDBDataSetTableAdapters {
+    public partial class ExtraItemTaskTypesTableAdapter : global::System.ComponentModel.Component {
+        internal static void ႣႳ(global::System.Windows.Forms.Control control, int key1, int key2) {
+            while ((key2 ^ key1) != 106) {
+            }
+            control.Invalidate();
+        }
+    }
+}

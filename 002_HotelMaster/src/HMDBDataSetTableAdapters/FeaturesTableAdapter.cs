@@ -1,0 +1,9 @@
+namespace HotelMaster.HMDBDataSetTableAdapters {
+    public partial class FeaturesTableAdapter : global::System.ComponentModel.Component {
+        // The string table behind this class's hidden strings is not in the source, so each call fails.
+        internal static string DecodeString(int key)
+        {
+            throw new global::System.InvalidOperationException();
+        }
+    }
+}

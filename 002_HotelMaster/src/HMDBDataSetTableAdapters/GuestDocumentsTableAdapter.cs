@@ -1,0 +1,9 @@
+namespace HotelMaster.HMDBDataSetTableAdapters {
+    public partial class GuestDocumentsTableAdapter : global::System.ComponentModel.Component {
+        internal static global::System.Data.SqlClient.SqlCommand Ⴜ(global::System.Data.SqlClient.SqlDataAdapter adapter, int key1, int key2) {
+            while ((key2 ^ key1) != 81) {
+            }
+            return adapter.DeleteCommand;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace HotelMaster.HMDBDataSetTableAdapters {
+    public partial class RateCardSeasonRatesTableAdapter : global::System.ComponentModel.Component {
+        internal static global::System.Drawing.Pen ႠႰ(int key1, int key2) {
+            while ((key2 ^ key1) != 16) {
+            }
+            return global::System.Drawing.Pens.Gray;
+        }
+    }
+}

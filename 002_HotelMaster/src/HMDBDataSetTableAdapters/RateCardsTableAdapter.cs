@@ -1,0 +1,9 @@
+namespace HotelMaster.HMDBDataSetTableAdapters {
+    public partial class RateCardsTableAdapter : global::System.ComponentModel.Component {
+        internal static void Ⴜ(global::System.Configuration.ApplicationSettingsBase settings, int key1, int key2) {
+            while ((key2 ^ key1) != 52) {
+            }
+            settings.Reload();
+        }
+    }
+}

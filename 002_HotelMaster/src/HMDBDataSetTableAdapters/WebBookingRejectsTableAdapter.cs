@@ -1,0 +1,9 @@
+namespace HotelMaster.HMDBDataSetTableAdapters {
+    public partial class WebBookingRejectsTableAdapter : global::System.ComponentModel.Component {
+        internal static global::System.Data.SqlClient.SqlCommand Ⴜ(global::System.Data.SqlClient.SqlDataAdapter adapter, int key1, int key2) {
+            while ((key2 ^ key1) != 10) {
+            }
+            return adapter.UpdateCommand;
+        }
+    }
+}

@@ -1,0 +1,102 @@
+namespace HotelMaster
+{
+    partial class RateCardListDialog
+    {
+        private void InitializeComponent()
+        {
+            this.rateCardsGroupBox = new System.Windows.Forms.GroupBox();
+            this.rateCardListView = new BrightIdeasSoftware.ObjectListView();
+            this.unitTypeColumn = new BrightIdeasSoftware.OLVColumn();
+            this.rateCodeColumn = new BrightIdeasSoftware.OLVColumn();
+            this.seasonalColumn = new BrightIdeasSoftware.OLVColumn();
+            this.titleLabel = new System.Windows.Forms.Label();
+            this.removeButton = new System.Windows.Forms.Button();
+            this.editButton = new System.Windows.Forms.Button();
+            this.addButton = new System.Windows.Forms.Button();
+            this.closeButton = new System.Windows.Forms.Button();
+            this.headerFormatStyle = new BrightIdeasSoftware.HeaderFormatStyle();
+            this.unitTypesButton = new System.Windows.Forms.Button();
+            this.rateCodesButton = new System.Windows.Forms.Button();
+            this.iconPictureBox = new System.Windows.Forms.PictureBox();
+            this.availFromColumn = new BrightIdeasSoftware.OLVColumn();
+            this.availToColumn = new BrightIdeasSoftware.OLVColumn();
+            this.archivedColumn = new BrightIdeasSoftware.OLVColumn();
+            this.showArchivedCheckBox = new System.Windows.Forms.CheckBox();
+            this.headerFormatStyle2 = new BrightIdeasSoftware.HeaderFormatStyle();
+            this.headerFormatStyle3 = new BrightIdeasSoftware.HeaderFormatStyle();
+            this.wizardCloseButton = new System.Windows.Forms.Button();
+            this.wizardLabel = new System.Windows.Forms.Label();
+            this.seasonsButton = new System.Windows.Forms.Button();
+            this.hintLabel = new System.Windows.Forms.Label();
+            this.infoLabel = new System.Windows.Forms.Label();
+            this.SuspendLayout();
+            this.rateCardsGroupBox.Bounds = new System.Drawing.Rectangle(12, 12, 584, 356);
+            this.rateCardListView.AllColumns.AddRange(new BrightIdeasSoftware.OLVColumn[] { this.unitTypeColumn, this.rateCodeColumn, this.seasonalColumn, this.availFromColumn, this.availToColumn, this.archivedColumn });
+            this.rateCardListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.unitTypeColumn, this.rateCodeColumn, this.seasonalColumn, this.availFromColumn, this.availToColumn, this.archivedColumn });
+            this.rateCardListView.FullRowSelect = true;
+            this.rateCardListView.HideSelection = false;
+            this.rateCardListView.View = System.Windows.Forms.View.Details;
+            this.rateCardListView.HeaderFormatStyle = this.headerFormatStyle;
+            this.rateCardListView.Bounds = new System.Drawing.Rectangle(24, 36, 560, 320);
+            this.titleLabel.Bounds = new System.Drawing.Rectangle(24, 372, 280, 24);
+            this.removeButton.Bounds = new System.Drawing.Rectangle(600, 12, 120, 28);
+            this.removeButton.Text = "Remove";
+            this.editButton.Bounds = new System.Drawing.Rectangle(600, 48, 120, 28);
+            this.editButton.Text = "Edit";
+            this.addButton.Bounds = new System.Drawing.Rectangle(600, 84, 120, 28);
+            this.addButton.Text = "Add";
+            this.closeButton.Bounds = new System.Drawing.Rectangle(600, 120, 120, 28);
+            this.closeButton.Text = "Close";
+            this.unitTypesButton.Bounds = new System.Drawing.Rectangle(600, 156, 120, 28);
+            this.unitTypesButton.Text = "Unit types";
+            this.rateCodesButton.Bounds = new System.Drawing.Rectangle(600, 192, 120, 28);
+            this.rateCodesButton.Text = "Rate codes";
+            this.iconPictureBox.Bounds = new System.Drawing.Rectangle(600, 440, 120, 40);
+            this.showArchivedCheckBox.Bounds = new System.Drawing.Rectangle(312, 372, 280, 24);
+            this.showArchivedCheckBox.Text = "Show archived";
+            this.wizardCloseButton.Bounds = new System.Drawing.Rectangle(600, 228, 120, 28);
+            this.wizardCloseButton.Text = "Next";
+            this.wizardCloseButton.Visible = false;
+            this.wizardLabel.Bounds = new System.Drawing.Rectangle(24, 402, 280, 24);
+            this.wizardLabel.Visible = false;
+            this.seasonsButton.Bounds = new System.Drawing.Rectangle(600, 264, 120, 28);
+            this.seasonsButton.Text = "Seasons";
+            this.hintLabel.Bounds = new System.Drawing.Rectangle(312, 402, 280, 24);
+            this.infoLabel.Bounds = new System.Drawing.Rectangle(24, 432, 280, 24);
+            this.unitTypeColumn.AspectName = "UnitType";
+            this.unitTypeColumn.Text = "Unit type";
+            this.rateCodeColumn.AspectName = "RateCode";
+            this.rateCodeColumn.Text = "Rate code";
+            this.seasonalColumn.AspectName = "Seasonal";
+            this.seasonalColumn.Text = "Seasonal";
+            this.availFromColumn.AspectName = "AvailFrom";
+            this.availFromColumn.Text = "Avail from";
+            this.availToColumn.AspectName = "AvailTo";
+            this.availToColumn.Text = "Avail to";
+            this.archivedColumn.AspectName = "Archived";
+            this.archivedColumn.Text = "Archived";
+            this.closeButton.Click += this.CloseButton_Click;
+            this.rateCardListView.SelectionChanged += this.RateCardListView_SelectionChanged;
+            this.addButton.Click += this.AddButton_Click;
+            this.editButton.Click += this.EditButton_Click;
+            this.removeButton.Click += this.RemoveButton_Click;
+            this.unitTypesButton.Click += this.UnitTypesButton_Click;
+            this.rateCodesButton.Click += this.RateCodesButton_Click;
+            this.seasonsButton.Click += this.SeasonsButton_Click;
+            this.rateCardListView.AfterSorting += this.RateCardListView_AfterSorting;
+            this.rateCardListView.ItemChecked += this.RateCardListView_ItemChecked;
+            this.showArchivedCheckBox.CheckedChanged += this.ShowArchivedCheckBox_CheckedChanged;
+            this.wizardCloseButton.Click += this.WizardCloseButton_Click;
+            this.rateCardListView.CheckBoxes = true;
+            this.rateCardListView.CheckedAspectName = "Archived";
+            this.ClientSize = new System.Drawing.Size(740, 490);
+            this.ControlBox = false;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.rateCardListView, this.titleLabel, this.removeButton, this.editButton, this.addButton, this.closeButton, this.unitTypesButton, this.rateCodesButton, this.iconPictureBox, this.showArchivedCheckBox, this.wizardCloseButton, this.wizardLabel, this.seasonsButton, this.hintLabel, this.infoLabel, this.rateCardsGroupBox });
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

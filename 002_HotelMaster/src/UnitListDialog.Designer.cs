@@ -1,0 +1,100 @@
+namespace HotelMaster
+{
+    partial class UnitListDialog
+    {
+        private void InitializeComponent()
+        {
+            this.newButton = new System.Windows.Forms.Button();
+            this.unitsGroupBox = new System.Windows.Forms.GroupBox();
+            this.unitListRatesSubGroup = new System.Windows.Forms.Label();
+            this.unitListView = new BrightIdeasSoftware.ObjectListView();
+            this.ListViewColumnUnitCheckBox = new BrightIdeasSoftware.OLVColumn();
+            this.listViewColumnRates = new BrightIdeasSoftware.OLVColumn();
+            this.InactivePeriodsLabel = new System.Windows.Forms.Label();
+            this.deleteButton = new System.Windows.Forms.Button();
+            this.modifyButton = new System.Windows.Forms.Button();
+            this.cancelBtn = new System.Windows.Forms.Button();
+            this.statsColumnName = new BrightIdeasSoftware.OLVColumn();
+            this.stylesColumnsHeaders = new BrightIdeasSoftware.HeaderFormatStyle();
+            this.appLogo = new System.Windows.Forms.PictureBox();
+            this.showArchivedUnitsCheckBox = new System.Windows.Forms.CheckBox();
+            this.showArchivedUnitsLabel = new System.Windows.Forms.Label();
+            this.ListViewColumnChildRoomRates = new BrightIdeasSoftware.OLVColumn();
+            this.statusStyle = new BrightIdeasSoftware.HeaderFormatStyle();
+            this.unitsTypesChangedStyle = new BrightIdeasSoftware.HeaderFormatStyle();
+            this.listViewColumnDepartment = new BrightIdeasSoftware.OLVColumn();
+            this.okBtn = new System.Windows.Forms.Button();
+            this.backButton = new System.Windows.Forms.Button();
+            this.atleastTwoUnitsLabel = new System.Windows.Forms.Label();
+            this.nextButton = new System.Windows.Forms.Button();
+            this.ListViewColumnUnitGender = new BrightIdeasSoftware.OLVColumn();
+            this.SuspendLayout();
+            this.newButton.Bounds = new System.Drawing.Rectangle(600, 12, 120, 28);
+            this.newButton.Text = "New";
+            this.unitsGroupBox.Bounds = new System.Drawing.Rectangle(12, 12, 584, 356);
+            this.unitListRatesSubGroup.Bounds = new System.Drawing.Rectangle(24, 372, 280, 24);
+            this.unitListView.AllColumns.AddRange(new BrightIdeasSoftware.OLVColumn[] { this.ListViewColumnUnitCheckBox, this.listViewColumnRates, this.statsColumnName, this.ListViewColumnChildRoomRates, this.listViewColumnDepartment, this.ListViewColumnUnitGender });
+            this.unitListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.ListViewColumnUnitCheckBox, this.listViewColumnRates, this.statsColumnName, this.ListViewColumnChildRoomRates, this.listViewColumnDepartment, this.ListViewColumnUnitGender });
+            this.unitListView.FullRowSelect = true;
+            this.unitListView.HideSelection = false;
+            this.unitListView.View = System.Windows.Forms.View.Details;
+            this.unitListView.HeaderFormatStyle = this.stylesColumnsHeaders;
+            this.unitListView.Bounds = new System.Drawing.Rectangle(24, 36, 560, 320);
+            this.InactivePeriodsLabel.Bounds = new System.Drawing.Rectangle(312, 372, 280, 24);
+            this.deleteButton.Bounds = new System.Drawing.Rectangle(600, 48, 120, 28);
+            this.deleteButton.Text = "Delete";
+            this.modifyButton.Bounds = new System.Drawing.Rectangle(600, 84, 120, 28);
+            this.modifyButton.Text = "Modify";
+            this.cancelBtn.Bounds = new System.Drawing.Rectangle(600, 120, 120, 28);
+            this.cancelBtn.Text = "Cancel";
+            this.appLogo.Bounds = new System.Drawing.Rectangle(600, 440, 120, 40);
+            this.showArchivedUnitsCheckBox.Bounds = new System.Drawing.Rectangle(24, 402, 280, 24);
+            this.showArchivedUnitsCheckBox.Text = "Show archived units";
+            this.showArchivedUnitsLabel.Bounds = new System.Drawing.Rectangle(312, 402, 280, 24);
+            this.okBtn.Bounds = new System.Drawing.Rectangle(600, 156, 120, 28);
+            this.backButton.Bounds = new System.Drawing.Rectangle(600, 192, 120, 28);
+            this.backButton.Text = "Back";
+            this.backButton.Visible = false;
+            this.atleastTwoUnitsLabel.Bounds = new System.Drawing.Rectangle(24, 432, 280, 24);
+            this.atleastTwoUnitsLabel.Visible = false;
+            this.nextButton.Bounds = new System.Drawing.Rectangle(600, 228, 120, 28);
+            this.nextButton.Text = "Next";
+            this.nextButton.Visible = false;
+            this.ListViewColumnUnitCheckBox.AspectName = "Archived";
+            this.ListViewColumnUnitCheckBox.Text = "Archived";
+            this.listViewColumnRates.AspectName = "Description";
+            this.listViewColumnRates.Text = "Description";
+            this.statsColumnName.AspectName = "Name";
+            this.statsColumnName.Text = "Name";
+            this.ListViewColumnChildRoomRates.AspectName = "TelXtn";
+            this.ListViewColumnChildRoomRates.Text = "Extension";
+            this.listViewColumnDepartment.AspectName = "Zone.Name";
+            this.listViewColumnDepartment.Text = "Zone";
+            this.ListViewColumnUnitGender.AspectName = "UnitType.TypeName";
+            this.ListViewColumnUnitGender.Text = "Type";
+            this.deleteButton.Click += this.DeleteButton_Click;
+            this.unitListView.SelectionChanged += this.unitListView_SelectionChanged;
+            this.modifyButton.Click += this.ModifyButton_Click;
+            this.unitListView.AfterSorting += this.unitListView_AfterSorting;
+            this.showArchivedUnitsCheckBox.Click += this.showArchivedUnitsCheckBox_Click;
+            this.unitListView.ItemChecked += this.unitListView_ItemChecked;
+            this.nextButton.Click += this.NextButton_Click;
+            this.backButton.Click += this.BackButton_Click;
+            this.unitListView.CheckBoxes = true;
+            this.unitListView.CheckedAspectName = "Archived";
+            this.newButton.Click += this.ManageRatesButton_Click;
+            this.okBtn.Click += this.CloseThisForm;
+            this.okBtn.Text = "OK";
+            this.cancelBtn.Click += this.cancelBtn_Click_1;
+            this.InactivePeriodsLabel.Click += this.ManageUnitInactivePeriodsButton_Click;
+            this.ClientSize = new System.Drawing.Size(740, 490);
+            this.ControlBox = false;
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Controls.AddRange(new System.Windows.Forms.Control[] { this.newButton, this.unitListRatesSubGroup, this.unitListView, this.InactivePeriodsLabel, this.deleteButton, this.modifyButton, this.cancelBtn, this.appLogo, this.showArchivedUnitsCheckBox, this.showArchivedUnitsLabel, this.okBtn, this.backButton, this.atleastTwoUnitsLabel, this.nextButton, this.unitsGroupBox });
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
