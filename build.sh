@@ -9,4 +9,4 @@ for p in stubs/*/*.csproj; do
 done
 dotnet build tests/Tests.csproj -nologo -v q
 errors=$(dotnet build 002_HotelMaster/HotelMaster.csproj -nologo -v q 2>&1 | grep -cE "error (CS|MSB)" || true)
-echo "HotelMaster: $errors compiler errors remain (it does not build yet)"
+echo "HotelMaster does not build yet: $errors errors in the first phase of its compilation that fails"

@@ -202,6 +202,41 @@ CREATE TABLE [dbo].[GlobalConstants] (
 )
 GO
 
+CREATE TABLE [dbo].[GroupBookings] (
+	[ID] Int NOT NULL IDENTITY(1,1) PRIMARY KEY,
+	[Archived] Bit NULL,
+	[GroupName] NVarChar(50) NOT NULL,
+	[DateCreated] DateTime NULL,
+	[ContactName] NVarChar(50) NULL,
+	[CompanyOrg] NVarChar(50) NULL,
+	[Address1] NVarChar(50) NULL,
+	[Address2] NVarChar(50) NULL,
+	[TownCity] NVarChar(50) NULL,
+	[RegionState] NVarChar(50) NULL,
+	[PostcodeZIP] NVarChar(50) NULL,
+	[Country] NVarChar(50) NULL,
+	[ContactEmail] NVarChar(50) NULL,
+	[ContactTelNumber] NVarChar(50) NULL,
+	[ContactFaxNo] NVarChar(50) NULL,
+	[Notes] NVarChar(MAX) NULL,
+	[AssocGuestID] Int NULL,
+	[FirstCheckInDate] DateTime NULL,
+	[LastCheckOutDate] DateTime NULL,
+	[Adults] Int NULL,
+	[Children] Int NULL,
+	[NumUnits] Int NULL,
+	[NewResFullDiscPerc] Decimal(18,2) NULL,
+	[NewResAccomDiscPerc] Decimal(18,2) NULL,
+	[NewResDepositToCharge] Bit NULL,
+	[NewResAccomToCharge] Bit NULL,
+	[NewResFullToCharge] Bit NULL,
+	[BookingConfID] Int NULL,
+	[BookingConfDate] DateTime NULL,
+	[BookingAgent] NVarChar(50) NULL,
+	[BookingAgentRef] NVarChar(50) NULL
+)
+GO
+
 CREATE TABLE [dbo].[GuestAccountPayments] (
 	[ID] Int NOT NULL IDENTITY(1,1) PRIMARY KEY,
 	[GuestID] Int NOT NULL,
@@ -222,6 +257,59 @@ CREATE TABLE [dbo].[GuestDocuments] (
 	[Name] NVarChar(50) NULL,
 	[Filename] NVarChar(MAX) NULL,
 	[GuestID] Int NOT NULL
+)
+GO
+
+CREATE TABLE [dbo].[Guests] (
+	[ID] Int NOT NULL IDENTITY(1,1) PRIMARY KEY,
+	[Archived] Bit NULL,
+	[LastName] NVarChar(50) NOT NULL,
+	[FirstName] NVarChar(50) NULL,
+	[PartnerFullName] NVarChar(50) NULL,
+	[Title] Int NULL,
+	[OtherTitle] NVarChar(50) NULL,
+	[Gender] Int NULL,
+	[Address1] NVarChar(50) NULL,
+	[Address2] NVarChar(50) NULL,
+	[Address3] NVarChar(50) NULL,
+	[CityRegion] NVarChar(50) NULL,
+	[PostcodeZIP] NVarChar(50) NULL,
+	[Country] NVarChar(50) NULL,
+	[Email] NVarChar(50) NULL,
+	[ContactTelNumber] NVarChar(50) NULL,
+	[ContactTelType] Int NULL,
+	[SecondaryTelNumber] NVarChar(50) NULL,
+	[SecondaryTelType] Int NULL,
+	[WebContact] NVarChar(50) NULL,
+	[FaxNo] NVarChar(50) NULL,
+	[MailingsPermitted] Bit NULL,
+	[IDNumber] NVarChar(50) NULL,
+	[VehicleReg] NVarChar(50) NULL,
+	[Welcome] Bit NULL,
+	[Notes] NVarChar(MAX) NULL,
+	[Image] Image NULL,
+	[SpecialDietFamilyMember] NVarChar(50) NULL,
+	[SpecialDiet] Int NULL,
+	[Allergies] NVarChar(50) NULL,
+	[DietaryNotes] NVarChar(MAX) NULL,
+	[OtherReqts] NVarChar(MAX) NULL,
+	[CCType] Int NULL,
+	[CCName] NVarChar(50) NULL,
+	[CCNumber] NVarChar(50) NULL,
+	[CCExpMnth] Int NULL,
+	[CCExpYr] Int NULL,
+	[CCValidFromMonth] Int NULL,
+	[CCValidFromYear] Int NULL,
+	[CCSecNum] NVarChar(50) NULL,
+	[CCIssue] NVarChar(50) NULL,
+	[UseNomAccount] Bit NULL,
+	[AltChargeAccount] NVarChar(50) NULL,
+	[ReferralSource] Int NULL,
+	[ReferralTrackingCode] NVarChar(50) NULL,
+	[ApplyDiscounts] Bit NULL,
+	[AllInclDiscount] Decimal(18,2) NULL,
+	[AccomOnlyDiscount] Decimal(18,2) NULL,
+	[AccountBalance] Decimal(18,2) NULL
 )
 GO
 

@@ -15,17 +15,17 @@ namespace HotelMaster
 
 			try {
 				
-				aqm = true;
+				arrivalDatesInDescendingOrder = true;
 
 				InitializeComponent ();
 
 				Globals.AppParentForm.HomeButtonClick += new System.EventHandler (HomeButton_Click);
 				Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new System.EventHandler (ReturnToMainScreen_Click);
 
-				aql = parentForm;
-				aqk = masterFormCallBack;
+				parentForm = parentForm;
+				closeServantFormCallBack = masterFormCallBack;
 
-				apf.Checked = Globals.ShowArchivedData;
+				isTerminatedCheckBox.Checked = Globals.ShowArchivedData;
 
 				SetCurrencyColumnHeaders ();
 				LoadListViews ();
@@ -43,21 +43,21 @@ namespace HotelMaster
 			int localRefreshGuestID;
 			int localChargeAccountID;
 			
-			aqm = true;				
+			arrivalDatesInDescendingOrder = true;				
 			// The form is moved off-screen while the lists reload and is put back at the parent's
 			// child-form position once selections are restored.
 			Location = new Point (-1500, 0);
 
-			apf.Checked = Globals.ShowArchivedData;
+			isTerminatedCheckBox.Checked = Globals.ShowArchivedData;
 
-			if (aqp != null) {
-				localRefreshGuestID = aqp.ID;
+			if (selectedGuest != null) {
+				localRefreshGuestID = selectedGuest.ID;
 			} else {
 				localRefreshGuestID = 0;
 			}
 
-			if (aqx != null) {
-				localChargeAccountID = aqx.ID;
+			if (selectedChargeAccount != null) {
+				localChargeAccountID = selectedChargeAccount.ID;
 			} else {
 				localChargeAccountID = 0;
 			}
@@ -70,11 +70,11 @@ namespace HotelMaster
 				// Find returns null when the previously selected guest is no longer listed, so
 				// IndexOf gives -1; any exception from setting the index is swallowed and the
 				// selection is simply not restored.
-				apr.SelectedIndex = aqo.IndexOf (aqo.Find (delegate(GuestRecordRow guestAccountRow) {return guestAccountRow.GuestID == localRefreshGuestID;}));
+				ctaList.SelectedIndex = filteredGuestRecordsList.IndexOf (filteredGuestRecordsList.Find (delegate(GuestRecordRow guestAccountRow) {return guestAccountRow.GuestID == localRefreshGuestID;}));
 			} catch {}
 			
 			try {
-				aqe.SelectedIndex = aqv.IndexOf (aqv.Find (delegate(ChargeAccount chargeAccountRow) {return chargeAccountRow.ID == localChargeAccountID;}));
+				nnlList.SelectedIndex = allChargeAccountsList.IndexOf (allChargeAccountsList.Find (delegate(ChargeAccount chargeAccountRow) {return chargeAccountRow.ID == localChargeAccountID;}));
 			} catch {}
 
 			this.Enabled = true;
@@ -91,7 +91,7 @@ namespace HotelMaster
 			// refreshing it; the parent is told via the callback first.
 			if (thisFormCallingThis == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection (false)) {
 
-				aqk.Invoke (ServantFormTypes.HomeButton, false, 0, string.Empty, null);
+				closeServantFormCallBack.Invoke (ServantFormTypes.HomeButton, false, 0, string.Empty, null);
 
 				// The handlers are detached before disposing so the shared parent form stops
 				// raising events into this disposed screen.
@@ -131,11 +131,11 @@ namespace HotelMaster
 		void SetCurrencyColumnHeaders ()
 		{
 			// These column indexes must match the column layout set up in InitializeComponent.
-			apr.Columns[6].Text = " (" + Globals.CurrencySymbol;
-			apr.Columns[7].Text = " (" + Globals.CurrencySymbol;
+			ctaList.Columns[6].Text = " (" + Globals.CurrencySymbol;
+			ctaList.Columns[7].Text = " (" + Globals.CurrencySymbol;
 
-			aqe.Columns[5].Text = " (" + Globals.CurrencySymbol;
-			aqe.Columns[6].Text = " (" + Globals.CurrencySymbol;
+			nnlList.Columns[5].Text = " (" + Globals.CurrencySymbol;
+			nnlList.Columns[6].Text = " (" + Globals.CurrencySymbol;
 		}
 	}
 }

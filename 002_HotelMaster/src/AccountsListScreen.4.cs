@@ -19,17 +19,17 @@ namespace HotelMaster
             this.accountListButton.Enabled = true;
             // A new context makes every query below read current rows rather than entities cached
             // by a previous context.
-            this.dataContext = new HMLinqSQLDataContext();
+            this.db = new HMLinqSQLDataContext();
             this.selectedGuest = null;
             this.selectedAccount = null;
-            this.guests = new List<Guest>();
-            this.guestRows = new List<GuestRecordRow>();
-            this.chargeAccounts = new List<ChargeAccount>();
-            this.chargeAccountRows = new List<ChargeAccountRow>();
+            this.allGuestsList = new List<Guest>();
+            this.filteredGuestRecordsList = new List<GuestRecordRow>();
+            this.allChargeAccountsList = new List<ChargeAccount>();
+            this.filteredChargeAccountsList = new List<ChargeAccountRow>();
 
             // Guests are loaded sorted by last name, and every later filter keeps that order
             // because each pass walks its input list in sequence.
-            IOrderedQueryable<Guest> guestQuery = this.dataContext.Guests.OrderBy(o => o.LastName);
+            IOrderedQueryable<Guest> guestQuery = this.db.Guests.OrderBy(o => o.LastName);
             List<Guest> allGuests = guestQuery.ToList();
             List<Guest> visibleGuests = new List<Guest>();
             if (this.showArchivedCheckBox.Checked)
@@ -52,18 +52,18 @@ namespace HotelMaster
             List<Reservation> invoiceReservations = new List<Reservation>();
             // Reservations are loaded into memory once so the invoice filter can scan them for
             // every guest without issuing a query per guest.
-            invoiceReservations.AddRange(this.dataContext.Reservations);
-            if (this.guestFilter == null)
+            invoiceReservations.AddRange(this.db.Reservations);
+            if (this.ctaListSortSearch == null)
             {
-                this.guests = visibleGuests;
+                this.allGuestsList = visibleGuests;
             }
-            else if ((this.guestFilter.invRcptNumTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101065, 7))
-                && (this.guestFilter.idFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101070, 0))
-                && (this.guestFilter.nameFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
-                && (this.guestFilter.telFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
-                && (this.guestFilter.postcodeZIPFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101067, 5)))
+            else if ((this.ctaListSortSearch.invRcptNumTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101065, 7))
+                && (this.ctaListSortSearch.idFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101070, 0))
+                && (this.ctaListSortSearch.nameFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
+                && (this.ctaListSortSearch.telFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
+                && (this.ctaListSortSearch.postcodeZIPFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101067, 5)))
             {
-                this.guests = visibleGuests;
+                this.allGuestsList = visibleGuests;
             }
             else
             {
@@ -75,7 +75,7 @@ namespace HotelMaster
                 List<Guest> byTel = new List<Guest>();
                 List<Guest> byPostcode = new List<Guest>();
 
-                if (this.guestFilter.idFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101067, 5))
+                if (this.ctaListSortSearch.idFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101067, 5))
                 {
                     // Assigning the list rather than copying it means byId and visibleGuests are
                     // the same object when this filter is skipped.
@@ -85,16 +85,16 @@ namespace HotelMaster
                 {
                     for (int index = 0; index < visibleGuests.Count; index++)
                     {
-                        // The ID is matched as a text prefix, so typing 12 matches guests 12, 120
+                        // The ID is matched as a text prefix, so typing 12 matches allGuestsList 12, 120
                         // and 1234.
-                        if (visibleGuests[index].ID.ToString().StartsWith(this.guestFilter.idFilterTextBox.Text))
+                        if (visibleGuests[index].ID.ToString().StartsWith(this.ctaListSortSearch.idFilterTextBox.Text))
                         {
                             byId.Add(visibleGuests[index]);
                         }
                     }
                 }
 
-                if (this.guestFilter.invRcptNumTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
+                if (this.ctaListSortSearch.invRcptNumTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
                 {
                     byInvoice = byId;
                 }
@@ -106,11 +106,11 @@ namespace HotelMaster
                         {
                             Reservation reservation = invoiceReservations[reservationIndex];
                             // The cast to object compares references, which works because the
-                            // reservations and guests come from the same data context and
+                            // reservations and allGuestsList come from the same data context and
                             // therefore share guest instances.
                             if ((object)reservation.Guest == (object)byId[guestIndex]
                                 && reservation.InvoiceNumber.HasValue
-                                && reservation.InvoiceNumber.ToString().StartsWith(this.guestFilter.invRcptNumTextBox.Text))
+                                && reservation.InvoiceNumber.ToString().StartsWith(this.ctaListSortSearch.invRcptNumTextBox.Text))
                             {
                                 byInvoice.Add(byId[guestIndex]);
                                 // The break stops after the first matching reservation, so a guest
@@ -121,7 +121,7 @@ namespace HotelMaster
                     }
                 }
 
-                if (this.guestFilter.nameFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
+                if (this.ctaListSortSearch.nameFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
                 {
                     byName = byInvoice;
                 }
@@ -129,15 +129,15 @@ namespace HotelMaster
                 {
                     for (int index = 0; index < byInvoice.Count; index++)
                     {
-                        if ((this.guestFilter.nameFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
-                            && byInvoice[index].LastName.ToLower().StartsWith(this.guestFilter.nameFilterTextBox.Text.ToLower()))
+                        if ((this.ctaListSortSearch.nameFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
+                            && byInvoice[index].LastName.ToLower().StartsWith(this.ctaListSortSearch.nameFilterTextBox.Text.ToLower()))
                         {
                             byName.Add(byInvoice[index]);
                         }
                     }
                 }
 
-                if (this.guestFilter.telFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101064, 6))
+                if (this.ctaListSortSearch.telFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101064, 6))
                 {
                     byTel = byName;
                 }
@@ -145,12 +145,12 @@ namespace HotelMaster
                 {
                     for (int index = 0; index < byName.Count; index++)
                     {
-                        if (this.guestFilter.telFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101071, 1))
+                        if (this.ctaListSortSearch.telFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101071, 1))
                         {
                             // A guest passes if either the contact or the secondary number starts
                             // with the typed text; a null number in either field throws here.
-                            if (byName[index].ContactTelNumber.StartsWith(this.guestFilter.telFilterTextBox.Text)
-                                || byName[index].SecondaryTelNumber.StartsWith(this.guestFilter.telFilterTextBox.Text))
+                            if (byName[index].ContactTelNumber.StartsWith(this.ctaListSortSearch.telFilterTextBox.Text)
+                                || byName[index].SecondaryTelNumber.StartsWith(this.ctaListSortSearch.telFilterTextBox.Text))
                             {
                                 byTel.Add(byName[index]);
                             }
@@ -158,7 +158,7 @@ namespace HotelMaster
                     }
                 }
 
-                if (this.guestFilter.postcodeZIPFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
+                if (this.ctaListSortSearch.postcodeZIPFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
                 {
                     byPostcode = byTel;
                 }
@@ -166,44 +166,44 @@ namespace HotelMaster
                 {
                     for (int index = 0; index < byTel.Count; index++)
                     {
-                        if ((this.guestFilter.postcodeZIPFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101065, 7))
-                            && byTel[index].PostcodeZIP.ToLower().StartsWith(this.guestFilter.postcodeZIPFilterTextBox.Text.ToLower()))
+                        if ((this.ctaListSortSearch.postcodeZIPFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101065, 7))
+                            && byTel[index].PostcodeZIP.ToLower().StartsWith(this.ctaListSortSearch.postcodeZIPFilterTextBox.Text.ToLower()))
                         {
                             byPostcode.Add(byTel[index]);
                         }
                     }
                 }
 
-                this.guests = byPostcode;
+                this.allGuestsList = byPostcode;
             }
 
             List<Reservation> reservations = new List<Reservation>();
             // Reservations are loaded again for the row pass, so the list is independent of the
             // one used by the invoice filter.
-            reservations.AddRange(this.dataContext.Reservations);
-            this.guestRows = new List<GuestRecordRow>();
-            for (int guestIndex = 0; guestIndex < this.guests.Count; guestIndex++)
+            reservations.AddRange(this.db.Reservations);
+            this.filteredGuestRecordsList = new List<GuestRecordRow>();
+            for (int guestIndex = 0; guestIndex < this.allGuestsList.Count; guestIndex++)
             {
                 GuestRecordRow item = new GuestRecordRow
                 {
-                    ID = this.guests[guestIndex].ID,
-                    Archived = this.guests[guestIndex].Archived.Value
+                    ID = this.allGuestsList[guestIndex].ID,
+                    Archived = this.allGuestsList[guestIndex].Archived.Value
                 };
-                item.LastName = this.guests[guestIndex].LastName;
-                item.FirstName = this.guests[guestIndex].FirstName;
-                item.PostcodeZIP = this.guests[guestIndex].PostcodeZIP;
-                item.Country = this.guests[guestIndex].Country;
-                item.ContactTel = this.guests[guestIndex].ContactTelNumber;
+                item.LastName = this.allGuestsList[guestIndex].LastName;
+                item.FirstName = this.allGuestsList[guestIndex].FirstName;
+                item.PostcodeZIP = this.allGuestsList[guestIndex].PostcodeZIP;
+                item.Country = this.allGuestsList[guestIndex].Country;
+                item.ContactTel = this.allGuestsList[guestIndex].ContactTelNumber;
                 // AccountBalance is nullable and read through .Value, so a guest without a balance
                 // throws here.
-                item.AcctBal = this.guests[guestIndex].AccountBalance.Value;
+                item.AcctBal = this.allGuestsList[guestIndex].AccountBalance.Value;
 
                 List<Reservation> guestReservations = new List<Reservation>();
                 for (int reservationIndex = 0; reservationIndex < reservations.Count; reservationIndex++)
                 {
                     // Here reservations are matched by GuestID, not by entity reference as in the
                     // invoice filter.
-                    if (reservations[reservationIndex].GuestID == this.guests[guestIndex].ID)
+                    if (reservations[reservationIndex].GuestID == this.allGuestsList[guestIndex].ID)
                     {
                         guestReservations.Add(reservations[reservationIndex]);
                     }
@@ -246,20 +246,20 @@ namespace HotelMaster
                     // show zero charges.
                     item.TotalCharges = 0M;
                 }
-                this.guestRows.Add(item);
+                this.filteredGuestRecordsList.Add(item);
             }
 
-            this.guestListView.SetObjects(this.guestRows);
+            this.guestListView.SetObjects(this.filteredGuestRecordsList);
             // The guest list button is enabled only when more than one row is shown; it was
             // disabled at the start of the method.
-            if (this.guestRows.Count > 1)
+            if (this.filteredGuestRecordsList.Count > 1)
             {
                 this.guestListButton.Enabled = true;
             }
             this.guestEditButton.Enabled = false;
             this.guestRemoveButton.Enabled = false;
 
-            IOrderedQueryable<ChargeAccount> accountQuery = this.dataContext.ChargeAccounts.OrderBy(o => o.AccountName);
+            IOrderedQueryable<ChargeAccount> accountQuery = this.db.ChargeAccounts.OrderBy(o => o.AccountName);
             List<ChargeAccount> allAccounts = accountQuery.ToList();
             List<ChargeAccount> visibleAccounts = new List<ChargeAccount>();
             if (this.showArchivedCheckBox.Checked)
@@ -279,7 +279,7 @@ namespace HotelMaster
                             // Single throws when no booking or more than one matches; the empty
                             // catch then skips the account, so such accounts are hidden instead of
                             // stopping the load.
-                            GroupBooking booking = this.dataContext.GroupBookings.Single(o => o.ID == allAccounts[index].GroupID);
+                            GroupBooking booking = this.db.GroupBookings.Single(o => o.ID == allAccounts[index].GroupID);
                             if (!allAccounts[index].Archived && !booking.Archived.Value)
                             {
                                 visibleAccounts.Add(allAccounts[index]);
@@ -296,15 +296,15 @@ namespace HotelMaster
                 }
             }
 
-            if (this.accountFilter == null)
+            if (this.ctaListSortSearchTool == null)
             {
-                this.chargeAccounts = visibleAccounts;
+                this.allChargeAccountsList = visibleAccounts;
             }
-            else if ((this.accountFilter.groupIDFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101067, 5))
-                && (this.accountFilter.nameFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101065, 7))
-                && (this.accountFilter.acctIDFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101068, 2)))
+            else if ((this.ctaListSortSearchTool.groupIDFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101067, 5))
+                && (this.ctaListSortSearchTool.nameFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101065, 7))
+                && (this.ctaListSortSearchTool.acctIDFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101068, 2)))
             {
-                this.chargeAccounts = visibleAccounts;
+                this.allChargeAccountsList = visibleAccounts;
             }
             else
             {
@@ -314,7 +314,7 @@ namespace HotelMaster
                 List<ChargeAccount> byGroup = new List<ChargeAccount>();
                 List<ChargeAccount> byAccountId = new List<ChargeAccount>();
 
-                if (this.accountFilter.nameFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
+                if (this.ctaListSortSearchTool.nameFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
                 {
                     byName = visibleAccounts;
                 }
@@ -322,15 +322,15 @@ namespace HotelMaster
                 {
                     for (int index = 0; index < visibleAccounts.Count; index++)
                     {
-                        if ((this.accountFilter.nameFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101065, 7))
-                            && visibleAccounts[index].AccountName.ToLower().StartsWith(this.accountFilter.nameFilterTextBox.Text.ToLower()))
+                        if ((this.ctaListSortSearchTool.nameFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101065, 7))
+                            && visibleAccounts[index].AccountName.ToLower().StartsWith(this.ctaListSortSearchTool.nameFilterTextBox.Text.ToLower()))
                         {
                             byName.Add(visibleAccounts[index]);
                         }
                     }
                 }
 
-                if (this.accountFilter.acctIDFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101070, 0))
+                if (this.ctaListSortSearchTool.acctIDFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101070, 0))
                 {
                     byAccountId = byName;
                 }
@@ -338,15 +338,15 @@ namespace HotelMaster
                 {
                     for (int index = 0; index < byName.Count; index++)
                     {
-                        if ((this.accountFilter.acctIDFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101067, 5))
-                            && byName[index].ID.ToString().StartsWith(this.accountFilter.acctIDFilterTextBox.Text.ToLower()))
+                        if ((this.ctaListSortSearchTool.acctIDFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101067, 5))
+                            && byName[index].ID.ToString().StartsWith(this.ctaListSortSearchTool.acctIDFilterTextBox.Text.ToLower()))
                         {
                             byAccountId.Add(byName[index]);
                         }
                     }
                 }
 
-                if (this.accountFilter.groupIDFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
+                if (this.ctaListSortSearchTool.groupIDFilterTextBox.Text == WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
                 {
                     byGroup = byAccountId;
                 }
@@ -354,29 +354,29 @@ namespace HotelMaster
                 {
                     for (int index = 0; index < byAccountId.Count; index++)
                     {
-                        if ((this.accountFilter.groupIDFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101071, 1))
-                            && byAccountId[index].GroupID.ToString().StartsWith(this.accountFilter.groupIDFilterTextBox.Text.ToLower()))
+                        if ((this.ctaListSortSearchTool.groupIDFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101071, 1))
+                            && byAccountId[index].GroupID.ToString().StartsWith(this.ctaListSortSearchTool.groupIDFilterTextBox.Text.ToLower()))
                         {
                             byGroup.Add(byAccountId[index]);
                         }
                     }
                 }
 
-                this.chargeAccounts = byGroup;
+                this.allChargeAccountsList = byGroup;
             }
 
-            this.chargeAccountRows = new List<ChargeAccountRow>();
-            for (int index = 0; index < this.chargeAccounts.Count; index++)
+            this.filteredChargeAccountsList = new List<ChargeAccountRow>();
+            for (int index = 0; index < this.allChargeAccountsList.Count; index++)
             {
                 ChargeAccountRow item = new ChargeAccountRow
                 {
-                    ID = this.chargeAccounts[index].ID,
-                    Archived = this.chargeAccounts[index].Archived
+                    ID = this.allChargeAccountsList[index].ID,
+                    Archived = this.allChargeAccountsList[index].Archived
                 };
-                item.AccountName = this.chargeAccounts[index].AccountName;
+                item.AccountName = this.allChargeAccountsList[index].AccountName;
                 // A positive GroupID decides the account type label; any other value gets the
                 // second label.
-                if (this.chargeAccounts[index].GroupID > 0)
+                if (this.allChargeAccountsList[index].GroupID > 0)
                 {
                     item.AccountType = WebBookingAPIsTableAdapter.DecodeString(599104806, 2);
                 }
@@ -386,22 +386,22 @@ namespace HotelMaster
                 }
                 // DateCreated is nullable and read through .Value; only the date part is kept for
                 // display.
-                item.DateCreated = this.chargeAccounts[index].DateCreated.Value.Date;
-                item.TotalCharges = this.chargeAccounts[index].TotalCharges.Value;
-                item.AcctBal = this.chargeAccounts[index].AccountBalance;
-                if (this.chargeAccounts[index].GroupID > 0)
+                item.DateCreated = this.allChargeAccountsList[index].DateCreated.Value.Date;
+                item.TotalCharges = this.allChargeAccountsList[index].TotalCharges.Value;
+                item.AcctBal = this.allChargeAccountsList[index].AccountBalance;
+                if (this.allChargeAccountsList[index].GroupID > 0)
                 {
                     // GroupID is filled only for grouped accounts, so ungrouped rows show an empty
                     // group column.
-                    item.GroupID = this.chargeAccounts[index].GroupID.ToString();
+                    item.GroupID = this.allChargeAccountsList[index].GroupID.ToString();
                 }
-                this.chargeAccountRows.Add(item);
+                this.filteredChargeAccountsList.Add(item);
             }
 
-            this.accountListView.SetObjects(this.chargeAccountRows);
-            // As for guests, the account list button stays enabled only when more than one row is
+            this.accountListView.SetObjects(this.filteredChargeAccountsList);
+            // As for allGuestsList, the account list button stays enabled only when more than one row is
             // listed, on top of being enabled at the start.
-            if (this.chargeAccountRows.Count > 1)
+            if (this.filteredChargeAccountsList.Count > 1)
             {
                 this.accountListButton.Enabled = true;
             }

@@ -7,16 +7,16 @@ namespace HotelMaster
     {
         private void AccountsListScreen_Shown(object sender, EventArgs e)
         {
-            // The back button apb is hidden when the owner is the main form.
-            if (this.aql is MainForm)
+            // The back button newAccountButton is hidden when the owner is the main form.
+            if (this.parentForm is MainForm)
             {
-                this.apb.Visible = false;
+                this.newAccountButton.Visible = false;
             }
             else
             {
-                this.apb.Visible = true;
+                this.newAccountButton.Visible = true;
             }
-            this.aqm = false;
+            this.arrivalDatesInDescendingOrder = false;
         }
 
         private void formClosedHandler(object sender, EventArgs e)
@@ -24,27 +24,27 @@ namespace HotelMaster
             // Handlers are removed before Dispose so no TextChanged or Click can reach this form
             // while the panel is torn down; each removal must match the handler wired to that
             // control.
-            if (aqs != null)
+            if (ctaListSortSearch != null)
             {
-                aqs.clearButton.Click -= new EventHandler(clearButton_Click);
-                aqs.nameFilterTextBox.TextChanged -= new EventHandler(searchPopUpNameFilterChange);
-                aqs.idFilterTextBox.TextChanged -= new EventHandler(accountNumFilterChange);
-                aqs.invRcptNumTextBox.TextChanged -= new EventHandler(searchPopUpInvRcptNumFilterChange);
-                aqs.telFilterTextBox.TextChanged -= new EventHandler(searchPopUpTelFilterChange);
-                aqs.postcodeZIPFilterTextBox.TextChanged -= new EventHandler(searchPopUpPostcodeZIPFilterChange);
-                aqs.closeButton.Click -= new EventHandler(btnCloseSearchPopUp_Click);
-                aqs.Dispose();
-                aqs = null;
+                ctaListSortSearch.clearButton.Click -= new EventHandler(clearButton_Click);
+                ctaListSortSearch.nameFilterTextBox.TextChanged -= new EventHandler(searchPopUpNameFilterChange);
+                ctaListSortSearch.idFilterTextBox.TextChanged -= new EventHandler(accountNumFilterChange);
+                ctaListSortSearch.invRcptNumTextBox.TextChanged -= new EventHandler(searchPopUpInvRcptNumFilterChange);
+                ctaListSortSearch.telFilterTextBox.TextChanged -= new EventHandler(searchPopUpTelFilterChange);
+                ctaListSortSearch.postcodeZIPFilterTextBox.TextChanged -= new EventHandler(searchPopUpPostcodeZIPFilterChange);
+                ctaListSortSearch.closeButton.Click -= new EventHandler(btnCloseSearchPopUp_Click);
+                ctaListSortSearch.Dispose();
+                ctaListSortSearch = null;
             }
-            if (aqu != null)
+            if (ctaListSortSearchTool != null)
             {
-                aqu.clearButton.Click -= new EventHandler(chrgClearButton_Click);
-                aqu.groupIDFilterTextBox.TextChanged -= new EventHandler(searchPopUpGroupIDFilterChange);
-                aqu.nameFilterTextBox.TextChanged -= new EventHandler(chrgSearchPopUpNameFilterChange);
-                aqu.acctIDFilterTextBox.TextChanged -= new EventHandler(chrgAccountNumFilterChange);
-                aqu.closeButton.Click -= new EventHandler(chrgBtnCloseSearchPopUp_Click);
-                aqu.Dispose();
-                aqu = null;
+                ctaListSortSearchTool.clearButton.Click -= new EventHandler(chrgClearButton_Click);
+                ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new EventHandler(searchPopUpGroupIDFilterChange);
+                ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new EventHandler(chrgSearchPopUpNameFilterChange);
+                ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new EventHandler(chrgAccountNumFilterChange);
+                ctaListSortSearchTool.closeButton.Click -= new EventHandler(chrgBtnCloseSearchPopUp_Click);
+                ctaListSortSearchTool.Dispose();
+                ctaListSortSearchTool = null;
                 // Flush pending messages so the disposed charge search panel is repainted away
                 // before this screen is hidden.
                 Application.DoEvents();
@@ -53,7 +53,7 @@ namespace HotelMaster
             Application.DoEvents();
             // Hide the screen and pump messages before notifying the owner, so the list is gone
             // from view before the owner reacts to the AccountListScreen close.
-            this.aqk(ServantFormTypes.AccountListScreen, false, 0, "", null);
+            this.closeServantFormCallBack(ServantFormTypes.AccountListScreen, false, 0, "", null);
             // Unhook from the parent form's events last; these handlers would otherwise keep this
             // disposed form reachable and run MainForm_Resize against it.
             Globals.AppParentForm.Resize -= new EventHandler(MainForm_Resize);
@@ -76,9 +76,9 @@ namespace HotelMaster
         {
             try
             {
-                // aqm blocks refreshes until the first Shown event clears it, so account type
+                // arrivalDatesInDescendingOrder blocks refreshes until the first Shown event clears it, so account type
                 // changes during setup do not reload the list.
-                if(!aqm)
+                if(!arrivalDatesInDescendingOrder)
                 {
                     RefreshGuestsListView();
                 }
@@ -93,19 +93,19 @@ namespace HotelMaster
                 // The clear button stays enabled while any of the five search fields holds text;
                 // the same test is repeated in every search panel handler and must be kept in
                 // step.
-                if (this.aqs.nameFilterTextBox.Text != "" || this.aqs.telFilterTextBox.Text != "" || this.aqs.postcodeZIPFilterTextBox.Text != ""
-                    || this.aqs.idFilterTextBox.Text != "" || this.aqs.invRcptNumTextBox.Text != "")
+                if (this.ctaListSortSearch.nameFilterTextBox.Text != "" || this.ctaListSortSearch.telFilterTextBox.Text != "" || this.ctaListSortSearch.postcodeZIPFilterTextBox.Text != ""
+                    || this.ctaListSortSearch.idFilterTextBox.Text != "" || this.ctaListSortSearch.invRcptNumTextBox.Text != "")
                 {
-                    this.aqs.clearButton.Enabled = true;
+                    this.ctaListSortSearch.clearButton.Enabled = true;
                 }
                 else
                 {
-                    this.aqs.clearButton.Enabled = false;
+                    this.ctaListSortSearch.clearButton.Enabled = false;
                 }
                 // Refresh before giving focus back to the edited field, so typing continues there
                 // after the list reloads.
                 RefreshGuestsListView();
-                this.aqs.idFilterTextBox.Focus();
+                this.ctaListSortSearch.idFilterTextBox.Focus();
             }
             catch (Exception) { }
         }
@@ -114,17 +114,17 @@ namespace HotelMaster
         {
             try
             {
-                if (this.aqs.nameFilterTextBox.Text != "" || this.aqs.telFilterTextBox.Text != "" || this.aqs.postcodeZIPFilterTextBox.Text != ""
-                    || this.aqs.idFilterTextBox.Text != "" || this.aqs.invRcptNumTextBox.Text != "")
+                if (this.ctaListSortSearch.nameFilterTextBox.Text != "" || this.ctaListSortSearch.telFilterTextBox.Text != "" || this.ctaListSortSearch.postcodeZIPFilterTextBox.Text != ""
+                    || this.ctaListSortSearch.idFilterTextBox.Text != "" || this.ctaListSortSearch.invRcptNumTextBox.Text != "")
                 {
-                    this.aqs.clearButton.Enabled = true;
+                    this.ctaListSortSearch.clearButton.Enabled = true;
                 }
                 else
                 {
-                    this.aqs.clearButton.Enabled = false;
+                    this.ctaListSortSearch.clearButton.Enabled = false;
                 }
                 RefreshGuestsListView();
-                this.aqs.invRcptNumTextBox.Focus();
+                this.ctaListSortSearch.invRcptNumTextBox.Focus();
             }
             catch (Exception) { }
         }
@@ -132,24 +132,24 @@ namespace HotelMaster
         {
             try
             {
-                if (this.aqs.nameFilterTextBox.Text != "" || this.aqs.telFilterTextBox.Text != "" || this.aqs.postcodeZIPFilterTextBox.Text != ""
-                    || this.aqs.idFilterTextBox.Text != "" || this.aqs.invRcptNumTextBox.Text != "")
+                if (this.ctaListSortSearch.nameFilterTextBox.Text != "" || this.ctaListSortSearch.telFilterTextBox.Text != "" || this.ctaListSortSearch.postcodeZIPFilterTextBox.Text != ""
+                    || this.ctaListSortSearch.idFilterTextBox.Text != "" || this.ctaListSortSearch.invRcptNumTextBox.Text != "")
                 {
-                    this.aqs.clearButton.Enabled = true;
+                    this.ctaListSortSearch.clearButton.Enabled = true;
                 }
                 else
                 {
-                    this.aqs.clearButton.Enabled = false;
+                    this.ctaListSortSearch.clearButton.Enabled = false;
                 }
                 RefreshGuestsListView();
-                this.aqs.nameFilterTextBox.Focus();
+                this.ctaListSortSearch.nameFilterTextBox.Focus();
             }
             catch (Exception) { }
         }
 
         private void btnRecord_Click(object sender, EventArgs e)
         {
-            if (this.aqp != null)
+            if (this.selectedGuest != null)
             {
                 try
                 {
@@ -159,27 +159,27 @@ namespace HotelMaster
                     {
                         return;
                     }
-                    if (aqs != null)
+                    if (ctaListSortSearch != null)
                     {
-                        aqs.clearButton.Click -= new EventHandler(clearButton_Click);
-                        aqs.nameFilterTextBox.TextChanged -= new EventHandler(searchPopUpNameFilterChange);
-                        aqs.idFilterTextBox.TextChanged -= new EventHandler(accountNumFilterChange);
-                        aqs.invRcptNumTextBox.TextChanged -= new EventHandler(searchPopUpInvRcptNumFilterChange);
-                        aqs.telFilterTextBox.TextChanged -= new EventHandler(searchPopUpTelFilterChange);
-                        aqs.postcodeZIPFilterTextBox.TextChanged -= new EventHandler(searchPopUpPostcodeZIPFilterChange);
-                        aqs.closeButton.Click -= new EventHandler(btnCloseSearchPopUp_Click);
-                        aqs.Dispose();
-                        aqs = null;
+                        ctaListSortSearch.clearButton.Click -= new EventHandler(clearButton_Click);
+                        ctaListSortSearch.nameFilterTextBox.TextChanged -= new EventHandler(searchPopUpNameFilterChange);
+                        ctaListSortSearch.idFilterTextBox.TextChanged -= new EventHandler(accountNumFilterChange);
+                        ctaListSortSearch.invRcptNumTextBox.TextChanged -= new EventHandler(searchPopUpInvRcptNumFilterChange);
+                        ctaListSortSearch.telFilterTextBox.TextChanged -= new EventHandler(searchPopUpTelFilterChange);
+                        ctaListSortSearch.postcodeZIPFilterTextBox.TextChanged -= new EventHandler(searchPopUpPostcodeZIPFilterChange);
+                        ctaListSortSearch.closeButton.Click -= new EventHandler(btnCloseSearchPopUp_Click);
+                        ctaListSortSearch.Dispose();
+                        ctaListSortSearch = null;
                     }
-                    if (aqu != null)
+                    if (ctaListSortSearchTool != null)
                     {
-                        aqu.clearButton.Click -= new EventHandler(chrgClearButton_Click);
-                        aqu.groupIDFilterTextBox.TextChanged -= new EventHandler(searchPopUpGroupIDFilterChange);
-                        aqu.nameFilterTextBox.TextChanged -= new EventHandler(chrgSearchPopUpNameFilterChange);
-                        aqu.acctIDFilterTextBox.TextChanged -= new EventHandler(chrgAccountNumFilterChange);
-                        aqu.closeButton.Click -= new EventHandler(chrgBtnCloseSearchPopUp_Click);
-                        aqu.Dispose();
-                        aqu = null;
+                        ctaListSortSearchTool.clearButton.Click -= new EventHandler(chrgClearButton_Click);
+                        ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new EventHandler(searchPopUpGroupIDFilterChange);
+                        ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new EventHandler(chrgSearchPopUpNameFilterChange);
+                        ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new EventHandler(chrgAccountNumFilterChange);
+                        ctaListSortSearchTool.closeButton.Click -= new EventHandler(chrgBtnCloseSearchPopUp_Click);
+                        ctaListSortSearchTool.Dispose();
+                        ctaListSortSearchTool = null;
                         Application.DoEvents();
                     }
                     // Menus are disabled while the record screen is open; the close callback is
@@ -189,16 +189,16 @@ namespace HotelMaster
                     Application.DoEvents();
                     // The record is opened by the selected row's ID;
                     // CloseGuestRecordScreenCallBack is the route back to this list.
-                    aqq = new GuestRecordScreen(this, CloseGuestRecordScreenCallBack, this.aqp.ID, null,false,0);
-                    aqq.MdiParent = Globals.AppParentForm;
+                    logGuestCreation = new GuestRecordScreen(this, CloseGuestRecordScreenCallBack, this.selectedGuest.ID, null,false,0);
+                    logGuestCreation.MdiParent = Globals.AppParentForm;
                     // Show the record screen off-screen first, so scaling and first layout are not
                     // seen, then move it to the child form position.
-                    aqq.Location = new System.Drawing.Point(0, -1000);
+                    logGuestCreation.Location = new System.Drawing.Point(0, -1000);
                     // Scale before Show so the record screen opens at the parent's child scale
                     // factor.
-                    aqq.Scale(new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                    aqq.Show();
-                    aqq.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                    logGuestCreation.Scale(new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                    logGuestCreation.Show();
+                    logGuestCreation.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
                 }
                 catch (Exception) { CloseGuestRecordScreenCallBack(); }
             }
@@ -206,34 +206,34 @@ namespace HotelMaster
 
         private void Home_returnToMainScreenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (aqs != null)
+            if (ctaListSortSearch != null)
             {
-                aqs.clearButton.Click -= new EventHandler(clearButton_Click);
-                aqs.nameFilterTextBox.TextChanged -= new EventHandler(searchPopUpNameFilterChange);
-                aqs.idFilterTextBox.TextChanged -= new EventHandler(accountNumFilterChange);
-                aqs.invRcptNumTextBox.TextChanged -= new EventHandler(searchPopUpInvRcptNumFilterChange);
-                aqs.telFilterTextBox.TextChanged -= new EventHandler(searchPopUpTelFilterChange);
-                aqs.postcodeZIPFilterTextBox.TextChanged -= new EventHandler(searchPopUpPostcodeZIPFilterChange);
-                aqs.closeButton.Click -= new EventHandler(btnCloseSearchPopUp_Click);
-                aqs.Dispose();
-                aqs = null;
+                ctaListSortSearch.clearButton.Click -= new EventHandler(clearButton_Click);
+                ctaListSortSearch.nameFilterTextBox.TextChanged -= new EventHandler(searchPopUpNameFilterChange);
+                ctaListSortSearch.idFilterTextBox.TextChanged -= new EventHandler(accountNumFilterChange);
+                ctaListSortSearch.invRcptNumTextBox.TextChanged -= new EventHandler(searchPopUpInvRcptNumFilterChange);
+                ctaListSortSearch.telFilterTextBox.TextChanged -= new EventHandler(searchPopUpTelFilterChange);
+                ctaListSortSearch.postcodeZIPFilterTextBox.TextChanged -= new EventHandler(searchPopUpPostcodeZIPFilterChange);
+                ctaListSortSearch.closeButton.Click -= new EventHandler(btnCloseSearchPopUp_Click);
+                ctaListSortSearch.Dispose();
+                ctaListSortSearch = null;
             }
-            if (aqu != null)
+            if (ctaListSortSearchTool != null)
             {
-                aqu.clearButton.Click -= new EventHandler(chrgClearButton_Click);
-                aqu.groupIDFilterTextBox.TextChanged -= new EventHandler(searchPopUpGroupIDFilterChange);
-                aqu.nameFilterTextBox.TextChanged -= new EventHandler(chrgSearchPopUpNameFilterChange);
-                aqu.acctIDFilterTextBox.TextChanged -= new EventHandler(chrgAccountNumFilterChange);
-                aqu.closeButton.Click -= new EventHandler(chrgBtnCloseSearchPopUp_Click);
-                aqu.Dispose();
-                aqu = null;
+                ctaListSortSearchTool.clearButton.Click -= new EventHandler(chrgClearButton_Click);
+                ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new EventHandler(searchPopUpGroupIDFilterChange);
+                ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new EventHandler(chrgSearchPopUpNameFilterChange);
+                ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new EventHandler(chrgAccountNumFilterChange);
+                ctaListSortSearchTool.closeButton.Click -= new EventHandler(chrgBtnCloseSearchPopUp_Click);
+                ctaListSortSearchTool.Dispose();
+                ctaListSortSearchTool = null;
                 Application.DoEvents();
             }
             this.Visible = false;
             Application.DoEvents();
             // Same teardown as closing, but the owner is told HomeButton so it returns to the main
             // screen.
-            this.aqk(ServantFormTypes.HomeButton, false, 0, "", null);
+            this.closeServantFormCallBack(ServantFormTypes.HomeButton, false, 0, "", null);
             Globals.AppParentForm.Resize -= new EventHandler(MainForm_Resize);
             Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(Home_returnToMainScreenToolStripMenuItem_Click);
             base.Dispose();
@@ -243,30 +243,30 @@ namespace HotelMaster
         {
             try
             {
-                if (apr.SelectedIndex >= 0)
+                if (ctaList.SelectedIndex >= 0)
                 {
                     try
                     {
-                        GuestRecordRow selectedRow = (GuestRecordRow)this.apr.SelectedItem.RowObject;
+                        GuestRecordRow selectedRow = (GuestRecordRow)this.ctaList.SelectedItem.RowObject;
                         if (selectedRow != null)
                         {
-                            // aqp is looked up in aqn by ID rather than taken from the row object,
-                            // so the buttons act on the entry held in aqn; Find gives null when no
+                            // selectedGuest is looked up in allGuestsList by ID rather than taken from the row object,
+                            // so the buttons act on the entry held in allGuestsList; Find gives null when no
                             // ID matches.
-                            this.aqp = this.aqn.Find(x => x.ID == selectedRow.ID);
-                            this.apq.Enabled = true;
-                            this.apo.Enabled = true;
+                            this.selectedGuest = this.allGuestsList.Find(x => x.ID == selectedRow.ID);
+                            this.ctaBrowse.Enabled = true;
+                            this.nntxtAppendButton.Enabled = true;
                         }
                     }
                     catch (Exception) { }
                 }
                 else
                 {
-                    // With no selection, clear aqp and disable both buttons so btnRecord_Click
+                    // With no selection, clear selectedGuest and disable both buttons so btnRecord_Click
                     // does nothing.
-                    this.aqp = null;
-                    this.apq.Enabled = false;
-                    this.apo.Enabled = false;
+                    this.selectedGuest = null;
+                    this.ctaBrowse.Enabled = false;
+                    this.nntxtAppendButton.Enabled = false;
                 }
             }
             catch (Exception) { }
@@ -274,8 +274,8 @@ namespace HotelMaster
 
         private void ManageColumnsChange(object sender, BrightIdeasSoftware.AfterSortingEventArgs e)
         {
-            // Sorting can redraw the list, so the apo button is placed again afterwards.
-            StaticMethods.SetButton(this.apo, 198, 5);
+            // Sorting can redraw the list, so the nntxtAppendButton button is placed again afterwards.
+            StaticMethods.SetButton(this.nntxtAppendButton, 198, 5);
         }
     }
 }

@@ -16,9 +16,9 @@ namespace HotelMaster
             {
                 // The popup is closed, disposed and the field nulled so that filterButton_Click
                 // sees null and builds a fresh popup next time.
-                guestSearchPopUp.Close();
-                guestSearchPopUp.Dispose();
-                guestSearchPopUp = null;
+                ctaListSortSearch.Close();
+                ctaListSortSearch.Dispose();
+                ctaListSortSearch = null;
 
                 // The selected ID is captured before refreshList because the refresh rebuilds the
                 // view list and may replace selectedGuest; 0 stands for no selection.
@@ -47,42 +47,42 @@ namespace HotelMaster
             {
                 // Only one guest search popup exists at a time; while it is open, clicks on the
                 // filter button do nothing.
-                if (guestSearchPopUp == null)
+                if (ctaListSortSearch == null)
                 {
-                    guestSearchPopUp = new GuestAccountSearchPopUp();
+                    ctaListSortSearch = new GuestAccountSearchPopUp();
 
-                    guestSearchPopUp.clearButton.Click += new EventHandler(editGuestFilters_Click);
-                    guestSearchPopUp.nameFilterTextBox.TextChanged += new EventHandler(toggleNameFilterTextBox);
-                    guestSearchPopUp.idFilterTextBox.TextChanged += new EventHandler(toggleIdFilterTextBox);
-                    guestSearchPopUp.invRcptNumTextBox.TextChanged += new EventHandler(toggleInvRcptNumFilterTextBox);
-                    guestSearchPopUp.telFilterTextBox.TextChanged += new EventHandler(togglePhoneFilterTextBox);
-                    guestSearchPopUp.postcodeZIPFilterTextBox.TextChanged += new EventHandler(togglePostCodeZIPFilterTextBox);
+                    ctaListSortSearch.clearButton.Click += new EventHandler(editGuestFilters_Click);
+                    ctaListSortSearch.nameFilterTextBox.TextChanged += new EventHandler(toggleNameFilterTextBox);
+                    ctaListSortSearch.idFilterTextBox.TextChanged += new EventHandler(toggleIdFilterTextBox);
+                    ctaListSortSearch.invRcptNumTextBox.TextChanged += new EventHandler(toggleInvRcptNumFilterTextBox);
+                    ctaListSortSearch.telFilterTextBox.TextChanged += new EventHandler(togglePhoneFilterTextBox);
+                    ctaListSortSearch.postcodeZIPFilterTextBox.TextChanged += new EventHandler(togglePostCodeZIPFilterTextBox);
 
-                    guestSearchPopUp.closeButton.Click += new EventHandler(closeGuestButton_Click);
+                    ctaListSortSearch.closeButton.Click += new EventHandler(closeGuestButton_Click);
 
                     // The popup is scaled by the parent form's child scale factor so it matches
                     // the sizing of the other child screens.
-                    guestSearchPopUp.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                    ctaListSortSearch.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
 
                     // Placed relative to the parent form's child area, offset by 90 to the right
                     // and 400 down, so it follows the main window when that window is moved.
-                    guestSearchPopUp.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 90, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 400);
-                    guestSearchPopUp.Show(Globals.AppParentForm);
+                    ctaListSortSearch.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 90, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 400);
+                    ctaListSortSearch.Show(Globals.AppParentForm);
 
                     // The filter button stays disabled while the popup is open; it is only
                     // re-enabled here when setup fails and the guest list has entries.
-                    filterButton.Enabled = false;
+                    button1.Enabled = false;
                 }
             }
             catch (Exception ex)
             {
                 // If construction or showing fails, the half-built popup is discarded so the next
                 // click starts again from null.
-                guestSearchPopUp.Dispose();
-                guestSearchPopUp = null;
+                ctaListSortSearch.Dispose();
+                ctaListSortSearch = null;
 
                 if (viewGuestsList.Count > 0)
-                    filterButton.Enabled = true;
+                    button1.Enabled = true;
             }
         }
 
@@ -108,23 +108,23 @@ namespace HotelMaster
         {
             try
             {
-                if (guestSearchPopUp.nameFilterTextBox.Text != "")
-                    guestSearchPopUp.clearButton.Enabled = true;
-                else if (guestSearchPopUp.telFilterTextBox.Text != "")
-                    guestSearchPopUp.clearButton.Enabled = true;
-                else if (guestSearchPopUp.postcodeZIPFilterTextBox.Text != "")
-                    guestSearchPopUp.clearButton.Enabled = true;
-                else if (guestSearchPopUp.idFilterTextBox.Text != "")
-                    guestSearchPopUp.clearButton.Enabled = true;
-                else if (guestSearchPopUp.invRcptNumTextBox.Text != "")
-                    guestSearchPopUp.clearButton.Enabled = true;
+                if (ctaListSortSearch.nameFilterTextBox.Text != "")
+                    ctaListSortSearch.clearButton.Enabled = true;
+                else if (ctaListSortSearch.telFilterTextBox.Text != "")
+                    ctaListSortSearch.clearButton.Enabled = true;
+                else if (ctaListSortSearch.postcodeZIPFilterTextBox.Text != "")
+                    ctaListSortSearch.clearButton.Enabled = true;
+                else if (ctaListSortSearch.idFilterTextBox.Text != "")
+                    ctaListSortSearch.clearButton.Enabled = true;
+                else if (ctaListSortSearch.invRcptNumTextBox.Text != "")
+                    ctaListSortSearch.clearButton.Enabled = true;
                 else
-                    guestSearchPopUp.clearButton.Enabled = false;
+                    ctaListSortSearch.clearButton.Enabled = false;
                 this.refreshList();
 
                 // Focus is put back on the phone box because refreshing the list can take focus
                 // away from the popup.
-                guestSearchPopUp.telFilterTextBox.Focus();
+                ctaListSortSearch.telFilterTextBox.Focus();
             }
             catch (Exception ex)
             { }
@@ -138,21 +138,21 @@ namespace HotelMaster
         {
             try
             {
-                if (guestSearchPopUp.nameFilterTextBox.Text != "")
-                    guestSearchPopUp.clearButton.Enabled = true;
-                else if (guestSearchPopUp.telFilterTextBox.Text != "")
-                    guestSearchPopUp.clearButton.Enabled = true;
-                else if (guestSearchPopUp.postcodeZIPFilterTextBox.Text != "")
-                    guestSearchPopUp.clearButton.Enabled = true;
-                else if (guestSearchPopUp.idFilterTextBox.Text != "")
-                    guestSearchPopUp.clearButton.Enabled = true;
-                else if (guestSearchPopUp.invRcptNumTextBox.Text != "")
-                    guestSearchPopUp.clearButton.Enabled = true;
+                if (ctaListSortSearch.nameFilterTextBox.Text != "")
+                    ctaListSortSearch.clearButton.Enabled = true;
+                else if (ctaListSortSearch.telFilterTextBox.Text != "")
+                    ctaListSortSearch.clearButton.Enabled = true;
+                else if (ctaListSortSearch.postcodeZIPFilterTextBox.Text != "")
+                    ctaListSortSearch.clearButton.Enabled = true;
+                else if (ctaListSortSearch.idFilterTextBox.Text != "")
+                    ctaListSortSearch.clearButton.Enabled = true;
+                else if (ctaListSortSearch.invRcptNumTextBox.Text != "")
+                    ctaListSortSearch.clearButton.Enabled = true;
                 else
-                    guestSearchPopUp.clearButton.Enabled = false;
+                    ctaListSortSearch.clearButton.Enabled = false;
                 this.refreshList();
 
-                guestSearchPopUp.nameFilterTextBox.Focus();
+                ctaListSortSearch.nameFilterTextBox.Focus();
             }
             catch (Exception ex)
             { }
@@ -166,12 +166,12 @@ namespace HotelMaster
         {
             try
             {
-                guestSearchPopUp.nameFilterTextBox.Text = "";
-                guestSearchPopUp.telFilterTextBox.Text = "";
-                guestSearchPopUp.postcodeZIPFilterTextBox.Text = "";
-                guestSearchPopUp.idFilterTextBox.Text = "";
-                guestSearchPopUp.invRcptNumTextBox.Text = "";
-                guestSearchPopUp.clearButton.Enabled = false;
+                ctaListSortSearch.nameFilterTextBox.Text = "";
+                ctaListSortSearch.telFilterTextBox.Text = "";
+                ctaListSortSearch.postcodeZIPFilterTextBox.Text = "";
+                ctaListSortSearch.idFilterTextBox.Text = "";
+                ctaListSortSearch.invRcptNumTextBox.Text = "";
+                ctaListSortSearch.clearButton.Enabled = false;
 
                 refreshList();
             }
@@ -187,18 +187,18 @@ namespace HotelMaster
         {
             try
             {
-                if (chargeAccSearchPopUp.groupIDFilterTextBox.Text != "")
-                    chargeAccSearchPopUp.clearButton.Enabled = true;
-                else if (chargeAccSearchPopUp.nameFilterTextBox.Text != "")
-                    chargeAccSearchPopUp.clearButton.Enabled = true;
-                else if (chargeAccSearchPopUp.acctIDFilterTextBox.Text != "")
-                    chargeAccSearchPopUp.clearButton.Enabled = true;
+                if (ctaListSortSearchTool.groupIDFilterTextBox.Text != "")
+                    ctaListSortSearchTool.clearButton.Enabled = true;
+                else if (ctaListSortSearchTool.nameFilterTextBox.Text != "")
+                    ctaListSortSearchTool.clearButton.Enabled = true;
+                else if (ctaListSortSearchTool.acctIDFilterTextBox.Text != "")
+                    ctaListSortSearchTool.clearButton.Enabled = true;
                 else
-                    chargeAccSearchPopUp.clearButton.Enabled = false;
+                    ctaListSortSearchTool.clearButton.Enabled = false;
 
                 refreshList();
 
-                chargeAccSearchPopUp.groupIDFilterTextBox.Focus();
+                ctaListSortSearchTool.groupIDFilterTextBox.Focus();
             }
             catch (Exception ex)
             { }
@@ -208,18 +208,18 @@ namespace HotelMaster
         {
             try
             {
-                if (chargeAccSearchPopUp.groupIDFilterTextBox.Text != "")
-                    chargeAccSearchPopUp.clearButton.Enabled = true;
-                else if (chargeAccSearchPopUp.nameFilterTextBox.Text != "")
-                    chargeAccSearchPopUp.clearButton.Enabled = true;
-                else if (chargeAccSearchPopUp.acctIDFilterTextBox.Text != "")
-                    chargeAccSearchPopUp.clearButton.Enabled = true;
+                if (ctaListSortSearchTool.groupIDFilterTextBox.Text != "")
+                    ctaListSortSearchTool.clearButton.Enabled = true;
+                else if (ctaListSortSearchTool.nameFilterTextBox.Text != "")
+                    ctaListSortSearchTool.clearButton.Enabled = true;
+                else if (ctaListSortSearchTool.acctIDFilterTextBox.Text != "")
+                    ctaListSortSearchTool.clearButton.Enabled = true;
                 else
-                    chargeAccSearchPopUp.clearButton.Enabled = false;
+                    ctaListSortSearchTool.clearButton.Enabled = false;
 
                 refreshList();
 
-                chargeAccSearchPopUp.nameFilterTextBox.Focus();
+                ctaListSortSearchTool.nameFilterTextBox.Focus();
             }
             catch (Exception ex)
             { }
@@ -229,18 +229,18 @@ namespace HotelMaster
         {
             try
             {
-                if (chargeAccSearchPopUp.groupIDFilterTextBox.Text != "")
-                    chargeAccSearchPopUp.clearButton.Enabled = true;
-                else if (chargeAccSearchPopUp.nameFilterTextBox.Text != "")
-                    chargeAccSearchPopUp.clearButton.Enabled = true;
-                else if (chargeAccSearchPopUp.acctIDFilterTextBox.Text != "")
-                    chargeAccSearchPopUp.clearButton.Enabled = true;
+                if (ctaListSortSearchTool.groupIDFilterTextBox.Text != "")
+                    ctaListSortSearchTool.clearButton.Enabled = true;
+                else if (ctaListSortSearchTool.nameFilterTextBox.Text != "")
+                    ctaListSortSearchTool.clearButton.Enabled = true;
+                else if (ctaListSortSearchTool.acctIDFilterTextBox.Text != "")
+                    ctaListSortSearchTool.clearButton.Enabled = true;
                 else
-                    chargeAccSearchPopUp.clearButton.Enabled = false;
+                    ctaListSortSearchTool.clearButton.Enabled = false;
 
                 refreshList();
 
-                chargeAccSearchPopUp.acctIDFilterTextBox.Focus();
+                ctaListSortSearchTool.acctIDFilterTextBox.Focus();
             }
             catch (Exception ex)
             { }
@@ -252,10 +252,10 @@ namespace HotelMaster
             {
                 // Each assignment fires TextChanged on the charge account boxes, which refreshes
                 // the list again; clearButton is disabled afterwards to match the empty boxes.
-                chargeAccSearchPopUp.groupIDFilterTextBox.Text = "";
-                chargeAccSearchPopUp.nameFilterTextBox.Text = "";
-                chargeAccSearchPopUp.acctIDFilterTextBox.Text = "";
-                chargeAccSearchPopUp.clearButton.Enabled = false;
+                ctaListSortSearchTool.groupIDFilterTextBox.Text = "";
+                ctaListSortSearchTool.nameFilterTextBox.Text = "";
+                ctaListSortSearchTool.acctIDFilterTextBox.Text = "";
+                ctaListSortSearchTool.clearButton.Enabled = false;
                 refreshList();
             }
             catch (Exception ex)
@@ -266,18 +266,18 @@ namespace HotelMaster
         {
             try
             {
-                chargeAccSearchPopUp.Close();
+                ctaListSortSearchTool.Close();
 
                 // These handlers are attached to the popup after Close and just before Dispose, so
                 // they are dropped together with the popup.
-                chargeAccSearchPopUp.clearButton.Click += new EventHandler(editChargeAccFilters_Click);
-                chargeAccSearchPopUp.nameFilterTextBox.TextChanged += new EventHandler(filterChargeAccNameFilterTextBoxes);
-                chargeAccSearchPopUp.acctIDFilterTextBox.TextChanged += new EventHandler(filterChargeAccFiltersTextBoxes);
-                chargeAccSearchPopUp.groupIDFilterTextBox.TextChanged += new EventHandler(filterChargeAccFiltersTextBoxes);
-                chargeAccSearchPopUp.closeButton.Click += new EventHandler(closeChargeAccButton_Click);
+                ctaListSortSearchTool.clearButton.Click += new EventHandler(editChargeAccFilters_Click);
+                ctaListSortSearchTool.nameFilterTextBox.TextChanged += new EventHandler(filterChargeAccNameFilterTextBoxes);
+                ctaListSortSearchTool.acctIDFilterTextBox.TextChanged += new EventHandler(filterChargeAccFiltersTextBoxes);
+                ctaListSortSearchTool.groupIDFilterTextBox.TextChanged += new EventHandler(filterChargeAccFiltersTextBoxes);
+                ctaListSortSearchTool.closeButton.Click += new EventHandler(closeChargeAccButton_Click);
 
-                chargeAccSearchPopUp.Dispose();
-                chargeAccSearchPopUp = null;
+                ctaListSortSearchTool.Dispose();
+                ctaListSortSearchTool = null;
 
                 // The selected account ID is taken before the refresh, which can replace
                 // selectedChargeAccount; 0 stands for no selection.

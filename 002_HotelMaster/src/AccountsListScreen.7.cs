@@ -7,37 +7,37 @@ namespace HotelMaster
     {
         private void OpenGuestAccountButton_Click(object sender, System.EventArgs e)
         {
-            if (this.aqp != null)
+            if (this.selectedGuest != null)
             {
                 try
                 {
                     if (HotelMaster.StaticMethods.CheckDatabaseConnection(false))
                     {
-                        if (this.aqs != null)
+                        if (this.ctaListSortSearch != null)
                         {
                             // Every handler added when the pop-up was created is removed before
                             // Dispose, so the disposed pop-up's controls keep no delegates
                             // pointing at this screen. This list must match the subscriptions one
                             // for one.
-                            this.aqs.clearButton.Click -= new System.EventHandler(this.ႤႷ);
-                            this.aqs.nameFilterTextBox.TextChanged -= new System.EventHandler(this.Ⴜ);
-                            this.aqs.idFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႣ);
-                            this.aqs.invRcptNumTextBox.TextChanged -= new System.EventHandler(this.Ⴅ);
-                            this.aqs.telFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႤ);
-                            this.aqs.postcodeZIPFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႨ);
-                            this.aqs.closeButton.Click -= new System.EventHandler(this.ႤႰ);
-                            this.aqs.Dispose();
-                            this.aqs = null;
+                            this.ctaListSortSearch.clearButton.Click -= new System.EventHandler(this.ႤႷ);
+                            this.ctaListSortSearch.nameFilterTextBox.TextChanged -= new System.EventHandler(this.Ⴜ);
+                            this.ctaListSortSearch.idFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႣ);
+                            this.ctaListSortSearch.invRcptNumTextBox.TextChanged -= new System.EventHandler(this.Ⴅ);
+                            this.ctaListSortSearch.telFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႤ);
+                            this.ctaListSortSearch.postcodeZIPFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႨ);
+                            this.ctaListSortSearch.closeButton.Click -= new System.EventHandler(this.ႤႰ);
+                            this.ctaListSortSearch.Dispose();
+                            this.ctaListSortSearch = null;
                         }
-                        if (this.aqu != null)
+                        if (this.ctaListSortSearchTool != null)
                         {
-                            this.aqu.clearButton.Click -= new System.EventHandler(this.ႤႼ);
-                            this.aqu.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႳ);
-                            this.aqu.nameFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႥ);
-                            this.aqu.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႭ);
-                            this.aqu.closeButton.Click -= new System.EventHandler(this.ႨႣ);
-                            this.aqu.Dispose();
-                            this.aqu = null;
+                            this.ctaListSortSearchTool.clearButton.Click -= new System.EventHandler(this.ႤႼ);
+                            this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႳ);
+                            this.ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႥ);
+                            this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႭ);
+                            this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.ႨႣ);
+                            this.ctaListSortSearchTool.Dispose();
+                            this.ctaListSortSearchTool = null;
                             WalkupUnitRow.Ⴍ(394, 464);
                         }
                         Globals.AppParentForm.DisableMenus();
@@ -46,19 +46,19 @@ namespace HotelMaster
                         // the new screen is built.
                         System.Windows.Forms.Application.DoEvents();
                         // The new screen gets a callback to this screen's Ⴈ and the selected
-                        // account's ID; aqp must be non-null, which the outer check ensures.
-                        aqr = new GuestAccountScreen(this, new CloseServantFormCallBackDelegate(this.Ⴈ), this.aqp.ID);
+                        // account's ID; selectedGuest must be non-null, which the outer check ensures.
+                        guestAccountCreationScreen = new GuestAccountScreen(this, new CloseServantFormCallBackDelegate(this.Ⴈ), this.selectedGuest.ID);
 
-                        aqr.MdiParent = Globals.AppParentForm;
+                        guestAccountCreationScreen.MdiParent = Globals.AppParentForm;
                         // The screen is placed at Y -1000 while it is scaled and shown, then moved
                         // to the child form position below, so it is laid out off screen first.
-                        aqr.Location = new System.Drawing.Point(0, -1000);
-                        aqr.Scale(new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                        aqr.Show();
+                        guestAccountCreationScreen.Location = new System.Drawing.Point(0, -1000);
+                        guestAccountCreationScreen.Scale(new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                        guestAccountCreationScreen.Show();
 
                         // Final placement happens only after Show, so any location set while the
                         // form was first shown is overridden here.
-                        aqr.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                        guestAccountCreationScreen.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
                     }
                 }
                 catch (System.Exception)
@@ -74,22 +74,22 @@ namespace HotelMaster
             try
             {
                 // SelectedIndex is negative when nothing is selected; that case clears the chosen
-                // account and disables aqc.
-                int gridColumnIndex = this.aqe.SelectedIndex;
+                // account and disables ctaEntryOK.
+                int gridColumnIndex = this.nnlList.SelectedIndex;
 
                 if (gridColumnIndex >= 0)
                 {
                     try
                     {
                         // The cast throws if the selected object is not a ChargeAccountRow; the
-                        // inner catch then leaves aqx and aqc as they were.
-                        ChargeAccountRow encapsulatedRowSearch = (ChargeAccountRow)this.aqe.SelectedObject;
+                        // inner catch then leaves selectedChargeAccount and ctaEntryOK as they were.
+                        ChargeAccountRow encapsulatedRowSearch = (ChargeAccountRow)this.nnlList.SelectedObject;
                         if (encapsulatedRowSearch != null)
                         {
-                            // Find returns null when no entry in aqv has a matching ID, yet aqc is
+                            // Find returns null when no entry in allChargeAccountsList has a matching ID, yet ctaEntryOK is
                             // still enabled in that case.
-                            this.aqx = this.aqv.Find(p => p.ID == encapsulatedRowSearch.ID);
-                            this.aqc.Enabled = true;
+                            this.selectedChargeAccount = this.allChargeAccountsList.Find(p => p.ID == encapsulatedRowSearch.ID);
+                            this.ctaEntryOK.Enabled = true;
                         }
                     }
                     catch
@@ -98,8 +98,8 @@ namespace HotelMaster
                 }
                 else
                 {
-                    this.aqx = null;
-                    this.aqc.Enabled = false;
+                    this.selectedChargeAccount = null;
+                    this.ctaEntryOK.Enabled = false;
                 }
             }
             catch
@@ -112,44 +112,44 @@ namespace HotelMaster
             {
                 // A second click while the pop-up is already open does nothing, so only one charge
                 // account search pop-up exists at a time.
-                if (this.aqu == null)
+                if (this.ctaListSortSearchTool == null)
                 {
-                    this.aqu = new ChargeAccountSearchPopUp();
-                    this.aqu.clearButton.Click += new System.EventHandler(this.ႤႼ);
-                    this.aqu.groupIDFilterTextBox.TextChanged += new System.EventHandler(this.ႤႳ);
-                    this.aqu.nameFilterTextBox.TextChanged += new System.EventHandler(this.ႤႥ);
-                    this.aqu.acctIDFilterTextBox.TextChanged += new System.EventHandler(this.ႤႭ);
-                    this.aqu.closeButton.Click += new System.EventHandler(this.ႨႣ);
-                    this.aqu.Scale(new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                    this.ctaListSortSearchTool = new ChargeAccountSearchPopUp();
+                    this.ctaListSortSearchTool.clearButton.Click += new System.EventHandler(this.ႤႼ);
+                    this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged += new System.EventHandler(this.ႤႳ);
+                    this.ctaListSortSearchTool.nameFilterTextBox.TextChanged += new System.EventHandler(this.ႤႥ);
+                    this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged += new System.EventHandler(this.ႤႭ);
+                    this.ctaListSortSearchTool.closeButton.Click += new System.EventHandler(this.ႨႣ);
+                    this.ctaListSortSearchTool.Scale(new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
                     System.Drawing.Point parentXPoint = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 972, 926);
                     // The pop-up's X is offset 100 from the child form's X coordinate and its Y
                     // below is offset 350 from the child form's Y coordinate.
                     int popUpX = RateCardComparisonRow.Ⴄ(ref parentXPoint, 675, 756) + Globals.AppParentForm.ChildFormXCoord + 100;
                     System.Drawing.Point parentYPoint = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 115, 33);
-                    RateCodeDialog.ႠႰ(this.aqu, new System.Drawing.Point(popUpX, ChargeAccountRow.Ⴍ(ref parentYPoint, 220, 203) + Globals.AppParentForm.ChildFormYCoord + 350), 178, 242);
-                    RateCardComparisonRow.Ⴈ(this.aqu, Globals.AppParentForm, 67, 12);
-                    // aqj stays disabled while this pop-up is open.
-                    this.aqj.Enabled = false;
+                    RateCodeDialog.SetFormLocation(this.ctaListSortSearchTool, new System.Drawing.Point(popUpX, ChargeAccountRow.Ⴍ(ref parentYPoint, 220, 203) + Globals.AppParentForm.ChildFormYCoord + 350), 178, 242);
+                    RateCardComparisonRow.Ⴈ(this.ctaListSortSearchTool, Globals.AppParentForm, 67, 12);
+                    // guestSearchButton stays disabled while this pop-up is open.
+                    this.guestSearchButton.Enabled = false;
                 }
             }
             catch (System.Exception)
             {
                 // On any failure during setup the half-built pop-up is unhooked and disposed and
                 // the field reset to null, so the next click can build a new one.
-                if (this.aqu != null)
+                if (this.ctaListSortSearchTool != null)
                 {
-                    // aqu is re-enabled only when aqy holds at least one entry.
-                    if (this.aqy.Count > 0)
+                    // ctaListSortSearchTool is re-enabled only when filteredChargeAccountsList holds at least one entry.
+                    if (this.filteredChargeAccountsList.Count > 0)
                     {
-                        this.aqu.Enabled = true;
+                        this.ctaListSortSearchTool.Enabled = true;
                     }
-                    this.aqu.clearButton.Click -= new System.EventHandler(this.ႤႼ);
-                    this.aqu.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႳ);
-                    this.aqu.nameFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႥ);
-                    this.aqu.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႭ);
-                    this.aqu.closeButton.Click -= new System.EventHandler(this.ႨႣ);
-                    this.aqu.Dispose();
-                    this.aqu = null;
+                    this.ctaListSortSearchTool.clearButton.Click -= new System.EventHandler(this.ႤႼ);
+                    this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႳ);
+                    this.ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႥ);
+                    this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႭ);
+                    this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.ႨႣ);
+                    this.ctaListSortSearchTool.Dispose();
+                    this.ctaListSortSearchTool = null;
                 }
             }
         }
@@ -165,27 +165,27 @@ namespace HotelMaster
                 {
                     // Both search pop-ups are closed before another screen opens, so neither is
                     // left filtering this list behind the new screen.
-                    if (this.aqs != null)
+                    if (this.ctaListSortSearch != null)
                     {
-                        this.aqs.clearButton.Click -= new System.EventHandler(this.ႤႷ);
-                        this.aqs.nameFilterTextBox.TextChanged -= new System.EventHandler(this.Ⴜ);
-                        this.aqs.idFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႣ);
-                        this.aqs.invRcptNumTextBox.TextChanged -= new System.EventHandler(this.Ⴅ);
-                        this.aqs.telFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႤ);
-                        this.aqs.postcodeZIPFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႨ);
-                        this.aqs.closeButton.Click -= new System.EventHandler(this.ႤႰ);
-                        this.aqs.Dispose();
-                        this.aqs = null;
+                        this.ctaListSortSearch.clearButton.Click -= new System.EventHandler(this.ႤႷ);
+                        this.ctaListSortSearch.nameFilterTextBox.TextChanged -= new System.EventHandler(this.Ⴜ);
+                        this.ctaListSortSearch.idFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႣ);
+                        this.ctaListSortSearch.invRcptNumTextBox.TextChanged -= new System.EventHandler(this.Ⴅ);
+                        this.ctaListSortSearch.telFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႤ);
+                        this.ctaListSortSearch.postcodeZIPFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႨ);
+                        this.ctaListSortSearch.closeButton.Click -= new System.EventHandler(this.ႤႰ);
+                        this.ctaListSortSearch.Dispose();
+                        this.ctaListSortSearch = null;
                     }
-                    if (this.aqu != null)
+                    if (this.ctaListSortSearchTool != null)
                     {
-                        this.aqu.clearButton.Click -= new System.EventHandler(this.ႤႼ);
-                        this.aqu.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႳ);
-                        this.aqu.nameFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႥ);
-                        this.aqu.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႭ);
-                        this.aqu.closeButton.Click -= new System.EventHandler(this.ႨႣ);
-                        this.aqu.Dispose();
-                        this.aqu = null;
+                        this.ctaListSortSearchTool.clearButton.Click -= new System.EventHandler(this.ႤႼ);
+                        this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႳ);
+                        this.ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႥ);
+                        this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႭ);
+                        this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.ႨႣ);
+                        this.ctaListSortSearchTool.Dispose();
+                        this.ctaListSortSearchTool = null;
                         WalkupUnitRow.Ⴍ(244, 174);
                     }
                     Globals.AppParentForm.DisableMenus();
@@ -195,16 +195,16 @@ namespace HotelMaster
                     System.Windows.Forms.Application.DoEvents();
 
                     // The callback to Ⴈ is how the new screen reports back when it closes.
-                    aqw = new ChargeAccountScreen((System.Windows.Forms.Form)this, new CloseServantFormCallBackDelegate(this.Ⴈ));
+                    chargeAccountScreen = new ChargeAccountScreen((System.Windows.Forms.Form)this, new CloseServantFormCallBackDelegate(this.Ⴈ));
 
-                    aqw.MdiParent = Globals.AppParentForm;
+                    chargeAccountScreen.MdiParent = Globals.AppParentForm;
                     // Built off screen at Y -1000 and moved into place only after Show, as in the
                     // other open paths.
-                    aqw.Location = new System.Drawing.Point(0, -1000);
-                    aqw.Scale(new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                    aqw.Show();
+                    chargeAccountScreen.Location = new System.Drawing.Point(0, -1000);
+                    chargeAccountScreen.Scale(new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                    chargeAccountScreen.Show();
 
-                    aqw.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                    chargeAccountScreen.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
                 }
             }
             catch (System.Exception)
@@ -214,51 +214,51 @@ namespace HotelMaster
         }
         private void EditChargeAccountButton_Click(object sender, System.EventArgs e)
         {
-            // Does nothing until a charge account is selected, since aqx is set only by the list
+            // Does nothing until a charge account is selected, since selectedChargeAccount is set only by the list
             // selection handler.
-            if (this.aqx != null)
+            if (this.selectedChargeAccount != null)
             {
                 try
                 {
                     if (HotelMaster.StaticMethods.CheckDatabaseConnection(false))
                     {
-                        if (this.aqs != null)
+                        if (this.ctaListSortSearch != null)
                         {
-                            this.aqs.clearButton.Click -= new System.EventHandler(this.ႤႷ);
-                            this.aqs.nameFilterTextBox.TextChanged -= new System.EventHandler(this.Ⴜ);
-                            this.aqs.idFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႣ);
-                            this.aqs.invRcptNumTextBox.TextChanged -= new System.EventHandler(this.Ⴅ);
-                            this.aqs.telFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႤ);
-                            this.aqs.postcodeZIPFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႨ);
-                            this.aqs.closeButton.Click -= new System.EventHandler(this.ႤႰ);
-                            this.aqs.Dispose();
-                            this.aqs = null;
+                            this.ctaListSortSearch.clearButton.Click -= new System.EventHandler(this.ႤႷ);
+                            this.ctaListSortSearch.nameFilterTextBox.TextChanged -= new System.EventHandler(this.Ⴜ);
+                            this.ctaListSortSearch.idFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႣ);
+                            this.ctaListSortSearch.invRcptNumTextBox.TextChanged -= new System.EventHandler(this.Ⴅ);
+                            this.ctaListSortSearch.telFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႤ);
+                            this.ctaListSortSearch.postcodeZIPFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႨ);
+                            this.ctaListSortSearch.closeButton.Click -= new System.EventHandler(this.ႤႰ);
+                            this.ctaListSortSearch.Dispose();
+                            this.ctaListSortSearch = null;
                         }
-                        if (this.aqu != null)
+                        if (this.ctaListSortSearchTool != null)
                         {
-                            this.aqu.clearButton.Click -= new System.EventHandler(this.ႤႼ);
-                            this.aqu.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႳ);
-                            this.aqu.nameFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႥ);
-                            this.aqu.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႭ);
-                            this.aqu.closeButton.Click -= new System.EventHandler(this.ႨႣ);
-                            this.aqu.Dispose();
-                            this.aqu = null;
+                            this.ctaListSortSearchTool.clearButton.Click -= new System.EventHandler(this.ႤႼ);
+                            this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႳ);
+                            this.ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႥ);
+                            this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႭ);
+                            this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.ႨႣ);
+                            this.ctaListSortSearchTool.Dispose();
+                            this.ctaListSortSearchTool = null;
                             WalkupUnitRow.Ⴍ(394, 464);
                         }
                         Globals.AppParentForm.DisableMenus();
                         HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 863, 832);
                         System.Windows.Forms.Application.DoEvents();
 
-                        // The selected account's ID is read here; aqx was checked non-null above
+                        // The selected account's ID is read here; selectedChargeAccount was checked non-null above
                         // and is not changed between the check and this line.
-                        aqw = new ChargeAccountScreen((System.Windows.Forms.Form)this, new CloseServantFormCallBackDelegate(this.Ⴈ), this.aqx.ID);
+                        chargeAccountScreen = new ChargeAccountScreen((System.Windows.Forms.Form)this, new CloseServantFormCallBackDelegate(this.Ⴈ), this.selectedChargeAccount.ID);
 
-                        aqw.MdiParent = Globals.AppParentForm;
-                        aqw.Location = new System.Drawing.Point(0, -1000);
-                        aqw.Scale(new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                        aqw.Show();
+                        chargeAccountScreen.MdiParent = Globals.AppParentForm;
+                        chargeAccountScreen.Location = new System.Drawing.Point(0, -1000);
+                        chargeAccountScreen.Scale(new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                        chargeAccountScreen.Show();
 
-                        aqw.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                        chargeAccountScreen.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
                     }
                 }
                 catch (System.Exception)
@@ -273,29 +273,29 @@ namespace HotelMaster
         /// </summary>
         private void CloseSearchPopUps(object sender, System.EventArgs e)
         {
-            if (this.aqs != null)
+            if (this.ctaListSortSearch != null)
             {
-                this.aqs.clearButton.Click -= new System.EventHandler(this.ႤႷ);
-                this.aqs.nameFilterTextBox.TextChanged -= new System.EventHandler(this.Ⴜ);
-                this.aqs.idFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႣ);
-                this.aqs.invRcptNumTextBox.TextChanged -= new System.EventHandler(this.Ⴅ);
-                this.aqs.telFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႤ);
-                this.aqs.postcodeZIPFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႨ);
-                this.aqs.closeButton.Click -= new System.EventHandler(this.ႤႰ);
-                this.aqs.Dispose();
-                this.aqs = null;
+                this.ctaListSortSearch.clearButton.Click -= new System.EventHandler(this.ႤႷ);
+                this.ctaListSortSearch.nameFilterTextBox.TextChanged -= new System.EventHandler(this.Ⴜ);
+                this.ctaListSortSearch.idFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႣ);
+                this.ctaListSortSearch.invRcptNumTextBox.TextChanged -= new System.EventHandler(this.Ⴅ);
+                this.ctaListSortSearch.telFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႤ);
+                this.ctaListSortSearch.postcodeZIPFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႨ);
+                this.ctaListSortSearch.closeButton.Click -= new System.EventHandler(this.ႤႰ);
+                this.ctaListSortSearch.Dispose();
+                this.ctaListSortSearch = null;
                 // Ⴅ is called once for each pop-up closed, so with both open it runs twice.
                 this.Ⴅ();
             }
-            if (this.aqu != null)
+            if (this.ctaListSortSearchTool != null)
             {
-                this.aqu.clearButton.Click -= new System.EventHandler(this.ႤႼ);
-                this.aqu.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႳ);
-                this.aqu.nameFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႥ);
-                this.aqu.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႭ);
-                this.aqu.closeButton.Click -= new System.EventHandler(this.ႨႣ);
-                this.aqu.Dispose();
-                this.aqu = null;
+                this.ctaListSortSearchTool.clearButton.Click -= new System.EventHandler(this.ႤႼ);
+                this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႳ);
+                this.ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႥ);
+                this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႭ);
+                this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.ႨႣ);
+                this.ctaListSortSearchTool.Dispose();
+                this.ctaListSortSearchTool = null;
                 this.Ⴅ();
             }
         }

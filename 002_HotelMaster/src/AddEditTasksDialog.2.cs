@@ -6,6 +6,15 @@ namespace HotelMaster
     public partial class AddEditTasksDialog : Form
     {
         /// <summary>
+        /// Keeps the task dates inside the allocation and checks the required fields.
+        /// </summary>
+        bool checkAgainstUnitOccupancy()
+        {
+            CheckReferenceFeatures();
+            return ValidateInputFields();
+        }
+
+        /// <summary>
         /// Fills a task from the form, works out its taxes and saves it. Returns false after
         /// showing a message on any failure, and true only once the save succeeds.
         /// </summary>
@@ -17,22 +26,22 @@ namespace HotelMaster
 
             // An extra charge is a new Task row linked to the edited allocation. Otherwise the
             // fields of newTask are overwritten, and the submit below writes them.
-            if (editExtraCharge)
+            if (controlFormLoad)
             {
                 try
                 {
                     Task extraTask = new Task();
-                    extraTask.UnitAllocation = editedAlloc;
-                    if (cbCategory.SelectedIndex >= 0)
-                        extraTask.AccountType = accTypes[cbCategory.SelectedIndex];
-                    if (cbDaySection.SelectedIndex >= 0)
-                        extraTask.DaySection = daySections[cbDaySection.SelectedIndex];
-                    extraTask.Freq = cbFreq.Text;
-                    extraTask.SpecifyTime = cbSpecifyTime.Checked;
-                    if (cbSpecifyTime.Checked)
+                    extraTask.UnitAllocation = workingUnitAllocation;
+                    if (cboChargeType.SelectedIndex >= 0)
+                        extraTask.AccountType = accountTypeList[cboChargeType.SelectedIndex];
+                    if (cmbTaskTypeName.SelectedIndex >= 0)
+                        extraTask.DaySection = daySectionList[cmbTaskTypeName.SelectedIndex];
+                    extraTask.Freq = cboFrequency.Text;
+                    extraTask.SpecifyTime = chkSpecifyTime.Checked;
+                    if (chkSpecifyTime.Checked)
                     {
-                        extraTask.hours = tpTaskTime.Value.Hour;
-                        extraTask.minutes = tpTaskTime.Value.Minute;
+                        extraTask.hours = dtpTime.Value.Hour;
+                        extraTask.minutes = dtpTime.Value.Minute;
                     }
                     else
                     {
@@ -41,23 +50,23 @@ namespace HotelMaster
                     }
                     // Only the third frequency option takes a period from the numeric box. Every
                     // other frequency uses a period of 1.
-                    extraTask.Period = cbFreq.SelectedIndex == 2 ? (int)NMabricsNumb.Value : 1;
-                    extraTask.TaskName = cbName.Text;
-                    extraTask.StartDate = dpStartDate.Value.Date;
-                    extraTask.EndDate = dpEndDate.Value.Date;
+                    extraTask.Period = cboFrequency.SelectedIndex == 2 ? (int)nudPeriod.Value : 1;
+                    extraTask.TaskName = cboTaskName.Text;
+                    extraTask.StartDate = dtpStartDate.Value.Date;
+                    extraTask.EndDate = dtpEndDate.Value.Date;
                     extraTask.UnitCharge = nudUnitCharge.Value;
-                    extraTask.Notes = tbNotes.Text;
-                    extraTask.Occurences = editOccurCount;
+                    extraTask.Notes = tbxNotes.Text;
+                    extraTask.Occurences = occurences;
                     // Total is unit charge times occurrences, for example 25 × 4 = 100.
                     extraTask.TotalCharge = extraTask.UnitCharge * extraTask.Occurences;
-                    extraTask.SalesTax1Perc = salesTax1Perc;
-                    extraTask.SalesTax2Perc = salesTax2Perc;
-                    extraTask.SalesTax3Perc = salesTax3Perc;
+                    extraTask.SalesTax1Perc = salesTax1;
+                    extraTask.SalesTax2Perc = salesTax2;
+                    extraTask.SalesTax3Perc = salesTax3;
 
                     if (Globals.AmountsInclSalesTax)
                     {
                         extraTask.GrossCharge = extraTask.TotalCharge;
-                        decimal tax123Perc = (salesTax1Perc + salesTax2Perc + salesTax3Perc);
+                        decimal tax123Perc = (salesTax1 + salesTax2 + salesTax3);
                         // With tax-inclusive amounts, each tax is its share of the gross over 100
                         // plus all three rates. For example, gross 115 at rates 10, 5 and 0 gives
                         // 115 / 115 × 10 = 10.00, then 5.00 and 0.00.
@@ -75,16 +84,16 @@ namespace HotelMaster
                         // With tax-exclusive amounts, each tax is a plain percentage of the net.
                         // For example, 100 at 10% gives 10.00, rounded to cents with halves away
                         // from zero.
-                        extraTask.SalesTax1Amount = Decimal.Round(extraTask.NetCharge.Value * salesTax1Perc / 100, 2, MidpointRounding.AwayFromZero);
-                        extraTask.SalesTax2Amount = Decimal.Round(extraTask.NetCharge.Value * salesTax2Perc / 100, 2, MidpointRounding.AwayFromZero);
-                        extraTask.SalesTax3Amount = Decimal.Round(extraTask.NetCharge.Value * salesTax3Perc / 100, 2, MidpointRounding.AwayFromZero);
+                        extraTask.SalesTax1Amount = Decimal.Round(extraTask.NetCharge.Value * salesTax1 / 100, 2, MidpointRounding.AwayFromZero);
+                        extraTask.SalesTax2Amount = Decimal.Round(extraTask.NetCharge.Value * salesTax2 / 100, 2, MidpointRounding.AwayFromZero);
+                        extraTask.SalesTax3Amount = Decimal.Round(extraTask.NetCharge.Value * salesTax3 / 100, 2, MidpointRounding.AwayFromZero);
                         // Gross is summed from the rounded parts, so it always equals net plus the
                         // three taxes.
                         extraTask.GrossCharge = extraTask.NetCharge + extraTask.SalesTax1Amount + extraTask.SalesTax2Amount + extraTask.SalesTax3Amount;
                     }
 
                     // This only queues the insert. The row is written by SubmitChanges below.
-                    db.Tasks.InsertOnSubmit(extraTask);
+                    dataContext.Tasks.InsertOnSubmit(extraTask);
                 }
                 catch (Exception)
                 {
@@ -96,51 +105,51 @@ namespace HotelMaster
             {
                 try
                 {
-                    if (cbCategory.SelectedIndex >= 0)
-                        newTask.AccountType = accTypes[cbCategory.SelectedIndex];
-                    if (cbDaySection.SelectedIndex >= 0)
-                        newTask.DaySection = daySections[cbDaySection.SelectedIndex];
-                    newTask.Freq = cbFreq.Text;
-                    newTask.SpecifyTime = cbSpecifyTime.Checked;
-                    if (cbSpecifyTime.Checked)
+                    if (cboChargeType.SelectedIndex >= 0)
+                        editingTask.AccountType = accountTypeList[cboChargeType.SelectedIndex];
+                    if (cmbTaskTypeName.SelectedIndex >= 0)
+                        editingTask.DaySection = daySectionList[cmbTaskTypeName.SelectedIndex];
+                    editingTask.Freq = cboFrequency.Text;
+                    editingTask.SpecifyTime = chkSpecifyTime.Checked;
+                    if (chkSpecifyTime.Checked)
                     {
-                        newTask.hours = tpTaskTime.Value.Hour;
-                        newTask.minutes = tpTaskTime.Value.Minute;
+                        editingTask.hours = dtpTime.Value.Hour;
+                        editingTask.minutes = dtpTime.Value.Minute;
                     }
-                    if (cbFreq.SelectedIndex == 2)
-                        newTask.Period = (int)NMabricsNumb.Value;
-                    newTask.TaskName = cbName.Text;
-                    newTask.StartDate = dpStartDate.Value.Date;
-                    newTask.EndDate = dpEndDate.Value.Date;
-                    newTask.UnitCharge = nudUnitCharge.Value;
-                    newTask.Occurences = editOccurCount;
-                    newTask.Notes = tbNotes.Text;
-                    newTask.TotalCharge = newTask.UnitCharge * newTask.Occurences;
-                    newTask.SalesTax1Perc = salesTax1Perc;
-                    newTask.SalesTax2Perc = salesTax2Perc;
-                    newTask.SalesTax3Perc = salesTax3Perc;
+                    if (cboFrequency.SelectedIndex == 2)
+                        editingTask.Period = (int)nudPeriod.Value;
+                    editingTask.TaskName = cboTaskName.Text;
+                    editingTask.StartDate = dtpStartDate.Value.Date;
+                    editingTask.EndDate = dtpEndDate.Value.Date;
+                    editingTask.UnitCharge = nudUnitCharge.Value;
+                    editingTask.Occurences = occurences;
+                    editingTask.Notes = tbxNotes.Text;
+                    editingTask.TotalCharge = editingTask.UnitCharge * editingTask.Occurences;
+                    editingTask.SalesTax1Perc = salesTax1;
+                    editingTask.SalesTax2Perc = salesTax2;
+                    editingTask.SalesTax3Perc = salesTax3;
 
                     if (Globals.AmountsInclSalesTax)
                     {
-                        newTask.GrossCharge = newTask.TotalCharge;
-                        decimal tax123Perc = (salesTax1Perc + salesTax2Perc + salesTax3Perc);
-                        newTask.SalesTax1Amount = Decimal.Round(newTask.GrossCharge.Value / (100 + tax123Perc) * newTask.SalesTax1Perc.Value, 2, MidpointRounding.AwayFromZero);
-                        newTask.SalesTax2Amount = Decimal.Round(newTask.GrossCharge.Value / (100 + tax123Perc) * newTask.SalesTax2Perc.Value, 2, MidpointRounding.AwayFromZero);
-                        newTask.SalesTax3Amount = Decimal.Round(newTask.GrossCharge.Value / (100 + tax123Perc) * newTask.SalesTax3Perc.Value, 2, MidpointRounding.AwayFromZero);
-                        newTask.NetCharge = newTask.GrossCharge - newTask.SalesTax1Amount - newTask.SalesTax2Amount - newTask.SalesTax3Amount;
+                        editingTask.GrossCharge = editingTask.TotalCharge;
+                        decimal tax123Perc = (salesTax1 + salesTax2 + salesTax3);
+                        editingTask.SalesTax1Amount = Decimal.Round(editingTask.GrossCharge.Value / (100 + tax123Perc) * editingTask.SalesTax1Perc.Value, 2, MidpointRounding.AwayFromZero);
+                        editingTask.SalesTax2Amount = Decimal.Round(editingTask.GrossCharge.Value / (100 + tax123Perc) * editingTask.SalesTax2Perc.Value, 2, MidpointRounding.AwayFromZero);
+                        editingTask.SalesTax3Amount = Decimal.Round(editingTask.GrossCharge.Value / (100 + tax123Perc) * editingTask.SalesTax3Perc.Value, 2, MidpointRounding.AwayFromZero);
+                        editingTask.NetCharge = editingTask.GrossCharge - editingTask.SalesTax1Amount - editingTask.SalesTax2Amount - editingTask.SalesTax3Amount;
                     }
                     else
                     {
-                        newTask.NetCharge = newTask.TotalCharge;
-                        newTask.SalesTax1Amount = Decimal.Round(newTask.NetCharge.Value * editedAlloc.SalesTax1Perc.Value / 100, 2, MidpointRounding.AwayFromZero);
-                        newTask.SalesTax2Amount = Decimal.Round(newTask.NetCharge.Value * editedAlloc.SalesTax2Perc.Value / 100, 2, MidpointRounding.AwayFromZero);
-                        newTask.SalesTax3Amount = Decimal.Round(newTask.NetCharge.Value * editedAlloc.SalesTax3Perc.Value / 100, 2, MidpointRounding.AwayFromZero);
-                        newTask.GrossCharge = newTask.NetCharge + newTask.SalesTax1Amount + newTask.SalesTax2Amount + newTask.SalesTax3Amount;
+                        editingTask.NetCharge = editingTask.TotalCharge;
+                        editingTask.SalesTax1Amount = Decimal.Round(editingTask.NetCharge.Value * workingUnitAllocation.SalesTax1Perc.Value / 100, 2, MidpointRounding.AwayFromZero);
+                        editingTask.SalesTax2Amount = Decimal.Round(editingTask.NetCharge.Value * workingUnitAllocation.SalesTax2Perc.Value / 100, 2, MidpointRounding.AwayFromZero);
+                        editingTask.SalesTax3Amount = Decimal.Round(editingTask.NetCharge.Value * workingUnitAllocation.SalesTax3Perc.Value / 100, 2, MidpointRounding.AwayFromZero);
+                        editingTask.GrossCharge = editingTask.NetCharge + editingTask.SalesTax1Amount + editingTask.SalesTax2Amount + editingTask.SalesTax3Amount;
                     }
                 }
                 catch (Exception)
                 {
-                    MessageBox.Show("Unable to update the task.", "Task Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show("Unable to update the editingTask.", "Task Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
             }
@@ -149,11 +158,11 @@ namespace HotelMaster
             {
                 // ContinueOnConflict tries every changed row and gathers all conflicts before
                 // throwing, so the loop below can resolve them together.
-                db.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
+                dataContext.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
             }
             catch (System.Data.Linq.ChangeConflictException)
             {
-                foreach (var occurrence in db.ChangeConflicts)
+                foreach (var occurrence in dataContext.ChangeConflicts)
                 {
                     try
                     {
@@ -170,7 +179,7 @@ namespace HotelMaster
                 }
                 // The second attempt stops at the first remaining conflict instead of gathering
                 // them again.
-                db.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                dataContext.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
             }
             catch (Exception)
             {

@@ -12,23 +12,23 @@ namespace HotelMaster
 
         private bool ValidateInputFields()
         {
-            if (cbTaskType.Text == "None")
+            if (cboTaskName.Text == "None")
             {
-                MessageBox.Show("You must select a task type", "Hotel Master",
+                MessageBox.Show("You must select a editingTask type", "Hotel Master",
                 MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
             // An account is only required when there is a charge. A free task can be saved with no
             // account selected.
-            if (nudCharge.Value != 0 && rdZone.SelectedIndex < 0)
+            if (nudUnitCharge.Value != 0 && cboChargeType.SelectedIndex < 0)
             {
                 MessageBox.Show("You must select the account to charge", "Hotel Master",
                 MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
-            if (comboBox1.SelectedIndex < 0)
+            if (cboFrequency.SelectedIndex < 0)
             {
-                MessageBox.Show("Please specify the frequency of the task", "Hotel Master",
+                MessageBox.Show("Please specify the frequency of the editingTask", "Hotel Master",
                 MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
@@ -49,19 +49,19 @@ namespace HotelMaster
 
             // The start is compared by date only, so a start time later in the day on the
             // allocation's first day still passes.
-            if (dtpStartDate.Value.Date < unitAllocation.StartDate || dtpStartDate.Value.Date > unitAllocation.EndDate)
+            if (dtpStartDate.Value.Date < workingUnitAllocation.StartDate || dtpStartDate.Value.Date > workingUnitAllocation.EndDate)
             {
-                MessageBox.Show("You can not start the task outside the allocation dates", "Hotel Master",
+                MessageBox.Show("You can not start the editingTask outside the allocation dates", "Hotel Master",
                 MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                dtpStartDate.Value = unitAllocation.StartDate;
+                dtpStartDate.Value = workingUnitAllocation.StartDate;
                 return;
             }
 
-            if (dtpEndDate.Value < unitAllocation.StartDate || dtpEndDate.Value > unitAllocation.EndDate)
+            if (dtpEndDate.Value < workingUnitAllocation.StartDate || dtpEndDate.Value > workingUnitAllocation.EndDate)
             {
-                MessageBox.Show("You can not end the task outside the allocation dates", "Hotel Master",
+                MessageBox.Show("You can not end the editingTask outside the allocation dates", "Hotel Master",
                 MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                dtpEndDate.Value = unitAllocation.EndDate;
+                dtpEndDate.Value = workingUnitAllocation.EndDate;
                 return;
             }
 
@@ -69,14 +69,14 @@ namespace HotelMaster
             // frequency entry is chosen for it.
             if (dtpStartDate.Value.Date != dtpEndDate.Value.Date)
             {
-                if (comboBox1.Text == "None")
-                    comboBox1.SelectedIndex = 1;
+                if (cboFrequency.Text == "None")
+                    cboFrequency.SelectedIndex = 1;
             }
         }
 
         private void btnHome_Click(object sender, EventArgs e)
         {
-            servantCallback(ServantFormTypes.HomeButton, false, 0, "", null);
+            callBackToMasterForm(ServantFormTypes.HomeButton, false, 0, "", null);
             this.Dispose();
         }
 
@@ -84,7 +84,7 @@ namespace HotelMaster
         {
             // Cancel hands the allocation ID back to the caller with "None", while Home passes ID
             // 0.
-            servantCallback(ServantFormTypes.AddEditTasksDialog, false, unitAllocation.ID, "None", null);
+            callBackToMasterForm(ServantFormTypes.AddEditTasksDialog, false, workingUnitAllocation.ID, "None", null);
             this.Dispose();
         }
 
@@ -92,7 +92,7 @@ namespace HotelMaster
         {
             try
             {
-                DialogResult result = MessageBox.Show("Are you sure you want to delete the selected task?", "Delete Task",
+                DialogResult result = MessageBox.Show("Are you sure you want to delete the selected editingTask?", "Delete Task",
                     MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
 
                 if (result == DialogResult.Yes)
@@ -101,8 +101,8 @@ namespace HotelMaster
                     // showing the database state and the form with nothing selected.
                     DeleteSelectedTask();
                     ResetInputFields();
-                    FillDataGrids();
-                    btnUpdate.Enabled = false;
+                    RefreshTaskList();
+                    btnTaskSubmit.Enabled = false;
                 }
             }
             catch (Exception ee)
@@ -121,26 +121,16 @@ namespace HotelMaster
             }
         }
 
-        private void dtpStartDate_ValueChanged(object sender, EventArgs e)
-        {
-            try
-            {
-                CalculateOccurrences();
-            }
-            catch (Exception ee)
-            { }
-        }
-
         private void cbTaskType_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
-                if (cbTaskType.SelectedIndex >= 0)
+                if (cboTaskName.SelectedIndex >= 0)
                 {
                     // The combo's index must match the order of extraItemTaskTypes, so the two
                     // lists have to be filled in the same order. A null UnitCharge throws here,
                     // and the catch ignores it.
-                    nudCharge.Value = (decimal)extraItemTaskTypes[cbTaskType.SelectedIndex].UnitCharge.Value;
+                    nudUnitCharge.Value = (decimal)extraItemTaskTypeList[cboTaskName.SelectedIndex].UnitCharge.Value;
                 }
             }
             catch (Exception ee)
@@ -151,43 +141,44 @@ namespace HotelMaster
         {
             // Clearing the box leaves Text empty while Value keeps its old amount, so the value is
             // set back to 0 to match.
-            if (string.IsNullOrEmpty(nudCharge.Text))
-                nudCharge.Value = 0;
+            if (string.IsNullOrEmpty(nudUnitCharge.Text))
+                nudUnitCharge.Value = 0;
         }
 
         private void rdZone_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!IsLoading)
+            if (!loadSequenceControl)
             {
                 try
                 {
                     // The catch also covers SelectedIndex -1, which ResetInputFields sets. Then
                     // the taxes and charge keep their earlier values.
-                    selectedAccountType = accountTypes[rdZone.SelectedIndex];
+                    currentSelectionAccountType = accountTypeList[cboChargeType.SelectedIndex];
+                    SetupTaskTypeDropDown();
 
                     //Initialising taxes
-                    if (selectedAccountType.SalesTax1Eligible)
-                        salesTax1Perc = Globals.SalesTax1Perc;
+                    if (currentSelectionAccountType.SalesTax1Eligible)
+                        salesTax1 = Globals.SalesTax1Perc;
                     else
-                        salesTax1Perc = 0;
+                        salesTax1 = 0;
 
-                    txtSalesTax1.Text = salesTax1Perc.ToString();
+                    tbxTax1.Text = salesTax1.ToString();
 
-                    if (selectedAccountType.SalesTax2Eligible)
-                        salesTax2Perc = Globals.SalesTax2Perc;
+                    if (currentSelectionAccountType.SalesTax2Eligible)
+                        salesTax2 = Globals.SalesTax2Perc;
                     else
-                        salesTax2Perc = 0;
+                        salesTax2 = 0;
 
-                    txtSalesTax2.Text = salesTax2Perc.ToString();
+                    tbxTax2.Text = salesTax2.ToString();
 
-                    if (selectedAccountType.SalesTax3Eligible)
-                        salesTax3Perc = Globals.SalesTax3Perc;
+                    if (currentSelectionAccountType.SalesTax3Eligible)
+                        salesTax3 = Globals.SalesTax3Perc;
                     else
-                        salesTax3Perc = 0;
+                        salesTax3 = 0;
 
-                    txtSalesTax3.Text = salesTax3Perc.ToString();
+                    tbxTax3.Text = salesTax3.ToString();
 
-                    CalculateTaskCharge();
+                    CalculateOccurrences();
                 }
                 catch (Exception ee)
                 {
@@ -199,10 +190,10 @@ namespace HotelMaster
 
         #region UI FILLING METHODS
 
-        private void FillDataGrids()
+        private void RefreshTaskList()
         {
             //Task belonging to that reservation
-            tasks = new List<Task>();
+            taskList = new List<Task>();
             List<Task> tempTasks = new List<Task>();
 
             // This loads every task in the data context and then keeps only this allocation's
@@ -212,87 +203,87 @@ namespace HotelMaster
 
             for (int i = 0; i < tempTasks.Count; i++)
             {
-                if (tempTasks[i].UnitAllocation == unitAllocation)
+                if (tempTasks[i].UnitAllocation == workingUnitAllocation)
                 {
-                    tasks.Add(tempTasks[i]);
+                    taskList.Add(tempTasks[i]);
                 }
             }
 
             //TaskRow is a custom class contaning members representing each element on table Task to use it as datasource of type List
 
             decimal totalCharge = 0;
-            tasksRow = new List<TaskRow>();
+            taskRowList = new List<TaskRow>();
 
-            for (int i = 0; i < tasks.Count; i++)
+            for (int i = 0; i < taskList.Count; i++)
             {
                 // TotalCharge.Value throws if a task has no total, which aborts the whole refresh.
-                totalCharge = totalCharge + tasks[i].TotalCharge.Value;
+                totalCharge = totalCharge + taskList[i].TotalCharge.Value;
 
                 TaskRow trow = new TaskRow();
 
-                trow.ID = tasks[i].ID;
-                trow.StartDate = tasks[i].StartDate.Date;
-                trow.EndDate = tasks[i].EndDate.Date;
+                trow.ID = taskList[i].ID;
+                trow.StartDate = taskList[i].StartDate.Date;
+                trow.EndDate = taskList[i].EndDate.Date;
 
-                trow.Type = tasks[i].TaskName;
-                trow.Occurences = tasks[i].Occurences.Value;
+                trow.Type = taskList[i].TaskName;
+                trow.Occurences = taskList[i].Occurences.Value;
 
-                trow.Freq = tasks[i].Freq;
+                trow.Freq = taskList[i].Freq;
 
-                if (tasks[i].DaySection != null)
-                    trow.DaySection = tasks[i].DaySection.SectionName;
+                if (taskList[i].DaySection != null)
+                    trow.DaySection = taskList[i].DaySection.SectionName;
 
                 // Hours and minutes are zero-padded to two digits, e.g. hours 9 and minutes 5 give
                 // "09:05". A null part leaves its side empty, e.g. ":05".
-                if (tasks[i].SpecifyTime.Value)
+                if (taskList[i].SpecifyTime.Value)
                 {
-                    if (tasks[i].hours != null && tasks[i].hours >= 10)
-                        trow.Time = tasks[i].hours.ToString();
+                    if (taskList[i].hours != null && taskList[i].hours >= 10)
+                        trow.Time = taskList[i].hours.ToString();
                     else
-                        if (tasks[i].hours != null)
-                            trow.Time = "0" + tasks[i].hours.ToString();
+                        if (taskList[i].hours != null)
+                            trow.Time = "0" + taskList[i].hours.ToString();
                         else
                             trow.Time = "";
 
 
                     trow.Time += ":";
 
-                    if (tasks[i].minutes != null && tasks[i].minutes >= 10)
-                        trow.Time += tasks[i].minutes.ToString();
+                    if (taskList[i].minutes != null && taskList[i].minutes >= 10)
+                        trow.Time += taskList[i].minutes.ToString();
                     else
-                        if (tasks[i].minutes != null)
-                            trow.Time += "0" + tasks[i].minutes.ToString();
+                        if (taskList[i].minutes != null)
+                            trow.Time += "0" + taskList[i].minutes.ToString();
                         else
                             trow.Time += "";
                 }
 
-                trow.UnitCharge =  tasks[i].UnitCharge.Value;
-                trow.TotalCharge =  tasks[i].TotalCharge.Value;
+                trow.UnitCharge =  taskList[i].UnitCharge.Value;
+                trow.TotalCharge =  taskList[i].TotalCharge.Value;
 
-                tasksRow.Add(trow);
+                taskRowList.Add(trow);
             }
 
-            txtTotalCharge.Text = Convert.ToDecimal(totalCharge).ToString(Globals.CurrencyFormat);
+            textBox1.Text = Convert.ToDecimal(totalCharge).ToString(Globals.CurrencyFormat);
 
-            olvTasks.SetObjects(tasksRow);
+            olvTasks.SetObjects(taskRowList);
 
             // After every refresh no task is selected and the details panel is locked. Editing
             // needs a new selection.
-            task = null;
-            btnUpdate.Enabled = false;
-            groupBox1.Enabled = false;
+            editingTask = null;
+            btnTaskSubmit.Enabled = false;
+            grpTaskDetails.Enabled = false;
         }
 
         private void DeleteSelectedTask()
         {
             //If there is something to delete, do it then submit the query.
-            if (task == null)
+            if (editingTask == null)
                 return;
 
             // ContinueOnConflict collects all conflicts before throwing. Each one is resolved with
             // KeepChanges so the deletion survives, then the deletion is resubmitted and fails on
             // the first remaining conflict.
-            dataContext.Tasks.DeleteOnSubmit(task);
+            dataContext.Tasks.DeleteOnSubmit(editingTask);
             try
             {
                 dataContext.SubmitChanges(ConflictMode.ContinueOnConflict);
@@ -328,42 +319,35 @@ namespace HotelMaster
             }
 
             //Setting the deleted task to null;
-            task = null;
+            editingTask = null;
         }
 
         private void ResetInputFields()
         {
-            rdZone.SelectedIndex = -1;
-            cbTaskType.SelectedIndex = -1;
+            cboChargeType.SelectedIndex = -1;
+            cboTaskName.SelectedIndex = -1;
 
             // The task-type items are cleared, so they must be refilled before another type can be
             // picked.
-            cbTaskType.Items.Clear();
-            cbTaskType.Text = "None";
+            cboTaskName.Items.Clear();
+            cboTaskName.Text = "None";
 
-            comboBox1.SelectedIndex = -1;
-            numTimes.Value = 1;
+            cboFrequency.SelectedIndex = -1;
+            nudPeriod.Value = 1;
 
-            cbStaffTitle.SelectedIndex = -1;
-            txtAssignedStaff.Text = "";
+            grpTaskDetails.Text = "Task Details";
+            nudUnitCharge.Value = new decimal(0);
 
-            groupBox1.Text = "Task Details";
-            nudCharge.Value = new decimal(0);
-
-            txtTimeDescription.Text = "0";
+            tbxOccurences.Text = "0";
 
             // Resetting the dates back to the full stay keeps them inside the allocation range
             // that CheckReferenceFeatures enforces.
-            dtpStartDate.Value = unitAllocation.StartDate.Date;
-            dtpEndDate.Value = unitAllocation.EndDate.Date;
+            dtpStartDate.Value = workingUnitAllocation.StartDate.Date;
+            dtpEndDate.Value = workingUnitAllocation.EndDate.Date;
 
-            dtpFeatureDate.Value = DateTime.Today.Date;
-
-            ckAssignStaff.Checked = false;
-
-            txtSalesTax1.Text = "0";
-            txtSalesTax2.Text = "0";
-            txtSalesTax3.Text = "0";
+            tbxTax1.Text = "0";
+            tbxTax2.Text = "0";
+            tbxTax3.Text = "0";
         }
 
         #endregion
@@ -372,13 +356,13 @@ namespace HotelMaster
 
         private void CalculateOccurrences()
         {
-            occurences = StaticMethods.CalculateTaskOccurrences(dtpStartDate.Value.Date, dtpEndDate.Value.Date, comboBox1.Text, (int)numTimes.Value);
+            occurences = StaticMethods.CalculateTaskOccurrences(dtpStartDate.Value.Date, dtpEndDate.Value.Date, cboFrequency.Text, (int)nudPeriod.Value);
 
-            txtTimeDescription.Text = occurences.ToString();
+            tbxOccurences.Text = occurences.ToString();
 
             // This is the unit charge times the number of occurrences, rounded half away from zero
             // to cents. For example, 12.50 × 3 = 37.50, and 0.125 × 1 gives 0.13.
-            txtTaskCharge.Text = decimal.Round(nudCharge.Value * (decimal)occurences, 2, MidpointRounding.AwayFromZero).ToString("N2");
+            tbxTotalCharge.Text = decimal.Round(nudUnitCharge.Value * (decimal)occurences, 2, MidpointRounding.AwayFromZero).ToString("N2");
         }
 
         #endregion

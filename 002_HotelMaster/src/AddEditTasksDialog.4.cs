@@ -10,10 +10,10 @@ public partial class AddEditTasksDialog : Form
     {
         try
         {
-            if (Ⴐ())
+            if (validityChecks())
             {
-                ႥႭ();
-                ႥႳ();
+                RefreshTaskList();
+                ResetInputFields();
             }
         }
         catch (Exception)
@@ -25,24 +25,23 @@ public partial class AddEditTasksDialog : Form
     {
         try
         {
-            // A negative index means nothing is selected, so azm is disabled before anything reads
+            // A negative index means nothing is selected, so btnRemove is disabled before anything reads
             // SelectedObject.
-            if (bbc.SelectedIndex < 0)
+            if (olvTasks.SelectedIndex < 0)
             {
-                azm.Enabled = false;
+                btnRemove.Enabled = false;
                 return;
             }
 
-            ႠႭ selection = new ႠႭ();
-            azm.Enabled = true;
-            selection.Ⴄ = (TaskRow)bbc.SelectedObject;
-            if (selection.Ⴄ != null)
+            btnRemove.Enabled = true;
+            TaskRow selection = (TaskRow)olvTasks.SelectedObject;
+            if (selection != null)
             {
-                azd = ayv.Find(selection.Ⴀ);
-                Ⴄ();
+                editingTask = taskList.Find(t => t.ID == selection.ID);
+                LoadData();
             }
-            azp.Text = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910332, 8);
-            azp.Enabled = true;
+            btnCharge.Text = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910332, 8);
+            btnCharge.Enabled = true;
         }
         catch (Exception)
         {
@@ -53,27 +52,27 @@ public partial class AddEditTasksDialog : Form
     {
         try
         {
-            if (azd == null)
+            if (editingTask == null)
                 return;
 
-            if (azd.AccountType.SalesTax1Eligible)
-                azd.SalesTax1Perc = azg = Globals.SalesTax1Perc;
+            if (editingTask.AccountType.SalesTax1Eligible)
+                editingTask.SalesTax1Perc = salesTax1 = Globals.SalesTax1Perc;
             else
-                azd.SalesTax1Perc = azg = 0m;
+                editingTask.SalesTax1Perc = salesTax1 = 0m;
 
-            if (azd.AccountType.SalesTax2Eligible)
-                azd.SalesTax2Perc = azh = Globals.SalesTax2Perc;
+            if (editingTask.AccountType.SalesTax2Eligible)
+                editingTask.SalesTax2Perc = salesTax2 = Globals.SalesTax2Perc;
             else
-                azd.SalesTax2Perc = azh = 0m;
+                editingTask.SalesTax2Perc = salesTax2 = 0m;
 
-            if (azd.AccountType.SalesTax3Eligible)
-                azd.SalesTax3Perc = azi = Globals.SalesTax3Perc;
+            if (editingTask.AccountType.SalesTax3Eligible)
+                editingTask.SalesTax3Perc = salesTax3 = Globals.SalesTax3Perc;
             else
-                azd.SalesTax3Perc = azi = 0m;
+                editingTask.SalesTax3Perc = salesTax3 = 0m;
 
-            bao.Text = azg.ToString();
-            bam.Text = azh.ToString();
-            baq.Text = azi.ToString();
+            tbxTax1.Text = salesTax1.ToString();
+            tbxTax2.Text = salesTax2.ToString();
+            tbxTax3.Text = salesTax3.ToString();
         }
         catch (Exception)
         {
@@ -82,25 +81,25 @@ public partial class AddEditTasksDialog : Form
 
     private void tasksListView_AfterSorting(object sender, AfterSortingEventArgs e)
     {
-        ManageTitlesDialog.ႣႨ(azn, 516, 626);
+        ManageTitlesDialog.ႣႨ(olvTasks, 516, 626);
     }
 
     private void specificTimeCheckBox_CheckedChanged(object sender, EventArgs e)
     {
-        if (bas.Checked)
+        if (chkSpecifyTime.Checked)
         {
-            bar.Enabled = true;
-            if (!aze)
+            dtpTime.Enabled = true;
+            if (!loadSequenceControl)
             {
-                bar.Value = DateTime.Now.Date;
+                dtpTime.Value = DateTime.Now.Date;
                 // Starting from midnight of today and adding 8 hours makes the default time 08:00
-                // today. This default is set only outside aze, so a time already loaded is kept.
-                bar.Value = bar.Value.AddHours(8d);
+                // today. This default is set only outside loadSequenceControl, so a time already loaded is kept.
+                dtpTime.Value = dtpTime.Value.AddHours(8d);
             }
         }
         else
         {
-            bar.Enabled = false;
+            dtpTime.Enabled = false;
         }
     }
 
@@ -108,41 +107,41 @@ public partial class AddEditTasksDialog : Form
     {
         try
         {
-            if (azw.SelectedIndex == 2)
+            if (cboFrequency.SelectedIndex == 2)
             {
-                bba.Enabled = true;
-                ႨႼ.Enabled = true;
-                bbb.Enabled = true;
-                if (!aze)
-                    bbb.Value = 1m;
+                label14.Enabled = true;
+                label15.Enabled = true;
+                nudPeriod.Enabled = true;
+                if (!loadSequenceControl)
+                    nudPeriod.Value = 1m;
             }
             else
             {
-                bba.Enabled = false;
-                ႨႼ.Enabled = false;
-                bbb.Enabled = false;
-                // Leaving the third frequency choice resets bbb to 1, so a count entered for it is
+                label14.Enabled = false;
+                label15.Enabled = false;
+                nudPeriod.Enabled = false;
+                // Leaving the third frequency choice resets nudPeriod to 1, so a count entered for it is
                 // never carried into another frequency.
-                bbb.Value = 1m;
+                nudPeriod.Value = 1m;
             }
 
-            if (azw.SelectedIndex == 0)
+            if (cboFrequency.SelectedIndex == 0)
             {
                 // With the first frequency choice the end date is pinned to the start date and
                 // locked, which limits the task to one day.
-                bav.Value = azx.Value.Date;
-                bav.Enabled = false;
+                dtpEndDate.Value = dtpStartDate.Value.Date;
+                dtpEndDate.Enabled = false;
             }
-            else if (!aze)
+            else if (!loadSequenceControl)
             {
-                azx.Value = ayx.StartDate.Date;
-                bav.Value = ayx.EndDate.Date;
-                azx.Enabled = true;
-                bav.Enabled = true;
+                dtpStartDate.Value = workingUnitAllocation.StartDate.Date;
+                dtpEndDate.Value = workingUnitAllocation.EndDate.Date;
+                dtpStartDate.Enabled = true;
+                dtpEndDate.Enabled = true;
             }
 
-            if (!aze)
-                ႥႠ();
+            if (!loadSequenceControl)
+                CalculateOccurrences();
         }
         catch (Exception)
         {
@@ -151,16 +150,16 @@ public partial class AddEditTasksDialog : Form
 
     private void occurrencesNumericUpDown_Leave(object sender, EventArgs e)
     {
-        if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bbb, 281, 317), 232, 244))
-            bbb.Value = 0m;
+        if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(nudPeriod, 281, 317), 232, 244))
+            nudPeriod.Value = 0m;
     }
 
     private void field_ValueChanged(object sender, EventArgs e)
     {
         try
         {
-            if (!aze)
-                ႥႠ();
+            if (!loadSequenceControl)
+                CalculateOccurrences();
         }
         catch (Exception)
         {
@@ -171,15 +170,15 @@ public partial class AddEditTasksDialog : Form
     {
         try
         {
-            if (aze)
+            if (loadSequenceControl)
                 return;
 
             // Keeps the end date equal to the start date while the first frequency is selected.
             // Without it the range would drift apart after the lock.
-            if (azw.SelectedIndex == 0)
-                bav.Value = azx.Value;
-            Ⴜ();
-            ႥႠ();
+            if (cboFrequency.SelectedIndex == 0)
+                dtpEndDate.Value = dtpStartDate.Value;
+            CheckReferenceFeatures();
+            CalculateOccurrences();
         }
         catch (Exception)
         {
@@ -190,10 +189,10 @@ public partial class AddEditTasksDialog : Form
     {
         try
         {
-            if (!aze)
+            if (!loadSequenceControl)
             {
-                Ⴜ();
-                ႥႠ();
+                CheckReferenceFeatures();
+                CalculateOccurrences();
             }
         }
         catch (Exception)
@@ -203,22 +202,22 @@ public partial class AddEditTasksDialog : Form
 
     public void addButton_Click(object sender, EventArgs e)
     {
-        azp.Enabled = true;
-        ႥႳ();
-        bad.Text = StaticMethods.DecodeString(1276592371, 7);
-        bak.Enabled = false;
-        // Clearing azd stops the account type handler from writing tax rates until an entry is
+        btnCharge.Enabled = true;
+        ResetInputFields();
+        grpTaskDetails.Text = StaticMethods.DecodeString(1276592371, 7);
+        btnRemove.Enabled = false;
+        // Clearing editingTask stops the account type handler from writing tax rates until an entry is
         // chosen again.
-        azd = null;
-        azf = true;
-        baz.Focus();
+        editingTask = null;
+        controlFormLoad = true;
+        cboChargeType.Focus();
     }
 
     protected override void Dispose(bool disposing)
     {
-        // azk is released only on an explicit dispose, never from the finalizer path.
-        if (disposing && azk != null)
-            azk.Dispose();
+        // components is released only on an explicit dispose, never from the finalizer path.
+        if (disposing && components != null)
+            components.Dispose();
         base.Dispose(disposing);
     }
 }

@@ -9,7 +9,7 @@ namespace HotelMaster
         /// </summary>
         private bool LambdaMethod(Frequency Freq)
         {
-            return string.Compare(Freq.FrequencyName, this.azd.Freq) == 0;
+            return string.Compare(Freq.FrequencyName, this.editingTask.Freq) == 0;
         }
     }
 }

@@ -36,6 +36,7 @@ namespace HotelMaster
         private decimal salesTax3 = 0;
 
         private bool controlFormLoad = true;
+        private int occurences;
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.GroupBox grpTaskList;
@@ -174,7 +175,7 @@ namespace HotelMaster
             SetUpChargeDocument();
             SetupAccountType();
 
-            LoadDataSources();
+            SetupTaskTypeDropDown();
             this.tbxUnitName.Text = workingUnitAllocation.Unit.Name;
             tbxStartDate.Text = this.workingUnitAllocation.StartDate.ToShortDateString();
             tbxEndDate.Text = this.workingUnitAllocation.EndDate.ToShortDateString();
@@ -313,7 +314,7 @@ namespace HotelMaster
             // from the same data context as frequencyTypeList. No match gives IndexOf(null) = -1,
             // which clears the selection.
             cboFrequency.SelectedIndex = frequencyTypeList.IndexOf(
-                frequencyTypeList.Find(p => p == editingTask.Frequency));
+                frequencyTypeList.Find(LambdaMethod));
             // Period and UnitCharge are nullable and read with .Value, so a task loaded here must
             // have both set or this line throws InvalidOperationException; SpecifyTime, hours,
             // minutes and the three SalesTax percentages have the same rule.

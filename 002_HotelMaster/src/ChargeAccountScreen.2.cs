@@ -16,9 +16,9 @@ namespace HotelMaster
             // just as pressing the home button does, before any branch can touch data.
             if (closedFormType == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection(false))
             {
-                this.dvc(ServantFormTypes.HomeButton, false, 0, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8), null);
-                ManageExtrasTasksDialog.ႣႠ(Globals.AppParentForm, new EventHandler(this.Ⴈ), 666, 737);
-                MainForm.ႭႤ(Globals.AppParentForm.returnToMainScreenToolStripMenuItem, new EventHandler(this.Ⴓ), 58, 1);
+                this.callBackForCloseServantForm(ServantFormTypes.HomeButton, false, 0, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8), null);
+                ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(this.Ⴈ), 666, 737);
+                MainForm.RemoveClickHandler(Globals.AppParentForm.returnToMainScreenToolStripMenuItem, new EventHandler(this.Close_cChargeAccountForm), 58, 1);
                 // Disposing here ends this screen, so nothing may run after it; the return keeps
                 // later branches from using disposed state.
                 base.Dispose();
@@ -38,10 +38,10 @@ namespace HotelMaster
                         // choice, so the list must hold at least two items for options 3 and 4.
                         if (returnObjects[0].Boolean)
                         {
-                            letterPath = MailMergeAndImport.CreateWordAccountOverdueLetter(true, Globals.UserFolderPath, Globals.Letterhead, this.dvj.ID, this.dvp);
+                            letterPath = MailMergeAndImport.CreateWordAccountOverdueLetter(true, Globals.UserFolderPath, Globals.Letterhead, this.chargeAccount.ID, this.useDailyTransactionsTable);
                             // The flag is cleared after every letter creation, so it only applies
                             // to the first letter made after it was set.
-                            this.dvp = false;
+                            this.useDailyTransactionsTable = false;
                             // A null path means the letter could not be created; the early return
                             // skips the print and email steps after it.
                             if (letterPath == null)
@@ -57,42 +57,42 @@ namespace HotelMaster
                             string contactEmail;
                             // Accounts with a group ID above zero take their email from that group
                             // record, or from its associated guest when one is loaded.
-                            if (this.dvj.GroupID > 0)
+                            if (this.chargeAccount.GroupID > 0)
                             {
-                                if (this.dvr.AssocGuestID > 0 && this.dvz != null)
+                                if (this.gBooking.AssocGuestID > 0 && this.primaryGuest != null)
                                 {
-                                    contactEmail = this.dvz.Email;
+                                    contactEmail = this.primaryGuest.Email;
                                 }
                                 else
                                 {
-                                    contactEmail = this.dvr.ContactEmail;
+                                    contactEmail = this.gBooking.ContactEmail;
                                 }
                             }
                             else
                             {
-                                contactEmail = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(this.dxv, 665, 701);
+                                contactEmail = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(this.tbDescription, 665, 701);
                             }
                             // A new letter is made for email when the printed copy used the
                             // letterhead or nothing was printed yet.
                             if (Globals.Letterhead || !printed)
                             {
-                                letterPath = MailMergeAndImport.CreateWordAccountOverdueLetter(false, Globals.UserFolderPath, false, this.dvj.ID, this.dvp);
-                                this.dvp = false;
+                                letterPath = MailMergeAndImport.CreateWordAccountOverdueLetter(false, Globals.UserFolderPath, false, this.chargeAccount.ID, this.useDailyTransactionsTable);
+                                this.useDailyTransactionsTable = false;
                                 if (letterPath == null)
                                 {
                                     UnitAllocationWalkupDialog.ႥႤ(this, true, 218, 232);
                                     return;
                                 }
                             }
-                            string messageText = MailMergeAndImport.CreateHTMLChargeAccountOverdueLetter(this.dvj);
+                            string messageText = MailMergeAndImport.CreateHTMLChargeAccountOverdueLetter(this.chargeAccount);
                             StaticMethods.SendEmail(contactEmail, HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488514, 7), messageText, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8));
                         }
                         // With neither print nor email chosen, the letter is still created without
                         // letterhead.
                         if (!returnObjects[0].Boolean && !returnObjects[1].Boolean)
                         {
-                            letterPath = MailMergeAndImport.CreateWordAccountOverdueLetter(false, Globals.UserFolderPath, false, this.dvj.ID, this.dvp);
-                            this.dvp = false;
+                            letterPath = MailMergeAndImport.CreateWordAccountOverdueLetter(false, Globals.UserFolderPath, false, this.chargeAccount.ID, this.useDailyTransactionsTable);
+                            this.useDailyTransactionsTable = false;
                             if (letterPath == null)
                             {
                                 UnitAllocationWalkupDialog.ႥႤ(this, true, 930, 912);
@@ -106,7 +106,7 @@ namespace HotelMaster
                         bool printed = false;
                         if (returnObjects[0].Boolean)
                         {
-                            statementPath = MailMergeAndImport.CreateChargeAccountStatement(true, Globals.UserFolderPath, Globals.Letterhead, this.dvj.ID);
+                            statementPath = MailMergeAndImport.CreateChargeAccountStatement(true, Globals.UserFolderPath, Globals.Letterhead, this.chargeAccount.ID);
                             if (statementPath == null)
                             {
                                 UnitAllocationWalkupDialog.ႥႤ(this, true, 726, 740);
@@ -118,38 +118,38 @@ namespace HotelMaster
                         if (returnObjects[1].Boolean)
                         {
                             string contactEmail;
-                            if (this.dvj.GroupID > 0)
+                            if (this.chargeAccount.GroupID > 0)
                             {
-                                if (this.dvr.AssocGuestID > 0 && this.dvz != null)
+                                if (this.gBooking.AssocGuestID > 0 && this.primaryGuest != null)
                                 {
-                                    contactEmail = this.dvz.Email;
+                                    contactEmail = this.primaryGuest.Email;
                                 }
                                 else
                                 {
-                                    contactEmail = this.dvr.ContactEmail;
+                                    contactEmail = this.gBooking.ContactEmail;
                                 }
                             }
                             else
                             {
-                                contactEmail = this.dvj.ContactEmail;
+                                contactEmail = this.chargeAccount.ContactEmail;
                             }
                             if (Globals.Letterhead || !printed)
                             {
-                                statementPath = MailMergeAndImport.CreateChargeAccountStatement(false, Globals.UserFolderPath, Globals.Letterhead, this.dvj.ID);
+                                statementPath = MailMergeAndImport.CreateChargeAccountStatement(false, Globals.UserFolderPath, Globals.Letterhead, this.chargeAccount.ID);
                                 if (statementPath == null)
                                 {
                                     UnitAllocationWalkupDialog.ႥႤ(this, true, 441, 395);
                                     return;
                                 }
                             }
-                            string messageText = MailMergeAndImport.CreateHTMLChargeAccountStatement(this.dvj);
+                            string messageText = MailMergeAndImport.CreateHTMLChargeAccountStatement(this.chargeAccount);
                             // The statement path goes along as the email's fourth argument; it may
                             // come from the printed copy when no new copy was made.
                             StaticMethods.SendEmail(contactEmail, UnitAllocationDialog.DecodeString(339810819, 7), messageText, statementPath);
                         }
                         if (!returnObjects[0].Boolean && !returnObjects[1].Boolean)
                         {
-                            statementPath = MailMergeAndImport.CreateChargeAccountStatement(false, Globals.UserFolderPath, Globals.Letterhead, this.dvj.ID);
+                            statementPath = MailMergeAndImport.CreateChargeAccountStatement(false, Globals.UserFolderPath, Globals.Letterhead, this.chargeAccount.ID);
                             if (statementPath == null)
                             {
                                 UnitAllocationWalkupDialog.ႥႤ(this, true, 915, 929);
@@ -166,15 +166,15 @@ namespace HotelMaster
                 // can change bookings shown here.
                 if (closedFormType == ServantFormTypes.ReservationRecordScreen)
                 {
-                    this.Ⴐ();
+                    this.buildFormWithNewChargeAccountData();
                 }
                 if (closedFormType == ServantFormTypes.GroupBookingScreen)
                 {
-                    this.Ⴐ();
+                    this.buildFormWithNewChargeAccountData();
                 }
                 if (closedFormType == ServantFormTypes.ReservationsListScreen)
                 {
-                    this.Ⴐ();
+                    this.buildFormWithNewChargeAccountData();
                 }
                 if (closedFormType == ServantFormTypes.ChargeAccountPaymentDialog)
                 {
@@ -182,14 +182,14 @@ namespace HotelMaster
                     {
                         // AutoRebalance is read with .Value, so a null value throws and is caught
                         // by the handler below.
-                        if (this.dvj.AutoRebalance.Value)
+                        if (this.chargeAccount.AutoRebalance.Value)
                         {
                             // Rebalancing runs before the reloads so the refreshed view includes
                             // it.
-                            this.Ⴍ();
+                            this.BeginActivities();
                         }
-                        this.Ⴄ();
-                        this.Ⴀ();
+                        this.paintzoned();
+                        this.FillDueReservationsTable();
                     }
                     // The screen is re-enabled whether the payment was accepted or cancelled.
                     this.Enabled = true;

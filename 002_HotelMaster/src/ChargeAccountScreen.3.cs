@@ -18,75 +18,75 @@ namespace HotelMaster
         /// </summary>
         private void paintzoned()
         {
-            this.dve = true;
-            if (this.dvj != null)
+            this.chargeAccountFormLoaded = true;
+            if (this.chargeAccount != null)
             {
                 // Precondition: DateCreated, PrioritiseDepositPayment and AutoRebalance must have
                 // values, because .Value on an empty nullable throws.
-                DateTime created = this.dvj.DateCreated.Value;
-                this.ႨႷ.Text = ReservationPopUp.ႣႥ(ref created, 459, 407);
-                this.ႨႰ.Text = this.dvj.Notes;
-                this.dwy.Text = this.dvj.AccountBalance.ToString(UnitAllocationsTableAdapter.GetString(1324915367, 7));
-                this.dya.Checked = this.dvj.Archived;
-                this.dye.Checked = this.dvj.PrioritiseDepositPayment.Value;
-                this.dyf.Checked = this.dvj.AutoRebalance.Value;
+                DateTime created = this.chargeAccount.DateCreated.Value;
+                this.tbSearch.Text = ReservationPopUp.ႣႥ(ref created, 459, 407);
+                this.tbFeatureDescription.Text = this.chargeAccount.Notes;
+                this.tbAutocomplete.Text = this.chargeAccount.AccountBalance.ToString(UnitAllocationsTableAdapter.GetString(1324915367, 7));
+                this.chkUsePaymentsInDailyFolios.Checked = this.chargeAccount.Archived;
+                this.chkFolioItem.Checked = this.chargeAccount.PrioritiseDepositPayment.Value;
+                this.cbAutomaticPostingToRestaurants.Checked = this.chargeAccount.AutoRebalance.Value;
                 // A positive GroupID means contact details come from the linked group booking, not
                 // from the account's own fields.
-                if (this.dvj.GroupID > 0)
+                if (this.chargeAccount.GroupID > 0)
                 {
-                    this.ႨႨ.Text = this.dvr.GroupName;
-                    this.ႨႤ.Text = this.dvj.GroupID.ToString();
+                    this.tbNotes.Text = this.gBooking.GroupName;
+                    this.tbArrival.Text = this.chargeAccount.GroupID.ToString();
                     // This control is enabled only when the screen was not opened from a group
                     // booking screen.
-                    if (!(this.dvd is GroupBookingScreen))
+                    if (!(this.masterFormParent is GroupBookingScreen))
                     {
-                        this.dxx.Enabled = true;
+                        this.btnSavePayment.Enabled = true;
                     }
                     // With a group link, the name and contact fields are read-only with a Control
                     // background, so they are not edited here.
-                    this.ႨႨ.ReadOnly = true;
-                    this.ႨႨ.BackColor = SystemColors.Control;
-                    this.ႨႼ.ReadOnly = true;
-                    this.ႨႼ.BackColor = SystemColors.Control;
-                    this.ႨႥ.ReadOnly = true;
-                    this.ႨႥ.BackColor = SystemColors.Control;
-                    this.ႨႠ.ReadOnly = true;
-                    this.ႨႠ.BackColor = SystemColors.Control;
-                    this.dxu.ReadOnly = true;
-                    this.dxu.BackColor = SystemColors.Control;
-                    this.dxo.ReadOnly = true;
-                    this.dxo.BackColor = SystemColors.Control;
-                    this.dxp.ReadOnly = true;
-                    this.dxp.BackColor = SystemColors.Control;
-                    this.dxq.ReadOnly = true;
-                    this.dxq.BackColor = SystemColors.Control;
-                    this.dxr.ReadOnly = true;
-                    this.dxr.BackColor = SystemColors.Control;
-                    this.dxt.ReadOnly = true;
-                    this.dxt.BackColor = SystemColors.Control;
-                    this.dxs.ReadOnly = true;
-                    this.dxs.BackColor = SystemColors.Control;
-                    this.dxv.ReadOnly = true;
-                    this.dxv.BackColor = SystemColors.Control;
+                    this.tbNotes.ReadOnly = true;
+                    this.tbNotes.BackColor = SystemColors.Control;
+                    this.tbDiscountReason.ReadOnly = true;
+                    this.tbDiscountReason.BackColor = SystemColors.Control;
+                    this.tbDeparture.ReadOnly = true;
+                    this.tbDeparture.BackColor = SystemColors.Control;
+                    this.tbReservationNumber.ReadOnly = true;
+                    this.tbReservationNumber.BackColor = SystemColors.Control;
+                    this.tbPaymentRef.ReadOnly = true;
+                    this.tbPaymentRef.BackColor = SystemColors.Control;
+                    this.tbPaymentAmount.ReadOnly = true;
+                    this.tbPaymentAmount.BackColor = SystemColors.Control;
+                    this.tbPaymentElement.ReadOnly = true;
+                    this.tbPaymentElement.BackColor = SystemColors.Control;
+                    this.tbDate.ReadOnly = true;
+                    this.tbDate.BackColor = SystemColors.Control;
+                    this.tbType.ReadOnly = true;
+                    this.tbType.BackColor = SystemColors.Control;
+                    this.tbTax.ReadOnly = true;
+                    this.tbTax.BackColor = SystemColors.Control;
+                    this.tbArrangement.ReadOnly = true;
+                    this.tbArrangement.BackColor = SystemColors.Control;
+                    this.tbDescription.ReadOnly = true;
+                    this.tbDescription.BackColor = SystemColors.Control;
                     // A group with an associated guest takes contact data from the guest record,
                     // otherwise from the group's own contact fields.
-                    if (this.dvr.AssocGuestID > 0)
+                    if (this.gBooking.AssocGuestID > 0)
                     {
                         // Single throws if no guest or more than one guest matches. The exception
                         // is swallowed, so the affected fields keep whatever they showed before.
                         try
                         {
-                            this.dvz = dvk.Guests.Single(c => c.ID == this.dvr.AssocGuestID);
-                            this.ႨႥ.Text = this.dvz.LastName;
-                            this.ႨႠ.Text = this.dvz.ContactTelNumber;
-                            this.dxv.Text = this.dvz.Email;
-                            this.dxu.Text = this.dvz.FaxNo;
-                            this.dxo.Text = this.dvz.Address1;
-                            this.dxp.Text = this.dvz.Address2;
-                            this.dxq.Text = this.dvz.Address3;
-                            this.dxr.Text = this.dvz.CityRegion;
-                            this.dxt.Text = this.dvz.Country;
-                            this.dxs.Text = this.dvz.PostcodeZIP;
+                            this.primaryGuest = database.Guests.Single(c => c.ID == this.gBooking.AssocGuestID);
+                            this.tbDeparture.Text = this.primaryGuest.LastName;
+                            this.tbReservationNumber.Text = this.primaryGuest.ContactTelNumber;
+                            this.tbDescription.Text = this.primaryGuest.Email;
+                            this.tbPaymentRef.Text = this.primaryGuest.FaxNo;
+                            this.tbPaymentAmount.Text = this.primaryGuest.Address1;
+                            this.tbPaymentElement.Text = this.primaryGuest.Address2;
+                            this.tbDate.Text = this.primaryGuest.Address3;
+                            this.tbType.Text = this.primaryGuest.CityRegion;
+                            this.tbTax.Text = this.primaryGuest.Country;
+                            this.tbArrangement.Text = this.primaryGuest.PostcodeZIP;
                         }
                         catch (Exception ex)
                         {
@@ -95,41 +95,41 @@ namespace HotelMaster
                     else
                     {
                         // Unlike the guest branch, this branch also fills the company field.
-                        this.ႨႥ.Text = this.dvr.ContactName;
-                        this.ႨႼ.Text = this.dvr.CompanyOrg;
-                        this.ႨႠ.Text = this.dvr.ContactTelNumber;
-                        this.dxv.Text = this.dvr.ContactEmail;
-                        this.dxu.Text = this.dvr.ContactFaxNo;
-                        this.dxo.Text = this.dvr.Address1;
-                        this.dxp.Text = this.dvr.Address2;
-                        this.dxq.Text = this.dvr.TownCity;
-                        this.dxr.Text = this.dvr.RegionState;
-                        this.dxt.Text = this.dvr.Country;
-                        this.dxs.Text = this.dvr.PostcodeZIP;
+                        this.tbDeparture.Text = this.gBooking.ContactName;
+                        this.tbDiscountReason.Text = this.gBooking.CompanyOrg;
+                        this.tbReservationNumber.Text = this.gBooking.ContactTelNumber;
+                        this.tbDescription.Text = this.gBooking.ContactEmail;
+                        this.tbPaymentRef.Text = this.gBooking.ContactFaxNo;
+                        this.tbPaymentAmount.Text = this.gBooking.Address1;
+                        this.tbPaymentElement.Text = this.gBooking.Address2;
+                        this.tbDate.Text = this.gBooking.TownCity;
+                        this.tbType.Text = this.gBooking.RegionState;
+                        this.tbTax.Text = this.gBooking.Country;
+                        this.tbArrangement.Text = this.gBooking.PostcodeZIP;
                     }
                 }
                 else
                 {
-                    this.ႨႨ.Text = this.dvj.AccountName;
-                    this.ႨႥ.Text = this.dvj.ContactName;
-                    this.ႨႼ.Text = this.dvj.CompanyOrg;
-                    this.ႨႠ.Text = this.dvj.ContactTelNumber;
-                    this.dxv.Text = this.dvj.ContactEmail;
-                    this.dxu.Text = this.dvj.ContactFaxNo;
-                    this.dxo.Text = this.dvj.Address1;
-                    this.dxp.Text = this.dvj.Address2;
-                    this.dxq.Text = this.dvj.TownCity;
-                    this.dxr.Text = this.dvj.RegionState;
-                    this.dxt.Text = this.dvj.Country;
-                    this.dxs.Text = this.dvj.PostcodeZIP;
+                    this.tbNotes.Text = this.chargeAccount.AccountName;
+                    this.tbDeparture.Text = this.chargeAccount.ContactName;
+                    this.tbDiscountReason.Text = this.chargeAccount.CompanyOrg;
+                    this.tbReservationNumber.Text = this.chargeAccount.ContactTelNumber;
+                    this.tbDescription.Text = this.chargeAccount.ContactEmail;
+                    this.tbPaymentRef.Text = this.chargeAccount.ContactFaxNo;
+                    this.tbPaymentAmount.Text = this.chargeAccount.Address1;
+                    this.tbPaymentElement.Text = this.chargeAccount.Address2;
+                    this.tbDate.Text = this.chargeAccount.TownCity;
+                    this.tbType.Text = this.chargeAccount.RegionState;
+                    this.tbTax.Text = this.chargeAccount.Country;
+                    this.tbArrangement.Text = this.chargeAccount.PostcodeZIP;
                 }
                 // Order matters here: the payment list and totals are rebuilt before the status
                 // refresh.
-                this.fetchlist();
+                this.FillDueReservationsTable();
                 this.rebuildsumsettlement();
-                this.refreshstatus();
+                this.UpdateAccountBalance();
             }
-            this.dve = false;
+            this.chargeAccountFormLoaded = false;
         }
 
         /// <summary>
@@ -138,18 +138,18 @@ namespace HotelMaster
         /// </summary>
         private void rebuildsumsettlement()
         {
-            this.dvi = new List<ChargeAccountPayment>();
+            this.chargeAccountPayments = new List<ChargeAccountPayment>();
             List<ChargeAccountPayment> gapbookList = new List<ChargeAccountPayment>();
             List<ChargeAccountPayment> gapFilterList = new List<ChargeAccountPayment>();
-            this.dvm = null;
+            this.selectedChargeAccountPayment = null;
             List<PaymentRow> theList = new List<PaymentRow>();
-            gapbookList.AddRange(this.dvk.ChargeAccountPayments);
+            gapbookList.AddRange(this.database.ChargeAccountPayments);
             for (int i = 0; i < gapbookList.Count; i++)
             {
-                if (gapbookList[i].ChargeAcctID == this.dvj.ID)
+                if (gapbookList[i].ChargeAcctID == this.chargeAccount.ID)
                     gapFilterList.Add(gapbookList[i]);
             }
-            this.dvi = gapFilterList.OrderByDescending(p => p.ID).ToList();
+            this.chargeAccountPayments = gapFilterList.OrderByDescending(p => p.ID).ToList();
 
             decimal totamount = 0;
             decimal totsurchargeamount = 0;
@@ -158,50 +158,50 @@ namespace HotelMaster
             // Payments add to the totals and refunds subtract from them, but only for the single
             // payment type matched below. Every other type adds its PayOffAmount to the pay-off
             // total instead.
-            if (this.dvi.Count > 0)
+            if (this.chargeAccountPayments.Count > 0)
             {
-                for (int i = 0; i < this.dvi.Count; i++)
+                for (int i = 0; i < this.chargeAccountPayments.Count; i++)
                 {
                     PaymentRow payitem = new PaymentRow();
-                    payitem.ID = this.dvi[i].ID;
-                    payitem.Method = this.dvi[i].PaymentType.TypeName;
-                    payitem.Date = this.dvi[i].PaymentDate;
-                    payitem.Surcharge = this.dvi[i].PayMethSurAmount;
-                    payitem.POSReceipt = this.dvi[i].POSReceipt;
-                    payitem.Amount = this.dvi[i].TotalPayment;
-                    if (this.dvi[i].PaymentNotRefund)
+                    payitem.ID = this.chargeAccountPayments[i].ID;
+                    payitem.Method = this.chargeAccountPayments[i].PaymentType.TypeName;
+                    payitem.Date = this.chargeAccountPayments[i].PaymentDate;
+                    payitem.Surcharge = this.chargeAccountPayments[i].PayMethSurAmount;
+                    payitem.POSReceipt = this.chargeAccountPayments[i].POSReceipt;
+                    payitem.Amount = this.chargeAccountPayments[i].TotalPayment;
+                    if (this.chargeAccountPayments[i].PaymentNotRefund)
                         payitem.Type = ManageExtrasTasksDialog.GetString(907527145, 7);
                     else
                         payitem.Type = GenderTableAdapter.DecryptString(547907042, 2);
                     // Precondition: RebalanceResID must have a value, since .Value on an empty
                     // nullable throws. A positive value is shown as the linked reservation.
-                    int checkrebalance = this.dvi[i].RebalanceResID.Value;
+                    int checkrebalance = this.chargeAccountPayments[i].RebalanceResID.Value;
                     if (checkrebalance > 0)
-                        payitem.RebalanceResID = this.dvi[i].RebalanceResID.ToString();
-                    if (this.dvi[i].PaymentType.TypeName == ManageExtrasTasksDialog.GetString(907531638, 6))
+                        payitem.RebalanceResID = this.chargeAccountPayments[i].RebalanceResID.ToString();
+                    if (this.chargeAccountPayments[i].PaymentType.TypeName == ManageExtrasTasksDialog.GetString(907531638, 6))
                     {
-                        if (this.dvi[i].PaymentNotRefund)
+                        if (this.chargeAccountPayments[i].PaymentNotRefund)
                         {
-                            totamount += this.dvi[i].TotalPayment;
-                            totsurchargeamount += this.dvi[i].PayMethSurAmount;
+                            totamount += this.chargeAccountPayments[i].TotalPayment;
+                            totsurchargeamount += this.chargeAccountPayments[i].PayMethSurAmount;
                         }
                         else
                         {
-                            totamount -= this.dvi[i].TotalPayment;
-                            totsurchargeamount -= this.dvi[i].PayMethSurAmount;
+                            totamount -= this.chargeAccountPayments[i].TotalPayment;
+                            totsurchargeamount -= this.chargeAccountPayments[i].PayMethSurAmount;
                         }
                     }
                     else
                     {
-                        totpayoffamount += this.dvi[i].PayOffAmount;
+                        totpayoffamount += this.chargeAccountPayments[i].PayOffAmount;
                     }
 
                     theList.Add(payitem);
                 }
             }
 
-            this.dxb.SetObjects(theList);
-            this.dxg.Text = totamount.ToString(UnitAllocationsTableAdapter.GetString(1324915365, 5));
+            this.olvChargeAccountSummary.SetObjects(theList);
+            this.textBoxChargeAccountCumulative.Text = totamount.ToString(UnitAllocationsTableAdapter.GetString(1324915365, 5));
 
             // With security on, settling needs a logged-in user who is either an admin or allowed
             // by the payment and refund setting. With security off, anyone may settle.
@@ -220,28 +220,28 @@ namespace HotelMaster
             // The settle button is enabled only when the user may settle and the comparison of the
             // total with zero passes.
             if (canSettle == true && GraphForm.SystemFloatCompare(totamount, 0m, 630, 590) == true)
-                this.dwx.Enabled = true;
+                this.btnConfirmCheckIn.Enabled = true;
             else
-                this.dwx.Enabled = false;
+                this.btnConfirmCheckIn.Enabled = false;
 
             // Unallocated balance is the total minus pay-offs minus surcharges. For example, 500
             // paid with 10 surcharge and 200 paid off leaves 290.
-            this.dvy = totamount - totpayoffamount - totsurchargeamount;
+            this.totalProcessedSoFar_PolicyCancelation = totamount - totpayoffamount - totsurchargeamount;
             // Dark red is used only when the balance is positive and the other balance field is
             // negative.
-            if (this.dvy > 0 && this.dvx < 0)
+            if (this.totalProcessedSoFar_PolicyCancelation > 0 && this.amountBeingProcessed_PolicyCancelation < 0)
             {
-                this.ႨႳ.Text = this.dvy.ToString(ReservationPopUp.DecryptString(96559908, 3));
-                this.dyb.ForeColor = Color.DarkRed;
+                this.txtAdjustTransactions.Text = this.totalProcessedSoFar_PolicyCancelation.ToString(ReservationPopUp.DecryptString(96559908, 3));
+                this.btnCancelEdit.ForeColor = Color.DarkRed;
             }
             else
             {
-                this.ႨႳ.Text = this.dvy.ToString(ReservationPopUp.DecryptString(96559909, 2));
-                this.dyb.ForeColor = Color.DarkSlateGray;
+                this.txtAdjustTransactions.Text = this.totalProcessedSoFar_PolicyCancelation.ToString(ReservationPopUp.DecryptString(96559909, 2));
+                this.btnCancelEdit.ForeColor = Color.DarkSlateGray;
             }
             // Both controls start disabled after each rebuild.
-            this.dxk.Enabled = false;
-            this.dxa.Enabled = false;
+            this.btnRemovePayment.Enabled = false;
+            this.btnBalanceAllin.Enabled = false;
         }
 
         /// <summary>
@@ -250,16 +250,16 @@ namespace HotelMaster
         /// </summary>
         private void fetchonaccount()
         {
-            this.dvw = new List<Payment>();
+            this.cardByWhichPaymentWasMade_PolicyCancelation = new List<Payment>();
             List<Payment> onaccount = new List<Payment>();
             List<Payment> filterList = new List<Payment>();
-            onaccount.AddRange(this.dvk.Payments);
+            onaccount.AddRange(this.database.Payments);
             for (int i = 0; i < onaccount.Count; i++)
             {
                 if (onaccount[i].PaymentType.TypeName == ManageExtrasTasksDialog.GetString(907531640, 8))
                     filterList.Add(onaccount[i]);
             }
-            this.dvw = filterList;
+            this.cardByWhichPaymentWasMade_PolicyCancelation = filterList;
         }
     }
 }

@@ -19,42 +19,42 @@ public partial class ChargeAccountScreen : Form
 					
 				totalChargeAccountPayments = 0.00m;
 				
-				dvi = new List<ChargeAccountPayment>();
+				chargeAccountPayments = new List<ChargeAccountPayment>();
 				
 				List<ChargeAccountPayment> allChargeAccountPaymentsList;
 				
 				allChargeAccountPaymentsList = new List<ChargeAccountPayment>();
 				
-				allChargeAccountPaymentsList.AddRange(dvk.ChargeAccountPayments);
+				allChargeAccountPaymentsList.AddRange(database.ChargeAccountPayments);
 				
 				for (int i = 0; i < allChargeAccountPaymentsList.Count; i++)
 				{
 					#region Charge Account Payments Setup
                     // Only payments belonging to this charge account make up its credit.
-                    if (allChargeAccountPaymentsList[i].ChargeAcctID == dvj.ID)
-					dvi.Add(allChargeAccountPaymentsList[i]);
+                    if (allChargeAccountPaymentsList[i].ChargeAcctID == chargeAccount.ID)
+					chargeAccountPayments.Add(allChargeAccountPaymentsList[i]);
 					#endregion
 				}
 				
-				for (int x = 0; x < dvi.Count; x++)
+				for (int x = 0; x < chargeAccountPayments.Count; x++)
 				{
 					// Payments add to the credit and refunds take it away, so the total can end up
 					// zero or negative, and then no reservation gets anything.
-					if (!dvi[x].PaymentNotRefund)
-						totalChargeAccountPayments = totalChargeAccountPayments - dvi[x].PayOffAmount;
+					if (!chargeAccountPayments[x].PaymentNotRefund)
+						totalChargeAccountPayments = totalChargeAccountPayments - chargeAccountPayments[x].PayOffAmount;
 					else
-						totalChargeAccountPayments = totalChargeAccountPayments + dvi[x].PayOffAmount;
+						totalChargeAccountPayments = totalChargeAccountPayments + chargeAccountPayments[x].PayOffAmount;
 				}
 				
 				List<Reservation> allResList = new List<Reservation>();
 				
 				// Sorting by check-in date spends the credit on the earliest stays first; when it
 				// runs out, later reservations are left unpaid.
-				allResList = dvg.OrderBy(r => r.CheckInDate).ToList();
+				allResList = tempResInChargeAccount.OrderBy(r => r.CheckInDate).ToList();
 
 			// With deposit priority set, deposits on every reservation are covered before any full
 			// charge, so the credit is spread across more bookings.
-			if (dvj.PrioritiseDepositPayment.Value)
+			if (chargeAccount.PrioritiseDepositPayment.Value)
 			{
 
 				#region Old Account Activities
@@ -63,7 +63,7 @@ public partial class ChargeAccountScreen : Form
 				
 				List<Payment> allDepositPayList = new List<Payment>();
 				
-				allDepositPayList.AddRange(dvk.Payments);
+				allDepositPayList.AddRange(database.Payments);
 				
 				#region Payment List Setup
 
@@ -148,7 +148,7 @@ public partial class ChargeAccountScreen : Form
 				
 				List<Payment> allResChargePayList = new List<Payment>();
 				
-				allResChargePayList.AddRange(dvk.Payments);
+				allResChargePayList.AddRange(database.Payments);
 				
 				#region Payment List Setup
 
@@ -224,7 +224,7 @@ public partial class ChargeAccountScreen : Form
 
 				#endregion
 
-			Ⴅ();
+			UpdateAccountBalance();
 		}
 
 		/// <summary>
@@ -237,10 +237,10 @@ public partial class ChargeAccountScreen : Form
             try {
                 // On a conflict, KeepChanges keeps the local values and refreshes the rest, then
                 // one more submit is tried. Any other failure only shows a message.
-                dvk.SubmitChanges(ConflictMode.ContinueOnConflict);
+                database.SubmitChanges(ConflictMode.ContinueOnConflict);
             }
             catch (ChangeConflictException) {
-                foreach (ObjectChangeConflict conflict in dvk.ChangeConflicts){
+                foreach (ObjectChangeConflict conflict in database.ChangeConflicts){
                     try {
                         conflict.Resolve(RefreshMode.KeepChanges);
                     }
@@ -249,7 +249,7 @@ public partial class ChargeAccountScreen : Form
                     }
                 }
 
-                dvk.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                database.SubmitChanges(ConflictMode.FailOnFirstConflict);
             }
             catch (Exception) {
                 MessageBox.Show(AccountTypesTableAdapter.DecodeString(372482171, 1), UnitAllocationDialog.DecodeString(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -273,20 +273,20 @@ public partial class ChargeAccountScreen : Form
                 string paymentTypeName = ManageExtrasTasksDialog.GetString(907531640, 8);
                 // If the lookup finds none or several matches, the type is left unset and the
                 // payment is still inserted.
-                newPayment.PaymentType = dvk.PaymentTypes.Single(paymentType => paymentType.TypeName == paymentTypeName);
+                newPayment.PaymentType = database.PaymentTypes.Single(paymentType => paymentType.TypeName == paymentTypeName);
             }
             catch (Exception) {
             }
             
             // The receipt is tied to this charge account by its ID on the end.
-            newPayment.POSReceipt = GenderTableAdapter.DecryptString(547910071, 7) + dvj.ID.ToString();
+            newPayment.POSReceipt = GenderTableAdapter.DecryptString(547910071, 7) + chargeAccount.ID.ToString();
 
-            dvk.Payments.InsertOnSubmit(newPayment);
+            database.Payments.InsertOnSubmit(newPayment);
             try {
-                dvk.SubmitChanges(ConflictMode.ContinueOnConflict);
+                database.SubmitChanges(ConflictMode.ContinueOnConflict);
             }
             catch (ChangeConflictException) {
-                foreach (ObjectChangeConflict conflict in dvk.ChangeConflicts) {
+                foreach (ObjectChangeConflict conflict in database.ChangeConflicts) {
                     try {
                         conflict.Resolve(RefreshMode.KeepChanges);
                     }
@@ -295,7 +295,7 @@ public partial class ChargeAccountScreen : Form
                     }
                 }
 
-                dvk.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                database.SubmitChanges(ConflictMode.FailOnFirstConflict);
             }
             catch (Exception) {
                 MessageBox.Show(AccountTypesTableAdapter.DecodeString(372482170, 0), UnitAllocationDialog.DecodeString(339819008, 6), MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -31,7 +31,7 @@ namespace HotelMaster
             // applied to rebalance entries.
             NewPayment.PayOffAmount = paymentAmount;
             NewPayment.TotalPayment = paymentAmount;
-            NewPayment.ChargeAcctID = dvj.ID;
+            NewPayment.ChargeAcctID = chargeAccount.ID;
             NewPayment.PaymentDate = DateTime.Now.Date;
             NewPayment.RebalanceResID = resID;
             // This receipt text is the marker RebalChargeAccount matches when summing earlier
@@ -44,22 +44,22 @@ namespace HotelMaster
             {
                 // Single throws when no type or more than one type has this name; the failure is
                 // swallowed and the payment is saved with PaymentTypeID 0 and no linked type.
-                NewPayment.PaymentType = dvk.PaymentTypes.Single(PaymentTyp => PaymentTyp.TypeName == "Debit");
+                NewPayment.PaymentType = database.PaymentTypes.Single(PaymentTyp => PaymentTyp.TypeName == "Debit");
             }
             catch (Exception)//in case it was renamed or deleted
             { }
-            this.dvk.ChargeAccountPayments.InsertOnSubmit(NewPayment);
+            this.database.ChargeAccountPayments.InsertOnSubmit(NewPayment);
             try
             {
                 // ContinueOnConflict gathers every conflict before throwing, so all of them can be
                 // resolved in the loop below.
-                dvk.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
+                database.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
             }
             catch (System.Data.Linq.ChangeConflictException)
             {
                 // Automerge database values for members that client
                 // has not modified.
-                foreach (System.Data.Linq.ObjectChangeConflict occ in dvk.ChangeConflicts)
+                foreach (System.Data.Linq.ObjectChangeConflict occ in database.ChangeConflicts)
                 {
                     try
                     {
@@ -71,12 +71,12 @@ namespace HotelMaster
                     {
                         MessageBox.Show("HotelMaster has a problem performing this operation.", "Concurrency Violation", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         // Returning here leaves the pending insert in the context, so a later
-                        // SubmitChanges on dvk can still send it.
+                        // SubmitChanges on database can still send it.
                         return false;
                     }
                 }
                 // Submit succeeds on second try.
-                dvk.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                database.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
             }
             catch (Exception)
             {
@@ -87,30 +87,30 @@ namespace HotelMaster
         }
 
         /// <summary>
-        /// Copies the form fields into dvj. An empty account name aborts before any field is
-        /// assigned, so dvj stays unchanged on failure.
+        /// Copies the form fields into chargeAccount. An empty account name aborts before any field is
+        /// assigned, so chargeAccount stays unchanged on failure.
         /// </summary>
         private bool Assign_CurAcct_Values()
         {
-            if (ႨႨ.Text == "")
+            if (tbNotes.Text == "")
             {
                 MessageBox.Show("An Account Name must be entered.", "Charge Account Details", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
-            dvj.AccountName = ႨႨ.Text;
-            dvj.ContactName = ႨႥ.Text;
-            dvj.CompanyOrg = ႨႼ.Text;
-            dvj.ContactTelNumber = ႨႠ.Text;
-            dvj.ContactFaxNo = dxu.Text;
-            dvj.ContactEmail = dxv.Text;
-            dvj.Address1 = dxo.Text;
-            dvj.Address2 = dxp.Text;
-            dvj.TownCity = dxq.Text;
-            dvj.RegionState = dxr.Text;
-            dvj.PostcodeZIP = dxs.Text;
-            dvj.Country = dxt.Text;
-            dvj.Notes = ႨႰ.Text;
-            dvj.Archived = dya.Checked;
+            chargeAccount.AccountName = tbNotes.Text;
+            chargeAccount.ContactName = tbDeparture.Text;
+            chargeAccount.CompanyOrg = tbDiscountReason.Text;
+            chargeAccount.ContactTelNumber = tbReservationNumber.Text;
+            chargeAccount.ContactFaxNo = tbPaymentRef.Text;
+            chargeAccount.ContactEmail = tbDescription.Text;
+            chargeAccount.Address1 = tbPaymentAmount.Text;
+            chargeAccount.Address2 = tbPaymentElement.Text;
+            chargeAccount.TownCity = tbDate.Text;
+            chargeAccount.RegionState = tbType.Text;
+            chargeAccount.PostcodeZIP = tbArrangement.Text;
+            chargeAccount.Country = tbTax.Text;
+            chargeAccount.Notes = tbFeatureDescription.Text;
+            chargeAccount.Archived = chkUsePaymentsInDailyFolios.Checked;
             return true;
         }
 
@@ -118,22 +118,22 @@ namespace HotelMaster
         {
             if (Assign_CurAcct_Values() == false)
                 return false;
-            // dvv marks a new account; it is cleared as soon as the insert is queued, so a failed
-            // submit followed by a retry does not queue dvj twice.
-            if (dvv == true)
+            // reservationDeleted marks a new account; it is cleared as soon as the insert is queued, so a failed
+            // submit followed by a retry does not queue chargeAccount twice.
+            if (reservationDeleted == true)
             {
-                dvk.ChargeAccounts.InsertOnSubmit(dvj);
-                dvv = false;
+                database.ChargeAccounts.InsertOnSubmit(chargeAccount);
+                reservationDeleted = false;
             }
             try
             {
-                dvk.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
+                database.SubmitChanges(System.Data.Linq.ConflictMode.ContinueOnConflict);
             }
             catch (System.Data.Linq.ChangeConflictException)
             {
                 // Automerge database values for members that client
                 // has not modified.
-                foreach (System.Data.Linq.ObjectChangeConflict occ in dvk.ChangeConflicts)
+                foreach (System.Data.Linq.ObjectChangeConflict occ in database.ChangeConflicts)
                 {
                     try
                     {
@@ -146,7 +146,7 @@ namespace HotelMaster
                     }
                 }
                 // Submit succeeds on second try.
-                dvk.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                database.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
             }
             catch (Exception)
             {
@@ -167,7 +167,7 @@ namespace HotelMaster
             List<Payment> NomPayList = new List<Payment>();
             // Loads every payment in the table and filters in memory; a payment with no
             // PaymentType would throw here.
-            ExtPayList.AddRange(dvk.Payments);
+            ExtPayList.AddRange(database.Payments);
             for (int i = 0; i < ExtPayList.Count; i++)
             {
                 if (ExtPayList[i].PaymentType.TypeName == "Charge Account")
@@ -224,22 +224,22 @@ namespace HotelMaster
                     }
                 }
             }
-            Ⴅ();
+            UpdateAccountBalance();
         }
 
         //* Buttons handling routines  ***********************************************************************************************************************************************
         private void ChargeAccountScreen_Load(object sender, EventArgs e)
         {
-            // dwb is disabled only when the screen was opened from MainForm.
-            if (dvd is MainForm)
+            // btnCustomerSearch is disabled only when the screen was opened from MainForm.
+            if (masterFormParent is MainForm)
             {
-                dwb.Enabled = false;
+                btnCustomerSearch.Enabled = false;
             }
             else
             {
-                dwb.Enabled = true;
+                btnCustomerSearch.Enabled = true;
             }
-            this.dve = false;
+            this.chargeAccountFormLoaded = false;
         }
 
         private void AppParentForm_Resize(object sender, EventArgs e)
@@ -263,7 +263,7 @@ namespace HotelMaster
                 // Lets the disabled state paint before the parent is notified and the form is torn
                 // down.
                 Application.DoEvents();
-                this.dvc(ServantFormTypes.ChargeAccountScreen, false, 0, "Dispose", null);
+                this.callBackForCloseServantForm(ServantFormTypes.ChargeAccountScreen, false, 0, "Dispose", null);
                 // Both handlers must be detached before Dispose, or the parent would keep calling
                 // into a disposed form.
                 Globals.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
@@ -279,7 +279,7 @@ namespace HotelMaster
             Application.DoEvents();
             // Closing without saving tells the parent with HomeButton, while OK uses
             // ChargeAccountScreen; any unsaved edits are dropped.
-            this.dvc(ServantFormTypes.HomeButton, false, 0, "Dispose", null);
+            this.callBackForCloseServantForm(ServantFormTypes.HomeButton, false, 0, "Dispose", null);
             Globals.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
             Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(Close_cChargeAccountForm);
             this.Dispose();

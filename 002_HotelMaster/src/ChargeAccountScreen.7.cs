@@ -9,13 +9,13 @@ namespace HotelMaster
     public partial class ChargeAccountScreen : Form
     {
         /// <summary>
-        /// Opens the reservation for the selected row as an MDI child and records it in dvl, which
+        /// Opens the reservation for the selected row as an MDI child and records it in selectedReservationForFormToTaskList, which
         /// the refund and payment buttons reuse.
         /// </summary>
         private void viewReservationButton_Click(object sender, EventArgs e)
         {
             // Exactly one row must be selected; with none or several the click does nothing.
-            if (this.dwk.SelectedObjects.Count != 1)
+            if (this.olvAllReservations.SelectedObjects.Count != 1)
             {
                 return;
             }
@@ -29,19 +29,19 @@ namespace HotelMaster
             }
             // SelectedObject is cast to ReservationRow, so every row in this list must be a
             // ReservationRow or the cast throws outside any try block.
-            ReservationRow selectedRow = (ReservationRow)this.dwk.SelectedObject;
+            ReservationRow selectedRow = (ReservationRow)this.olvAllReservations.SelectedObject;
             try
             {
                 // Find returns null when no reservation has a matching ID; that null is not caught
-                // here and only surfaces when dvl.ID is read below, which RestoreScreen then
+                // here and only surfaces when selectedReservationForFormToTaskList.ID is read below, which RestoreScreen then
                 // handles.
-                this.dvl = this.dvg.Find((Reservation reservation) => reservation.ID == selectedRow.ID);
+                this.selectedReservationForFormToTaskList = this.tempResInChargeAccount.Find((Reservation reservation) => reservation.ID == selectedRow.ID);
             }
             catch (Exception)
             {
-                // Clearing dvl on failure keeps the refund and payment buttons, which only act
-                // when dvl is set, from opening a stale reservation.
-                this.dvl = null;
+                // Clearing selectedReservationForFormToTaskList on failure keeps the refund and payment buttons, which only act
+                // when selectedReservationForFormToTaskList is set, from opening a stale reservation.
+                this.selectedReservationForFormToTaskList = null;
                 return;
             }
             try
@@ -60,12 +60,12 @@ namespace HotelMaster
                 // The screen is built off-screen at y = -1000 and scaled before Show, so the user
                 // never sees it at its unscaled size; it is moved into the child position only
                 // after Show.
-                this.dvn = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), 0, this.dvl.ID, 0, 0, false, false);
-                this.dvn.MdiParent = Globals.AppParentForm;
-                this.dvn.Location = new Point(0, -1000);
-                this.dvn.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                this.dvn.Show();
-                this.dvn.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                this.resRecordScreenParent = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), 0, this.selectedReservationForFormToTaskList.ID, 0, 0, false, false);
+                this.resRecordScreenParent.MdiParent = Globals.AppParentForm;
+                this.resRecordScreenParent.Location = new Point(0, -1000);
+                this.resRecordScreenParent.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                this.resRecordScreenParent.Show();
+                this.resRecordScreenParent.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -79,7 +79,7 @@ namespace HotelMaster
         /// </summary>
         private void refundButton_Click(object sender, EventArgs e)
         {
-            if (this.dvl != null)
+            if (this.selectedReservationForFormToTaskList != null)
             {
                 if (StaticMethods.CheckDatabaseConnection(false))
                 {
@@ -88,15 +88,15 @@ namespace HotelMaster
                         Globals.AppParentForm.DisableMenus();
                         base.Enabled = false;
                         Application.DoEvents();
-                        this.dvn = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), 0, this.dvl.ID, 0, 0, false, false);
-                        this.dvn.MdiParent = Globals.AppParentForm;
-                        this.dvn.Location = new Point(0, -1000);
-                        this.dvn.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                        this.dvn.Show();
+                        this.resRecordScreenParent = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), 0, this.selectedReservationForFormToTaskList.ID, 0, 0, false, false);
+                        this.resRecordScreenParent.MdiParent = Globals.AppParentForm;
+                        this.resRecordScreenParent.Location = new Point(0, -1000);
+                        this.resRecordScreenParent.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                        this.resRecordScreenParent.Show();
                         // The refund flow is started only after Show, so it runs against a screen
                         // that already has its handle and layout; the move into view comes last.
-                        this.dvn.refundButton_Click(this, new EventArgs());
-                        this.dvn.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                        this.resRecordScreenParent.refundButton_Click(this, new EventArgs());
+                        this.resRecordScreenParent.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
                     }
                     catch (Exception)
                     {
@@ -111,7 +111,7 @@ namespace HotelMaster
         /// </summary>
         private void paymentButton_Click(object sender, EventArgs e)
         {
-            if (this.dvl != null)
+            if (this.selectedReservationForFormToTaskList != null)
             {
                 if (StaticMethods.CheckDatabaseConnection(false))
                 {
@@ -120,14 +120,14 @@ namespace HotelMaster
                         Globals.AppParentForm.DisableMenus();
                         base.Enabled = false;
                         Application.DoEvents();
-                        this.dvn = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), 0, this.dvl.ID, 0, 0, false, false);
-                        this.dvn.MdiParent = Globals.AppParentForm;
-                        this.dvn.Location = new Point(0, -1000);
-                        this.dvn.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                        this.dvn.Show();
+                        this.resRecordScreenParent = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), 0, this.selectedReservationForFormToTaskList.ID, 0, 0, false, false);
+                        this.resRecordScreenParent.MdiParent = Globals.AppParentForm;
+                        this.resRecordScreenParent.Location = new Point(0, -1000);
+                        this.resRecordScreenParent.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                        this.resRecordScreenParent.Show();
                         // Started after Show for the same reason as the refund flow above.
-                        this.dvn.paymentButton_Click(this, new EventArgs());
-                        this.dvn.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                        this.resRecordScreenParent.paymentButton_Click(this, new EventArgs());
+                        this.resRecordScreenParent.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
                     }
                     catch (Exception)
                     {
@@ -159,7 +159,7 @@ namespace HotelMaster
             }
             // The reload offer is made only when more than one account is loaded; with zero or one
             // the current list is printed as it stands.
-            if (this.dvg.Count > 1)
+            if (this.tempResInChargeAccount.Count > 1)
             {
                 DialogResult dialogResult = MessageBox.Show("", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dialogResult == DialogResult.Yes)
@@ -172,10 +172,10 @@ namespace HotelMaster
             {
                 // Mode 4 asks the print-or-email dialog for the account list; the statement button
                 // uses mode 3.
-                this.dvo = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), 4, "");
-                this.dvo.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                this.dvo.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 80, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 40);
-                this.dvo.Show(Globals.AppParentForm);
+                this.printvsEmailDialog = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), 4, "");
+                this.printvsEmailDialog.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                this.printvsEmailDialog.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 80, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 40);
+                this.printvsEmailDialog.Show(Globals.AppParentForm);
                 // The form is disabled only after the dialog shows, so a failure while building
                 // the dialog leaves it usable; the catch enables it again anyway.
                 base.Enabled = false;
@@ -195,20 +195,20 @@ namespace HotelMaster
             try
             {
                 DialogResult dialogResult = MessageBox.Show("", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                // dvp records the answer for later use by the statement output, since the dialog
+                // useDailyTransactionsTable records the answer for later use by the statement output, since the dialog
                 // itself is only given the mode.
                 if (dialogResult == DialogResult.Yes)
                 {
-                    this.dvp = true;
+                    this.useDailyTransactionsTable = true;
                 }
                 else
                 {
-                    this.dvp = false;
+                    this.useDailyTransactionsTable = false;
                 }
-                this.dvo = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), 3, "");
-                this.dvo.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                this.dvo.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 80, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 40);
-                this.dvo.Show(Globals.AppParentForm);
+                this.printvsEmailDialog = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), 3, "");
+                this.printvsEmailDialog.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                this.printvsEmailDialog.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 80, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 40);
+                this.printvsEmailDialog.Show(Globals.AppParentForm);
                 base.Enabled = false;
             }
             catch (Exception)
@@ -223,17 +223,17 @@ namespace HotelMaster
         /// </summary>
         private void listView_AfterSortingFirst(object sender, AfterSortingEventArgs e)
         {
-            this.dwg.BringToFront();
+            this.btnDisplayAll.BringToFront();
         }
 
         private void listView_AfterSortingSecond(object sender, AfterSortingEventArgs e)
         {
-            this.dww.BringToFront();
+            this.btnChargeWCC.BringToFront();
         }
 
         private void listView_AfterSortingThird(object sender, AfterSortingEventArgs e)
         {
-            this.dwc.BringToFront();
+            this.btnPrintChargesToBill.BringToFront();
         }
 
         private void groupBookingButton_Click(object sender, EventArgs e)
@@ -257,12 +257,12 @@ namespace HotelMaster
                 Application.DoEvents();
                 // GroupID.Value throws when the current account has no group; the catch then
                 // restores the screen.
-                this.dvs = new GroupBookingScreen(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), this.dvj.GroupID.Value);
-                this.dvs.MdiParent = Globals.AppParentForm;
-                this.dvs.Location = new Point(0, -1000);
-                this.dvs.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                this.dvs.Show();
-                this.dvs.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                this.gBookingScreen = new GroupBookingScreen(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), this.chargeAccount.GroupID.Value);
+                this.gBookingScreen.MdiParent = Globals.AppParentForm;
+                this.gBookingScreen.Location = new Point(0, -1000);
+                this.gBookingScreen.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                this.gBookingScreen.Show();
+                this.gBookingScreen.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -276,10 +276,10 @@ namespace HotelMaster
             {
                 // The final true opens the dialog for a payment; the add-charge button passes
                 // false for a charge.
-                this.dvq = new ChargeAccountPaymentsDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), this.dvj, this.dvk, true);
-                this.dvq.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                this.dvq.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 80, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 40);
-                this.dvq.Show(Globals.AppParentForm);
+                this.chargeAccountPaymentsDialog = new ChargeAccountPaymentsDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), this.chargeAccount, this.database, true);
+                this.chargeAccountPaymentsDialog.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                this.chargeAccountPaymentsDialog.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 80, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 40);
+                this.chargeAccountPaymentsDialog.Show(Globals.AppParentForm);
                 base.Enabled = false;
             }
             catch (Exception)
@@ -302,10 +302,10 @@ namespace HotelMaster
         {
             try
             {
-                this.dvq = new ChargeAccountPaymentsDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), this.dvj, this.dvk, false);
-                this.dvq.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                this.dvq.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 80, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 40);
-                this.dvq.Show(Globals.AppParentForm);
+                this.chargeAccountPaymentsDialog = new ChargeAccountPaymentsDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), this.chargeAccount, this.database, false);
+                this.chargeAccountPaymentsDialog.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                this.chargeAccountPaymentsDialog.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 80, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 40);
+                this.chargeAccountPaymentsDialog.Show(Globals.AppParentForm);
                 base.Enabled = false;
             }
             catch (Exception)
@@ -320,16 +320,16 @@ namespace HotelMaster
         /// </summary>
         private void editPaymentButton_Click(object sender, EventArgs e)
         {
-            if (this.dvm != null)
+            if (this.selectedChargeAccountPayment != null)
             {
-                if (this.dvm.PaymentType.TypeName == "")
+                if (this.selectedChargeAccountPayment.PaymentType.TypeName == "")
                 {
                     try
                     {
-                        this.dvq = new ChargeAccountPaymentsDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), this.dvk, this.dvm);
-                        this.dvq.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                        this.dvq.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 80, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 40);
-                        this.dvq.Show(Globals.AppParentForm);
+                        this.chargeAccountPaymentsDialog = new ChargeAccountPaymentsDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), this.database, this.selectedChargeAccountPayment);
+                        this.chargeAccountPaymentsDialog.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                        this.chargeAccountPaymentsDialog.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 80, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 40);
+                        this.chargeAccountPaymentsDialog.Show(Globals.AppParentForm);
                         base.Enabled = false;
                     }
                     catch (Exception)

@@ -13,13 +13,13 @@ namespace HotelMaster
     public partial class ChargeAccountScreen : Form
     {
         /// <summary>
-        /// Enables the payment detail controls only when the selection is real, dve is false, and
+        /// Enables the payment detail controls only when the selection is real, chargeAccountFormLoaded is false, and
         /// either security is off or the logged-in user is an admin or holds SecSetPayRef.
         /// </summary>
         private void paymentsList_SelectedIndexChanged(object sender, EventArgs e)
         {
             //User cannot access transaction details controls if no selection
-            switch (!dve && dxb.SelectedIndex >= 0
+            switch (!chargeAccountFormLoaded && olvChargeAccountSummary.SelectedIndex >= 0
                 && (!Globals.Security
                     || (Globals.LoggedInUser != null && (Globals.LoggedInUser.AdminLevel || Globals.SecSetPayRef))))
             {
@@ -30,17 +30,17 @@ namespace HotelMaster
                             // A selection change with nothing selected leaves SelectedObject null,
                             // so the cast gives null and the controls stay as they were; a wrong
                             // type throws and lands in the catch.
-                            ChargeAccountPayment selectedPayment = (ChargeAccountPayment)dxb.SelectedObject;
+                            ChargeAccountPayment selectedPayment = (ChargeAccountPayment)olvChargeAccountSummary.SelectedObject;
                             switch (selectedPayment != null)
                             {
                                 case true:
                                     {
                                         //Link selected payment to 'current' payment object variable
-                                        dvm = dvi.Find(thisPayment => thisPayment == selectedPayment);
-                                        dxa.Enabled = true;
-                                        // dxk is enabled or disabled according to the selected
+                                        selectedChargeAccountPayment = chargeAccountPayments.Find(thisPayment => thisPayment == selectedPayment);
+                                        btnBalanceAllin.Enabled = true;
+                                        // btnRemovePayment is enabled or disabled according to the selected
                                         // payment's type name.
-                                        dxk.Enabled = SecurityRow.Ⴃ(dvm.PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531637, 5), 57, 38);
+                                        btnRemovePayment.Enabled = SecurityRow.Ⴃ(selectedChargeAccountPayment.PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531637, 5), 57, 38);
                                         break;
                                     }
                             }
@@ -49,18 +49,18 @@ namespace HotelMaster
                         {
                             // Any failure leaves no current payment and both controls disabled, so
                             // the delete handler returns at its null check.
-                            dxa.Enabled = false;
-                            dvm = null;
-                            dxk.Enabled = false;
+                            btnBalanceAllin.Enabled = false;
+                            selectedChargeAccountPayment = null;
+                            btnRemovePayment.Enabled = false;
                         }
 
                         break;
                     }
                 case false:
                     {
-                        dxa.Enabled = false;
-                        dvm = null;
-                        dxk.Enabled = false;
+                        btnBalanceAllin.Enabled = false;
+                        selectedChargeAccountPayment = null;
+                        btnRemovePayment.Enabled = false;
                         break;
                     }
             }
@@ -70,7 +70,7 @@ namespace HotelMaster
         private void btnDeletePayment_Click(object sender, EventArgs e)
         {
             // Nothing happens unless a payment was selected through the list handler.
-            switch (dvm == null)
+            switch (selectedChargeAccountPayment == null)
             {
                 case true:
                     { return; }
@@ -92,7 +92,7 @@ namespace HotelMaster
 
             Reservation moveResTotals = null;
             //---Corrects reservation linkages to chargeAccountPayment
-            switch (WalkupUnitRow.Ⴀ(dvm.PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531638, 6), 6, 21))
+            switch (WalkupUnitRow.Ⴀ(selectedChargeAccountPayment.PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531638, 6), 6, 21))
             {
                 case true:
                     {
@@ -100,7 +100,7 @@ namespace HotelMaster
                         {
                             List<Payment> resPayments = new List<Payment>();
                             //Payments in reservations for charge account
-                            resPayments.AddRange(dvk.Payments);
+                            resPayments.AddRange(database.Payments);
                             Payment paymentToCheck = null;
 
                             //Checks if payments are identical in reservation, date and amount
@@ -110,9 +110,9 @@ namespace HotelMaster
                                 // payment's RebalanceResID, its date is on the same calendar day
                                 // (time ignored) and its total is equal; only the first match is
                                 // removed.
-                                if (resPayments[i].ReservationID == dvm.RebalanceResID
-                                    && resPayments[i].PaymentDate.Date == dvm.PaymentDate.Date
-                                    && resPayments[i].TotalPayment == dvm.TotalPayment)
+                                if (resPayments[i].ReservationID == selectedChargeAccountPayment.RebalanceResID
+                                    && resPayments[i].PaymentDate.Date == selectedChargeAccountPayment.PaymentDate.Date
+                                    && resPayments[i].TotalPayment == selectedChargeAccountPayment.TotalPayment)
                                 {
                                     paymentToCheck = resPayments[i];
                                     break;
@@ -128,7 +128,7 @@ namespace HotelMaster
                                         moveResTotals = paymentToCheck.Reservation; //Link reservation
 
                                         //Delete payment
-                                        dvk.Payments.DeleteOnSubmit(paymentToCheck);
+                                        database.Payments.DeleteOnSubmit(paymentToCheck);
                                         break;
                                     }
                             }
@@ -146,16 +146,16 @@ namespace HotelMaster
             {
                 // PrepareUpdate runs before the deletes are queued and submitted.
                 PrepareUpdate();
-                dvk.ChargeAccountPayments.DeleteOnSubmit(dvm);
+                database.ChargeAccountPayments.DeleteOnSubmit(selectedChargeAccountPayment);
 
                 //Update database
-                dvk.SubmitChanges(ConflictMode.ContinueOnConflict);
+                database.SubmitChanges(ConflictMode.ContinueOnConflict);
             }
             catch (ChangeConflictException)
             {
                 // KeepChanges reloads other users' values but keeps the local pending deletes; if
                 // a row can no longer be resolved, the screen is handed back to the servant form.
-                foreach (ObjectChangeConflict conflict in dvk.ChangeConflicts) //All data objects
+                foreach (ObjectChangeConflict conflict in database.ChangeConflicts) //All data objects
                 {
                     //Refresh all data objects
                     try
@@ -173,7 +173,7 @@ namespace HotelMaster
                 }
 
                 //Update database
-                dvk.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                database.SubmitChanges(ConflictMode.FailOnFirstConflict);
             }
             catch (Exception)
             {
@@ -195,7 +195,7 @@ namespace HotelMaster
                     {
                         // This runs only after a successful submit, so totals are recalculated
                         // with the booking payment already removed.
-                        StaticMethods.UpdateResTotals(dvk, moveResTotals);
+                        StaticMethods.UpdateResTotals(database, moveResTotals);
                         break;
                     }
             }
@@ -203,63 +203,63 @@ namespace HotelMaster
             //Refresh screen
             RefreshScreen();
             // Switches back to the payments tab after the refresh.
-            dwu.SelectedTab = dwv;
+            tabChargeAccountTabs.SelectedTab = tabSettlement;
         }
 
         private void datalistChargeAccountBookings_SelectedIndexChanged(object sender, EventArgs e)
         {
             //Controls dependent on reservation selected in datalist
-            switch (!dve && dwk.SelectedIndices.Count > 0)
+            switch (!chargeAccountFormLoaded && olvAllReservations.SelectedIndices.Count > 0)
             {
                 case false:
                     {
-                        dwg.Enabled = false;
-                        ႤႠ.Enabled = false;
-                        dyg.Enabled = false;
-                        dyh.Enabled = false;
+                        btnDisplayAll.Enabled = false;
+                        btnEditTransaction.Enabled = false;
+                        btnAddNewFolioCharges.Enabled = false;
+                        nudDiscountsPercentage.Enabled = false;
                         return;
                     }
             }
 
-            dvl = null;
-            // Only a single selected booking enables dwg and the rebalance controls; with several
-            // selected, only ႤႠ can be enabled.
-            switch (dwk.SelectedIndices.Count == 1)
+            selectedReservationForFormToTaskList = null;
+            // Only a single selected booking enables btnDisplayAll and the rebalance controls; with several
+            // selected, only btnEditTransaction can be enabled.
+            switch (olvAllReservations.SelectedIndices.Count == 1)
             {
                 case true:
                     {
                         try
                         {
-                            Reservation selectedReservation = (Reservation)dwk.SelectedObject;
+                            Reservation selectedReservation = (Reservation)olvAllReservations.SelectedObject;
                             switch (selectedReservation != null)
                             {
                                 case true:
                                     {
                                         //Link row selected in datalist to a reservation object variable
-                                        dvl = dvg.Find(thisReservation => thisReservation == selectedReservation);
-                                        dwg.Enabled = true;
+                                        selectedReservationForFormToTaskList = tempResInChargeAccount.Find(thisReservation => thisReservation == selectedReservation);
+                                        btnDisplayAll.Enabled = true;
 
                                         switch (!Globals.Security
                                             || (Globals.LoggedInUser != null && (Globals.LoggedInUser.AdminLevel || Globals.SecSetPayRef))) //Security
                                         {
                                             case true:
                                                 {
-                                                    // ႤႠ is available only while dvr is null.
-                                                    ႤႠ.Enabled = dvr == null;
+                                                    // btnEditTransaction is available only while gBooking is null.
+                                                    btnEditTransaction.Enabled = gBooking == null;
 
                                                     // Rebalancing needs checks on both the booking's
-                                                    // AssignedBalance and dvy against zero to pass.
-                                                    bool rebalanceAllowed = RateCardDialog.ႨႳႠ(selectedReservation.AssignedBalance, new decimal(0), 442, 414)
-                                                        && GraphForm.SystemFloatCompare(dvy, new decimal(0), 893, 837);
-                                                    dyg.Enabled = rebalanceAllowed;
-                                                    dyh.Enabled = rebalanceAllowed;
+                                                    // AssignedBalance and totalProcessedSoFar_PolicyCancelation against zero to pass.
+                                                    bool rebalanceAllowed = RateCardDialog.IsLessThan(selectedReservation.AssignedBalance, new decimal(0), 442, 414)
+                                                        && GraphForm.SystemFloatCompare(totalProcessedSoFar_PolicyCancelation, new decimal(0), 893, 837);
+                                                    btnAddNewFolioCharges.Enabled = rebalanceAllowed;
+                                                    nudDiscountsPercentage.Enabled = rebalanceAllowed;
                                                     break;
                                                 }
                                             case false:
                                                 {
-                                                    dyg.Enabled = false;
-                                                    dyh.Enabled = false;
-                                                    ႤႠ.Enabled = false;
+                                                    btnAddNewFolioCharges.Enabled = false;
+                                                    nudDiscountsPercentage.Enabled = false;
+                                                    btnEditTransaction.Enabled = false;
                                                     break;
                                                 }
                                         }
@@ -270,10 +270,10 @@ namespace HotelMaster
                         }
                         catch (Exception)
                         {
-                            dwg.Enabled = false;
-                            ႤႠ.Enabled = false;
-                            dyg.Enabled = false;
-                            dyh.Enabled = false;
+                            btnDisplayAll.Enabled = false;
+                            btnEditTransaction.Enabled = false;
+                            btnAddNewFolioCharges.Enabled = false;
+                            nudDiscountsPercentage.Enabled = false;
                         }
 
                         break;
@@ -281,20 +281,20 @@ namespace HotelMaster
                 case false:
                     {
                         //Several bookings selected
-                        dwg.Enabled = false;
-                        // With several bookings selected, ႤႠ is enabled only when dvr is null;
+                        btnDisplayAll.Enabled = false;
+                        // With several bookings selected, btnEditTransaction is enabled only when gBooking is null;
                         // otherwise it keeps its current state.
-                        switch (dvr == null)
+                        switch (gBooking == null)
                         {
                             case true:
                                 {
-                                    ႤႠ.Enabled = true;
+                                    btnEditTransaction.Enabled = true;
                                     break;
                                 }
                         }
 
-                        dyg.Enabled = false;
-                        dyh.Enabled = false;
+                        btnAddNewFolioCharges.Enabled = false;
+                        nudDiscountsPercentage.Enabled = false;
                         break;
                     }
             }
@@ -319,20 +319,20 @@ namespace HotelMaster
             WalkupUnitRow.Ⴍ(29, 71);
 
             //Return to servant form
-            dvc(ServantFormTypes.ChargeAccountScreen, true, 0,
+            callBackForCloseServantForm(ServantFormTypes.ChargeAccountScreen, true, 0,
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4), null);
 
-            ManageExtrasTasksDialog.ႣႠ(Globals.AppParentForm, new EventHandler(parentForm_Event), 385, 506);
+            ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(parentForm_Event), 385, 506);
             // The menu handler is detached so the disposed form no longer receives the parent's
             // Return to Main Screen clicks.
-            Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(returnToMainScreenToolStripMenuItem_Click);
+            Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(Close_cChargeAccountForm);
 
             Dispose();
         }
 
         private void btnRemoveBooking_Click(object sender, EventArgs e)
         {
-            switch (dwk.SelectedIndices.Count > 0)
+            switch (olvAllReservations.SelectedIndices.Count > 0)
             {
                 case false:
                     { return; }
@@ -352,19 +352,19 @@ namespace HotelMaster
 
             // The selection is copied first, because changing the bookings below can change the
             // list's selection while the loop runs.
-            ArrayList selectedBookings = new ArrayList(dwk.SelectedObjects);
+            ArrayList selectedBookings = new ArrayList(olvAllReservations.SelectedObjects);
             for (int i = 0; i < selectedBookings.Count; i++)
             {
                 Reservation selectedBooking = (Reservation)selectedBookings[i];
                 try
                 {
-                    Reservation bookingToRemove = dvg.Find(thisReservation => thisReservation == selectedBooking);
+                    Reservation bookingToRemove = tempResInChargeAccount.Find(thisReservation => thisReservation == selectedBooking);
 
                     //Remove reservation from charge account
                     bookingToRemove.ChargeAcctID = new Nullable<int>(0);
 
                     //---Updates schedules
-                    StaticMethods.UpdateResTotals(dvk, bookingToRemove);
+                    StaticMethods.UpdateResTotals(database, bookingToRemove);
                 }
                 catch (Exception)
                 {
@@ -406,16 +406,16 @@ namespace HotelMaster
                 WalkupUnitRow.Ⴍ(69, 31);
 
                 //Child form
-                dvu = new ReservationsListScreen(this, new CloseServantFormCallBackDelegate(ChildScreenClosed), 0, dvj.ID);
-                StayCheckerDialog.ႭႳ(dvu, Globals.AppParentForm, 314, 320);
+                reservationsListScreen = new ReservationsListScreen(this, new CloseServantFormCallBackDelegate(ChildScreenClosed), 0, chargeAccount.ID);
+                StayCheckerDialog.ႭႳ(reservationsListScreen, Globals.AppParentForm, 314, 320);
                 // The child starts off-screen and is moved to the child coordinates only after
                 // Show, so it is never drawn at a default position.
-                RateCodeDialog.ႠႰ(dvu, new Point(0, -1000), 706, 642);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(dvu,
+                RateCodeDialog.SetFormLocation(reservationsListScreen, new Point(0, -1000), 706, 642);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reservationsListScreen,
                     new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 584, 553);
 
-                dvu.Show();
-                dvu.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reservationsListScreen.Show();
+                reservationsListScreen.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -427,9 +427,9 @@ namespace HotelMaster
 
         private void chkBoxPriority_CheckedChanged(object sender, EventArgs e)
         {
-            // dve blocks writes to dvj while the checkboxes are being filled programmatically, so
+            // chargeAccountFormLoaded blocks writes to chargeAccount while the checkboxes are being filled programmatically, so
             // only user clicks change the account.
-            switch (dve)
+            switch (chargeAccountFormLoaded)
             {
                 case true:
                     {
@@ -437,7 +437,7 @@ namespace HotelMaster
                     }
                 case false:
                     {
-                        dvj.PrioritiseDepositPayment = new bool?(dye.Checked);
+                        chargeAccount.PrioritiseDepositPayment = new bool?(chkFolioItem.Checked);
                         break;
                     }
             }
@@ -445,11 +445,11 @@ namespace HotelMaster
 
         private void chkboxAutoRebalance_CheckedChanged(object sender, EventArgs e)
         {
-            switch (dve)
+            switch (chargeAccountFormLoaded)
             {
                 case false:
                     {
-                        dvj.AutoRebalance = new bool?(dyf.Checked);
+                        chargeAccount.AutoRebalance = new bool?(cbAutomaticPostingToRestaurants.Checked);
                         break;
                     }
             }

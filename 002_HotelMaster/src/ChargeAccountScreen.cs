@@ -56,7 +56,7 @@ namespace HotelMaster
                 // These handlers are attached to the application's main form, not to this screen.
                 // They therefore stay subscribed on that form.
                 Globals.AppParentForm.Resize += new EventHandler(AppParentForm_Resize);
-                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler(returnToMainScreenToolStripMenuItem_Click);
+                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler(Close_cChargeAccountForm);
                 btnPrintChargesToBill.Text = "[caption]";
                 
                 //set main parent form
@@ -70,7 +70,7 @@ namespace HotelMaster
                 {
                     btnDisplayAll.Visible = false;
                     labelDisplayPointer.Visible = false;
-                    olvAllReservations.DoubleClick += new EventHandler(this.olvAllReservations_DoubleClick);
+                    olvAllReservations.DoubleClick += new EventHandler(this.viewReservationButton_Click);
                     btnPrintChargesToBill.Text = "[reservation caption]";
                 }
                 
@@ -113,7 +113,7 @@ namespace HotelMaster
 
                 // The lists are reloaded last, after the account, group booking and button states
                 // are all set.
-                this.reloadAllOLVsInList();
+                this.paintzoned();
             }
             catch (Exception)
             {
@@ -137,7 +137,7 @@ namespace HotelMaster
                 chargeAccountFormLoaded = true;
                 InitializeComponent();
                 Globals.AppParentForm.Resize += new EventHandler(AppParentForm_Resize);
-                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler(returnToMainScreenToolStripMenuItem_Click);
+                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler(Close_cChargeAccountForm);
                 btnPrintChargesToBill.Text = "[caption]";
                 
                 //set main parent form
@@ -180,7 +180,7 @@ namespace HotelMaster
                     btnChargeWCC.Enabled = true;
                 }
 
-                this.reloadAllOLVsInList();
+                this.paintzoned();
             }
             catch (Exception)
             {
@@ -234,8 +234,8 @@ namespace HotelMaster
 
             // The lists are reloaded before the reservation is reselected, because the reselect
             // looks up the index in the refreshed reservations list.
-            this.reloadAllOLVsInList();
-            this.updateRelevantFormFields(this, new EventArgs());
+            this.paintzoned();
+            this.datalistChargeAccountBookings_SelectedIndexChanged(this, new EventArgs());
             
             //re-select what user was managing before
             if (selectedReservationID > 0)

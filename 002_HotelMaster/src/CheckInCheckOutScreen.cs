@@ -847,5 +847,13 @@ namespace HotelMaster
         }
 
         #endregion
+
+        internal static void ႷႠ(System.Xml.Schema.XmlSchemaAny any, System.Xml.Schema.XmlSchemaContentProcessing processing, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 50)
+            {
+            }
+            any.ProcessContents = processing;
+        }
     }
 }

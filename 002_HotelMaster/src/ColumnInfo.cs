@@ -24,6 +24,7 @@ namespace HotelMaster
     {
         public string Title { get { return headerString; } set { headerString = value; } }
         public string Name { get { return headerString; } set { headerString = value; } }
+        public string Text { get { return headerString; } set { headerString = value; } }
         public int Width { get { return width; } set { width = value; } }
     }
 

@@ -218,7 +218,14 @@ namespace HotelMaster
             }
             base.Dispose( disposing );
         }
-    }
+
+        internal static void SetSaveDialogOption(SaveFileDialog dialog, bool overwritePrompt, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 50)
+            {
+            }
+            dialog.OverwritePrompt = overwritePrompt;
+        }
 
         private void InitializeComponent()
         {

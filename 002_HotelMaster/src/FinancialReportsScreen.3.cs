@@ -253,7 +253,7 @@ namespace HotelMaster
             ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 222, 193);
             WalkupUnitRow.Ⴍ(1003, 945);
             this.aur.Invoke(ServantFormTypes.FinancialReportsForm, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101068, 2), null);
-            ManageExtrasTasksDialog.ႣႠ(Globals.AppParentForm, new EventHandler(ႥႣ), 872, 787);
+            ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(ႥႣ), 872, 787);
             // Removal with a new delegate works because delegates with the same method and target
             // compare equal.
             Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(returnToMainScreenToolStripMenuItem_Click);
@@ -339,7 +339,7 @@ namespace HotelMaster
                 // for when it closes.
                 this.aus = new GraphForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 4);
                 StayCheckerDialog.ႭႳ(this.aus, Globals.AppParentForm, 521, 627);
-                RateCodeDialog.ႠႰ(this.aus, new Point(0, -1000), 49, 113);
+                RateCodeDialog.SetFormLocation(this.aus, new Point(0, -1000), 49, 113);
                 WebBookingAPIsTableAdapter.ႷႤ(this.aus, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 345, 312);
                 this.aus.Show();
                 // The location is set after Show, so it overrides whatever position was in effect
@@ -363,7 +363,7 @@ namespace HotelMaster
             ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 195, 220);
             WalkupUnitRow.Ⴍ(90, 0);
             this.aur.Invoke(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101062, 8), null);
-            ManageExtrasTasksDialog.ႣႠ(Globals.AppParentForm, new EventHandler(ႥႣ), 735, 676);
+            ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(ႥႣ), 735, 676);
             Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(returnToMainScreenToolStripMenuItem_Click);
             base.Dispose();
         }
@@ -384,7 +384,7 @@ namespace HotelMaster
 
                 this.aus = new GraphForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 5);
                 StayCheckerDialog.ႭႳ(this.aus, Globals.AppParentForm, 351, 293);
-                RateCodeDialog.ႠႰ(this.aus, new Point(0, -1000), 759, 695);
+                RateCodeDialog.SetFormLocation(this.aus, new Point(0, -1000), 759, 695);
                 WebBookingAPIsTableAdapter.ႷႤ(this.aus, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 408, 505);
                 this.aus.Show();
                 this.aus.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);

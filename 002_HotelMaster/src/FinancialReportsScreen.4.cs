@@ -42,7 +42,7 @@ namespace HotelMaster
                 // The form is first placed at y = -1000, far above the visible area, so it is not
                 // seen before it has been scaled and shown. It is only moved to the child-form
                 // coordinates after Show, because showing the form can change its location.
-                RateCodeDialog.ႠႰ(aus, new Point(0, -1000), 604, 540);
+                RateCodeDialog.SetFormLocation(aus, new Point(0, -1000), 604, 540);
                 // The same scale factor is applied on both axes, so the report keeps its
                 // proportions inside the main window.
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aus, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 824, 857);
@@ -78,7 +78,7 @@ namespace HotelMaster
                 aus = new GraphForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 7);
 
                 StayCheckerDialog.ႭႳ(aus, Globals.AppParentForm, 412, 486);
-                RateCodeDialog.ႠႰ(aus, new Point(0, -1000), 846, 782);
+                RateCodeDialog.SetFormLocation(aus, new Point(0, -1000), 846, 782);
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aus, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 742, 647);
 
                 aus.Show();
@@ -113,7 +113,7 @@ namespace HotelMaster
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 8, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(356, 279), 0);
 
                 StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 858, 800);
-                RateCodeDialog.ႠႰ(aut, new Point(0, -1000), 115, 51);
+                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 115, 51);
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 946, 979);
 
                 aut.Show();
@@ -137,14 +137,14 @@ namespace HotelMaster
             {
                 // A negative index means nothing is selected, so the method returns early and the
                 // action button keeps its previous enabled state.
-                if (StaticWebCommMethods.Ⴐ(awo, 180, 177) < 0)
+                if (StaticWebCommMethods.GetSelectedIndex(awo, 180, 177) < 0)
                     return;
 
                 // The same index call as the guard above is made again here, so the entry read
                 // from auu matches only while the selection has not changed in between; any
                 // exception on the lookup is swallowed and leaves the action button in its current
                 // state.
-                aux = auu[StaticWebCommMethods.Ⴐ(awo, 699, 702)];
+                aux = auu[StaticWebCommMethods.GetSelectedIndex(awo, 699, 702)];
 
                 ayc.Enabled = true;
             }
@@ -252,7 +252,7 @@ namespace HotelMaster
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 10, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(345, 298), 0);
 
                 StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 945, 971);
-                RateCodeDialog.ႠႰ(aut, new Point(0, -1000), 960, 896);
+                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 960, 896);
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 332, 301);
 
                 aut.Show();
@@ -284,7 +284,7 @@ namespace HotelMaster
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 12, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(933, 982), 0);
 
                 StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 647, 765);
-                RateCodeDialog.ႠႰ(aut, new Point(0, -1000), 75, 11);
+                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 75, 11);
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 928, 961);
 
                 aut.Show();
@@ -316,7 +316,7 @@ namespace HotelMaster
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 11, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(434, 449), 0);
 
                 StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 700, 710);
-                RateCodeDialog.ႠႰ(aut, new Point(0, -1000), 825, 889);
+                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 825, 889);
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 710, 679);
 
                 aut.Show();
@@ -348,7 +348,7 @@ namespace HotelMaster
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 13, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(1013, 902), 0);
 
                 StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 360, 274);
-                RateCodeDialog.ႠႰ(aut, new Point(0, -1000), 998, 934);
+                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 998, 934);
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 812, 845);
 
                 aut.Show();
@@ -380,7 +380,7 @@ namespace HotelMaster
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 14, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(830, 845), 0);
 
                 StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 895, 773);
-                RateCodeDialog.ႠႰ(aut, new Point(0, -1000), 562, 626);
+                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 562, 626);
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 85, 52);
 
                 aut.Show();
@@ -412,7 +412,7 @@ namespace HotelMaster
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 15, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(673, 722), 0);
 
                 StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 297, 339);
-                RateCodeDialog.ႠႰ(aut, new Point(0, -1000), 313, 377);
+                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 313, 377);
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 71, 38);
 
                 aut.Show();
@@ -444,7 +444,7 @@ namespace HotelMaster
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 16, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(806, 853), 0);
 
                 StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 379, 257);
-                RateCodeDialog.ႠႰ(aut, new Point(0, -1000), 520, 584);
+                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 520, 584);
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 941, 972);
 
                 aut.Show();
@@ -476,7 +476,7 @@ namespace HotelMaster
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 17, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(871, 788), 0);
 
                 StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 275, 361);
-                RateCodeDialog.ႠႰ(aut, new Point(0, -1000), 516, 580);
+                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 516, 580);
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 653, 748);
 
                 aut.Show();

@@ -31,7 +31,7 @@ namespace HotelMaster
                 // Every report and chart opener passes the same off-screen point (0, -1000) with
                 // the new form before it is shown. Keep this call ahead of Show() so the order of
                 // steps stays the same in each handler.
-                HotelMaster.RateCodeDialog.ႠႰ(aut, new System.Drawing.Point(0, -1000), 916, 980);
+                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 916, 980);
                 // The scale uses ChildScaleFactor for both width and height, so the aspect ratio
                 // of the child window is preserved.
                 HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 547, 578);
@@ -62,7 +62,7 @@ namespace HotelMaster
                 HotelMaster.WalkupUnitRow.Ⴍ(646, 732);
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 19, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(631, 516), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 556, 598);
-                HotelMaster.RateCodeDialog.ႠႰ(aut, new System.Drawing.Point(0, -1000), 565, 629);
+                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 565, 629);
                 HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 193, 160);
                 aut.Show();
                 aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
@@ -86,7 +86,7 @@ namespace HotelMaster
                 HotelMaster.WalkupUnitRow.Ⴍ(274, 328);
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 20, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(899, 1008), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 848, 810);
-                HotelMaster.RateCodeDialog.ႠႰ(aut, new System.Drawing.Point(0, -1000), 433, 497);
+                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 433, 497);
                 HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 148, 245);
                 aut.Show();
                 aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
@@ -110,7 +110,7 @@ namespace HotelMaster
                 HotelMaster.WalkupUnitRow.Ⴍ(908, 982);
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 21, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(601, 554), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 363, 273);
-                HotelMaster.RateCodeDialog.ႠႰ(aut, new System.Drawing.Point(0, -1000), 634, 570);
+                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 634, 570);
                 HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 924, 1021);
                 aut.Show();
                 aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
@@ -134,7 +134,7 @@ namespace HotelMaster
                 HotelMaster.WalkupUnitRow.Ⴍ(453, 415);
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 22, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(909, 1022), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 71, 61);
-                HotelMaster.RateCodeDialog.ႠႰ(aut, new System.Drawing.Point(0, -1000), 435, 499);
+                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 435, 499);
                 HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 506, 411);
                 aut.Show();
                 aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
@@ -201,7 +201,7 @@ namespace HotelMaster
                 HotelMaster.WalkupUnitRow.Ⴍ(19, 73);
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 23, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(34, 81), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 126, 4);
-                HotelMaster.RateCodeDialog.ႠႰ(aut, new System.Drawing.Point(0, -1000), 784, 848);
+                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 784, 848);
                 HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 691, 722);
                 aut.Show();
                 aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
@@ -225,7 +225,7 @@ namespace HotelMaster
                 HotelMaster.WalkupUnitRow.Ⴍ(533, 591);
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 24, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(359, 276), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 613, 543);
-                HotelMaster.RateCodeDialog.ႠႰ(aut, new System.Drawing.Point(0, -1000), 877, 813);
+                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 877, 813);
                 HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 246, 151);
                 aut.Show();
                 aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
@@ -256,7 +256,7 @@ namespace HotelMaster
                 // none of the extra arguments that ListReportForm receives.
                 aus = new GraphForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 8);
                 HotelMaster.StayCheckerDialog.ႭႳ(aus, Globals.AppParentForm, 59, 65);
-                HotelMaster.RateCodeDialog.ႠႰ(aus, new System.Drawing.Point(0, -1000), 722, 658);
+                HotelMaster.RateCodeDialog.SetFormLocation(aus, new System.Drawing.Point(0, -1000), 722, 658);
                 HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aus, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 20, 117);
                 aus.Show();
                 // As with the list reports, the position is set after Show() so that the form's
@@ -282,7 +282,7 @@ namespace HotelMaster
                 HotelMaster.WalkupUnitRow.Ⴍ(52, 110);
                 aus = new GraphForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 9);
                 HotelMaster.StayCheckerDialog.ႭႳ(aus, Globals.AppParentForm, 89, 35);
-                HotelMaster.RateCodeDialog.ႠႰ(aus, new System.Drawing.Point(0, -1000), 559, 623);
+                HotelMaster.RateCodeDialog.SetFormLocation(aus, new System.Drawing.Point(0, -1000), 559, 623);
                 HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aus, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 68, 37);
                 aus.Show();
                 aus.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
@@ -310,7 +310,7 @@ namespace HotelMaster
                 HotelMaster.WalkupUnitRow.Ⴍ(463, 405);
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 25, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(662, 741), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 465, 427);
-                HotelMaster.RateCodeDialog.ႠႰ(aut, new System.Drawing.Point(0, -1000), 211, 147);
+                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 211, 147);
                 HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 125, 28);
                 aut.Show();
                 aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
@@ -334,7 +334,7 @@ namespace HotelMaster
                 HotelMaster.WalkupUnitRow.Ⴍ(459, 401);
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 26, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(967, 948), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 349, 295);
-                HotelMaster.RateCodeDialog.ႠႰ(aut, new System.Drawing.Point(0, -1000), 855, 791);
+                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 855, 791);
                 HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 506, 411);
                 aut.Show();
                 aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
@@ -358,7 +358,7 @@ namespace HotelMaster
                 HotelMaster.WalkupUnitRow.Ⴍ(414, 452);
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 27, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(114, 1), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 128, 250);
-                HotelMaster.RateCodeDialog.ႠႰ(aut, new System.Drawing.Point(0, -1000), 124, 60);
+                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 124, 60);
                 HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 934, 967);
                 aut.Show();
                 aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
@@ -382,7 +382,7 @@ namespace HotelMaster
                 HotelMaster.WalkupUnitRow.Ⴍ(100, 62);
                 aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 28, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(565, 582), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 315, 321);
-                HotelMaster.RateCodeDialog.ႠႰ(aut, new System.Drawing.Point(0, -1000), 600, 536);
+                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 600, 536);
                 HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 663, 758);
                 aut.Show();
                 aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);

@@ -15,9 +15,9 @@ namespace HotelMaster
 		{
 			try
 			{
-				if (StaticWebCommMethods.Ⴐ(aww, 29, 24) >= 0)
+				if (StaticWebCommMethods.GetSelectedIndex(aww, 29, 24) >= 0)
 				{
-					auw = auv[StaticWebCommMethods.Ⴐ(aww, 334, 331)];
+					auw = auv[StaticWebCommMethods.GetSelectedIndex(aww, 334, 331)];
 					ႣႭ.Enabled = true;
 				}
 			}

@@ -35,5 +35,31 @@ namespace HotelMaster
                 form.ClientSize = new Size(1000, System.Math.Min(y + rowHeight + 12, 700));
             parent.ResumeLayout(false);
         }
+
+        // The search pop-ups: one labelled filter box a row, then Clear and Close. The list
+        // screen that opens the pop-up wires the boxes and buttons and does the filtering.
+        internal static void SearchPopUp(Form popUp, Button clear, Button close, params object[] labelsAndBoxes)
+        {
+            int y = 12;
+            for (int i = 0; i < labelsAndBoxes.Length; i += 2, y += 30)
+            {
+                Control box = (Control)labelsAndBoxes[i + 1];
+                box.SetBounds(120, y, 160, 24);
+                popUp.Controls.Add(new Label { Text = (string)labelsAndBoxes[i], Location = new Point(12, y + 3), AutoSize = true });
+                popUp.Controls.Add(box);
+            }
+            clear.Text = "Clear";
+            clear.Enabled = false;
+            clear.Location = new Point(12, y);
+            close.Text = "Close";
+            close.Location = new Point(120, y);
+            popUp.Controls.Add(clear);
+            popUp.Controls.Add(close);
+            popUp.FormBorderStyle = FormBorderStyle.FixedToolWindow;
+            popUp.ControlBox = false;
+            popUp.ShowInTaskbar = false;
+            popUp.StartPosition = FormStartPosition.Manual;
+            popUp.ClientSize = new Size(292, y + 36);
+        }
     }
 }

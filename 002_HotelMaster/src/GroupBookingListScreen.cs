@@ -821,5 +821,13 @@ namespace HotelMaster
         }
         #endregion
         #endregion
+
+        internal static void ႰႨ(HeaderStateStyle style, Font font, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 103)
+            {
+            }
+            style.Font = font;
+        }
     }
 }

@@ -65,11 +65,11 @@ namespace HotelMaster
 				closeServantFormCallBack(ServantFormTypes.HomeButton,
 					false, 0, "", null);
 
-				ManageExtrasTasksDialog.DetachParentFormHandler(
+				ManageExtrasTasksDialog.RemoveResizeHandler(
 					Globals.AppParentForm,
 					new EventHandler(OnParentFormEvent), 752, 651);
 
-				MainForm.DetachMenuItemClickHandler(
+				MainForm.RemoveClickHandler(
 					Globals.AppParentForm.returnToMainScreenToolStripMenuItem,
 					new EventHandler(ReturnToMainScreen_Click), 432, 395);
 
@@ -124,7 +124,7 @@ namespace HotelMaster
 							if (WalkupUnitRow.StringsEqual(
 								    confirmationFilePath, "", 200, 219))
 							{
-								UnitAllocationWalkupDialog.SetFormEnabled(
+								UnitAllocationWalkupDialog.ႥႤ(
 									this, true, 843, 889);
 								return;
 							}
@@ -157,7 +157,7 @@ namespace HotelMaster
 								if (WalkupUnitRow.StringsEqual(
 									    confirmationFilePath, "", 920, 907))
 								{
-									UnitAllocationWalkupDialog.SetFormEnabled(
+									UnitAllocationWalkupDialog.ႥႤ(
 										this, true, 63, 13);
 									return;
 								}
@@ -179,7 +179,7 @@ namespace HotelMaster
 							if (WalkupUnitRow.StringsEqual(
 								    confirmationFilePath, "", 82, 65))
 							{
-								UnitAllocationWalkupDialog.SetFormEnabled(
+								UnitAllocationWalkupDialog.ႥႤ(
 									this, true, 629, 583);
 								return;
 							}
@@ -192,7 +192,7 @@ namespace HotelMaster
 					// work.
 					Finish();
 
-					UnitAllocationWalkupDialog.SetFormEnabled(
+					UnitAllocationWalkupDialog.ႥႤ(
 						this, true, 722, 736);
 				}
 
@@ -267,7 +267,7 @@ namespace HotelMaster
 									groupBooking.ID);
 
 
-							StayCheckerDialog.SetParentForm(
+							StayCheckerDialog.ႭႳ(
 								loopBackScreenGuestRecordsList,
 								Globals.AppParentForm, 109, 23);
 
@@ -289,7 +289,7 @@ namespace HotelMaster
 									Globals.AppParentForm.ChildFormYCoord),
 								969, 905);
 
-							ImagePopUp.ShowChildForm(
+							ImagePopUp.Ⴈ(
 								loopBackScreenGuestRecordsList, 157, 181);
 
 							// Runs the list filter immediately so the list opens populated.
@@ -323,7 +323,7 @@ namespace HotelMaster
 									reservationMadeOK,
 									groupBooking.ID);
 
-							StayCheckerDialog.SetParentForm(
+							StayCheckerDialog.ႭႳ(
 								loopBackScreenGuestRecordScreen,
 								Globals.AppParentForm, 97, 27);
 
@@ -336,7 +336,7 @@ namespace HotelMaster
 									new SizeF(Globals.AppParentForm.ChildScaleFactor,
 										Globals.AppParentForm.ChildScaleFactor), 196, 165);
 
-							ImagePopUp.ShowChildForm(
+							ImagePopUp.Ⴈ(
 								loopBackScreenGuestRecordScreen, 103, 79);
 
 							RateCodeDialog.SetFormLocation(

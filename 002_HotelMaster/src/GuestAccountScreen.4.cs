@@ -13,7 +13,7 @@ namespace HotelMaster
         {
             // The same call and refresh also run before each record screen is opened from this
             // form.
-            HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Delete(this, false, 290, 317);
+            HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 290, 317);
 
             WalkupUnitRow.RefreshChargeAccountLines(654, 724);
 
@@ -21,7 +21,7 @@ namespace HotelMaster
             // and the form is disposed.
             closeDelegate(ServantFormTypes.GuestAccountScreen, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3), null);
 
-            ManageExtrasTasksDialog.DetachParentHandler(Globals.AppParentForm, new EventHandler(parentForm_EventHandler), 262, 381);
+            ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(parentForm_EventHandler), 262, 381);
 
             // Removal works with a new delegate instance because delegates are equal when they
             // have the same target and method.
@@ -56,7 +56,7 @@ namespace HotelMaster
                     // browC.AmountPaid then throws and the empty catch below swallows it, leaving
                     // the edit button enabled as set on the next line.
                     browC = reservationList.Find(r => r.ID == reservationRow.ID);
-                    HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(editButton, true, 349, 320);
+                    HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(editButton, true, 349, 320);
 
                     val = browC.AmountPaid;
                     // A null AmountPaid reads as 0 through GetValueOrDefault, but the HasValue
@@ -68,23 +68,23 @@ namespace HotelMaster
                         // logged in and either have AdminLevel or SecSetPayRef set.
                         if (!Globals.Security)
                         {
-                            HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(refundButton, true, 873, 884);
+                            HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(refundButton, true, 873, 884);
                         }
 
                         else if (Globals.LoggedInUser != null && (Globals.LoggedInUser.AdminLevel || Globals.SecSetPayRef))
                         {
-                            HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(refundButton, true, 873, 884);
+                            HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(refundButton, true, 873, 884);
                         }
 
                         else
                         {
-                            HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(refundButton, false, 847, 850);
+                            HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(refundButton, false, 847, 850);
                         }
                     }
 
                     else
                     {
-                        HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(refundButton, false, 390, 411);
+                        HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(refundButton, false, 390, 411);
                     }
 
                     // Same rule as the refund button, applied to Balance: a null Balance always
@@ -96,12 +96,12 @@ namespace HotelMaster
                         // SecSetPayRef.
                         if (!Globals.Security)
                         {
-                            HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(paymentButton, true, 975, 978);
+                            HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(paymentButton, true, 975, 978);
                         }
 
                         else if (Globals.LoggedInUser != null && (Globals.LoggedInUser.AdminLevel || Globals.SecSetPayRef))
                         {
-                            HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(paymentButton, true, 975, 978);
+                            HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(paymentButton, true, 975, 978);
                         }
 
                         else
@@ -137,7 +137,7 @@ namespace HotelMaster
             try
             {
                 Globals.AppParentForm.DisableMenus();
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Delete(this, false, 515, 540);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 515, 540);
 
                 WalkupUnitRow.RefreshChargeAccountLines(568, 610);
 
@@ -150,9 +150,9 @@ namespace HotelMaster
 
                 // The screen is placed at (0, -1000) first and moved to the child-form coordinates
                 // only after Show.
-                RateCodeDialog.RateCardDisplayCancelClick(ApprovalCase, new Point(0, -1000), 378, 314);
+                RateCodeDialog.SetFormLocation(ApprovalCase, new Point(0, -1000), 378, 314);
 
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.SetSize(ApprovalCase, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 69, 36);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(ApprovalCase, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 69, 36);
 
                 ApprovalCase.Show();
 
@@ -183,7 +183,7 @@ namespace HotelMaster
             try
             {
                 Globals.AppParentForm.DisableMenus();
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Delete(this, false, 242, 237);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 242, 237);
 
                 WalkupUnitRow.RefreshChargeAccountLines(556, 630);
 
@@ -191,11 +191,11 @@ namespace HotelMaster
 
                 StayCheckerDialog.ClearErrorMessages(ApprovalCase, Globals.AppParentForm, 776, 882);
 
-                RateCodeDialog.RateCardDisplayCancelClick(ApprovalCase, new Point(0, -1000), 588, 524);
+                RateCodeDialog.SetFormLocation(ApprovalCase, new Point(0, -1000), 588, 524);
 
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.SetSize(ApprovalCase, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 89, 56);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(ApprovalCase, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 89, 56);
 
-                ImagePopUp.enableScrollButtons(ApprovalCase, 515, 555);
+                ImagePopUp.Ⴈ(ApprovalCase, 515, 555);
 
                 // The refund handler of the new screen is called directly, as if its refund button
                 // had been clicked, before the screen is moved into place.
@@ -227,18 +227,18 @@ namespace HotelMaster
             try
             {
                 Globals.AppParentForm.DisableMenus();
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Delete(this, false, 759, 744);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 759, 744);
                 WalkupUnitRow.RefreshChargeAccountLines(175, 245);
 
                 ApprovalCase = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 0, browC.ID, 0, 0, false, false);
 
                 StayCheckerDialog.ClearErrorMessages(ApprovalCase, Globals.AppParentForm, 922, 992);
 
-                RateCodeDialog.RateCardDisplayCancelClick(ApprovalCase, new Point(0, -1000), 369, 305);
+                RateCodeDialog.SetFormLocation(ApprovalCase, new Point(0, -1000), 369, 305);
 
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.SetSize(ApprovalCase, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 668, 765);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(ApprovalCase, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 668, 765);
 
-                ImagePopUp.enableScrollButtons(ApprovalCase, 852, 892);
+                ImagePopUp.Ⴈ(ApprovalCase, 852, 892);
 
                 // As with refunds, the new screen's payment handler is called directly before it
                 // is moved into place.
@@ -287,7 +287,7 @@ namespace HotelMaster
             // none, the dialog opens on the current tables.
             if (reservationList.Count > 1)
             {
-                isNow = HMDBDataSetTableAdapters.UnitTypesTableAdapter.ShowMessage(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101800, 3),
+                isNow = HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101800, 3),
                     HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324923302, 4),
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question, 609, 520);
 
@@ -302,7 +302,7 @@ namespace HotelMaster
             {
                 viewFrm = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 4, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599109282, 4));
 
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.SetSize(viewFrm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 210, 179);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(viewFrm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 210, 179);
 
                 PrintvsEmailDialog localViewFrm = viewFrm;
                 Point parentLocation = GuestRecordScreen.GetFormLocation(Globals.AppParentForm, 941, 1023);
@@ -339,7 +339,7 @@ namespace HotelMaster
 
             try
             {
-                isNow = HMDBDataSetTableAdapters.UnitTypesTableAdapter.ShowMessage(HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906652, 6),
+                isNow = HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906652, 6),
                     HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969482922, 4),
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question, 265, 352);
 
@@ -357,7 +357,7 @@ namespace HotelMaster
 
                 viewFrm = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 3, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104070, 8));
 
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.SetSize(viewFrm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 616, 521);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(viewFrm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 616, 521);
 
                 PrintvsEmailDialog localViewFrm = viewFrm;
                 Point parentLocation = GuestRecordScreen.GetFormLocation(Globals.AppParentForm, 748, 702);
@@ -385,7 +385,7 @@ namespace HotelMaster
 
             try
             {
-                ReportSetup = new ListReportForm(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 14, true, HMDBDataSetTableAdapters.PaymentsTableAdapter.GetReportArgument(580, 567), 0);
+                ReportSetup = new ListReportForm(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 14, true, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(580, 567), 0);
 
                 // The report is printed right away and the form is closed, so the report form is
                 // never shown to the user here.
@@ -403,17 +403,17 @@ namespace HotelMaster
         private void reservationList_AfterSorting(object sender, AfterSortingEventArgs e)
         {
             // Every list sort ends by passing one of this form's buttons to ResetButton.
-            ManageTitlesDialog.ResetButton(editButton, 482, 404);
+            ManageTitlesDialog.ႣႨ(editButton, 482, 404);
         }
 
         private void chargeList_AfterSorting(object sender, AfterSortingEventArgs e)
         {
-            ManageTitlesDialog.ResetButton(chargeButton, 354, 276);
+            ManageTitlesDialog.ႣႨ(chargeButton, 354, 276);
         }
 
         private void accountList_AfterSorting(object sender, AfterSortingEventArgs e)
         {
-            ManageTitlesDialog.ResetButton(accountButton, 923, 1005);
+            ManageTitlesDialog.ႣႨ(accountButton, 923, 1005);
         }
 
         private void paymentObjectListView_SelectionChanged(object sender, EventArgs e)
@@ -449,14 +449,14 @@ namespace HotelMaster
                     // Find returns null if no payment has the selected row's ID; the buttons are
                     // still enabled in that case.
                     browD = paymentList.Find(p => p.ID == paymentRow.ID);
-                    HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(viewPaymentButton, true, 13, 16);
-                    HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(printReceiptButton, true, 299, 310);
+                    HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(viewPaymentButton, true, 13, 16);
+                    HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(printReceiptButton, true, 299, 310);
                 }
             }
 
             catch (Exception)
             {
-                HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(viewPaymentButton, false, 468, 457);
+                HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(viewPaymentButton, false, 468, 457);
                 browD = null;
                 printReceiptButton.Enabled = false;
             }

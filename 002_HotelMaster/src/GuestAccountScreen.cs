@@ -249,7 +249,7 @@ namespace HotelMaster
             if (whereFormClosed == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection(false))
             {
                 MasterFormClosedCallBack(ServantFormTypes.HomeButton, false, 0, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101068, 2), null);
-                ManageExtrasTasksDialog.ႣႠ(Globals.AppParentForm, new EventHandler(this.AppParentForm_Event), 872, 787);
+                ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(this.AppParentForm_Event), 872, 787);
                 Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= ParentForm_ClickHomeToolStripMenuItem;
                 this.Dispose();
             }

@@ -91,6 +91,8 @@ namespace HotelMaster
             set { this._TotalCharges = value; }
         }
 
+        public decimal TotalDue { get; set; }
+
         public decimal AcctBal
         {
             get { return this._AcctBal; }

@@ -1436,5 +1436,13 @@ namespace HotelMaster
             this.PerformLayout();
 
         }
+
+        internal static void ႰႭ(ListView listView, bool value, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 41)
+            {
+            }
+            listView.UseCompatibleStateImageBehavior = value;
+        }
     }
 }

@@ -700,6 +700,22 @@ namespace HotelMaster
 
         #endregion
 
+
+        internal static void ႭႭ(System.Collections.ArrayList list, object item, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 6)
+            {
+            }
+            list.Add(item);
+        }
+
+        internal static int Ⴜ(Control control, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 37)
+            {
+            }
+            return control.Width;
+        }
     }
 
 }

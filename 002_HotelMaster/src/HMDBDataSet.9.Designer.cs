@@ -91,7 +91,7 @@ namespace HotelMaster {
                 if ((table.CaseSensitive != HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.ႥႣ(global::HotelMaster.ReportsForm.ႤႥ(table, 599, 626), 8, 10))) {
                     global::HotelMaster.MailMergeAndImport.Ⴀ(this, table.CaseSensitive, 576, 619);
                 }
-                if ((global::HotelMaster.AccountsListScreen.ႥႥ(global::HotelMaster.GraphForm.ႭႳ(table, 881, 798), 252, 247) != global::HotelMaster.ReportsForm.ႤႥ(table, 470, 499).Locale.ToString())) {
+                if ((global::HotelMaster.AccountsListScreen.ObjectToString(global::HotelMaster.GraphForm.ႭႳ(table, 881, 798), 252, 247) != global::HotelMaster.ReportsForm.ႤႥ(table, 470, 499).Locale.ToString())) {
                     this.Locale = table.Locale;
                 }
                 if ((table.Namespace != table.DataSet.Namespace)) {
@@ -474,11 +474,11 @@ namespace HotelMaster {
                 HotelMaster.CheckInCheckOutScreen.ႷႠ(any2, global::System.Xml.Schema.XmlSchemaContentProcessing.Lax, 783, 829);
                 HotelMaster.UnitAllocationDialog.ႣႭ(HotelMaster.ReservationSearchPopUp.ႥႨ(sequence, 4, 17), any2, 23, 109);
                 global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                HotelMaster.AccountsListScreen.ႥႳ(attribute1, HotelMaster.StaticMethods.DecodeString(1276594117, 1), 852, 856);
+                HotelMaster.AccountsListScreen.SetAttributeName(attribute1, HotelMaster.StaticMethods.DecodeString(1276594117, 1), 852, 856);
                 HotelMaster.LoginDialog.ႣႣ(attribute1, ds.Namespace, 173, 210);
                 HotelMaster.UnitAllocationDialog.ႣႭ(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႣႨ(type, 81, 54), attribute1, 910, 1012);
                 global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
-                HotelMaster.AccountsListScreen.ႥႳ(attribute2, HotelMaster.ReservationPopUp.DecryptString(96539152, 8), 914, 926);
+                HotelMaster.AccountsListScreen.SetAttributeName(attribute2, HotelMaster.ReservationPopUp.DecryptString(96539152, 8), 914, 926);
                 HotelMaster.LoginDialog.ႣႣ(attribute2, HotelMaster.StaticMethods.DecodeString(1276607400, 0), 526, 625);
                 HotelMaster.UnitAllocationDialog.ႣႭ(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႣႨ(type, 418, 453), attribute2, 903, 1021);
                 HotelMaster.AddEditTasksDialog.ႰႭ(type, sequence, 441, 465);

@@ -80,7 +80,7 @@ namespace HotelMaster
                                ReservationPopUp.ႣႥ(ref checkIn, 108, 48),
                                ReservationPopUp.ႣႥ(ref checkOut, 199, 155),
                                HMReservationsList[i].NumRooms.ToString(),
-                               RateCardDialog.ႨႳႨ(ref stay, 836, 833).ToString(),
+                               RateCardDialog.GetDays(ref stay, 836, 833).ToString(),
                                HMReservationsList[i].Status, HMReservationsList[i].GrossTotal.Value.ToString(),
                                HMReservationsList[i].AssignedGrossTotal.Value.ToString(),
                                null};

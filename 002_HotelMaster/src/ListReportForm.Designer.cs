@@ -44,7 +44,7 @@ namespace HotelMaster {
                         DateTime checkout = currentstatus[l].CheckOutDate;
                         DateTime checkin = currentstatus[l].CheckInDate;
                         TimeSpan stay = HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴜ(SetupWizard.Ⴍ(ref checkout, 434, 504), SetupWizard.Ⴍ(ref checkin, 711, 653), 676, 726);
-                        charges = (charges + RateCardDialog.ႨႳႨ(ref stay, 327, 322));
+                        charges = (charges + RateCardDialog.GetDays(ref stay, 327, 322));
                         checkin = currentstatus[l].CheckInDate;
                         if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref checkin, 520, 578), indate, 193, 220)) {
                             checkin = currentstatus[l].CheckInDate;

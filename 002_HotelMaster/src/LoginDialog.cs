@@ -105,21 +105,6 @@ namespace HotelMaster
             Dispose();
         }
 
-        /// <summary>
-        /// Brings the open form with this title to the front.
-        /// </summary>
-        internal static void ActivateWindow(string title)
-        {
-            foreach (Form form in Application.OpenForms)
-            {
-                if (form.Text == title)
-                {
-                    form.Activate();
-                    return;
-                }
-            }
-        }
-
         internal static void ႣႣ(System.Xml.Schema.XmlSchemaAttribute attribute, string value, int key1, int key2)
         {
             while (true)

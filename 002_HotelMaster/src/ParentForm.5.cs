@@ -6,7 +6,6 @@ using HotelMaster.HMDBDataSetTableAdapters;
 using System.Data.Linq;
 using System.Xml.Linq;
 using System.Threading;
-using HotelMaster.Properties;
 using eCommLibrary;
 
 namespace HotelMaster
@@ -75,8 +74,8 @@ namespace HotelMaster
                     int count = unitAllList.Count;
                     abc.TemporaryUnitAllocations.DeleteAllOnSubmit(unitAllList);
                     abc.SubmitChanges();
-                    MessageBox.Show(count.ToString() + Resources.MSG_AFFECTEDROOMUNALLOWED,
-                    Resources.CAP_WARNING, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(count.ToString() + Properties.Resources.MSG_AFFECTEDROOMUNALLOWED,
+                    Properties.Resources.CAP_WARNING, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 catch (Exception)
                 {
@@ -86,8 +85,8 @@ namespace HotelMaster
             {
                 // When there are no temporary allocations, this message replaces the count message
                 // and nothing is submitted.
-                MessageBox.Show(Resources.MSG_NUALLOWCONT,
-                    Resources.CAP_WARNING, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(Properties.Resources.MSG_NUALLOWCONT,
+                    Properties.Resources.CAP_WARNING, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -142,33 +141,33 @@ namespace HotelMaster
                     string URL;
                     reservationList = new List<ao_responseReservation>();
 
-                    URL = Resources.AO_URL_LOGIN + Globals.WebBookUserName + Resources.AO_URL_PASSWORD + Globals.WebBookPassword + Resources.AO_URL_XML;
+                    URL = Properties.Resources.AO_URL_LOGIN + Globals.WebBookUserName + Properties.Resources.AO_URL_PASSWORD + Globals.WebBookPassword + Properties.Resources.AO_URL_XML;
                     try
                     {
-                        ao_response response = StaticWebCommMethods.SendAOXMLbyHTTPPOST(URL, Resources.READ);
-                        if (response.response_code == Resources.AO_SUCCESS)
+                        ao_response response = StaticWebCommMethods.SendAOXMLbyHTTPPOST(URL, Properties.Resources.READ);
+                        if (response.response_code == Properties.Resources.AO_SUCCESS)
                         {
                             ao_responseErrorsError[] error = response.errors;
-                            if (error[0].code == Resources.AO_MISSINGPARAMCODE)
+                            if (error[0].code == Properties.Resources.AO_MISSINGPARAMCODE)
                             {
                                 // The flag is held true only while the message box is open. It is
                                 // reset as soon as the user dismisses it.
                                 trafficReportSent = true;
-                                MessageBox.Show(Resources.MSG_MISSINGPARAM,
-                                    Resources.CAP_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                MessageBox.Show(Properties.Resources.MSG_MISSINGPARAM,
+                                    Properties.Resources.CAP_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 trafficReportSent = false;
                             }
                             else
                             {
                                 string errorMsg = error[0].message;
                                 // This joins every error message with a newline. Three errors "A",
-                                // "B", "C" give "A\nB\nC" after the Resources.ERROR prefix.
+                                // "B", "C" give "A\nB\nC" after the Properties.Resources.ERROR prefix.
                                 for (int i = 1; i < error.Length; i++)
                                 {
                                     errorMsg += "\n" + error[i].message;
                                 }
                                 trafficReportSent = true;
-                                MessageBox.Show(Resources.ERROR + errorMsg, Resources.CAP_ERROR,
+                                MessageBox.Show(Properties.Resources.ERROR + errorMsg, Properties.Resources.CAP_ERROR,
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 trafficReportSent = false;
                             }
@@ -188,7 +187,7 @@ namespace HotelMaster
                         // entries, ends up here. The run still goes on to the confirm and upload
                         // steps.
                         trafficReportSent = true;
-                        MessageBox.Show("Response_Code: Unknown" + "\n" + Resources.ERROR, Resources.CAP_ERROR,
+                        MessageBox.Show("Response_Code: Unknown" + "\n" + Properties.Resources.ERROR, Properties.Resources.CAP_ERROR,
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
                         trafficReportSent = false;
                     }
@@ -226,7 +225,7 @@ namespace HotelMaster
                         {
                             trafficReportSent = true;
                             MessageBox.Show("One or more web reservations could not be added and were rejected.",
-                                Resources.CAP_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                Properties.Resources.CAP_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             trafficReportSent = false;
                             // Rejected reservations are passed on in one batch, only after the
                             // user has dismissed the warning.
@@ -238,25 +237,25 @@ namespace HotelMaster
                     if (reservationList != null && reservationList.Count > 0)
                     {
                         // Confirm and ConfirmError Calls
-                        URL = Resources.AO_URL_LOGIN + Globals.WebBookUserName + Resources.AO_URL_PASSWORD + Globals.WebBookPassword + Resources.AO_URL_ID + reservationList[0].id;
+                        URL = Properties.Resources.AO_URL_LOGIN + Globals.WebBookUserName + Properties.Resources.AO_URL_PASSWORD + Globals.WebBookPassword + Properties.Resources.AO_URL_ID + reservationList[0].id;
                         // This starts at 1 because the first id is already part of the base URL.
                         int operations = 1;
                         while (operations < reservationList.Count)
                         {
-                            URL = URL + Resources.AO_URL_ID + reservationList[operations].id;
+                            URL = URL + Properties.Resources.AO_URL_ID + reservationList[operations].id;
                             operations++;
                         }
                         try
                         {
-                            ao_response confirmResponse = StaticWebCommMethods.SendAOXMLbyHTTPPOST(URL, Resources.CONFIRM);
-                            if (confirmResponse.response_code == Resources.AO_SUCCESS)
+                            ao_response confirmResponse = StaticWebCommMethods.SendAOXMLbyHTTPPOST(URL, Properties.Resources.CONFIRM);
+                            if (confirmResponse.response_code == Properties.Resources.AO_SUCCESS)
                             {
                                 ao_responseErrorsError[] error = confirmResponse.errors;
-                                if (error[0].code == Resources.AO_MISSINGPARAMCODE)
+                                if (error[0].code == Properties.Resources.AO_MISSINGPARAMCODE)
                                 {
                                     trafficReportSent = true;
-                                    MessageBox.Show(Resources.MSG_MISSINGPARAM,
-                                        Resources.CAP_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    MessageBox.Show(Properties.Resources.MSG_MISSINGPARAM,
+                                        Properties.Resources.CAP_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     trafficReportSent = false;
                                 }
                                 else
@@ -267,7 +266,7 @@ namespace HotelMaster
                                         errorMsg += "\n" + error[i].message;
                                     }
                                     trafficReportSent = true;
-                                    MessageBox.Show(Resources.ERROR + errorMsg, Resources.CAP_ERROR,
+                                    MessageBox.Show(Properties.Resources.ERROR + errorMsg, Properties.Resources.CAP_ERROR,
                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     trafficReportSent = false;
                                 }
@@ -276,7 +275,7 @@ namespace HotelMaster
                         catch (Exception)
                         {
                             trafficReportSent = true;
-                            MessageBox.Show("Response_Code: Unknown" + "\n" + Resources.ERROR, Resources.CAP_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            MessageBox.Show("Response_Code: Unknown" + "\n" + Properties.Resources.ERROR, Properties.Resources.CAP_ERROR, MessageBoxButtons.OK, MessageBoxIcon.Error);
                             trafficReportSent = false;
                         }
                     }
@@ -288,22 +287,22 @@ namespace HotelMaster
                     if (xmlUploads != null && xmlUploads.Count > 0)
                     {
                         xmlInput = StaticWebCommMethods.CreateOAUploadXML(xmlUploads);
-                        // CreateOAUploadXML reports failure with the Resources.FAILED string. In
+                        // CreateOAUploadXML reports failure with the Properties.Resources.FAILED string. In
                         // that case nothing is sent.
-                        if (xmlInput != Resources.FAILED)
+                        if (xmlInput != Properties.Resources.FAILED)
                         {
                             try
                             {
                                 // The upload XML is passed in the argument that the read and
                                 // confirm calls use for their URL.
-                                ao_response uploadResponse = StaticWebCommMethods.SendAOXMLbyHTTPPOST(xmlInput, Resources.LOAD);
-                                if (uploadResponse.response_code != Resources.AO_SUCCESS)
+                                ao_response uploadResponse = StaticWebCommMethods.SendAOXMLbyHTTPPOST(xmlInput, Properties.Resources.LOAD);
+                                if (uploadResponse.response_code != Properties.Resources.AO_SUCCESS)
                                 {
                                     ao_responseErrorsError[] error = uploadResponse.errors;
-                                    if (error[0].code == Resources.AO_MISSINGPARAMCODE)
+                                    if (error[0].code == Properties.Resources.AO_MISSINGPARAMCODE)
                                     {
                                         trafficReportSent = true;
-                                        MessageBox.Show(Resources.MSG_MISSINGPARAM, Resources.CAP_ERROR,
+                                        MessageBox.Show(Properties.Resources.MSG_MISSINGPARAM, Properties.Resources.CAP_ERROR,
                                                             MessageBoxButtons.OK, MessageBoxIcon.Error);
                                         trafficReportSent = false;
                                     }
@@ -315,7 +314,7 @@ namespace HotelMaster
                                             errorMsg += "\n" + error[i].message;
                                         }
                                         trafficReportSent = true;
-                                        MessageBox.Show(Resources.ERROR + errorMsg, Resources.CAP_ERROR,
+                                        MessageBox.Show(Properties.Resources.ERROR + errorMsg, Properties.Resources.CAP_ERROR,
                                         MessageBoxButtons.OK, MessageBoxIcon.Error);
                                         trafficReportSent = false;
                                     }
@@ -324,7 +323,7 @@ namespace HotelMaster
                             catch (Exception)
                             {
                                 trafficReportSent = true;
-                                MessageBox.Show("Response_Code: Unknown" + "\n" + Resources.ERROR, Resources.CAP_ERROR,
+                                MessageBox.Show("Response_Code: Unknown" + "\n" + Properties.Resources.ERROR, Properties.Resources.CAP_ERROR,
                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 trafficReportSent = false;
                             }

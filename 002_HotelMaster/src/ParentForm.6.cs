@@ -25,9 +25,9 @@ namespace HotelMaster
             if (StaticMethods.CheckDatabaseConnection())  {
                 try {
                     aad = new CompanyInfoDialog(this, CloseServantFormCallBack, false);
-                    WebBookingAPIsTableAdapter.ScaleChildControl(aad, new SizeF(ChildScaleFactor, ChildScaleFactor), 519, 614);
-                    Point xOrigin = PaymentsTableAdapter.MenuHeight(this, 83, 18);
-                    Point yOrigin = PaymentsTableAdapter.MenuHeight(this, 190, 255);
+                    WebBookingAPIsTableAdapter.ႷႤ(aad, new SizeF(ChildScaleFactor, ChildScaleFactor), 519, 614);
+                    Point xOrigin = PaymentsTableAdapter.ႤႤ(this, 83, 18);
+                    Point yOrigin = PaymentsTableAdapter.ႤႤ(this, 190, 255);
                     // The dialog is placed relative to the child form origin, offset by 40 pixels
                     // on each axis.
                     aad.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 853, 770) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 924, 907) + ChildFormYCoord + 40);
@@ -51,12 +51,12 @@ namespace HotelMaster
 
             // The backup runs only if the user confirms and then picks a file with OK. Cancelling
             // either dialog leaves the database untouched.
-            if (UnitTypesTableAdapter.MessageOKCancel(StaticMethods.DecodeString(1276597831, 5), RateCodeRow.DecodeString(828701367, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 538, 627) == DialogResult.Yes) {
+            if (UnitTypesTableAdapter.Ⴜ(StaticMethods.DecodeString(1276597831, 5), RateCodeRow.DecodeString(828701367, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 538, 627) == DialogResult.Yes) {
                 zd = new System.Windows.Forms.SaveFileDialog();
                 ExistingGuestSelectDialog.SetSaveDialogOption(zd, false, 935, 917);
-                UnitFeaturesTableAdapter.SetSaveDialogProperties(zd, Globals.TemplateFolderPath, 390, 386);
+                UnitFeaturesTableAdapter.ႭႰ(zd, Globals.TemplateFolderPath, 390, 386);
                 RateCardDialog.SetFileName(zd, WebBookingAPIsTableAdapter.DecodeString(599097516, 0), 959, 910);
-                PaymentsTableAdapter.SetSaveDialogDefExt(zd, GenderTableAdapter.DecryptString(547913368, 4), 113, 10);
+                PaymentsTableAdapter.ႤႥ(zd, GenderTableAdapter.DecryptString(547913368, 4), 113, 10);
                 DialogResult dlgResult = zd.ShowDialog();
                 if (dlgResult == DialogResult.OK) {
                     BackupDatabase(zd.FileName);
@@ -74,7 +74,7 @@ namespace HotelMaster
 
         private void ParentForm_FormClosing(object sender, FormClosingEventArgs e) {
             // Answering No cancels the close, so none of the cleanup or backup below runs.
-            if (UnitTypesTableAdapter.MessageOKCancel(UnitAllocationsTableAdapter.GetString(1324912215, 2), WebBookingAPIsTableAdapter.DecodeString(599097483, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 280, 369) == DialogResult.No) {
+            if (UnitTypesTableAdapter.Ⴜ(UnitAllocationsTableAdapter.GetString(1324912215, 2), WebBookingAPIsTableAdapter.DecodeString(599097483, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 280, 369) == DialogResult.No) {
                 NetworkWizard.SetCancel(e, true, 59, 21);
                 return;
             }
@@ -116,7 +116,7 @@ namespace HotelMaster
 
             // Global data is reloaded only if the switch to the new database succeeds. The current
             // user is signed out only if that reload succeeds.
-            DialogResult fch = UnitTypesTableAdapter.MessageOKCancel(UnitAllocationsTableAdapter.GetString(1324912281, 5), WebBookingAPIsTableAdapter.DecodeString(599097502, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 956, 981);
+            DialogResult fch = UnitTypesTableAdapter.Ⴜ(UnitAllocationsTableAdapter.GetString(1324912281, 5), WebBookingAPIsTableAdapter.DecodeString(599097502, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 956, 981);
             if (fch == DialogResult.Yes) {
                 if (NewDatabase() == true) {
                     if (LoadGlobalData()) {
@@ -135,7 +135,7 @@ namespace HotelMaster
             UnitAllocationWalkupDialog.ႥႤ(this, false, 1002, 984);
 
             // Check the licence before anything else
-            string licenceFilePath = FeatureRow.Concat(AccomFolioChargeItemsTableAdapter.Substring(ReservationCalendar.GetApplicationPath(419, 470), 0, ManageExtrasTasksDialog.LastIndexOf(ReservationCalendar.GetApplicationPath(58, 79), WebBookingAPIsTableAdapter.DecodeString(599100884, 4), 176, 204), 248, 154), StaticMethods.DecodeString(1276594386, 2), 1004, 1007);
+            string licenceFilePath = FeatureRow.Ⴓ(AccomFolioChargeItemsTableAdapter.Substring(ReservationCalendar.GetApplicationPath(419, 470), 0, ManageExtrasTasksDialog.LastIndexOf(ReservationCalendar.GetApplicationPath(58, 79), WebBookingAPIsTableAdapter.DecodeString(599100884, 4), 176, 204), 248, 154), StaticMethods.DecodeString(1276594386, 2), 1004, 1007);
             int licenceResult = com.softwarekey.ClientLib.InstantPLUS.Ip2LibManaged.CallInstantPLUS(0, UnitAllocationDialog.DecodeString(339818247, 8), licenceFilePath);
             // Any result other than this value disposes the form and ends the process, so no
             // settings, database or global data are touched without a passing licence check.
@@ -183,7 +183,7 @@ namespace HotelMaster
             // Menus stay disabled through the network check. If that check fails, loading stops
             // here and the menus stay disabled.
             DisableMenus();
-            TitlesTableAdapter.SetControlVisible(aac, false, 759, 746);
+            TitlesTableAdapter.Ⴓ(aac, false, 759, 746);
 
             if (!CheckNetworkSetup()) {
                 return;
@@ -245,7 +245,7 @@ namespace HotelMaster
 
             // After a restore, global data is reloaded from the restored database. The current
             // user is signed out only when the reload succeeds.
-            DialogResult okCancel = UnitTypesTableAdapter.MessageOKCancel(AccountTypesTableAdapter.DecodeString(372482621, 5), WebBookingAPIsTableAdapter.DecodeString(599098248, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 901, 1004);
+            DialogResult okCancel = UnitTypesTableAdapter.Ⴜ(AccountTypesTableAdapter.DecodeString(372482621, 5), WebBookingAPIsTableAdapter.DecodeString(599098248, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 901, 1004);
             if (okCancel == DialogResult.Yes) {
                 RestoreBackup();
                 // Load any global stuff
@@ -266,9 +266,9 @@ namespace HotelMaster
 
             try {
                 aav = new GuestImportDialog(CloseServantFormCallBack);
-                WebBookingAPIsTableAdapter.ScaleChildControl(aav, new SizeF(ChildScaleFactor, ChildScaleFactor), 103, 6);
-                Point xOrigin = PaymentsTableAdapter.MenuHeight(this, 718, 655);
-                Point yOrigin = PaymentsTableAdapter.MenuHeight(this, 686, 751);
+                WebBookingAPIsTableAdapter.ႷႤ(aav, new SizeF(ChildScaleFactor, ChildScaleFactor), 103, 6);
+                Point xOrigin = PaymentsTableAdapter.ႤႤ(this, 718, 655);
+                Point yOrigin = PaymentsTableAdapter.ႤႤ(this, 686, 751);
                 aav.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 223, 136) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 409, 398) + ChildFormYCoord + 40);
                 aav.Show(Globals.AppParentForm);
                 DisableMenus();
@@ -287,9 +287,9 @@ namespace HotelMaster
         private void mnuNetworkSupport_Click(object sender, EventArgs e) {
             try {
                 aat = new NetworkWizard(CloseServantFormCallBack, abe);
-                WebBookingAPIsTableAdapter.ScaleChildControl(aat, new SizeF(ChildScaleFactor, ChildScaleFactor), 509, 412);
-                Point xOrigin = PaymentsTableAdapter.MenuHeight(this, 941, 1004);
-                Point yOrigin = PaymentsTableAdapter.MenuHeight(this, 110, 47);
+                WebBookingAPIsTableAdapter.ႷႤ(aat, new SizeF(ChildScaleFactor, ChildScaleFactor), 509, 412);
+                Point xOrigin = PaymentsTableAdapter.ႤႤ(this, 941, 1004);
+                Point yOrigin = PaymentsTableAdapter.ႤႤ(this, 110, 47);
                 aat.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 590, 537) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 41, 62) + ChildFormYCoord + 40);
                 aat.Show(Globals.AppParentForm);
 
@@ -310,10 +310,10 @@ namespace HotelMaster
 
             try {
                 aau = new OutputFolderSetupDialog(this, CloseServantFormCallBack, false);
-                WebBookingAPIsTableAdapter.ScaleChildControl(aau, new SizeF(ChildScaleFactor, ChildScaleFactor), 851, 818);
+                WebBookingAPIsTableAdapter.ႷႤ(aau, new SizeF(ChildScaleFactor, ChildScaleFactor), 851, 818);
 
-                Point xOrigin = PaymentsTableAdapter.MenuHeight(this, 610, 547);
-                Point yOrigin = PaymentsTableAdapter.MenuHeight(this, 190, 255);
+                Point xOrigin = PaymentsTableAdapter.ႤႤ(this, 610, 547);
+                Point yOrigin = PaymentsTableAdapter.ႤႤ(this, 190, 255);
                 aau.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 407, 448) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 493, 506) + ChildFormYCoord + 40);
                 aau.Show(Globals.AppParentForm);
                 DisableMenus();
@@ -337,9 +337,9 @@ namespace HotelMaster
 
             try {
                 aax = new SetupWizard(this, CloseServantFormCallBack);
-                WebBookingAPIsTableAdapter.ScaleChildControl(aax, new SizeF(ChildScaleFactor, ChildScaleFactor), 209, 176);
-                Point xOrigin = PaymentsTableAdapter.MenuHeight(this, 392, 457);
-                Point yOrigin = PaymentsTableAdapter.MenuHeight(this, 271, 334);
+                WebBookingAPIsTableAdapter.ႷႤ(aax, new SizeF(ChildScaleFactor, ChildScaleFactor), 209, 176);
+                Point xOrigin = PaymentsTableAdapter.ႤႤ(this, 392, 457);
+                Point yOrigin = PaymentsTableAdapter.ႤႤ(this, 271, 334);
                 aax.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 455, 400) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 708, 723) + ChildFormYCoord + 40);
                 aax.Show(Globals.AppParentForm);
                 DisableMenus();

@@ -50,7 +50,7 @@ namespace HotelMaster
             if (StaticMethods.CheckDatabaseConnection(false))
             {
                 this.RefreshData();
-                ChargeAccountPaymentsTableAdapter.SetControlState(this, true, 188, 163);
+                ChargeAccountPaymentsTableAdapter.Ⴗ(this, true, 188, 163);
                 return;
             }
             base.Dispose();
@@ -155,8 +155,8 @@ namespace HotelMaster
             this.isNewRateCard = false;
             // The stay calculator is enabled only after a save, because the total is worked out
             // from the stored rate card by its ID.
-            TitlesTableAdapter.SetControlState(this.stayCalculatorPanel, true, 885, 872);
-            TitlesTableAdapter.SetControlState(this.calculateTotalButton, true, 578, 607);
+            TitlesTableAdapter.Ⴓ(this.stayCalculatorPanel, true, 885, 872);
+            TitlesTableAdapter.Ⴓ(this.calculateTotalButton, true, 578, 607);
             this.stayTotalTextBox.Text = StaticMethods.CalculateStayRateTotal(this.rateCard.ID, this.arrivalDatePicker.Value.Date, this.departureDatePicker.Value.Date, (int)this.adultsUpDown.Value, (int)this.childrenUpDown.Value, this.dataContext).ToString();
             return true;
         }
@@ -186,9 +186,9 @@ namespace HotelMaster
                 this.season1Options = new List<Season>();
                 for (i = 0; i < this.allSeasons.Count; i++)
                 {
-                    if (SecurityRow.StringsDiffer(AccountTypesTableAdapter.GetText(season2ComboBox, 534, 562), this.allSeasons[i].Code, 637, 610)
-                        && SecurityRow.StringsDiffer(AccountTypesTableAdapter.GetText(season3ComboBox, 51, 23), this.allSeasons[i].Code, 52, 43)
-                        && SecurityRow.StringsDiffer(AccountTypesTableAdapter.GetText(season4ComboBox, 286, 314), this.allSeasons[i].Code, 321, 350))
+                    if (SecurityRow.StringsDiffer(AccountTypesTableAdapter.ႨႣ(season2ComboBox, 534, 562), this.allSeasons[i].Code, 637, 610)
+                        && SecurityRow.StringsDiffer(AccountTypesTableAdapter.ႨႣ(season3ComboBox, 51, 23), this.allSeasons[i].Code, 52, 43)
+                        && SecurityRow.StringsDiffer(AccountTypesTableAdapter.ႨႣ(season4ComboBox, 286, 314), this.allSeasons[i].Code, 321, 350))
                     {
                         GuestAccountPaymentsDialog.GetItems(season1ComboBox, 355, 334).Add(this.allSeasons[i].Code);
                         this.season1Options.Add(this.allSeasons[i]);
@@ -212,9 +212,9 @@ namespace HotelMaster
                 this.season2Options = new List<Season>();
                 for (i = 0; i < this.allSeasons.Count; i++)
                 {
-                    if (SecurityRow.StringsDiffer(AccountTypesTableAdapter.GetText(season1ComboBox, 116, 80), this.allSeasons[i].Code, 812, 819)
-                        && SecurityRow.StringsDiffer(AccountTypesTableAdapter.GetText(season3ComboBox, 348, 376), this.allSeasons[i].Code, 651, 660)
-                        && SecurityRow.StringsDiffer(AccountTypesTableAdapter.GetText(season4ComboBox, 222, 250), this.allSeasons[i].Code, 551, 568))
+                    if (SecurityRow.StringsDiffer(AccountTypesTableAdapter.ႨႣ(season1ComboBox, 116, 80), this.allSeasons[i].Code, 812, 819)
+                        && SecurityRow.StringsDiffer(AccountTypesTableAdapter.ႨႣ(season3ComboBox, 348, 376), this.allSeasons[i].Code, 651, 660)
+                        && SecurityRow.StringsDiffer(AccountTypesTableAdapter.ႨႣ(season4ComboBox, 222, 250), this.allSeasons[i].Code, 551, 568))
                     {
                         GuestAccountPaymentsDialog.GetItems(season2ComboBox, 501, 472).Add(this.allSeasons[i].Code);
                         this.season2Options.Add(this.allSeasons[i]);
@@ -236,9 +236,9 @@ namespace HotelMaster
                 this.season3Options = new List<Season>();
                 for (i = 0; i < this.allSeasons.Count; i++)
                 {
-                    if (SecurityRow.StringsDiffer(AccountTypesTableAdapter.GetText(season1ComboBox, 373, 337), this.allSeasons[i].Code, 177, 174)
-                        && SecurityRow.StringsDiffer(AccountTypesTableAdapter.GetText(season2ComboBox, 274, 310), this.allSeasons[i].Code, 353, 382)
-                        && SecurityRow.StringsDiffer(AccountTypesTableAdapter.GetText(season4ComboBox, 143, 171), this.allSeasons[i].Code, 342, 329))
+                    if (SecurityRow.StringsDiffer(AccountTypesTableAdapter.ႨႣ(season1ComboBox, 373, 337), this.allSeasons[i].Code, 177, 174)
+                        && SecurityRow.StringsDiffer(AccountTypesTableAdapter.ႨႣ(season2ComboBox, 274, 310), this.allSeasons[i].Code, 353, 382)
+                        && SecurityRow.StringsDiffer(AccountTypesTableAdapter.ႨႣ(season4ComboBox, 143, 171), this.allSeasons[i].Code, 342, 329))
                     {
                         GuestAccountPaymentsDialog.GetItems(season3ComboBox, 298, 263).Add(this.allSeasons[i].Code);
                         this.season3Options.Add(this.allSeasons[i]);
@@ -339,7 +339,7 @@ namespace HotelMaster
         {
             // The parent form is enabled again before the callback, so it can respond once this
             // dialog is gone.
-            TitlesTableAdapter.SetControlState(Globals.AppParentForm, true, 373, 360);
+            TitlesTableAdapter.Ⴓ(Globals.AppParentForm, true, 373, 360);
             this.servantCallback.Invoke(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101067, 5), null);
             base.Dispose();
         }

@@ -30,10 +30,10 @@ namespace HotelMaster
 
                     // The highlight needs year, month and day to agree with SelectedDate. A day
                     // number that matches in another month or year gets none.
-                    if (ViewedYear == GroupBookingScreen.ႠႼ(ref selected, 594, 578)
+                    if (ViewedYear == GroupBookingScreen.GetDatePart(ref selected, 594, 578)
                         && ViewedMonth == StayCheckerDialog.ႭႤ(ref selected, 373, 318)
                         && x == WalkupUnitRow.Ⴗ(ref selected, 873, 861))
-                        HousekeepingListScreen.ႥႷ(g, AccountsListScreen.ႥႣ(806, 780),
+                        HousekeepingListScreen.ႥႷ(g, AccountsListScreen.SelectBrush(806, 780),
                             new Rectangle((int)(ng * (136 + (x - 1) * 24)), 0, (int)(ng * 24f), nd + 50), 183, 173);
 
                     HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႭႷ(g, HMDBDataSetTableAdapters.RateCardSeasonRatesTableAdapter.ႠႰ(220, 204),
@@ -53,7 +53,7 @@ namespace HotelMaster
                     DateTime selected = SelectedDate;
 
                     if (ReservationRow.Ⴜ(mh[y], SetupWizard.Ⴍ(ref selected, 95, 21), 541, 533))
-                        HousekeepingListScreen.ႥႷ(g, AccountsListScreen.ႥႣ(1009, 987),
+                        HousekeepingListScreen.ႥႷ(g, AccountsListScreen.SelectBrush(1009, 987),
                             new Rectangle((int)(ng * (136 + y * 100)), 0, (int)(ng * 100f), nd + 50), 947, 937);
 
                     HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႭႷ(g, HMDBDataSetTableAdapters.RateCardSeasonRatesTableAdapter.ႠႰ(616, 632),

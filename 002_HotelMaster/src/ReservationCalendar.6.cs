@@ -24,8 +24,8 @@ namespace HotelMaster
             if (formType == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection(false))
             {
                 this.lz(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101067, 5), null);
-                ManageExtrasTasksDialog.ႣႠ(Globals.AppParentForm, new System.EventHandler(this.ႷႳ), 0x165, 0x11e);
-                MainForm.ႭႤ(Globals.AppParentForm.returnToMainScreenToolStripMenuItem, new System.EventHandler(this.ႷႠ), 0x125, 0x11e);
+                ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new System.EventHandler(this.ႷႳ), 0x165, 0x11e);
+                MainForm.RemoveClickHandler(Globals.AppParentForm.returnToMainScreenToolStripMenuItem, new System.EventHandler(this.ႷႠ), 0x125, 0x11e);
                 // The calendar disposes itself after the handlers are rewired. The early return
                 // keeps the rest of the method from touching a disposed form.
                 base.Dispose();
@@ -39,7 +39,7 @@ namespace HotelMaster
                     // An allocation is looked up only when the popup's command matches. If the
                     // command does not match, or no allocation is found, selectedAllocation stays
                     // null and the downtime dialog opens instead of a booking record.
-                    if (SecurityRow.Ⴃ(command, StaticMethods.DecodeString(1276596717, 5), 0xd0, 0xcf))
+                    if (SecurityRow.AreDifferent(command, StaticMethods.DecodeString(1276596717, 5), 0xd0, 0xcf))
                     {
                         // The view decides which allocation list is searched: view 1 uses mi and
                         // view 2 uses mk. Any other view value leaves selectedAllocation null.
@@ -50,7 +50,7 @@ namespace HotelMaster
                                 // The reservation ID alone is not enough. The reservation status
                                 // must also match the command, so the first allocation passing
                                 // both checks wins.
-                                if (allocation.ReservationID == recordId && WalkupUnitRow.Ⴀ(allocation.Reservation.Status, command, 0x1e9, 0x1fa))
+                                if (allocation.ReservationID == recordId && WalkupUnitRow.CompareStrings(allocation.Reservation.Status, command, 0x1e9, 0x1fa))
                                 {
                                     selectedAllocation = allocation;
                                     break;
@@ -61,7 +61,7 @@ namespace HotelMaster
                         {
                             foreach (UnitAllocation allocation in this.mk)
                             {
-                                if (allocation.ReservationID == recordId && WalkupUnitRow.Ⴀ(allocation.Reservation.Status, command, 25, 10))
+                                if (allocation.ReservationID == recordId && WalkupUnitRow.CompareStrings(allocation.Reservation.Status, command, 25, 10))
                                 {
                                     selectedAllocation = allocation;
                                     break;
@@ -73,7 +73,7 @@ namespace HotelMaster
                     try
                     {
                         ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 501, 490);
-                        WalkupUnitRow.Ⴍ(570, 608);
+                        WalkupUnitRow.DoEvents(570, 608);
                         if (selectedAllocation == null)
                         {
                             // With no matching allocation, recordId is handed to the downtime
@@ -86,7 +86,7 @@ namespace HotelMaster
                             // parent at x = 100 with ChildFormXCoord = 10 gives left = 190.
                             int left = RateCardComparisonRow.Ⴄ(ref parentLeft, 554, 637) + Globals.AppParentForm.ChildFormXCoord + 80;
                             Point parentTop = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 624, 546);
-                            RateCodeDialog.ႠႰ(this.mz, new Point(left, ChargeAccountRow.Ⴍ(ref parentTop, 378, 365) + Globals.AppParentForm.ChildFormYCoord + 40), 162, 226);
+                            RateCodeDialog.SetFormLocation(this.mz, new Point(left, ChargeAccountRow.Ⴍ(ref parentTop, 378, 365) + Globals.AppParentForm.ChildFormYCoord + 40), 162, 226);
                             RateCardComparisonRow.Ⴈ(this.mz, Globals.AppParentForm, 755, 700);
                         }
                         else
@@ -117,7 +117,7 @@ namespace HotelMaster
                     // objects. Any other outcome re-enables the calendar and reloads it.
                     if (confirmed && (returnObjects != null))
                     {
-                        if (WalkupUnitRow.Ⴀ(command, ManageExtrasTasksDialog.GetString(907532730, 1), 883, 864))
+                        if (WalkupUnitRow.CompareStrings(command, ManageExtrasTasksDialog.GetString(907532730, 1), 883, 864))
                         {
                             // nn is set here only when the command matches. It is later passed on
                             // to the guest list and guest record screens.
@@ -164,12 +164,12 @@ namespace HotelMaster
                                     return;
                                 }
                                 ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 934, 953);
-                                WalkupUnitRow.Ⴍ(0xd1, 0x8b);
+                                WalkupUnitRow.DoEvents(0xd1, 0x8b);
                                 this.mx = new GuestRecordsListScreen(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), returnObjects, this.nn, 0);
                                 StayCheckerDialog.ႭႳ(this.mx, Globals.AppParentForm, 945, 971);
                                 this.mx.Location = new Point(0, -1000);
                                 this.mx.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                                RateCodeDialog.ႠႰ(this.mx, new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord), 0x2e5, 0x2a5);
+                                RateCodeDialog.SetFormLocation(this.mx, new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord), 0x2e5, 0x2a5);
                                 ImagePopUp.Ⴈ(this.mx, 846, 870);
                                 // The filter is run straight away so the list opens already
                                 // populated with the returned objects.
@@ -246,12 +246,12 @@ namespace HotelMaster
                 // out is the nj check made.
                 while (waitCount < 120)
                 {
-                    if (GroupBookingScreen.ႤႠ(ChargeAccountRow.ႨႨ(this, 299, 281), 807, 844) == 0)
+                    if (GroupBookingScreen.GetElementCount(ChargeAccountRow.ႨႨ(this, 299, 281), 807, 844) == 0)
                     {
                         return;
                     }
-                    WalkupUnitRow.Ⴍ(0x61, 0x3b);
-                    ChargeAccountScreen.ႥႭ(20, 520, 606);
+                    WalkupUnitRow.DoEvents(0x61, 0x3b);
+                    ChargeAccountScreen.PauseFor(20, 520, 606);
                     waitCount++;
                 }
                 if (this.nj)
@@ -282,7 +282,7 @@ namespace HotelMaster
                                 // child-form origin, offset from the parent position.
                                 int left = RateCardComparisonRow.Ⴄ(ref parentLeft, 742, 689) + Globals.AppParentForm.ChildFormXCoord + 600;
                                 Point parentTop = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 409, 459);
-                                RateCodeDialog.ႠႰ(this.mp, new Point(left, ChargeAccountRow.Ⴍ(ref parentTop, 387, 404) + Globals.AppParentForm.ChildFormYCoord + 47), 938, 1002);
+                                RateCodeDialog.SetFormLocation(this.mp, new Point(left, ChargeAccountRow.Ⴍ(ref parentTop, 387, 404) + Globals.AppParentForm.ChildFormYCoord + 47), 938, 1002);
                                 this.mp.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
                                 this.mp.Show(Globals.AppParentForm);
                             }
@@ -322,12 +322,12 @@ namespace HotelMaster
                 int waitCount = 0;
                 while (waitCount < 120)
                 {
-                    if (GroupBookingScreen.ႤႠ(ChargeAccountRow.ႨႨ(this, 646, 692), 831, 852) == 0)
+                    if (GroupBookingScreen.GetElementCount(ChargeAccountRow.ႨႨ(this, 646, 692), 831, 852) == 0)
                     {
                         return;
                     }
-                    WalkupUnitRow.Ⴍ(0x158, 0x102);
-                    ChargeAccountScreen.ႥႭ(20, 0x2cc, 0x29a);
+                    WalkupUnitRow.DoEvents(0x158, 0x102);
+                    ChargeAccountScreen.PauseFor(20, 0x2cc, 0x29a);
                     waitCount++;
                 }
                 if (this.nj)
@@ -351,7 +351,7 @@ namespace HotelMaster
                                 Point parentLeft = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 412, 462);
                                 int left = RateCardComparisonRow.Ⴄ(ref parentLeft, 227, 180) + Globals.AppParentForm.ChildFormXCoord + 600;
                                 Point parentTop = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 590, 540);
-                                RateCodeDialog.ႠႰ(this.mp, new Point(left, ChargeAccountRow.Ⴍ(ref parentTop, 360, 383) + Globals.AppParentForm.ChildFormYCoord + 47), 403, 467);
+                                RateCodeDialog.SetFormLocation(this.mp, new Point(left, ChargeAccountRow.Ⴍ(ref parentTop, 360, 383) + Globals.AppParentForm.ChildFormYCoord + 47), 403, 467);
                                 this.mp.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
                                 this.mp.Show(Globals.AppParentForm);
                             }

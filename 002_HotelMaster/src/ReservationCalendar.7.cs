@@ -227,7 +227,7 @@ namespace HotelMaster
                 //Discard any popup still in existence
                 if (this.mp != null)
                 {
-                    SplashScreen.Ⴍ(mp, 628, 560);
+                    SplashScreen.CloseForm(mp, 628, 560);
                     HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.ႣႳ(this, 819, 857);
                 }
             }
@@ -262,7 +262,7 @@ namespace HotelMaster
                 //Discard any popup still in existence
                 if (this.mp != null)
                 {
-                    SplashScreen.Ⴍ(mp, 209, 149);
+                    SplashScreen.CloseForm(mp, 209, 149);
                     HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.ႣႳ(this, 358, 268);
                 }
                 this.ResetPopUpState();
@@ -273,7 +273,7 @@ namespace HotelMaster
                 StayCheckerDialog.ႭႳ(mu, Globals.AppParentForm, 174, 212);
                 // The list screen is placed off-screen while it is scaled and shown, then moved
                 // into the child area, so it does not appear at its unscaled size.
-                RateCodeDialog.ႠႰ(mu, new Point(0, -1000), 207, 143);
+                RateCodeDialog.SetFormLocation(mu, new Point(0, -1000), 207, 143);
                 this.mu.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
                 this.mu.Show();
                 this.mu.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
@@ -297,7 +297,7 @@ namespace HotelMaster
             //Discard any popup still in existence
             if (this.mp != null)
             {
-                SplashScreen.Ⴍ(mp, 426, 494);
+                SplashScreen.CloseForm(mp, 426, 494);
                 HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.ႣႳ(this, 355, 265);
             }
             // Here the pop-up state is reset outside the try block, so a failure there is not sent
@@ -335,7 +335,7 @@ namespace HotelMaster
             //Discard any popup still in existence
             if (this.mp != null)
             {
-                SplashScreen.Ⴍ(mp, 483, 423);
+                SplashScreen.CloseForm(mp, 483, 423);
                 HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.ႣႳ(this, 382, 276);
             }
             this.ResetPopUpState();
@@ -379,8 +379,8 @@ namespace HotelMaster
                     // move.
                     if (!popUpSpace.Contains(this.mq))
                     {
-                        this.nw.Cursor = UnitNameComparer.Ⴐ(399, 506);
-                        SplashScreen.Ⴍ(mp, 938, 1006);
+                        this.nw.Cursor = UnitNameComparer.GetDefaultCursor(399, 506);
+                        SplashScreen.CloseForm(mp, 938, 1006);
                         this.mp = null;
                         HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.ႣႳ(this, 577, 555);
                     }
@@ -432,8 +432,8 @@ namespace HotelMaster
                     Rectangle popUpSpace = this.mp.BlockSpace;
                     if (!popUpSpace.Contains(this.mr))
                     {
-                        this.nz.Cursor = UnitNameComparer.Ⴐ(742, 659);
-                        SplashScreen.Ⴍ(mp, 677, 737);
+                        this.nz.Cursor = UnitNameComparer.GetDefaultCursor(742, 659);
+                        SplashScreen.CloseForm(mp, 677, 737);
                         this.mp = null;
                         HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.ႣႳ(this, 978, 952);
                     }

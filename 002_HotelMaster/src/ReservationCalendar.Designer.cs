@@ -26,7 +26,7 @@ namespace HotelMaster
                     DateTime endDate = allocation.EndDate;
                     DateTime startDate = allocation.StartDate;
                     HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴜ(SetupWizard.Ⴍ(ref endDate, 146, 216), SetupWizard.Ⴍ(ref startDate, 728, 658), 692, 710);
-                    if (ReservationPopUp.ႣႤ(SetupWizard.Ⴍ(ref startDate, 542, 596), this.mb, 533, 604))
+                    if (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref startDate, 542, 596), this.mb, 533, 604))
                     {
                         blockStart = ((int)((this.ng * 135)));
                     }
@@ -76,7 +76,7 @@ namespace HotelMaster
                     DateTime periodEnd = period.EndDate;
                     DateTime periodStart = period.StartDate;
                     HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴜ(SetupWizard.Ⴍ(ref periodEnd, 393, 451), SetupWizard.Ⴍ(ref periodStart, 956, 1014), 673, 723);
-                    if (ReservationPopUp.ႣႤ(SetupWizard.Ⴍ(ref periodStart, 621, 551), this.mb, 748, 677))
+                    if (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref periodStart, 621, 551), this.mb, 748, 677))
                     {
                         inactiveStart = ((int)((this.ng * 135)));
                     }
@@ -125,7 +125,7 @@ namespace HotelMaster
                     DateTime startDate = allocation.StartDate;
                     HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴜ(SetupWizard.Ⴍ(ref endDate, 252, 182), SetupWizard.Ⴍ(ref startDate, 355, 297), 155, 233);
                     DateTime firstDay = this.mh[0];
-                    if (ReservationPopUp.ႣႤ(SetupWizard.Ⴍ(ref startDate, 603, 529), SetupWizard.Ⴍ(ref firstDay, 999, 941), 838, 783))
+                    if (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref startDate, 603, 529), SetupWizard.Ⴍ(ref firstDay, 999, 941), 838, 783))
                     {
                         blockStart = ((int)((this.ng * 135)));
                     }
@@ -192,7 +192,7 @@ namespace HotelMaster
                     DateTime periodStart = period.StartDate;
                     HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴜ(SetupWizard.Ⴍ(ref periodEnd, 582, 524), SetupWizard.Ⴍ(ref periodStart, 495, 421), 653, 767);
                     DateTime firstDay = this.mh[0];
-                    if (ReservationPopUp.ႣႤ(SetupWizard.Ⴍ(ref periodStart, 14, 68), SetupWizard.Ⴍ(ref firstDay, 23, 93), 22, 95))
+                    if (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref periodStart, 14, 68), SetupWizard.Ⴍ(ref firstDay, 23, 93), 22, 95))
                     {
                         inactiveStart = ((int)((this.ng * 135)));
                     }

@@ -450,5 +450,29 @@ namespace HotelMaster
                 }
             }
         }
+
+        internal static string GetApplicationPath(int key1, int key2)
+        {
+            while ((key2 ^ key1) != 117)
+            {
+            }
+            return Application.ExecutablePath;
+        }
+
+        internal static object SelectedItemRow(BrightIdeasSoftware.ObjectListView listView, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 30)
+            {
+            }
+            return listView.SelectedObject;
+        }
+
+        internal static System.Data.SqlClient.SqlCommand ႤႳ(System.Data.SqlClient.SqlDataAdapter adapter, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 123)
+            {
+            }
+            return adapter.InsertCommand;
+        }
     }
 }

@@ -11,6 +11,14 @@ namespace HotelMaster
 		/// The slot index is read from the data array before anything else, so a string already
 		/// decoded for that slot is returned from the cache without decoding it again.
 		/// </summary>
+		// The string table is not in the source, so these stay unset and each decode fails.
+		private static char[] ႣႠ;
+		private static string[] ႣႰ;
+		private static char[] ႣႣ;
+
+		// A hidden message like those; it has no text in the source either.
+		internal static string Connection_Error => throw new InvalidOperationException();
+
 		internal static string DecryptString(int token, int key)
 		{
 			int offset = token ^ 96537966 ^ key;

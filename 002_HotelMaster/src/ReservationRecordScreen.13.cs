@@ -98,7 +98,7 @@ namespace HotelMaster
                         if (tempTasks[i].minutes < 10) Mins = HMDBDataSetTableAdapters.GlobalConstantsTableAdapter.DecodeString(949229768, 7) + tempTasks[i].minutes;
                         else Mins = (String)tempTasks[i].minutes.ToString();
 
-                        TaskRowItem.Time = Hours + UnitTypeDialog.ł(737530197, 3) + Mins;
+                        TaskRowItem.Time = Hours + UnitTypeDialog.DecodeString(737530197, 3) + Mins;
                     }
                 }
                 catch (Exception e) { }

@@ -26,7 +26,7 @@ namespace HotelMaster
                 {
                     //NewCheckInDate > current check-in date: the first nights are dropped.
                     CurrentDate = SetupWizard.Ⴍ(ref csm, 403, 473);
-                    while (ReservationPopUp.ႣႤ(SetupWizard.Ⴍ(ref CurrentDate, 142, 196), SetupWizard.Ⴍ(ref NewCheckInDate, 125, 55), 372, 317))
+                    while (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref CurrentDate, 142, 196), SetupWizard.Ⴍ(ref NewCheckInDate, 125, 55), 372, 317))
                     {
                         // Walk the list backwards so that removing an item does not shift the
                         // indices still to be visited.
@@ -49,7 +49,7 @@ namespace HotelMaster
                     }
                 }
 
-                if (ReservationPopUp.ႣႤ(SetupWizard.Ⴍ(ref NewCheckOutDate, 943, 997), SetupWizard.Ⴍ(ref csn, 362, 288), 542, 599))
+                if (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref NewCheckOutDate, 943, 997), SetupWizard.Ⴍ(ref csn, 362, 288), 542, 599))
                 {
                     //NewCheckOutDate < current check-out date: the last nights are dropped.
                     CurrentDate = SetupWizard.Ⴍ(ref csn, 177, 251);
@@ -85,11 +85,11 @@ namespace HotelMaster
             {
                 #region Adds the charges of the nights newly included in the stay.
 
-                if (ReservationPopUp.ႣႤ(SetupWizard.Ⴍ(ref NewCheckInDate, 559, 613), SetupWizard.Ⴍ(ref csm, 861, 791), 621, 548))
+                if (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref NewCheckInDate, 559, 613), SetupWizard.Ⴍ(ref csm, 861, 791), 621, 548))
                 {
                     //NewCheckInDate < current check-in date: nights are added before the first one.
                     CurrentDate = SetupWizard.Ⴍ(ref NewCheckInDate, 901, 975);
-                    while (ReservationPopUp.ႣႤ(SetupWizard.Ⴍ(ref CurrentDate, 858, 784), SetupWizard.Ⴍ(ref csm, 738, 680), 1005, 932))
+                    while (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref CurrentDate, 858, 784), SetupWizard.Ⴍ(ref csm, 738, 680), 1005, 932))
                     {
                         // Every allocation that passes the check gets its own charges for the
                         // night, so a booking with several units gains one set per unit.
@@ -176,7 +176,7 @@ namespace HotelMaster
                 {
                     //NewCheckInDate > current check-in date: the first nights are dropped.
                     CurrentDate = SetupWizard.Ⴍ(ref csm, 658, 728);
-                    while (ReservationPopUp.ႣႤ(SetupWizard.Ⴍ(ref CurrentDate, 679, 749), SetupWizard.Ⴍ(ref NewCheckInDate, 649, 707), 354, 299))
+                    while (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref CurrentDate, 679, 749), SetupWizard.Ⴍ(ref NewCheckInDate, 649, 707), 354, 299))
                     {
                         // Walk the list backwards so that removing an item does not shift the
                         // indices still to be visited.
@@ -195,7 +195,7 @@ namespace HotelMaster
                     }
                 }
 
-                if (ReservationPopUp.ႣႤ(SetupWizard.Ⴍ(ref NewCheckOutDate, 603, 529), SetupWizard.Ⴍ(ref csn, 563, 633), 66, 11))
+                if (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref NewCheckOutDate, 603, 529), SetupWizard.Ⴍ(ref csn, 563, 633), 66, 11))
                 {
                     //NewCheckOutDate < current check-out date: the last nights are dropped.
                     CurrentDate = SetupWizard.Ⴍ(ref csn, 363, 289);
@@ -228,11 +228,11 @@ namespace HotelMaster
             {
                 #region Adds the charges of the nights newly included in the stay.
 
-                if (ReservationPopUp.ႣႤ(SetupWizard.Ⴍ(ref NewCheckInDate, 562, 632), SetupWizard.Ⴍ(ref csm, 929, 1003), 397, 452))
+                if (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref NewCheckInDate, 562, 632), SetupWizard.Ⴍ(ref csm, 929, 1003), 397, 452))
                 {
                     //NewCheckInDate < current check-in date: nights are added before the first one.
                     CurrentDate = SetupWizard.Ⴍ(ref NewCheckInDate, 519, 589);
-                    while (ReservationPopUp.ႣႤ(SetupWizard.Ⴍ(ref CurrentDate, 689, 763), SetupWizard.Ⴍ(ref csm, 396, 454), 950, 1023))
+                    while (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref CurrentDate, 689, 763), SetupWizard.Ⴍ(ref csm, 396, 454), 950, 1023))
                     {
                         for (int UnitAllocationsCounter = 0; UnitAllocationsCounter < crj.Count; UnitAllocationsCounter++)
                         {

@@ -30,7 +30,7 @@ namespace HotelMaster
                 // form are unhooked, so the disposed form gets no more refresh, closing or menu
                 // click events.
                 returnServantFormMethod.Invoke(ServantFormTypes.HomeButton, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101064, 6), null);
-                ManageExtrasTasksDialog.RemoveFormHandler(Globals.AppParentForm, new EventHandler(this.AppParentForm_Activated), 48, 75);
+                ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(this.AppParentForm_Activated), 48, 75);
                 HMDBDataSetTableAdapters.RateCodesTableAdapter.RemoveClosingHandler(Globals.AppParentForm, new FormClosingEventHandler(this.AppParentForm_FormClosing), 199, 164);
                 MainForm.RemoveClickHandler(Globals.AppParentForm.returnToMainScreenToolStripMenuItem, new EventHandler(returnToMainScreenToolStripMenuItem_Click), 694, 653);
 
@@ -75,11 +75,11 @@ namespace HotelMaster
                         ReservationSearchPopUp.SelectTab(tabControl1, extrasTabPage, 314, 361);
                         // If no allocation matches RRNumber, Find returns null and IndexOf gives
                         // -1. Any error from scrolling is swallowed, so the tab stays selected.
-                        HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.EnsureRowVisible(extrasListView, unitAllocations.IndexOf(unitAllocations.Find(ua => ua.UnitAllocationID == RRNumber)), 220, 172);
+                        HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.Ⴐ(extrasListView, unitAllocations.IndexOf(unitAllocations.Find(ua => ua.UnitAllocationID == RRNumber)), 220, 172);
                     }
                     catch (System.Exception) { }
 
-                    UnitAllocationWalkupDialog.SetEnabled(this, true, 200, 250);
+                    UnitAllocationWalkupDialog.ႥႤ(this, true, 200, 250);
                 }
 
                 if (servantType == ServantFormTypes.AddEditTasksDialog)
@@ -95,26 +95,26 @@ namespace HotelMaster
                     try
                     {
                         ReservationSearchPopUp.SelectTab(tabControl1, tasksTabPage, 1001, 954);
-                        HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.EnsureRowVisible(tasksListView, unitAllocations.IndexOf(unitAllocations.Find(ua => ua.UnitAllocationID == RRNumber)), 532, 612);
+                        HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.Ⴐ(tasksListView, unitAllocations.IndexOf(unitAllocations.Find(ua => ua.UnitAllocationID == RRNumber)), 532, 612);
                     }
                     catch (System.Exception) { }
 
-                    UnitAllocationWalkupDialog.SetEnabled(this, true, 133, 183);
+                    UnitAllocationWalkupDialog.ႥႤ(this, true, 133, 183);
                 }
 
                 // On return from these dialogs the allocation edit buttons are all disabled,
                 // ending any pending edit state.
                 if (servantType == ServantFormTypes.RoomStatusChecker || servantType == ServantFormTypes.UnitDialog)
                 {
-                    HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(allocationSaveButton, false, 640, 669);
-                    HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(allocationCancelButton, false, 618, 631);
-                    HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(allocationEditButton, false, 610, 639);
-                    UnitAllocationWalkupDialog.SetEnabled(this, true, 518, 564);
+                    HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(allocationSaveButton, false, 640, 669);
+                    HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(allocationCancelButton, false, 618, 631);
+                    HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(allocationEditButton, false, 610, 639);
+                    UnitAllocationWalkupDialog.ႥႤ(this, true, 518, 564);
                 }
 
                 if (servantType == ServantFormTypes.RateCodeDialog)
                 {
-                    UnitAllocationWalkupDialog.SetEnabled(this, true, 746, 728);
+                    UnitAllocationWalkupDialog.ႥႤ(this, true, 746, 728);
                 }
 
                 if (servantType == ServantFormTypes.GuestReservationListScreen)
@@ -124,10 +124,10 @@ namespace HotelMaster
                     // and events pumped before the teardown.
                     if (WalkupUnitRow.TextEquals(companyName, StaticMethods.DecodeString(1276594817, 3), 713, 730))
                     {
-                        HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 186, 165);
+                        HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 186, 165);
                         WalkupUnitRow.ProcessEvents(136, 210);
                         returnServantFormMethod.Invoke(ServantFormTypes.ReservationRecordScreen, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101070, 0), null);
-                        ManageExtrasTasksDialog.RemoveFormHandler(Globals.AppParentForm, new EventHandler(this.AppParentForm_Activated), 690, 713);
+                        ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(this.AppParentForm_Activated), 690, 713);
                         HMDBDataSetTableAdapters.RateCodesTableAdapter.RemoveClosingHandler(Globals.AppParentForm, new FormClosingEventHandler(this.AppParentForm_FormClosing), 1015, 916);
                         MainForm.RemoveClickHandler(Globals.AppParentForm.returnToMainScreenToolStripMenuItem, new EventHandler(returnToMainScreenToolStripMenuItem_Click), 719, 756);
 
@@ -156,7 +156,7 @@ namespace HotelMaster
 
                 if (servantType == ServantFormTypes.StayChecker)
                 {
-                    UnitAllocationWalkupDialog.SetEnabled(this, true, 300, 286);
+                    UnitAllocationWalkupDialog.ႥႤ(this, true, 300, 286);
 
                     // An empty or null list skips all stay processing but still resets the change
                     // flags and buttons below.
@@ -175,10 +175,10 @@ namespace HotelMaster
                                     StaticMethods.DeleteAnyTempAllocationROs(roList, dataContext);
                                     unitsChanged = false;
                                     datesChanged = false;
-                                    HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(allocationSaveButton, false, 772, 793);
-                                    HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(allocationCancelButton, false, 76, 81);
-                                    HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(allocationEditButton, false, 380, 353);
-                                    ManageTitlesDialog.FocusControl(defaultFocusControl, 892, 778);
+                                    HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(allocationSaveButton, false, 772, 793);
+                                    HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(allocationCancelButton, false, 76, 81);
+                                    HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(allocationEditButton, false, 380, 353);
+                                    ManageTitlesDialog.ႣႨ(defaultFocusControl, 892, 778);
                                     return;
                                 }
                             }
@@ -192,22 +192,22 @@ namespace HotelMaster
                         {
                             UpdateStayDetails();
 
-                            DateTime pickedArrival = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.GetPickerValue(arrivalDatePicker, 549, 571);
-                            arrivalDate = SetupWizard.GetDatePart(ref pickedArrival, 758, 700);
-                            DateTime pickedDeparture = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.GetPickerValue(departureDatePicker, 690, 684);
-                            departureDate = SetupWizard.GetDatePart(ref pickedDeparture, 175, 229);
+                            DateTime pickedArrival = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႨ(arrivalDatePicker, 549, 571);
+                            arrivalDate = SetupWizard.Ⴍ(ref pickedArrival, 758, 700);
+                            DateTime pickedDeparture = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႨ(departureDatePicker, 690, 684);
+                            departureDate = SetupWizard.Ⴍ(ref pickedDeparture, 175, 229);
 
-                            DateTime arrivalDay = SetupWizard.GetDatePart(ref arrivalDate, 132, 206);
+                            DateTime arrivalDay = SetupWizard.Ⴍ(ref arrivalDate, 132, 206);
                             object arrivalWeekday = ManageSpecialDietTypes.GetDayOfWeek(ref arrivalDay, 249, 183);
                             string arrivalSeparator = RateCodeRow.DecodeString(828697421, 4);
-                            DateTime arrivalShort = SetupWizard.GetDatePart(ref arrivalDate, 6, 76);
-                            HMDBDataSetTableAdapters.ZonesTableAdapter.SetText(arrivalDayTextBox, NightChargeItem.JoinText(arrivalWeekday, arrivalSeparator, ReservationPopUp.FormatShortDate(ref arrivalShort, 60, 96), 402, 405), 893, 797);
+                            DateTime arrivalShort = SetupWizard.Ⴍ(ref arrivalDate, 6, 76);
+                            HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(arrivalDayTextBox, NightChargeItem.JoinText(arrivalWeekday, arrivalSeparator, ReservationPopUp.FormatShortDate(ref arrivalShort, 60, 96), 402, 405), 893, 797);
 
-                            DateTime departureDay = SetupWizard.GetDatePart(ref departureDate, 732, 662);
+                            DateTime departureDay = SetupWizard.Ⴍ(ref departureDate, 732, 662);
                             object departureWeekday = ManageSpecialDietTypes.GetDayOfWeek(ref departureDay, 293, 363);
                             string departureSeparator = RateCodeRow.DecodeString(828697422, 7);
-                            DateTime departureShort = SetupWizard.GetDatePart(ref departureDate, 783, 837);
-                            HMDBDataSetTableAdapters.ZonesTableAdapter.SetText(departureDayTextBox, NightChargeItem.JoinText(departureWeekday, departureSeparator, ReservationPopUp.FormatShortDate(ref departureShort, 848, 780), 16, 23), 411, 507);
+                            DateTime departureShort = SetupWizard.Ⴍ(ref departureDate, 783, 837);
+                            HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(departureDayTextBox, NightChargeItem.JoinText(departureWeekday, departureSeparator, ReservationPopUp.FormatShortDate(ref departureShort, 848, 780), 16, 23), 411, 507);
                         }
 
                         // A new record has no saved allocations yet, so they are loaded and shown.
@@ -239,10 +239,10 @@ namespace HotelMaster
                     // allocation buttons are reset here.
                     unitsChanged = false;
                     datesChanged = false;
-                    HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(allocationSaveButton, false, 939, 950);
-                    HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(allocationCancelButton, false, 216, 197);
-                    HMDBDataSetTableAdapters.TitlesTableAdapter.SetEnabled(allocationEditButton, false, 882, 879);
-                    ManageTitlesDialog.FocusControl(defaultFocusControl, 266, 380);
+                    HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(allocationSaveButton, false, 939, 950);
+                    HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(allocationCancelButton, false, 216, 197);
+                    HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(allocationEditButton, false, 882, 879);
+                    ManageTitlesDialog.ႣႨ(defaultFocusControl, 266, 380);
                 }
 
                 // The print/email dialog acts only when showAmountPayable is set. RRNumber 1 means
@@ -266,7 +266,7 @@ namespace HotelMaster
                             // re-enabled and nothing further is sent.
                             if (WalkupUnitRow.TextEquals(message1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3), 745, 762))
                             {
-                                UnitAllocationWalkupDialog.SetEnabled(this, true, 894, 844);
+                                UnitAllocationWalkupDialog.ႥႤ(this, true, 894, 844);
                                 return;
                             }
                             confirmationDone = true;
@@ -282,7 +282,7 @@ namespace HotelMaster
                                 message1 = CreateConfirmationDocument(false, Globals.UserFolderPath, false);
                                 if (WalkupUnitRow.TextEquals(message1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101070, 0), 729, 714))
                                 {
-                                    UnitAllocationWalkupDialog.SetEnabled(this, true, 32, 18);
+                                    UnitAllocationWalkupDialog.ႥႤ(this, true, 32, 18);
                                     return;
                                 }
                             }
@@ -303,7 +303,7 @@ namespace HotelMaster
                                     message1 = CreateConfirmationDocument(false, Globals.UserFolderPath, false);
                                     if (WalkupUnitRow.TextEquals(message1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4), 983, 964))
                                     {
-                                        UnitAllocationWalkupDialog.SetEnabled(this, true, 758, 708);
+                                        UnitAllocationWalkupDialog.ႥႤ(this, true, 758, 708);
                                         return;
                                     }
                                 }

@@ -145,21 +145,21 @@ namespace HotelMaster
 				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cvp, ManageExtrasTasksDialog.GetString(907533257, 3), 630, 534);
 			}
 
-			if (WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ႥႥ(ReservationStatus.Confirmed, 653, 646), 117, 102)
-				|| WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ႥႥ(ReservationStatus.Unconfirmed, 110, 101), 133, 150))
+			if (WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.Confirmed, 653, 646), 117, 102)
+				|| WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.Unconfirmed, 110, 101), 133, 150))
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(cvt, true, 51, 46);
 
-			if (SecurityRow.Ⴃ(cqz.Status, AccountsListScreen.ႥႥ(ReservationStatus.Cancelled, 940, 935), 929, 958))
+			if (SecurityRow.Ⴃ(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.Cancelled, 940, 935), 929, 958))
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(cvz, true, 506, 487);
 
-			if (WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ႥႥ(ReservationStatus.Cancelled, 517, 526), 952, 939))
+			if (WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.Cancelled, 517, 526), 952, 939))
 			{
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(ctz, false, 270, 275);
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(cub, false, 991, 962);
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(cvh, false, 292, 313);
 			}
 
-			if (WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ႥႥ(ReservationStatus.CheckedIn, 211, 216), 1005, 1022))
+			if (WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.CheckedIn, 211, 216), 1005, 1022))
 				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cua, RateCodeRow.DecodeString(828639064, 1), 71, 39);
 
 			// CheckedOut and Cancelled reservations get cvh and ctz disabled, whatever the checks
@@ -209,17 +209,17 @@ namespace HotelMaster
 		{
 			int i;
 
-			GuestAccountPaymentsDialog.ႳႨ(cvz, 945, 924).Clear();
+			GuestAccountPaymentsDialog.GetItems(cvz, 945, 924).Clear();
 			for (i = 0; i <= 2; i++)
 			{
-				GuestAccountPaymentsDialog.ႳႨ(cvz, 581, 616).Add((ReservationStatus)i);
+				GuestAccountPaymentsDialog.GetItems(cvz, 581, 616).Add((ReservationStatus)i);
 			}
 
 			// When crf is true, the list stops at the three base values.
 			if (crf)
 				return;
 
-			if (!WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ႥႥ(ReservationStatus.CheckedIn, 399, 388), 698, 681))
+			if (!WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.CheckedIn, 399, 388), 698, 681))
 			{
 				cvz.Items.Add(ReservationStatus.CheckedOut);
 				return;
@@ -243,7 +243,7 @@ namespace HotelMaster
 
 			this.csa = new List<PaymentType>();
 
-			GuestAccountPaymentsDialog.ႳႨ(cyl, 210, 255).Clear();
+			GuestAccountPaymentsDialog.GetItems(cyl, 210, 255).Clear();
 
 			// Excludes one payment type by name and sorts the rest by SortOrder before filtering.
 			var paymentTypeQ = cre.PaymentTypes.Where(pt => pt.TypeName != ManageExtrasTasksDialog.GetString(907531635, 3))
@@ -284,7 +284,7 @@ namespace HotelMaster
 
 			this.ctp = new List<Department>();
 
-			GuestAccountPaymentsDialog.ႳႨ(dgj, 554, 519).Clear();
+			GuestAccountPaymentsDialog.GetItems(dgj, 554, 519).Clear();
 
 			// Unlike payment types, departments are not filtered by archive state.
 			IOrderedQueryable<Department> departmentQuery = cre.Departments.OrderBy(d => d.SortOrder);
@@ -293,7 +293,7 @@ namespace HotelMaster
 
 			for (i = 0; i < ctp.Count; i++)
 			{
-				GuestAccountPaymentsDialog.ႳႨ(dgj, 310, 283).Add(ctp[i].DeptName);
+				GuestAccountPaymentsDialog.GetItems(dgj, 310, 283).Add(ctp[i].DeptName);
 			}
 		}
 

@@ -1202,5 +1202,21 @@ namespace HotelMaster
                 refreshReservationsList();
             }
         }
+
+        internal static Brush ႰႠ(int key1, int key2)
+        {
+            while ((key2 ^ key1) != 113)
+            {
+            }
+            return Brushes.DarkSlateGray;
+        }
+
+        internal static void ႰႤ(HeaderFormatStyle format, HeaderStateStyle style, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 29)
+            {
+            }
+            format.Pressed = style;
+        }
     }
 }

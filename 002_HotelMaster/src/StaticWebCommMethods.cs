@@ -117,13 +117,13 @@ namespace HotelMaster
                     thisRes2.Status = ReservationStatus.Unconfirmed.ToString();
                     thisRes2.PaymentStatus = PaymentStatus.Pending.ToString();
                     //empty req DRs
-                    thisRes2.DietReqName = Resources.stringNA;
+                    thisRes2.DietReqName = Properties.Resources.stringNA;
                     thisRes2.DietID = 0;
-                    thisRes2.Allergies = Resources.stringNA;
-                    thisRes2.DietNotes = Resources.stringNA;
-                    thisRes2.MiscReq = Resources.stringNA;
+                    thisRes2.Allergies = Properties.Resources.stringNA;
+                    thisRes2.DietNotes = Properties.Resources.stringNA;
+                    thisRes2.MiscReq = Properties.Resources.stringNA;
                     thisRes2.ItemsInSafe = false;
-                    thisRes2.ItemsInSafeDescr = Resources.stringNA;
+                    thisRes2.ItemsInSafeDescr = Properties.Resources.stringNA;
                     thisRes2.ItemsInSafeDate = null; //no date in web booking method
                     thisRes2.ItemsInSafeReturned = false; //no date in web booking method
                     thisRes2.ItemsInSafeRtnDate = null;  //no date in web booking method
@@ -189,7 +189,7 @@ namespace HotelMaster
 
                     //transfer rate to UnitAlloc
 
-                    RateCard usedRateCard = context.RateCards.First(c => c.RateCode.Code == Resources.stringOADescr &&
+                    RateCard usedRateCard = context.RateCards.First(c => c.RateCode.Code == Properties.Resources.stringOADescr &&
                         c.UnitType == singleUnit.UnitType);
 
                     newUnitAlloc.RateCardID = usedRateCard.ID;
@@ -398,9 +398,9 @@ namespace HotelMaster
             newGuest.SecondaryTelNumber = thisRes.purchaser[0].cell_phone;
             newGuest.Email = thisRes.purchaser[0].email;
             newGuest.FaxNo = thisRes.purchaser[0].fax;
-            newGuest.Notes = Resources.stringNA;
-            newGuest.IDNumber = Resources.stringNA;
-            newGuest.VehicleReg = Resources.stringNA;
+            newGuest.Notes = Properties.Resources.stringNA;
+            newGuest.IDNumber = Properties.Resources.stringNA;
+            newGuest.VehicleReg = Properties.Resources.stringNA;
             newGuest.Welcome = true;
             newGuest.Archived = false;
             newGuest.Image = null; //not applicable for AO bookings
@@ -493,13 +493,13 @@ namespace HotelMaster
             httpRequest.ContentLength = XMLByteArrayData.Length;
 
             //Mention the method which may be defined by WebRequestMethods.Http
-            httpRequest.Method = Resources.stringPOST;
+            httpRequest.Method = Properties.Resources.stringPOST;
             httpRequest.Timeout = 10000;
             httpRequest.KeepAlive = true;
             httpRequest.Proxy = null;
 
             //Specify the kind of content being sent.
-            httpRequest.ContentType = Resources.stringFormURL;
+            httpRequest.ContentType = Properties.Resources.stringFormURL;
 
             try
             {
@@ -542,34 +542,34 @@ namespace HotelMaster
                 try
                 {
                     XDocument oaDoc = new XDocument();
-                    oaDoc.Declaration = new XDeclaration(Resources.stringXML10, Resources.stringUTF8, null);
+                    oaDoc.Declaration = new XDeclaration(Properties.Resources.stringXML10, Properties.Resources.stringUTF8, null);
 
                     string dateStamp = AOCreateDateStamp();
 
                     oaDoc.Add(
-                        new XElement(Resources.stringResponse,
-                            new XElement(Resources.stringAOAccountInfo,
-                                new XElement(Resources.stringUsername, Globals.WebBookUserName),
-                                new XElement(Resources.stringPassword, Globals.WebBookPassword),
-                                new XElement(Resources.stringSite, Globals.WebBookSiteCode),
-                                new XElement(Resources.stringSentDate, dateStamp),
-                                new XElement(Resources.stringRequest,
-                                    new XElement(Resources.stringReqAccountNo, "800"),
-                                    new XElement(Resources.stringReqPassword, "test")
+                        new XElement(Properties.Resources.stringResponse,
+                            new XElement(Properties.Resources.stringAOAccountInfo,
+                                new XElement(Properties.Resources.stringUsername, Globals.WebBookUserName),
+                                new XElement(Properties.Resources.stringPassword, Globals.WebBookPassword),
+                                new XElement(Properties.Resources.stringSite, Globals.WebBookSiteCode),
+                                new XElement(Properties.Resources.stringSentDate, dateStamp),
+                                new XElement(Properties.Resources.stringRequest,
+                                    new XElement(Properties.Resources.stringReqAccountNo, "800"),
+                                    new XElement(Properties.Resources.stringReqPassword, "test")
                                     )
                                 ),
-                            new XElement(Resources.stringResponseReservation,
-                                new XElement(Resources.stringResponseHeader,
-                                    new XElement(Resources.stringResponseDate, dateStamp),
-                                    new XElement(Resources.stringResponseStatus, Resources.stringResponseStatusValue),
-                                    new XElement(Resources.stringResponseOfferingsCount, roomElementList.Count.ToString())
+                            new XElement(Properties.Resources.stringResponseReservation,
+                                new XElement(Properties.Resources.stringResponseHeader,
+                                    new XElement(Properties.Resources.stringResponseDate, dateStamp),
+                                    new XElement(Properties.Resources.stringResponseStatus, Properties.Resources.stringResponseStatusValue),
+                                    new XElement(Properties.Resources.stringResponseOfferingsCount, roomElementList.Count.ToString())
                                     ),
-                                new XElement(Resources.stringResponseOffering, Resources.stringNA)
+                                new XElement(Properties.Resources.stringResponseOffering, Properties.Resources.stringNA)
                                 )
                             )
                     );
 
-                    XElement thisOffering = oaDoc.Descendants(Resources.stringResponseOffering).FirstOrDefault();
+                    XElement thisOffering = oaDoc.Descendants(Properties.Resources.stringResponseOffering).FirstOrDefault();
 
                     for (int i = 0; i < roomElementList.Count; ++i)
                     {
@@ -602,7 +602,7 @@ namespace HotelMaster
             //get rates to enter
             try
             {
-                thisRateCode = databaseContext.RateCodes.First(r => r.Code == Resources.stringOADescr);
+                thisRateCode = databaseContext.RateCodes.First(r => r.Code == Properties.Resources.stringOADescr);
 
                 if (thisRateCode.Archived.Value)
                 {
@@ -611,7 +611,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
-                MessageBox.Show(Resources.messageWebResRateCodeDesc, Resources.messageCaptionWebResConfig, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Properties.Resources.messageWebResRateCodeDesc, Properties.Resources.messageCaptionWebResConfig, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return null;
             }
 
@@ -714,22 +714,22 @@ namespace HotelMaster
                             }
 
                             //create new offering to pass to OA
-                            XElement thisOffering = new XElement(Resources.stringOffering,
-                                new XElement(Resources.stringOfferingID, unArchivedUnits[k].ID.ToString()),
-                                new XElement(Resources.stringOfferingName, unArchivedUnits[k].Name),
-                                new XElement(Resources.stringOfferingClosed, unitAvMarkers),
-                                new XElement(Resources.stringOfferingRateCharges, unitNightCharges),
-                                new XElement(Resources.stringOfferingMinStayNights, rateMinNightCharges),
-                                new XElement(Resources.stringOfferingDescription, unArchivedUnits[k].Description),
-                                new XElement(Resources.stringOfferingLongDescription, Resources.stringNA),
-                                new XElement(Resources.stringOfferingRateBreakfast, Resources.stringNA),
-                                new XElement(Resources.stringOfferingMinGuestCharge, thisMinGuestCharge),
-                                new XElement(Resources.stringOfferingMaxOccupancy, thisSleeps),
-                                new XElement(Resources.stringOfferingMaxChildren, thisMaxChildren),
-                                new XElement(Resources.stringOfferingMaxAdults, thisMaxAdults),
-                                new XElement(Resources.stringOfferingRateAdult, thisAdultRate),
-                                new XElement(Resources.stringOfferingChild, thischildRate),
-                                new XElement(Resources.stringOfferingRate, thisRate)
+                            XElement thisOffering = new XElement(Properties.Resources.stringOffering,
+                                new XElement(Properties.Resources.stringOfferingID, unArchivedUnits[k].ID.ToString()),
+                                new XElement(Properties.Resources.stringOfferingName, unArchivedUnits[k].Name),
+                                new XElement(Properties.Resources.stringOfferingClosed, unitAvMarkers),
+                                new XElement(Properties.Resources.stringOfferingRateCharges, unitNightCharges),
+                                new XElement(Properties.Resources.stringOfferingMinStayNights, rateMinNightCharges),
+                                new XElement(Properties.Resources.stringOfferingDescription, unArchivedUnits[k].Description),
+                                new XElement(Properties.Resources.stringOfferingLongDescription, Properties.Resources.stringNA),
+                                new XElement(Properties.Resources.stringOfferingRateBreakfast, Properties.Resources.stringNA),
+                                new XElement(Properties.Resources.stringOfferingMinGuestCharge, thisMinGuestCharge),
+                                new XElement(Properties.Resources.stringOfferingMaxOccupancy, thisSleeps),
+                                new XElement(Properties.Resources.stringOfferingMaxChildren, thisMaxChildren),
+                                new XElement(Properties.Resources.stringOfferingMaxAdults, thisMaxAdults),
+                                new XElement(Properties.Resources.stringOfferingRateAdult, thisAdultRate),
+                                new XElement(Properties.Resources.stringOfferingChild, thischildRate),
+                                new XElement(Properties.Resources.stringOfferingRate, thisRate)
                                 );
                             //add this offering to the list of offerings to pass to OA
                             roomElementList.Add(thisOffering);
@@ -751,7 +751,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
-                MessageBox.Show(Resources.messageWebReserv, Resources.messageCaptionWebConfig, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show(Properties.Resources.messageWebReserv, Properties.Resources.messageCaptionWebConfig, MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 return roomElementList;
             }
         }//end of method OACreateRoomXElementList
@@ -786,7 +786,7 @@ namespace HotelMaster
                 }
                 catch (Exception)
                 {
-                    nightCharges[i] = Resources.stringNA;
+                    nightCharges[i] = Properties.Resources.stringNA;
                 }
                 i++;
             }
@@ -795,7 +795,7 @@ namespace HotelMaster
 
             while (k < nightCharges.Count())
             {
-                retString = retString + Resources.stringComma + nightCharges[k].ToString();
+                retString = retString + Properties.Resources.stringComma + nightCharges[k].ToString();
                 k++;
             }
 
@@ -982,7 +982,7 @@ namespace HotelMaster
 
             while (j < nightLengths.Count())
             {
-                retString = retString + Resources.stringComma + nightLengths[j].ToString();
+                retString = retString + Properties.Resources.stringComma + nightLengths[j].ToString();
                 j++;
             }
             return retString;

@@ -65,9 +65,6 @@ namespace HotelMaster
         private BrightIdeasSoftware.OLVColumn olvColumn9;
         private BrightIdeasSoftware.OLVColumn olvColumn10;
         private BrightIdeasSoftware.OLVColumn olvColumn11;
-        private BrightIdeasSoftware.HeaderFormatStyle headerFormatStyle1;
-        private BrightIdeasSoftware.HeaderFormatStyle headerFormatStyle2;
-        private BrightIdeasSoftware.HeaderFormatStyle headerFormatStyle3;
         private BrightIdeasSoftware.ObjectListView tempAllocationFLV;
         private BrightIdeasSoftware.OLVColumn olvColumn12;
         private BrightIdeasSoftware.OLVColumn olvColumn13;
@@ -388,6 +385,30 @@ namespace HotelMaster
                 }
             }
             this.availabilityComparison.SetObjects(unitTypeRows);
+        }
+
+        internal static void ႭႳ(Form child, Form parent, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 122)
+            {
+            }
+            child.MdiParent = parent;
+        }
+
+        internal static int ႭႤ(ref DateTime value, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 75)
+            {
+            }
+            return value.Month;
+        }
+
+        internal static void ႭႥ(BrightIdeasSoftware.ObjectListView listView, bool value, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 44)
+            {
+            }
+            listView.HasCollapsibleGroups = value;
         }
     }
 }

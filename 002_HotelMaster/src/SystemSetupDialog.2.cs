@@ -21,104 +21,104 @@ namespace HotelMaster
         {
             try
             {
-                db = new HMLinqSQLDataContext();
+                dataContext = new HMLinqSQLDataContext();
                 // Single() throws unless the GlobalConstants table holds exactly one row. Each
                 // repeated lookup should resolve to the same tracked entity in this context, so
                 // all assignments land on one object.
-                db.GlobalConstants.Select(i => i).Single().BkngConfNotes = Globals.BookingConfNotes = BookingConfirmationTextBox.Text;
-                db.GlobalConstants.Select(i => i).Single().InvoiceNotes = Globals.InvoiceNotes = InvoiceTextBox.Text;
-                db.GlobalConstants.Select(i => i).Single().AutoBackup = Globals.AutoBackup = ManualOrAutomaticBackupAutomaticCheckBox.Checked;
-                db.GlobalConstants.Select(i => i).Single().LetterHead = Globals.Letterhead = UseLetterheadYesCheckBox.Checked;
-                db.GlobalConstants.Select(i => i).Single().MaintainPerf = Globals.MaintainPerf = MaintenanceTasksCheckBox.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().BkngConfNotes = Globals.BookingConfNotes = textBoxBookingConfNotes.Text;
+                dataContext.GlobalConstants.Select(i => i).Single().InvoiceNotes = Globals.InvoiceNotes = textBoxInvoiceNotes.Text;
+                dataContext.GlobalConstants.Select(i => i).Single().AutoBackup = Globals.AutoBackup = checkBoxAutoBackup.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().LetterHead = Globals.Letterhead = radioButtonLetterhead.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().MaintainPerf = Globals.MaintainPerf = checkBoxMaintainPerf.Checked;
 
-                db.GlobalConstants.Select(i => i).Single().MonthChargingByDate = Globals.MonthChargingByDate = MonthlyChargingStartDateSelectRadioButton.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().MonthChargingByDate = Globals.MonthChargingByDate = radioButtonMonthChargingByDate.Checked;
                 // SelectedItem must be set and hold an integer string, or this throws and the
                 // whole save is reported as failed.
-                db.GlobalConstants.Select(i => i).Single().MonthChargingByNumNightsValue = Globals.MonthChargingNumNightsValue = Convert.ToInt32(MonthlyChargingStartDateNumberOfNightsComboBox.SelectedItem.ToString());
+                dataContext.GlobalConstants.Select(i => i).Single().MonthChargingByNumNightsValue = Globals.MonthChargingNumNightsValue = (int)numericMonthChargingNumNights.Value;
 
-                db.GlobalConstants.Select(i => i).Single().FridayWkndCharging = Globals.FridayWkndCharging = FridayEveningCheckBox.Checked;
-                db.GlobalConstants.Select(i => i).Single().SaturdayWkndCharging = Globals.SaturdayWkndCharging = SaturdayEveningCheckBox.Checked;
-                db.GlobalConstants.Select(i => i).Single().SundayWkndCharging = Globals.SundayWkndCharging = SundayEveningCheckBox.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().FridayWkndCharging = Globals.FridayWkndCharging = checkBoxFridayWknd.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().SaturdayWkndCharging = Globals.SaturdayWkndCharging = checkBoxSaturdayWknd.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().SundayWkndCharging = Globals.SundayWkndCharging = checkBoxSundayWknd.Checked;
 
-                db.GlobalConstants.Select(i => i).Single().HKEndStay = Globals.HKEndStay = HouseKeepingChargingEndOfStayCheckBox.Checked;
-                db.GlobalConstants.Select(i => i).Single().HKDuringStay = Globals.HKDuringStay = HouseKeepingChargingDuringStayCheckBox.Checked;
-                db.GlobalConstants.Select(i => i).Single().HKFreq = Globals.HKFreq = HouseKeepingChargingFrequencyCheckBox.Checked;
-                db.GlobalConstants.Select(i => i).Single().HKFixedDays = Globals.HKFixedDays = HouseKeepingFixedScheduleCheckBox.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().HKEndStay = Globals.HKEndStay = checkBoxHKEndStay.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().HKDuringStay = Globals.HKDuringStay = checkBoxHKDuringStay.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().HKFreq = Globals.HKFreq = radioButtonHKFreq.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().HKFixedDays = Globals.HKFixedDays = radioButtonHKFixedDays.Checked;
 
-                db.GlobalConstants.Select(i => i).Single().HKFreqValue = Globals.HKFreqValue = Convert.ToInt32(HouseKeepingChargingEveryNthNightComboBox.SelectedItem.ToString());
+                dataContext.GlobalConstants.Select(i => i).Single().HKFreqValue = Globals.HKFreqValue = (int)numericHKFreqValue.Value;
 
-                db.GlobalConstants.Select(i => i).Single().HKMon = Globals.HKMon = HKSettingMonday.Checked;
-                db.GlobalConstants.Select(i => i).Single().HKTue = Globals.HKTue = HKSettingTuesday.Checked;
-                db.GlobalConstants.Select(i => i).Single().HKWed = Globals.HKWed = HKSettingWednesday.Checked;
-                db.GlobalConstants.Select(i => i).Single().HKThu = Globals.HKThu = HKSettingThursday.Checked;
-                db.GlobalConstants.Select(i => i).Single().HKFri = Globals.HKFri = HKSettingFriday.Checked;
-                db.GlobalConstants.Select(i => i).Single().HKSat = Globals.HKSat = HKSettingSaturday.Checked;
-                db.GlobalConstants.Select(i => i).Single().HKSun = Globals.HKSun = HKSettingSunday.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().HKMon = Globals.HKMon = checkBoxHKMon.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().HKTue = Globals.HKTue = checkBoxHKTue.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().HKWed = Globals.HKWed = checkBoxHKWed.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().HKThu = Globals.HKThu = checkBoxHKThu.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().HKFri = Globals.HKFri = checkBoxHKFri.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().HKSat = Globals.HKSat = checkBoxHKSat.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().HKSun = Globals.HKSun = checkBoxHKSun.Checked;
 
-                db.GlobalConstants.Select(i => i).Single().SalesTax1Name = Globals.SalesTax1Name = SalesTax1NameTextBox.Text;
+                dataContext.GlobalConstants.Select(i => i).Single().SalesTax1Name = Globals.SalesTax1Name = textBoxSalesTax1Name.Text;
                 // The three tax rates come straight from the Value property of each tax control.
-                db.GlobalConstants.Select(i => i).Single().SalesTax1Perc = Globals.SalesTax1Perc = SalesTax1ValueTextBox.Value;
+                dataContext.GlobalConstants.Select(i => i).Single().SalesTax1Perc = Globals.SalesTax1Perc = numericSalesTax1Perc.Value;
 
-                db.GlobalConstants.Select(i => i).Single().SalesTax2Name = Globals.SalesTax2Name = SalesTax2NameTextBox.Text;
-                db.GlobalConstants.Select(i => i).Single().SalesTax2Perc = Globals.SalesTax2Perc = SalesTax2ValueTextBox.Value;
+                dataContext.GlobalConstants.Select(i => i).Single().SalesTax2Name = Globals.SalesTax2Name = textBoxSalesTax2Name.Text;
+                dataContext.GlobalConstants.Select(i => i).Single().SalesTax2Perc = Globals.SalesTax2Perc = numericSalesTax2Perc.Value;
 
-                db.GlobalConstants.Select(i => i).Single().SalesTax3Name = Globals.SalesTax3Name = SalesTax3NameTextBox.Text;
-                db.GlobalConstants.Select(i => i).Single().SalesTax3Perc = Globals.SalesTax3Perc = SalesTax3ValueTextBox.Value;
+                dataContext.GlobalConstants.Select(i => i).Single().SalesTax3Name = Globals.SalesTax3Name = textBoxSalesTax3Name.Text;
+                dataContext.GlobalConstants.Select(i => i).Single().SalesTax3Perc = Globals.SalesTax3Perc = numericSalesTax3Perc.Value;
 
-                db.GlobalConstants.Select(i => i).Single().StandardArrivalTime = Globals.StandardArrivalTime = StandardArrivalTimeDateTime.Value;
+                dataContext.GlobalConstants.Select(i => i).Single().StandardArrivalTime = Globals.StandardArrivalTime = dateTimePickerStandardArrivalTime.Value;
 
-                db.GlobalConstants.Select(i => i).Single().SMTPEmail = Globals.SMTPEmail = CommunicationsSMTPEmailCheckBox.Checked;
-                db.GlobalConstants.Select(i => i).Single().SMTPServer = Globals.SMTPServer = CommunicationsSMTPServerTextBox.Text;
+                dataContext.GlobalConstants.Select(i => i).Single().SMTPEmail = Globals.SMTPEmail = radioButtonSMTPEmail.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().SMTPServer = Globals.SMTPServer = textBoxSMTPServer.Text;
                 // A blank or non-numeric port throws a FormatException. Globals fields assigned
                 // above keep their new values even though nothing reaches the database.
-                db.GlobalConstants.Select(i => i).Single().SMTPPort = Globals.SMTPPort = Convert.ToInt32(CommunicationsSMTPPortTextBox.Text);
-                db.GlobalConstants.Select(i => i).Single().SMTPUserName = Globals.SMTPUserName = CommunicationsSMTPUserNameTextBox.Text;
-                db.GlobalConstants.Select(i => i).Single().SMTPPassword = Globals.SMTPPassword = CommunicationsSMTPPasswordTextBox.Text;
+                dataContext.GlobalConstants.Select(i => i).Single().SMTPPort = Globals.SMTPPort = (int)numericSMTPPort.Value;
+                dataContext.GlobalConstants.Select(i => i).Single().SMTPUserName = Globals.SMTPUserName = textBoxSMTPUserName.Text;
+                dataContext.GlobalConstants.Select(i => i).Single().SMTPPassword = Globals.SMTPPassword = textBoxSMTPPassword.Text;
 
 
-                db.GlobalConstants.Select(i => i).Single().confStartNum = Globals.ConfStartNumber = Convert.ToInt32(ConfirmationStartingNumberTextBox.Text);
-                db.GlobalConstants.Select(i => i).Single().invStartNum = Globals.InvoiceStartNumber = Convert.ToInt32(InvoiceStartingNumberTextBox.Text);
+                dataContext.GlobalConstants.Select(i => i).Single().confStartNum = Globals.ConfStartNumber = (int)numericConfStartNumber.Value;
+                dataContext.GlobalConstants.Select(i => i).Single().invStartNum = Globals.InvoiceStartNumber = (int)numericInvoiceStartNumber.Value;
 
                 // This must run after the three tax names are copied into Globals, because it
                 // reads those names rather than the text boxes.
                 ResetSalesTaxEligibility();
-                db.GlobalConstants.Select(i => i).Single().AmountsInclSalesTax = Globals.AmountsInclSalesTax = AmountsYesCheckBox.Checked;         
-                db.GlobalConstants.Select(i => i).Single().DepositReqdToConfirm = Globals.DepositReqdToConfirm = ConfirmReservationYesCheckBox.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().AmountsInclSalesTax = Globals.AmountsInclSalesTax = checkBoxAmountsInclSalesTax.Checked;         
+                dataContext.GlobalConstants.Select(i => i).Single().DepositReqdToConfirm = Globals.DepositReqdToConfirm = checkBoxDepositReqdToConfirm.Checked;
 
-                db.GlobalConstants.Select(i => i).Single().PasswordLogin = Globals.Security = SecurityYesCheckBox.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().PasswordLogin = Globals.Security = checkBoxSecurity.Checked;
 
                 // With password login turned off, any current login is dropped so that no stale
                 // user carries over.
-                if (!SecurityYesCheckBox.Checked)
+                if (!checkBoxSecurity.Checked)
                 {
                     Globals.LoggedInUser = null;
                 }
 
-                db.GlobalConstants.Select(i => i).Single().SecSettingSetupMenu = Globals.SecSetSetupMenu = SecSettMainSetupOptionsMenucheckBox.Checked;
-                db.GlobalConstants.Select(i => i).Single().SecSettingDBFunctions= Globals.SecSetDB = SecSetDbFunctionsCheckBox.Checked;
-                db.GlobalConstants.Select(i => i).Single().SecSettingFinancialScreen = Globals.SecSetFin = SecSetFinancialScreencheckBox.Checked;
-                db.GlobalConstants.Select(i => i).Single().SecSettingPaymentRefunds = Globals.SecSetPayRef = SecSetPaymentRefundsCheckBox.Checked;
-                db.GlobalConstants.Select(i => i).Single().SecSettingViewCard = Globals.SecSetViewCard = SecSetViewCardCheckBox.Checked;
-                db.GlobalConstants.Select(i => i).Single().SecSettingEditCard = Globals.SecSetEditCard = SecSetEditCardCheckBox.Checked;
-                db.GlobalConstants.Select(i => i).Single().SecSettingAccScreen = Globals.SecSetAcc = SecSetAccScreenCheckBox.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().SecSettingSetupMenu = Globals.SecSetSetupMenu = checkBoxSecSetSetupMenu.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().SecSettingDBFunctions= Globals.SecSetDB = checkBoxSecSetDB.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().SecSettingFinancialScreen = Globals.SecSetFin = checkBoxSecSetFin.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().SecSettingPaymentRefunds = Globals.SecSetPayRef = checkBoxSecSetPayRef.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().SecSettingViewCard = Globals.SecSetViewCard = checkBoxSecSetViewCard.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().SecSettingEditCard = Globals.SecSetEditCard = checkBoxSecSetEditCard.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().SecSettingAccScreen = Globals.SecSetAcc = checkBoxSecSetAcc.Checked;
 
                 // This only writes back the value already held in Globals; no control on this
                 // dialog changes it here.
-                db.GlobalConstants.Select(i => i).Single().WebBookEnabled = Globals.WebBookEnabled;
+                dataContext.GlobalConstants.Select(i => i).Single().WebBookEnabled = Globals.WebBookEnabled;
 
-                db.GlobalConstants.Select(i => i).Single().WebBookAutoSync = Globals.WebBookAutoSync = AutoUpdateWebBookUpdatesAutomaticCheckBox.Checked;
-                db.GlobalConstants.Select(i => i).Single().WebBookUserName = Globals.WebBookUserName = WebBookingAPIUserNameTextBox.Text;
-                db.GlobalConstants.Select(i => i).Single().WebBookPassword = Globals.WebBookPassword = WebBookingAPIPasswordTextBox.Text;
+                dataContext.GlobalConstants.Select(i => i).Single().WebBookAutoSync = Globals.WebBookAutoSync = checkBoxWebBookAutoSync.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().WebBookUserName = Globals.WebBookUserName = textBoxWebBookUserName.Text;
+                dataContext.GlobalConstants.Select(i => i).Single().WebBookPassword = Globals.WebBookPassword = textBoxWebBookPassword.Text;
 
-                db.GlobalConstants.Select(i => i).Single().WebBookDBUpdateSync = Globals.WebBookDBUpdateSync = DoAutoUpdatesDatabaseCheckBox.Checked;
-                db.GlobalConstants.Select(i => i).Single().WebBookSyncRecur = Globals.WebBookSyncRecur = (int)MinutesNewBookingsUpdateDatabaseNumericUpDown.Value;
+                dataContext.GlobalConstants.Select(i => i).Single().WebBookDBUpdateSync = Globals.WebBookDBUpdateSync = checkBoxWebBookDBUpdateSync.Checked;
+                dataContext.GlobalConstants.Select(i => i).Single().WebBookSyncRecur = Globals.WebBookSyncRecur = (int)numericWebBookSyncRecur.Value;
 
                 // An unselected combo box gives SelectedIndex -1, which throws on the list index.
-                db.GlobalConstants.Select(i => i).Single().WebBookEngineID = Globals.WebBookEngineID = apiList[BookingEngineComboBox.SelectedIndex].ID;
+                dataContext.GlobalConstants.Select(i => i).Single().WebBookEngineID = Globals.WebBookEngineID = webBookingApis[comboBoxWebBookingEngine.SelectedIndex].ID;
 
                 // ContinueOnConflict attempts every pending update and reports all conflicts
                 // together instead of stopping at the first one.
-                db.SubmitChanges(ConflictMode.ContinueOnConflict);
+                dataContext.SubmitChanges(ConflictMode.ContinueOnConflict);
             }
             catch (Exception ex)
             {
@@ -127,9 +127,9 @@ namespace HotelMaster
                     // KeepChanges keeps this dialog's values over the database values where they
                     // conflict, and takes other database changes for unchanged fields. Exceptions
                     // from this retry are not caught here.
-                    foreach (ObjectChangeConflict m in db.ChangeConflicts)
+                    foreach (ObjectChangeConflict m in dataContext.ChangeConflicts)
                         m.Resolve(RefreshMode.KeepChanges);
-                    db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
                 }
                 else
                 {
@@ -141,15 +141,15 @@ namespace HotelMaster
         }
         /// <summary>
         /// Clears each account type's eligibility for any sales tax whose name is now empty.
-        /// Eligibility is never switched on here. The edits are only tracked by db and are saved by
+        /// Eligibility is never switched on here. The edits are only tracked by dataContext and are saved by
         /// the SubmitChanges call in SaveSettings.
         /// </summary>
         private void ResetSalesTaxEligibility()
         {
             List<AccountType> accountTypes = new List<AccountType>();
-            // Enumerating db.AccountTypes loads the rows through the shared context, so changes to
+            // Enumerating dataContext.AccountTypes loads the rows through the shared context, so changes to
             // them are tracked for the later submit.
-            accountTypes.AddRange(db.AccountTypes);
+            accountTypes.AddRange(dataContext.AccountTypes);
             for(int i=0; i<accountTypes.Count; i++)
             {
                 // Only an exact empty string counts as unnamed; a null name leaves eligibility as

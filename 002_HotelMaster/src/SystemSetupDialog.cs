@@ -335,7 +335,7 @@ namespace HotelMaster
                 {
                     // When no engine matches, Find returns null and IndexOf returns -1. Setting
                     // SelectedIndex to -1 clears the selection rather than throwing.
-                    comboBoxWebBookingEngine.SelectedIndex = webBookingApis.IndexOf(webBookingApis.Find(IsSelectedWebBookingEngine));
+                    comboBoxWebBookingEngine.SelectedIndex = webBookingApis.IndexOf(webBookingApis.Find(IsSelectedWebBookEngine));
                 }
             }
             catch (Exception)

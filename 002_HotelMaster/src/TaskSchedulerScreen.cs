@@ -258,5 +258,13 @@ namespace HotelMaster
 
         #endregion EventHandling Methods
 
+
+        internal static void ႭႤ(BrightIdeasSoftware.OLVColumn column, Font font, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 81)
+            {
+            }
+            column.HeaderFont = font;
+        }
     }
 }

@@ -18,6 +18,25 @@ namespace HotelMaster
 		{
 		    throw new global::System.InvalidOperationException();
 		}
+
+		// A hidden message like the ones above; it has no text in the source either.
+		internal static string USER_MESSAGE_INVALID_DATES1 => throw new global::System.InvalidOperationException();
+
+		internal static int SelectedIndex(ObjectListView listView, int key1, int key2)
+		{
+			while ((key2 ^ key1) != 39)
+			{
+			}
+			return listView.SelectedIndex;
+		}
+
+		internal static void ႣႭ(global::System.Xml.Schema.XmlSchemaObjectCollection items, global::System.Xml.Schema.XmlSchemaObject item, int key1, int key2)
+		{
+			while ((key2 ^ key1) != 122)
+			{
+			}
+			items.Add(item);
+		}
 		#region Event Handlers
 
 		/// <summary>

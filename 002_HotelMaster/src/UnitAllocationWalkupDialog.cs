@@ -144,13 +144,13 @@ namespace HotelMaster
             this.olvColHKReqd,
             this.olvColLastHK});
             UnitTypesComparisonRow.Ⴅ(this.olvUnits, new System.Drawing.Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100794, 1), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0))), 863, 854);
-            FinancialReportsScreen.ႰႠ(this.olvUnits, ManageExtrasTasksDialog.ႣႥ(53, 67, 29, 421, 458), 959, 922);
-            RateCardListDialog.ႭႰ(this.olvUnits, true, 134, 169);
+            FinancialReportsScreen.ႰႠ(this.olvUnits, ManageExtrasTasksDialog.GetColor(53, 67, 29, 421, 458), 959, 922);
+            RateCardListDialog.SetFullRowSelect(this.olvUnits, true, 134, 169);
             PictureBoxZone.Ⴓ(this.olvUnits, true, 161, 208);
             StayCheckerDialog.ႭႥ(this.olvUnits, false, 578, 622);
             HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.ႥႥ(this.olvUnits, this.headerFormatStyle, 156, 196);
             HKRecordDialog.Ⴜ(this.olvUnits, false, 293, 264);
-            ReservationPopUp.ႠႨ(this.olvUnits, false, 923, 967);
+            ReservationPopUp.SetHideSelection(this.olvUnits, false, 923, 967);
             RateCodeListDialog.ႨႠ(this.olvUnits, new System.Drawing.Point(28, 93), 863, 833);
             HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.olvUnits, HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969487112, 8), 126, 33);
             HKRecordDialog.Ⴜ(this.olvUnits, false, 220, 242);
@@ -168,7 +168,7 @@ namespace HotelMaster
             HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColUnitName, StaticMethods.DecodeString(1276596263, 5), 558, 604);
             TaskSchedulerScreen.ႭႤ(this.olvColUnitName, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485231, 2), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 241, 160);
             HKRecordRow.Ⴓ(this.olvColUnitName, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(885, 863), 379, 312);
-            RateCardDialog.ႨႳႤ(this.olvColUnitName, this.headerFormatStyle, 479, 411);
+            RateCardDialog.SetHeaderFormatStyle(this.olvColUnitName, this.headerFormatStyle, 479, 411);
             SystemSetupDialog.ႭႰ(this.olvColUnitName, HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372483661, 7), 334, 355);
             AddEditExtrasDialog.ႣႭ(this.olvColUnitName, 140, 916, 920);
             // 
@@ -189,7 +189,7 @@ namespace HotelMaster
             HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColUnitType, HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372483649, 2), 440, 458);
             TaskSchedulerScreen.ႭႤ(this.olvColUnitType, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485224, 5), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 249, 168);
             HKRecordRow.Ⴓ(this.olvColUnitType, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(335, 357), 814, 877);
-            RateCardDialog.ႨႳႤ(this.olvColUnitType, this.headerFormatStyle, 720, 660);
+            RateCardDialog.SetHeaderFormatStyle(this.olvColUnitType, this.headerFormatStyle, 720, 660);
             SystemSetupDialog.ႭႰ(this.olvColUnitType, ManageExtrasTasksDialog.GetString(907532608, 7), 439, 410);
             AddEditExtrasDialog.ႣႭ(this.olvColUnitType, 110, 726, 730);
             // 
@@ -199,7 +199,7 @@ namespace HotelMaster
             CalendarKey.ႠႰ(this.olvColZoneName, true, 772, 856);
             TaskSchedulerScreen.ႭႤ(this.olvColZoneName, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485225, 4), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 205, 156);
             HKRecordRow.Ⴓ(this.olvColZoneName, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(350, 372), 903, 964);
-            RateCardDialog.ႨႳႤ(this.olvColZoneName, this.headerFormatStyle, 488, 428);
+            RateCardDialog.SetHeaderFormatStyle(this.olvColZoneName, this.headerFormatStyle, 488, 428);
             SystemSetupDialog.ႭႰ(this.olvColZoneName, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100745, 8), 828, 785);
             AddEditExtrasDialog.ႣႭ(this.olvColZoneName, 250, 177, 189);
             // 
@@ -236,7 +236,7 @@ namespace HotelMaster
             // 
             ChargeAccountPaymentsDialog.ႨႭ(this.lblUnitType, true, 790, 859);
             UnitTypesComparisonRow.Ⴅ(this.lblUnitType, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485221, 8), 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 618, 611);
-            FinancialReportsScreen.ႰႠ(this.lblUnitType, ManageExtrasTasksDialog.ႣႥ(64, 64, 64, 1018, 917), 222, 251);
+            FinancialReportsScreen.ႰႠ(this.lblUnitType, ManageExtrasTasksDialog.GetColor(64, 64, 64, 1018, 917), 222, 251);
             RateCodeListDialog.ႨႠ(this.lblUnitType, new System.Drawing.Point(51, 52), 450, 476);
             HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.lblUnitType, HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324916644, 0), 165, 250);
             ChargeArray.ႠႣ(this.lblUnitType, new System.Drawing.Size(104, 16), 963, 926);
@@ -370,7 +370,7 @@ namespace HotelMaster
                 // here. A default of DateTime.MinValue is not used, and the row keeps only the
                 // formatted text.
                 DateTime lastHKDate = lastHK.Value;
-                row.LastHK = ReservationPopUp.ႣႥ(ref lastHKDate, 144, 204);
+                row.LastHK = ReservationPopUp.FormatShortDate(ref lastHKDate, 144, 204);
                 this.unitRows.Add(row);
             }
             // The list is replaced with the full new row set rather than appended to.
@@ -452,7 +452,7 @@ namespace HotelMaster
             {
                 try
                 {
-                    WalkupUnitRow row = (WalkupUnitRow)ReservationCalendar.ႤႣ(this.olvUnits, 246, 232);
+                    WalkupUnitRow row = (WalkupUnitRow)ReservationCalendar.SelectedItemRow(this.olvUnits, 246, 232);
                     // The database connection is checked before the unit dialog is built. If it is
                     // down, nothing opens and this dialog stays visible.
                     if (row != null)

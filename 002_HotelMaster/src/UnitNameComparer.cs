@@ -140,32 +140,5 @@ namespace HotelMaster
 				}
 			}
 		}
-        internal static void Ⴄ(System.Data.Common.DataColumnMappingCollection mappings, string sourceColumn, string dataSetColumn, int key1, int key2)
-        {
-            while (true)
-            {
-                switch (key2 ^ key1)
-                {
-                    case 26:
-                    {
-                        mappings.Add(sourceColumn, dataSetColumn);
-                        return;
-                    }
-                }
-            }
-        }
-        internal static System.Windows.Forms.Cursor Ⴐ(int key1, int key2)
-        {
-            while (true)
-            {
-                switch (key2 ^ key1)
-                {
-                    case 117:
-                    {
-                        return System.Windows.Forms.Cursors.Default;
-                    }
-                }
-            }
-        }
 	}
 }

@@ -23,7 +23,7 @@ namespace DallaVel
 
                 ehw = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(Ⴐ), 0, ehu.ReservationID, 0, 0, false, false);
                 StayCheckerDialog.ႭႳ(ehw, Globals.AppParentForm, 741, 671);
-                RateCodeDialog.ႠႰ(ehw, new System.Drawing.Point(0, -1000), 780, 844);
+                RateCodeDialog.SetFormLocation(ehw, new System.Drawing.Point(0, -1000), 780, 844);
 
                 DallaVel.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(ehw, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 368, 273);
                 ImagePopUp.Ⴈ(ehw, 649, 673);

@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class AccomFolioChargeItemsTableAdapter : global::System.ComponentModel.Component {
+    public partial class AccomFolioChargeItemsTableAdapter : TableAdapterBase {
         internal static global::System.Drawing.Color Ⴜ(int key1, int key2) {
             while (true) {
                 switch (key2 ^ key1) {

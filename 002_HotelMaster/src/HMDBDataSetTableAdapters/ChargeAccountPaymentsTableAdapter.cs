@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class ChargeAccountPaymentsTableAdapter : global::System.ComponentModel.Component {
+    public partial class ChargeAccountPaymentsTableAdapter : TableAdapterBase {
         internal static void Ⴗ(global::System.Windows.Forms.Control control, bool visible, int key1, int key2) {
             while (true) {
                 switch (key2 ^ key1) {

@@ -2,7 +2,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
-    public partial class ChargeAccountsTableAdapter : global::System.ComponentModel.Component {
+    public partial class ChargeAccountsTableAdapter : TableAdapterBase {
 
         static ChargeAccountsTableAdapter() {
             global::HotelMaster.ReservationRow.ႣႭ();

@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class ChargeAccountsTableAdapter : global::System.ComponentModel.Component {
+    public partial class ChargeAccountsTableAdapter : TableAdapterBase {
         internal static void Ⴐ(global::System.Windows.Forms.ListView listView, int index, int key1, int key2) {
             while ((key2 ^ key1) != 112) {
             }

@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class DaySectionsTableAdapter : global::System.ComponentModel.Component {
+    public partial class DaySectionsTableAdapter : TableAdapterBase {
         internal static global::System.Drawing.Color ႨႳ(int key1, int key2) {
             while (true) {
                 switch (key2 ^ key1) {

@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class DepartmentsTableAdapter : global::System.ComponentModel.Component {
+    public partial class DepartmentsTableAdapter : TableAdapterBase {
         internal static global::System.Configuration.AppSettingsSection ႠႠ(global::System.Configuration.Configuration config, int key1, int key2) {
             while ((key2 ^ key1) != 91) {
             }

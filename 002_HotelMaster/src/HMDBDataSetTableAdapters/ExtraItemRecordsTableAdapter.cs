@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class ExtraItemRecordsTableAdapter : global::System.ComponentModel.Component {
+    public partial class ExtraItemRecordsTableAdapter : TableAdapterBase {
         internal static global::System.Windows.Forms.ListView.ColumnHeaderCollection Ⴓ(global::System.Windows.Forms.ListView listView, int key1, int key2) {
             while ((key2 ^ key1) != 2) {
             }

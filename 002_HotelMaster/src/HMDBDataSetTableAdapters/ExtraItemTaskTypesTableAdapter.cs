@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class ExtraItemTaskTypesTableAdapter : global::System.ComponentModel.Component {
+    public partial class ExtraItemTaskTypesTableAdapter : TableAdapterBase {
         internal static void ႣႳ(global::System.Windows.Forms.Control control, int key1, int key2) {
             while ((key2 ^ key1) != 106) {
             }

@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class FeaturesTableAdapter : global::System.ComponentModel.Component {
+    public partial class FeaturesTableAdapter : TableAdapterBase {
         // The string table behind this class's hidden strings is not in the source, so each call fails.
         internal static string DecodeString(int key)
         {

@@ -4,7 +4,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
-    public partial class GenderTableAdapter : global::System.ComponentModel.Component {
+    public partial class GenderTableAdapter : TableAdapterBase {
         
         /// <summary>
         ///Update rows in TableAdapter database

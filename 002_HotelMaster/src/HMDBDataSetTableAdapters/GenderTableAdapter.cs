@@ -1,5 +1,9 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
     public partial class GenderTableAdapter {
+        protected override void InitAdapter() {
+            this.InitCommands("Gender", "ID:i,Sex:s");
+        }
+
         // The string tables are not in the source; they stay null, so the decoder fails at run time.
         private static char[] ႤႰ;
         private static string[] ႤႤ;

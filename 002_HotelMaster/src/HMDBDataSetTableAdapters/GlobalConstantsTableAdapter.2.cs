@@ -1,7 +1,7 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
     
     
-    public partial class GlobalConstantsTableAdapter : global::System.ComponentModel.Component {
+    public partial class GlobalConstantsTableAdapter : TableAdapterBase {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]

@@ -6,7 +6,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
-    public partial class GlobalConstantsTableAdapter : global::System.ComponentModel.Component {
+    public partial class GlobalConstantsTableAdapter : TableAdapterBase {
         
         /// <summary>
         /// Writes one settings row using positional parameters. Values 0 to 64 are the new column

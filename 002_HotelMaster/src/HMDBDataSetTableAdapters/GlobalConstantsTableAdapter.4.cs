@@ -9,7 +9,7 @@ using System.ComponentModel.Design;
 
 namespace HotelMaster.HMDBDataSetTableAdapters
 {
-    public partial class GlobalConstantsTableAdapter : global::System.ComponentModel.Component
+    public partial class GlobalConstantsTableAdapter : TableAdapterBase
     {
         /// <summary>
         /// Writes the single settings record only if the stored row still matches every Original_

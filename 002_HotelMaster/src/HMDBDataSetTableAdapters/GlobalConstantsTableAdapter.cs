@@ -9,7 +9,11 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
         ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    public partial class GlobalConstantsTableAdapter : global::System.ComponentModel.Component {
+    public partial class GlobalConstantsTableAdapter : TableAdapterBase {
+        protected override void InitAdapter() {
+            this.InitCommands("GlobalConstants", "ID:i,KennelName:s?,Add1:s?,Add2:s?,Town:s?,CityRegion:s?,PostcodeZIP:s?,Country:s?,TelNo:s?,FaxNo:s?,Email:s?,Website:s?,BkngConfNotes:s-,InvoiceNotes:s-,AutoBackup:b?,AmountsInclSalesTax:b?,DepositReqdToConfirm:b?,SalesTax1Name:s?,SalesTax1Perc:d?,SalesTax2Name:s?,SalesTax2Perc:d?,SalesTax3Name:s?,SalesTax3Perc:d?,LetterHead:b?,MaintainPerf:b?,PasswordLogin:b?,LogoFileName:s?,MonthChargingByDate:b?,MonthChargingByNumNightsValue:i?,FridayWkndCharging:b?,SaturdayWkndCharging:b?,SundayWkndCharging:b?,HKEndStay:b?,HKDuringStay:b?,HKFreq:b?,HKFreqValue:i?,HKFixedDays:b?,HKMon:b?,HKTue:b?,HKWed:b?,HKThu:b?,HKFri:b?,HKSat:b?,HKSun:b?,StandardArrivalTime:t?,SMTPEmail:b?,SMTPServer:s?,SMTPPort:i?,SMTPUserName:s?,SMTPPassword:s?,confStartNum:i?,invStartNum:i?,SecSettingSetupMenu:b?,SecSettingFinancialScreen:b?,SecSettingDBFunctions:b?,SecSettingPaymentRefunds:b?,SecSettingViewCard:b?,SecSettingEditCard:b?,SecSettingAccScreen:b?,WebBookEnabled:b?,WebBookAutoSync:b?,WebBookEngineID:i?,WebBookUserName:s?,WebBookPassword:s?,WebBookDBUpdateSync:b?,WebBookSyncRecur:i?");
+        }
+
         // The string table behind this class's hidden strings is not in the source, so each call fails.
         internal static string DecodeString(int key1, int key2)
         {

@@ -1,6 +1,6 @@
 namespace HotelMaster.HMDBDataSetTableAdapters
 {
-    public partial class GroupBookingsTableAdapter : System.ComponentModel.Component
+    public partial class GroupBookingsTableAdapter : TableAdapterBase
     {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, true)]

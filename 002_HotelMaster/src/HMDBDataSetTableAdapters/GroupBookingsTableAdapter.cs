@@ -9,8 +9,12 @@ using Microsoft.SqlServer.Management.Smo;
 
 namespace HotelMaster.HMDBDataSetTableAdapters
 {
-  public partial class GroupBookingsTableAdapter : Component
+  public partial class GroupBookingsTableAdapter : TableAdapterBase
   {
+        protected override void InitAdapter() {
+            this.InitCommands("GroupBookings", "ID:i,Archived:b?,GroupName:s,DateCreated:t?,ContactName:s?,CompanyOrg:s?,Address1:s?,Address2:s?,TownCity:s?,RegionState:s?,PostcodeZIP:s?,Country:s?,ContactEmail:s?,ContactTelNumber:s?,ContactFaxNo:s?,Notes:s-,AssocGuestID:i?,FirstCheckInDate:t?,LastCheckOutDate:t?,Adults:i?,Children:i?,NumUnits:i?,NewResFullDiscPerc:d?,NewResAccomDiscPerc:d?,NewResDepositToCharge:b?,NewResAccomToCharge:b?,NewResFullToCharge:b?,BookingConfID:i?,BookingConfDate:t?,BookingAgent:s?,BookingAgentRef:s?");
+        }
+
     /// <summary>
     /// This runs once, before the first use of this type, so ReservationRow is initialized before
     /// any adapter member executes.

@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class GuestAccountPaymentsTableAdapter : global::System.ComponentModel.Component {
+    public partial class GuestAccountPaymentsTableAdapter : TableAdapterBase {
         internal static decimal Ⴃ(decimal first, decimal second, int key1, int key2) {
             while ((key2 ^ key1) != 56) {
             }

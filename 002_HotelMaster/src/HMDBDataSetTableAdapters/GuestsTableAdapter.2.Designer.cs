@@ -2,7 +2,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
-    public partial class GuestsTableAdapter : global::System.ComponentModel.Component {
+    public partial class GuestsTableAdapter : TableAdapterBase {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, true)]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]

@@ -1,4 +1,4 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class GuestsTableAdapter : global::System.ComponentModel.Component {
+    public partial class GuestsTableAdapter : TableAdapterBase {
     }
 }

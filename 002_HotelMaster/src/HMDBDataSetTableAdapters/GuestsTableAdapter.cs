@@ -12,7 +12,11 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
-    public partial class GuestsTableAdapter : global::System.ComponentModel.Component {
+    public partial class GuestsTableAdapter : TableAdapterBase {
+        protected override void InitAdapter() {
+            this.InitCommands("Guests", "ID:i,Archived:b?,LastName:s,FirstName:s?,PartnerFullName:s?,Title:i?,OtherTitle:s?,Gender:i?,Address1:s?,Address2:s?,Address3:s?,CityRegion:s?,PostcodeZIP:s?,Country:s?,Email:s?,ContactTelNumber:s?,ContactTelType:i?,SecondaryTelNumber:s?,SecondaryTelType:i?,WebContact:s?,FaxNo:s?,MailingsPermitted:b?,IDNumber:s?,VehicleReg:s?,Welcome:b?,Notes:s-,Image:x-,SpecialDietFamilyMember:s?,SpecialDiet:i?,Allergies:s?,DietaryNotes:s-,OtherReqts:s-,CCType:i?,CCName:s?,CCNumber:s?,CCExpMnth:i?,CCExpYr:i?,CCValidFromMonth:i?,CCValidFromYear:i?,CCSecNum:s?,CCIssue:s?,UseNomAccount:b?,AltChargeAccount:s?,ReferralSource:i?,ReferralTrackingCode:s?,ApplyDiscounts:b?,AllInclDiscount:d?,AccomOnlyDiscount:d?,AccountBalance:d?");
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]

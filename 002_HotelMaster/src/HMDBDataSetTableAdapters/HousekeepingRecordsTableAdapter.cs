@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class HousekeepingRecordsTableAdapter : global::System.ComponentModel.Component {
+    public partial class HousekeepingRecordsTableAdapter : TableAdapterBase {
         internal static void Ⴄ(global::BrightIdeasSoftware.HeaderStateStyle style, global::System.Drawing.Color color, int key1, int key2) {
             while ((key2 ^ key1) != 82) {
             }

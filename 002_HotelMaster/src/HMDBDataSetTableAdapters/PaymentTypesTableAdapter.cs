@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class PaymentTypesTableAdapter : global::System.ComponentModel.Component {
+    public partial class PaymentTypesTableAdapter : TableAdapterBase {
         internal static global::System.Data.DataRow ႭႭ(global::System.Data.DataRowChangeEventArgs e, int key1, int key2) {
             while ((key2 ^ key1) != 31) {
             }

@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class PaymentsTableAdapter : global::System.ComponentModel.Component {
+    public partial class PaymentsTableAdapter : TableAdapterBase {
         internal static global::System.DateTime Ⴐ(int key1, int key2) {
             while ((key2 ^ key1) != 115) {
             }

@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class RateCardSeasonRatesTableAdapter : global::System.ComponentModel.Component {
+    public partial class RateCardSeasonRatesTableAdapter : TableAdapterBase {
         internal static global::System.Drawing.Pen ႠႰ(int key1, int key2) {
             while ((key2 ^ key1) != 16) {
             }

@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class RateCardsTableAdapter : global::System.ComponentModel.Component {
+    public partial class RateCardsTableAdapter : TableAdapterBase {
         internal static void Ⴜ(global::System.Configuration.ApplicationSettingsBase settings, int key1, int key2) {
             while ((key2 ^ key1) != 52) {
             }

@@ -18,150 +18,11 @@ namespace HotelMaster.HMDBDataSetTableAdapters
 	[global::System.ComponentModel.DesignerCategory("code")]
 	[global::System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
 	[global::System.ComponentModel.ToolboxItem(true)]
-	public partial class RateCodesTableAdapter : global::System.ComponentModel.Component
+	public partial class RateCodesTableAdapter : TableAdapterBase
 	{
-		private global::System.Data.SqlClient.SqlDataAdapter _adapter;
-		private global::System.Data.SqlClient.SqlConnection _connection;
-		private global::System.Data.SqlClient.SqlTransaction _transaction;
-		private global::System.Data.SqlClient.SqlCommand[] _commandCollection;
-		private bool _clearBeforeFill;
-
-		[global::System.Diagnostics.DebuggerNonUserCode()]
-		public RateCodesTableAdapter()
+		protected override void InitAdapter()
 		{
-			// Fill replaces rather than appends by default.
-			this.ClearBeforeFill = true;
-		}
-
-		[global::System.Diagnostics.DebuggerNonUserCode()]
-		protected internal global::System.Data.SqlClient.SqlDataAdapter Adapter
-		{
-			get
-			{
-				// The adapter is created lazily on first access. Later reads return the same
-				// instance.
-				if ((this._adapter == null))
-				{
-					this.InitAdapter();
-				}
-				return this._adapter;
-			}
-		}
-
-		[global::System.Diagnostics.DebuggerNonUserCode()]
-		internal global::System.Data.SqlClient.SqlConnection Connection
-		{
-			get
-			{
-				// The connection is created lazily from configuration on first access. Setting
-				// Connection first skips this.
-				if ((this._connection == null))
-				{
-					this.InitConnection();
-				}
-				return this._connection;
-			}
-			set
-			{
-				// The new connection is set on the adapter's insert, delete and update commands
-				// and on every query command. This keeps all statements on a single connection,
-				// which any shared transaction requires.
-				this._connection = value;
-				if ((this.Adapter.InsertCommand != null))
-				{
-					this.Adapter.InsertCommand.Connection = value;
-				}
-				if ((this.Adapter.DeleteCommand != null))
-				{
-					this.Adapter.DeleteCommand.Connection = value;
-				}
-				if ((this.Adapter.UpdateCommand != null))
-				{
-					this.Adapter.UpdateCommand.Connection = value;
-				}
-				// Query commands may be null entries, so each one is checked before the connection
-				// is assigned.
-				for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1))
-				{
-					if ((this.CommandCollection[i] != null))
-					{
-						((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Connection = value;
-					}
-				}
-			}
-		}
-
-		[global::System.Diagnostics.DebuggerNonUserCode()]
-		internal global::System.Data.SqlClient.SqlTransaction Transaction
-		{
-			get
-			{
-				return this._transaction;
-			}
-			set
-			{
-				this._transaction = value;
-				// This loop covers every command in CommandCollection. The adapter commands below
-				// get the same transaction, so all commands run in the same transaction.
-				for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1))
-				{
-					((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[i])).Transaction = this._transaction;
-				}
-				// The Adapter getter builds the adapter on first use, so these checks only guard
-				// the individual commands that may be null.
-				if (((this.Adapter != null) 
-							&& (this.Adapter.DeleteCommand != null)))
-				{
-					this.Adapter.DeleteCommand.Transaction = this._transaction;
-				}
-				if (((this.Adapter != null) 
-							&& (this.Adapter.InsertCommand != null)))
-				{
-					this.Adapter.InsertCommand.Transaction = this._transaction;
-				}
-				if (((this.Adapter != null) 
-							&& (this.Adapter.UpdateCommand != null)))
-				{
-					this.Adapter.UpdateCommand.Transaction = this._transaction;
-				}
-			}
-		}
-
-		[global::System.Diagnostics.DebuggerNonUserCode()]
-		protected global::System.Data.SqlClient.SqlCommand[] CommandCollection
-		{
-			get
-			{
-				// The command array is built on first access and then reused.
-				if ((this._commandCollection == null))
-				{
-					this.InitCommandCollection();
-				}
-				return this._commandCollection;
-			}
-		}
-
-		[global::System.Diagnostics.DebuggerNonUserCode()]
-		public bool ClearBeforeFill
-		{
-			get
-			{
-				return this._clearBeforeFill;
-			}
-			set
-			{
-				this._clearBeforeFill = value;
-			}
-		}
-
-		[global::System.Diagnostics.DebuggerNonUserCode()]
-		private void InitConnection()
-		{
-			this._connection = new global::System.Data.SqlClient.SqlConnection();
-			// The connection string is read from the application configuration entry under this
-			// exact name. If that entry is absent, the indexer returns null and .ConnectionString
-			// throws.
-			this._connection.ConnectionString = ConfigurationManager.ConnectionStrings["HotelMaster.Properties.Settings.HMDBConnectionString"].ConnectionString;
+			this.InitCommands("RateCodes", "ID:i,Code:s,Description:s?,NightlyCharging:b?,WeeklyCharging:b?,MonthlyCharging:b?,FixedCharge:b?,MinNumPersons:i?,MinNumNights:i?,AvailMon:b?,AvailTue:b?,AvailWed:b?,AvailThu:b?,AvailFri:b?,AvailSat:b?,AvailSun:b?,IncludesBreakfast:b?,IncludesLunch:b?,IncludesDinner:b?,percDepReqd:b?,percDepValue:d?,fixedDepReqd:b?,fixedDepValue:d?,advPaymentReqd:b?,seasonalRate:b?,permanentRate:b?,packageRate:b?,packageStart:t?,packageEnd:t?,commisionable:b?,taxExempt:b?,Archived:b?,packageLimitedPeriod:b?,discountApplicable:b?,discountAllNightsThroughout:b?,discountOnce:b?,discountOnceNightNumValue:i?,discountThroughoutMultiples:b?,discountThroughoutMultiplesValue:i?,packageExtrasNotes:s-,MinNumWkndNights:i?");
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCode()]
@@ -223,7 +84,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters
 		
 		[global::System.Diagnostics.DebuggerNonUserCode()]
 		[global::System.ComponentModel.Design.HelpKeyword("vs.data.TableAdapter")]
-		public virtual int Update(global::System.Data.DataRow[] dataRows)
+		public override int Update(global::System.Data.DataRow[] dataRows)
 		{
 			return this.Adapter.Update(dataRows);
 		}

@@ -14,7 +14,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
         "igner, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    public partial class ReservationsTableAdapter : global::System.ComponentModel.Component {
+    public partial class ReservationsTableAdapter : TableAdapterBase {
         /// <summary>
         /// Saves one edited reservation through the adapter's UpdateCommand and returns the number
         /// of rows the command reports as changed. Every value goes into the command's parameter

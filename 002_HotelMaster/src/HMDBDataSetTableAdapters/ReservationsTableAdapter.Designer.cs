@@ -2,7 +2,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
     using System;
     
     
-    public partial class ReservationsTableAdapter : global::System.ComponentModel.Component {
+    public partial class ReservationsTableAdapter : TableAdapterBase {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, true)]

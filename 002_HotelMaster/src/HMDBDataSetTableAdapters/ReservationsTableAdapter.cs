@@ -1,17 +1,11 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
     
     
-    /// <summary>
-    ///Represents the connection and commands used to retrieve and save data.
-    ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
-        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    public partial class ReservationsTableAdapter : global::System.ComponentModel.Component {
+    public partial class ReservationsTableAdapter : TableAdapterBase {
+        protected override void InitAdapter() {
+            this.InitCommands("Reservations", "ID:i,GuestID:i?,CheckInDate:t,CheckOutDate:t,MainUnit:i?,NumRooms:i?,Adults:i?,Children:i?,Status:s?,ItemsInSafe:b?,ItemsInSafeDate:t?,ItemsInSafeDescr:s-,ItemsInSafeReturned:b?,ItemsInSafeRtnDate:t?,PaymentStatus:s?,NetTotal:d?,SalesTax1Total:d?,SalesTax2Total:d?,Salestax3Total:d?,GrossTotal:d?,NonAccomGrossTotal:d?,FullAccountDiscountPerc:d?,FullAccountDiscountAmount:d?,FullAccountDiscTypePerc:b?,WriteOffAmount:d?,WriteOffDate:t?,GrossDepositReqd:d?,AmountPaid:d?,Balance:d?,DietReqName:s?,DietID:i?,Allergies:s?,DietNotes:s-,MiscReq:s-,PayMethSurcharge:d?,KeepDeposit:b?,ResNotes:s-,ArrivalTime:t?,InvoiceNumber:i?,InvoiceDate:t?,ConfNumber:i?,ConfDate:t?,CreationDate:t?,WebBooking:b?,GroupBookingID:i?,ChargeAcctID:i?,AssignDep:b?,AssignAccomm:b?,AssignFull:b?,AssignedGrossTotal:d?,NetAccommCharges:d?,NetNonAccommCharges:d?,BookingAgent:s?,BookingAgentRef:s?");
+        }
+
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Delete, true)]

@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class SeasonsTableAdapter : global::System.ComponentModel.Component {
+    public partial class SeasonsTableAdapter : TableAdapterBase {
         internal static global::System.Windows.Forms.Control.ControlCollection Ⴅ(global::System.Windows.Forms.Control control, int key1, int key2) {
             while ((key2 ^ key1) != 69) {
             }

@@ -1,7 +1,7 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
     
     
-    public partial class SpecialDietsTableAdapter : global::System.ComponentModel.Component {
+    public partial class SpecialDietsTableAdapter : TableAdapterBase {
         // The string tables are not in the source; they stay null, so the decoder fails at run time.
         private static char[] ႰႥ;
         private static string[] ႰႰ;

@@ -7,6 +7,63 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
     ///TableAdapterManager is used to coordinate TableAdapters in the dataset to enable Hierarchical Update scenarios
     ///</summary>
     public partial class TableAdapterManager : global::System.ComponentModel.Component {
+        private AccomFolioChargeItemsTableAdapter _accomFolioChargeItemsTableAdapter;
+        private AccountTypesTableAdapter _accountTypesTableAdapter;
+        private ChargeAccountPaymentsTableAdapter _chargeAccountPaymentsTableAdapter;
+        private ChargeAccountsTableAdapter _chargeAccountsTableAdapter;
+        private DaySectionsTableAdapter _daySectionsTableAdapter;
+        private DepartmentsTableAdapter _departmentsTableAdapter;
+        private ExtraItemRecordsTableAdapter _extraItemRecordsTableAdapter;
+        private ExtraItemTaskTypesTableAdapter _extraItemTaskTypesTableAdapter;
+        private FeaturesTableAdapter _featuresTableAdapter;
+        private FrequencyTableAdapter _frequencyTableAdapter;
+        private GenderTableAdapter _genderTableAdapter;
+        private GlobalConstantsTableAdapter _globalConstantsTableAdapter;
+        private GroupBookingsTableAdapter _groupBookingsTableAdapter;
+        private GuestAccountPaymentsTableAdapter _guestAccountPaymentsTableAdapter;
+        private GuestDocumentsTableAdapter _guestDocumentsTableAdapter;
+        private GuestsTableAdapter _guestsTableAdapter;
+        private HousekeepingRecordsTableAdapter _housekeepingRecordsTableAdapter;
+        private PackageExtraItemsTableAdapter _packageExtraItemsTableAdapter;
+        private PaymentTypesTableAdapter _paymentTypesTableAdapter;
+        private PaymentsTableAdapter _paymentsTableAdapter;
+        private RateCardSeasonRatesTableAdapter _rateCardSeasonRatesTableAdapter;
+        private RateCardsTableAdapter _rateCardsTableAdapter;
+        private RateCodesTableAdapter _rateCodesTableAdapter;
+        private ReferrerTypesTableAdapter _referrerTypesTableAdapter;
+        private ReservationsTableAdapter _reservationsTableAdapter;
+        private SeasonsTableAdapter _seasonsTableAdapter;
+        private SpecialDietsTableAdapter _specialDietsTableAdapter;
+        private TasksTableAdapter _tasksTableAdapter;
+        private TelTypesTableAdapter _telTypesTableAdapter;
+        private TemporaryUnitAllocationTableAdapter _temporaryUnitAllocationTableAdapter;
+        private TitleTableAdapter _titleTableAdapter;
+        private TitlesTableAdapter _titlesTableAdapter;
+        private UnitAllocationsTableAdapter _unitAllocationsTableAdapter;
+        private UnitFeaturesTableAdapter _unitFeaturesTableAdapter;
+        private UnitInactivePeriodsTableAdapter _unitInactivePeriodsTableAdapter;
+        private UnitTypeStandardFeaturesTableAdapter _unitTypeStandardFeaturesTableAdapter;
+        private UnitTypesTableAdapter _unitTypesTableAdapter;
+        private UnitsTableAdapter _unitsTableAdapter;
+        private UserLoginsTableAdapter _userLoginsTableAdapter;
+        private WebBookingAPIsTableAdapter _webBookingAPIsTableAdapter;
+        private WebBookingRejectsTableAdapter _webBookingRejectsTableAdapter;
+        private ZonesTableAdapter _zonesTableAdapter;
+
+        // Drops from updatedRows the rows this update pass has already inserted.
+        private global::System.Data.DataRow[] GetRealUpdatedRows(global::System.Data.DataRow[] updatedRows, global::System.Collections.Generic.List<global::System.Data.DataRow> allAddedRows) {
+            if (((updatedRows == null) || (updatedRows.Length < 1)) || ((allAddedRows == null) || (allAddedRows.Count < 1))) {
+                return updatedRows;
+            }
+            global::System.Collections.Generic.List<global::System.Data.DataRow> realUpdatedRows = new global::System.Collections.Generic.List<global::System.Data.DataRow>();
+            foreach (global::System.Data.DataRow row in updatedRows) {
+                if ((allAddedRows.Contains(row) == false)) {
+                    realUpdatedRows.Add(row);
+                }
+            }
+            return realUpdatedRows.ToArray();
+        }
+
         
         /// <summary>
         /// Counts how many of the 41 adapter fields are currently assigned, so the result is always
@@ -167,6 +224,22 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
                 }
             }
         }
+    }
+
+    // Adapters of tables that the manager updates and no other code names.
+    public partial class FrequencyTableAdapter : TableAdapterBase {
+    }
+    public partial class PackageExtraItemsTableAdapter : TableAdapterBase {
+    }
+    public partial class ReferrerTypesTableAdapter : TableAdapterBase {
+    }
+    public partial class TelTypesTableAdapter : TableAdapterBase {
+    }
+    public partial class TemporaryUnitAllocationTableAdapter : TableAdapterBase {
+    }
+    public partial class TitleTableAdapter : TableAdapterBase {
+    }
+    public partial class UnitTypeStandardFeaturesTableAdapter : TableAdapterBase {
     }
 }
 #pragma warning restore 1591

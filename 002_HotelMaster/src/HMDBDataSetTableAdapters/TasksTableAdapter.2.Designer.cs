@@ -4,7 +4,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
-    public partial class TasksTableAdapter : global::System.ComponentModel.Component {
+    public partial class TasksTableAdapter : TableAdapterBase {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]

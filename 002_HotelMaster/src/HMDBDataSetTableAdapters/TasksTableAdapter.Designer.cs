@@ -1,4 +1,4 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class TasksTableAdapter : global::System.ComponentModel.Component {
+    public partial class TasksTableAdapter : TableAdapterBase {
     }
 }

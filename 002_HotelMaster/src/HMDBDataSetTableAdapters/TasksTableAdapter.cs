@@ -1,5 +1,9 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class TasksTableAdapter : global::System.ComponentModel.Component {
+    public partial class TasksTableAdapter : TableAdapterBase {
+        protected override void InitAdapter() {
+            this.InitCommands("Tasks", "ID:i,UnitAllocationID:i,TaskName:s,AccountTypeID:i?,DaySectionID:i?,StartDate:t,EndDate:t,Freq:s,Period:i?,Notes:s-,Occurences:i?,UnitCharge:d?,TotalCharge:d?,SalesTax1Perc:d?,SalesTax2Perc:d?,SalesTax3Perc:d?,NetCharge:d?,GrossCharge:d?,SalesTax1Amount:d?,SalesTax2Amount:d?,SalesTax3Amount:d?,SpecifyTime:b?,hours:i?,minutes:i?");
+        }
+
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Insert, true)]

@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class TitlesTableAdapter : global::System.ComponentModel.Component {
+    public partial class TitlesTableAdapter : TableAdapterBase {
         internal static void Ⴓ(global::System.Windows.Forms.Control control, bool enabled, int key1, int key2) {
             while ((key2 ^ key1) != 29) {
             }

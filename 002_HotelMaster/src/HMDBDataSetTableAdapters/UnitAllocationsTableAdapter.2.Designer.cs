@@ -5,7 +5,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
-    public partial class UnitAllocationsTableAdapter : global::System.ComponentModel.Component {
+    public partial class UnitAllocationsTableAdapter : TableAdapterBase {
         // The string tables are not in the source; they stay null, so the decoder fails at run time.
         private static char[] ႭႨ;
         private static string[] ႭႭ;

@@ -11,7 +11,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
 	[global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
 		", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 	[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-	public partial class UnitAllocationsTableAdapter : global::System.ComponentModel.Component {
+	public partial class UnitAllocationsTableAdapter : TableAdapterBase {
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
 		[global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]

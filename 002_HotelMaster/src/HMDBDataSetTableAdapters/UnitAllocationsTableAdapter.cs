@@ -8,6 +8,10 @@ namespace HotelMaster.HMDBDataSetTableAdapters
 {
     public partial class UnitAllocationsTableAdapter
     {
+        protected override void InitAdapter() {
+            this.InitCommands("UnitAllocations", "ID:i,ReservationID:i,Adults:i?,Children:i?,RateCardID:i,UnitID:i,AccomDiscountPerc:d?,AccomDiscountAmount:d?,DiscTypePerc:b?,SalesTax1Perc:d?,SalesTax2Perc:d?,SalesTax3Perc:d?,GrossDepositReqd:d?,StartDate:t,EndDate:t,IncludesBreakfast:b?,IncludesLunch:b?,IncludesDinner:b?,percDepReqd:b?,percDepValue:d?,fixedDepReqd:b?,fixedDepValue:d?,advPaymentReqd:b?");
+        }
+
 
         #region Methods
 

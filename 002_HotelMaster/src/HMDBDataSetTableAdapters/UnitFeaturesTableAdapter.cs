@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class UnitFeaturesTableAdapter : global::System.ComponentModel.Component {
+    public partial class UnitFeaturesTableAdapter : TableAdapterBase {
         internal static void Ⴜ(global::System.Windows.Forms.TextBoxBase textBox, bool value, int key1, int key2) {
             while (true) {
                 switch (key2 ^ key1) {

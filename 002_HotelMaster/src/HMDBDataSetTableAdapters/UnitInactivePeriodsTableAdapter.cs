@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class UnitInactivePeriodsTableAdapter : global::System.ComponentModel.Component {
+    public partial class UnitInactivePeriodsTableAdapter : TableAdapterBase {
         internal static global::System.Data.DataRow[] SelectRows(global::System.Data.DataTable table, string filterExpression, string sort, global::System.Data.DataViewRowState recordStates, int key1, int key2) {
             while ((key2 ^ key1) != 98) {
             }

@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class UnitTypesTableAdapter : global::System.ComponentModel.Component {
+    public partial class UnitTypesTableAdapter : TableAdapterBase {
         internal static global::System.Windows.Forms.DialogResult Ⴜ(string text, string caption, global::System.Windows.Forms.MessageBoxButtons buttons, global::System.Windows.Forms.MessageBoxIcon icon, int key1, int key2) {
             while ((key2 ^ key1) != 105) {
             }

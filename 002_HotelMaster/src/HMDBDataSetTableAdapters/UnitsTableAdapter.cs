@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class UnitsTableAdapter : global::System.ComponentModel.Component {
+    public partial class UnitsTableAdapter : TableAdapterBase {
         internal static global::System.Drawing.Color Ⴗ(int key1, int key2) {
             while (true) {
                 switch (key2 ^ key1) {

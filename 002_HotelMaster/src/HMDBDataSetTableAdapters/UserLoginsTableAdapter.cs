@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class UserLoginsTableAdapter : global::System.ComponentModel.Component {
+    public partial class UserLoginsTableAdapter : TableAdapterBase {
         internal static int Ⴗ(global::System.Data.SqlClient.SqlDataAdapter adapter, global::System.Data.DataTable table, int key1, int key2) {
             while ((key2 ^ key1) != 28) {
             }

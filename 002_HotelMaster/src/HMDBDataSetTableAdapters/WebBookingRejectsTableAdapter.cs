@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class WebBookingRejectsTableAdapter : global::System.ComponentModel.Component {
+    public partial class WebBookingRejectsTableAdapter : TableAdapterBase {
         internal static global::System.Data.SqlClient.SqlCommand Ⴜ(global::System.Data.SqlClient.SqlDataAdapter adapter, int key1, int key2) {
             while ((key2 ^ key1) != 10) {
             }

@@ -1,5 +1,5 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
-    public partial class ZonesTableAdapter : global::System.ComponentModel.Component {
+    public partial class ZonesTableAdapter : TableAdapterBase {
         internal static void Ⴀ(global::System.Windows.Forms.Control control, string value, int key1, int key2) {
             while (true) {
                 switch (key2 ^ key1) {

@@ -1,0 +1,22 @@
+using System;
+
+namespace HotelMaster
+{
+    // Messages whose text stands in the hidden string table.
+    internal static class ManageAdHocCharges
+    {
+        internal static string NoDials => throw new InvalidOperationException();
+        internal static string ConflictFatal => throw new InvalidOperationException();
+        internal static string NoChanges => throw new InvalidOperationException();
+    }
+
+    internal static class General
+    {
+        internal static string HotelMaster1 => throw new InvalidOperationException();
+    }
+
+    internal static class HMLanguage
+    {
+        internal static string ID340 => throw new InvalidOperationException();
+    }
+}
