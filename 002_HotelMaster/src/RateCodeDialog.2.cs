@@ -40,7 +40,7 @@ namespace HotelMaster
                 {
                     // An existing record may keep its own code. The short-circuit means idTextBox
                     // is parsed only when editing, which requires it to hold an integer.
-                    if (bNewRecord == true || oRateCodes[i].ID != int.Parse(this.idTextBox.Text))
+                    if (CreateMode == true || oRateCodes[i].ID != int.Parse(this.id_textbox.Text))
                     {
                         System.Windows.Forms.MessageBox.Show("The Code that you entered already exists. Please enter a different Code.",
                             "Room Rates", System.Windows.Forms.MessageBoxButtons.OK,
@@ -52,7 +52,7 @@ namespace HotelMaster
                 
             // Only the date parts are compared, so a start and end on the same day are accepted
             // whatever their times.
-            if (packageLimitedPeriod.Checked == true && packageStart.Value.Date > packageEnd.Value.Date)
+            if (packageLimitedCheckbox.Checked == true && packageStartDatePicker.Value.Date > packageEndDatePicker.Value.Date)
             {
                 System.Windows.Forms.MessageBox.Show("The package start date cannot be greater than the package end date." +
                     " Please enter a valid package start date and/or package end date.",
@@ -66,82 +66,82 @@ namespace HotelMaster
         
         private void FillRateCodeObject()
         {
-            boRecord.Code = this.codeTextBox.Text;
+            RateCodeToBeModified.Code = this.codeTextBox.Text;
             
-            boRecord.Description = this.descTextBox.Text;
+            RateCodeToBeModified.Description = this.descriptionTextBox.Text;
             
-            boRecord.permanentRate = this.permanentRate.Checked;
+            RateCodeToBeModified.permanentRate = this.permanentRadioButton.Checked;
 
-            boRecord.seasonalRate = this.seasonalRate.Checked;
+            RateCodeToBeModified.seasonalRate = this.seasonalRadioButton.Checked;
 
-            boRecord.packageRate = this.packageRate.Checked;
+            RateCodeToBeModified.packageRate = this.reservationPackageRadioButton.Checked;
             
-            boRecord.IncludesBreakfast = this.chkBreakfast.Checked;
+            RateCodeToBeModified.IncludesBreakfast = this.packageIncludesBkfstTickbox.Checked;
             
-            boRecord.IncludesLunch = this.chkLunch.Checked;
+            RateCodeToBeModified.IncludesLunch = this.packageIncludesLunchTickbox.Checked;
             
-            boRecord.IncludesDinner = this.chkDinner.Checked;
+            RateCodeToBeModified.IncludesDinner = this.packageIncludesDinnerTickbox.Checked;
 
             // Convert.ToInt32 rounds a decimal to the nearest integer, sending halves to the even
             // number.
-            boRecord.MinNumPersons = Convert.ToInt32(this.miNumPersons.Value);
+            RateCodeToBeModified.MinNumPersons = Convert.ToInt32(this.minGuestsNumericUpDown.Value);
             
-            boRecord.MinNumNights = Convert.ToInt32(this.miNumNights.Value);
+            RateCodeToBeModified.MinNumNights = Convert.ToInt32(this.minNightsNumericUpDown.Value);
             
-            boRecord.MinNumWkndNights = Convert.ToInt32(this.miNumWkndNights.Value);
+            RateCodeToBeModified.MinNumWkndNights = Convert.ToInt32(this.minWkndNightsNumericUpDown.Value);
             
-            boRecord.AvailMon = this.chkMon.Checked;
+            RateCodeToBeModified.AvailMon = this.monFromAvailCheckbox.Checked;
             
-            boRecord.AvailTue = this.chkTue.Checked;
+            RateCodeToBeModified.AvailTue = this.tueFromAvailCheckbox.Checked;
             
-            boRecord.AvailWed = this.chkWed.Checked;
+            RateCodeToBeModified.AvailWed = this.wedFromAvailCheckbox.Checked;
             
-            boRecord.AvailThu = this.chkThu.Checked;
+            RateCodeToBeModified.AvailThu = this.thuFromAvailCheckbox.Checked;
             
-            boRecord.AvailFri = this.chkFri.Checked;
+            RateCodeToBeModified.AvailFri = this.friFromAvailCheckbox.Checked;
             
-            boRecord.AvailSat = this.chkSat.Checked;
+            RateCodeToBeModified.AvailSat = this.satFromAvailCheckbox.Checked;
             
-            boRecord.AvailSun = this.chkSun.Checked;
+            RateCodeToBeModified.AvailSun = this.sunFromAvailCheckbox.Checked;
             
-            boRecord.NightlyCharging = this.chkIndividNts.Checked;
+            RateCodeToBeModified.NightlyCharging = this.housekeeperChargeNightlyButton.Checked;
             
-            boRecord.WeeklyCharging = this.chkEntireWeek.Checked;
+            RateCodeToBeModified.WeeklyCharging = this.housekeeperChargeWeeklyButton.Checked;
             
-            boRecord.MonthlyCharging = this.chkEntireMonth.Checked;
+            RateCodeToBeModified.MonthlyCharging = this.housekeeperChargeMonthlyButton.Checked;
 
-            boRecord.FixedCharge = this.chkEntirePeriod.Checked;
+            RateCodeToBeModified.FixedCharge = this.housekeeperChargeFixedButton.Checked;
             
-            boRecord.percDepReqd = this.uniformDepCheck.Checked;
+            RateCodeToBeModified.percDepReqd = this.percDepRequiredRadioButton.Checked;
             
-            boRecord.percDepValue = this.uniformDepAmount.Value;
+            RateCodeToBeModified.percDepValue = this.percDepValueNumericUpDown.Value;
             
-            boRecord.fixedDepReqd = this.perRoomFixed.Checked;
+            RateCodeToBeModified.fixedDepReqd = this.fixedDepRequiredRadioButton.Checked;
             
-            boRecord.fixedDepValue = this.fixedDepNumUpDown.Value;
+            RateCodeToBeModified.fixedDepValue = this.fixedDepValueNumericUpDown.Value;
 
-            boRecord.advPaymentReqd = this.advPayment.Checked;
+            RateCodeToBeModified.advPaymentReqd = this.advPayRequiredRadioButton.Checked;
 
-            boRecord.discountApplicable = this.discountApplies.Checked;
+            RateCodeToBeModified.discountApplicable = this.discountIsApplicableTickbox.Checked;
             
-            boRecord.discountAllNightsThroughout = this.discountAllNights.Checked;
+            RateCodeToBeModified.discountAllNightsThroughout = this.discountAllThroughoutRadioButton.Checked;
             
-            boRecord.discountThroughoutMultiples = this.thruMultiples.Checked;
+            RateCodeToBeModified.discountThroughoutMultiples = this.discountThroughoutMultiplesRadioButton.Checked;
             
             // The casts truncate any fractional part of the control value toward zero.
-            boRecord.discountThroughoutMultiplesValue = (int) this.thruMultiplesValue.Value;
+            RateCodeToBeModified.discountThroughoutMultiplesValue = (int) this.discountThroughoutMultiplesNumericUpDown.Value;
             
-            boRecord.discountOnce = this.discountOnce.Checked;
+            RateCodeToBeModified.discountOnce = this.discountOnceOnRadioButton.Checked;
             
-            boRecord.discountOnceNightNumValue = (int) this.discountNumNights.Value;
+            RateCodeToBeModified.discountOnceNightNumValue = (int) this.discountOnceOnNumericUpDown.Value;
             
-            boRecord.packageLimitedPeriod = this.packageLimitedPeriod.Checked;
+            RateCodeToBeModified.packageLimitedPeriod = this.packageLimitedCheckbox.Checked;
             
-            boRecord.packageStart = this.packageStart.Value;
+            RateCodeToBeModified.packageStart = this.packageStartDatePicker.Value;
             
-            boRecord.packageEnd = this.packageEnd.Value;
+            RateCodeToBeModified.packageEnd = this.packageEndDatePicker.Value;
             
-            boRecord.packageExtrasNotes = this.packageExtrasNotes.Text;
+            RateCodeToBeModified.packageExtrasNotes = this.packageExtrasNotesTextbox.Text;
         }
         
         private void PopulateChargeTypes()
@@ -152,50 +152,50 @@ namespace HotelMaster
 
             // With no GL account chosen, the charge type list and boChargeTypes keep their
             // previous contents.
-            if (boGLAccount == null)
+            if (ExtraItemPosSpecialAccountType == null)
             {
                 return;
             }
             
-            this.lstChargeTypes.Items.Clear();
+            this.PackageExtrasTaskTypeCB.Items.Clear();
             
-            boChargeTypes = new List<ExtraItemTaskType>();
+            AllExtraItemTaskTypes = new List<ExtraItemTaskType>();
             
             lstTemp = new List<ExtraItemTaskType>();
             
-            lstTemp.AddRange(boHMLinqSQLDataContext.ExtraItemTaskTypes);
+            lstTemp.AddRange(db.ExtraItemTaskTypes);
             
             for (i = 0; i < lstTemp.Count; i++)
             {
                 // Only charge types whose AccountType equals the chosen account are kept, and
                 // boChargeTypes matches the listed names index for index.
-                if (lstTemp[i].AccountType == boGLAccount)
+                if (lstTemp[i].AccountType == ExtraItemPosSpecialAccountType)
                 {
-                    boChargeTypes.Add(lstTemp[i]);
+                    AllExtraItemTaskTypes.Add(lstTemp[i]);
                 }
             }
             
-            for (i2 = 0; i2 < boChargeTypes.Count; i2++)
+            for (i2 = 0; i2 < AllExtraItemTaskTypes.Count; i2++)
             {
-                this.lstChargeTypes.Items.Add(boChargeTypes[i2].TypeName);
+                this.PackageExtrasTaskTypeCB.Items.Add(AllExtraItemTaskTypes[i2].TypeName);
             }
         }
 
         private void ResetFrmVals()
         {
-            this.cboGLAccount.Text = "";
+            this.PackageExtrasAccount.Text = "";
 
-            this.cboGLAccount.SelectedIndex = -1;
+            this.PackageExtrasAccount.SelectedIndex = -1;
 
-            this.lstChargeTypes.Items.Clear();
+            this.PackageExtrasTaskTypeCB.Items.Clear();
 
-            this.lstChargeTypes.Text = "";
+            this.PackageExtrasTaskTypeCB.Text = "";
             
-            this.discountNumUpDown.Value = new decimal(1);
+            this.PackageExtraItemValue.Value = new decimal(1);
             
-            this.discountAmount.Enabled = false;
+            this.removePackageExtraButton.Enabled = false;
 
-            this.btnAddPkgDiscount.Enabled = false;
+            this.addPackageExtraButton.Enabled = false;
         }
 
         private void RemoveSelectedPackageExtraItems()
@@ -204,14 +204,14 @@ namespace HotelMaster
             int i = default(int); 
             PackageExtraItem boTempItem = default(PackageExtraItem);
             
-            if (this.PackageExtrasList.SelectedItems.Count <= 0)
+            if (this.PackageExtrasDataListView.SelectedItems.Count <= 0)
             {
                 return;
             }
             
             // The selection is copied first because removing items and resetting the list's
             // objects would change SelectedObjects while it is being read.
-            lstRows = new ArrayList(this.PackageExtrasList.SelectedObjects);
+            lstRows = new ArrayList(this.PackageExtrasDataListView.SelectedObjects);
             
             for (i = 0; i < lstRows.Count; i++)
             {
@@ -224,16 +224,16 @@ namespace HotelMaster
 
                 // This only queues the delete. The row stays in the database until the context's
                 // next SubmitChanges.
-                boHMLinqSQLDataContext.PackageExtraItems.DeleteOnSubmit(boTempItem);
+                db.PackageExtraItems.DeleteOnSubmit(boTempItem);
 
-                lstPackageExtraItems.Remove(boTempItem);
+                ExtraItemsInGrid.Remove(boTempItem);
             }
 
             ResetFrmVals();
             
             // The view is rebuilt from lstPackageExtraItems so that it shows the list without the
             // removed items.
-            this.PackageExtrasList.SetObjects(lstPackageExtraItems);
+            this.PackageExtrasDataListView.SetObjects(ExtraItemsInGrid);
         }
         
         private bool SaveEntireDataContext()
@@ -245,25 +245,25 @@ namespace HotelMaster
 
             FillRateCodeObject();
 
-            if (bNewRecord == true)
+            if (CreateMode == true)
             {
                 // Only new records are set as not archived, so an edit leaves the archived state
                 // as it was.
-                boRecord.Archived = false;
+                RateCodeToBeModified.Archived = false;
 
-                boHMLinqSQLDataContext.RateCodes.InsertOnSubmit(boRecord);
+                db.RateCodes.InsertOnSubmit(RateCodeToBeModified);
             }
 
             try
             {
                 // ContinueOnConflict attempts every change and collects all conflicts, so the
                 // catch below can resolve them together instead of stopping at the first one.
-                boHMLinqSQLDataContext.SubmitChanges(ConflictMode.ContinueOnConflict);
+                db.SubmitChanges(ConflictMode.ContinueOnConflict);
             }
                 
             catch (ChangeConflictException)
             {
-                foreach (ObjectChangeConflict objectChangeConflict in boHMLinqSQLDataContext.ChangeConflicts)
+                foreach (ObjectChangeConflict objectChangeConflict in db.ChangeConflicts)
                 {
                     // KeepChanges keeps this dialog's edited values and takes the database's
                     // current values for members this dialog did not change, so a concurrent edit
@@ -273,7 +273,7 @@ namespace HotelMaster
 
                 // This second submit fails on the first conflict that remains, such as another
                 // edit made between the refresh and this call.
-                boHMLinqSQLDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                db.SubmitChanges(ConflictMode.FailOnFirstConflict);
             }
                 
             catch (Exception)
@@ -286,7 +286,7 @@ namespace HotelMaster
             
             // After the first successful insert, further saves from this dialog update the record
             // and no longer try to insert it again.
-            bNewRecord = false; 
+            CreateMode = false; 
             
             return(true);
         }
@@ -297,82 +297,82 @@ namespace HotelMaster
         /// </summary>
         private void advPayment_CheckedChanged(object sender, EventArgs e1)
         {
-            if (advPayment.Checked == true)
+            if (advPayRequiredRadioButton.Checked == true)
             {
-                uniformDepAmount.Enabled = false;
-                fixedDepNumUpDown.Enabled = false;
+                percDepValueNumericUpDown.Enabled = false;
+                fixedDepValueNumericUpDown.Enabled = false;
             }
         }
         
         private void perRoomFixed_CheckedChanged(object sender, EventArgs e1)
         {
-            if (perRoomFixed.Checked == true)
+            if (fixedDepRequiredRadioButton.Checked == true)
             {
-                uniformDepAmount.Enabled = false;
-                fixedDepNumUpDown.Enabled = true;
+                percDepValueNumericUpDown.Enabled = false;
+                fixedDepValueNumericUpDown.Enabled = true;
             }
         }
         
         private void uniformDepCheck_CheckedChanged(object sender, EventArgs e1)
         {
-            if (uniformDepCheck.Checked == true)
+            if (percDepRequiredRadioButton.Checked == true)
             {
-                uniformDepAmount.Enabled = true;
-                fixedDepNumUpDown.Enabled = false;
+                percDepValueNumericUpDown.Enabled = true;
+                fixedDepValueNumericUpDown.Enabled = false;
             }
         }
         
         private void RbtnSeasonal_CheckedChanged(object sender, EventArgs e1)
         {
-            if (seasonalRate.Checked == true)
+            if (seasonalRadioButton.Checked == true)
             {
                 // A seasonal rate is switched away from entire-period charging to per-night
                 // charging.
-                if (chkEntirePeriod.Checked == true)
+                if (housekeeperChargeFixedButton.Checked == true)
                 {
-                    chkIndividNts.Checked = true;
+                    housekeeperChargeNightlyButton.Checked = true;
                 }
 
                 // The package dates are set to today so that a seasonal rate stores a same-day,
                 // in-order period when FillRateCodeObject copies them.
-                packageStart.Value = DateTime.Now.Date;
-                packageEnd.Value = DateTime.Now.Date;
+                packageStartDatePicker.Value = DateTime.Now.Date;
+                packageEndDatePicker.Value = DateTime.Now.Date;
 
-                packageDetailsPanel.Enabled = false;
-                packageExtrasPanel.Enabled = false;
-                saveFirstLabel1.Visible = false;
-                saveFirstLabel2.Visible = false;
+                packagePeriodGroupBox.Enabled = false;
+                packageExtrasGroupbox.Enabled = false;
+                packageExtrasHintLabel.Visible = false;
+                packageExtrasHintLabel.Visible = false;
             }
 
             // Windows Forms clears TabStop on unchecked radio buttons. Restoring it keeps all
             // three rate types reachable by keyboard.
-            seasonalRate.TabStop = true;
-            permanentRate.TabStop = true;
-            packageRate.TabStop = true;
+            seasonalRadioButton.TabStop = true;
+            permanentRadioButton.TabStop = true;
+            reservationPackageRadioButton.TabStop = true;
         }
 
         private void RbtnPackage_CheckedChanged(object sender, EventArgs e1)
         {
-            if (packageRate.Checked == true)
+            if (reservationPackageRadioButton.Checked == true)
             {
-                packageDetailsPanel.Enabled = true;
+                packagePeriodGroupBox.Enabled = true;
 
                 // A new rate code has no stored record for extras to attach to yet, so the extras
                 // panel stays disabled and the save-first labels are shown instead.
-                if (bNewRecord == true)
+                if (CreateMode == true)
                 {
-                    saveFirstLabel1.Visible = true;
-                    saveFirstLabel2.Visible = true;
+                    packageExtrasHintLabel.Visible = true;
+                    packageExtrasHintLabel.Visible = true;
                 }
                 else
                 {
-                    packageExtrasPanel.Enabled = true;
+                    packageExtrasGroupbox.Enabled = true;
                 }
             }
 
-            seasonalRate.TabStop = true;
-            permanentRate.TabStop = true;
-            packageRate.TabStop = true;
+            seasonalRadioButton.TabStop = true;
+            permanentRadioButton.TabStop = true;
+            reservationPackageRadioButton.TabStop = true;
         }
 
         private void SetRc_Click(object sender, EventArgs e)
@@ -381,7 +381,7 @@ namespace HotelMaster
 
             // Only edits to an existing record ask for confirmation. New records are saved
             // straight away.
-            if (bNewRecord == false)
+            if (CreateMode == false)
             {
                 boResult = System.Windows.Forms.MessageBox.Show("Continue to save changes?", "Room Rates", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Exclamation);
                 
@@ -397,7 +397,7 @@ namespace HotelMaster
             }
 
             // The setup manager is told that this dialog has finished before the form is disposed.
-            boSetupManager.Invoke(ServantFormTypes.RateCodeDialog, false, 0, "", null);
+            OurCallBackMethod.Invoke(ServantFormTypes.RateCodeDialog, false, 0, "", null);
 
             this.Dispose();
         }

@@ -358,7 +358,7 @@ namespace HotelMaster {
 			saveButton.Enabled = false;
 			// Unhooking the selection handler means picking a row no longer runs it, so the remove
 			// button stays disabled as set just above.
-			PackageExtrasDataListView.SelectedIndexChanged -= new EventHandler(PackageExtrasDataListView_SelectedIndexChanged);
+			PackageExtrasDataListView.SelectedIndexChanged -= new EventHandler(packageextraitemsList_SelectedIndexChanged);
 			PackageExtrasDataListView.CellEditActivation = ObjectListView.CellEditActivateMode.None;
 		}
 

@@ -216,7 +216,7 @@ namespace HotelMaster
             stayChecker.Show(Globals.AppParentForm);
         }
 
-        private void cancelReservationButton_Click(object sender, EventArgs e)
+        internal void cancelReservationButton_Click(object sender, EventArgs e)
         {
             cqz.Status = ReservationStatus.Cancelled.ToString();
             cvz.Text = cqz.Status;

@@ -45,6 +45,7 @@ namespace BrightIdeasSoftware
         public bool HeaderUsesThemes { get; set; }
         public bool IsSearchOnSortColumn { get; set; }
         public bool SelectColumnsOnRightClick { get; set; }
+        public bool SortGroupItemsByPrimaryColumn { get; set; }
         public IDragSource DragSource { get; set; }
 
         public RearrangingDropSink DropSink
