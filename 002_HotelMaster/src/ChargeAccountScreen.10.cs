@@ -605,7 +605,7 @@ public partial class ChargeAccountScreen : Form
         ChargeArray.ႠႣ(tabEdit, new Size(979, 277), 1001, 948);
         UnitTypeDialog.ႰႰ(tabEdit, 1, 948, 1008);
         ZonesTableAdapter.Ⴀ(tabEdit, StaticMethods.DecodeString(1276581809, 2), 1014, 918);
-        GroupBookingScreen.ႤႥ(tabEdit, true, 343, 369);
+        GroupBookingScreen.SetUseVisualStyleBackColor(tabEdit, true, 343, 369);
 
         StaticMethods.ႷႤ(nudDiscountsPercentage, 2, 114, 66);
         TitlesTableAdapter.Ⴓ(nudDiscountsPercentage, false, 281, 260);
@@ -684,7 +684,7 @@ public partial class ChargeAccountScreen : Form
         RateCardListDialog.SetFullRowSelect(olvAllReservations, true, 41, 6);
         PictureBoxZone.Ⴓ(olvAllReservations, true, 919, 998);
         HKRecordDialog.Ⴜ(olvAllReservations, false, 322, 367);
-        ReservationPopUp.ႠႨ(olvAllReservations, false, 839, 795);
+        ReservationPopUp.SetHideSelection(olvAllReservations, false, 839, 795);
         RateCodeListDialog.ႨႠ(olvAllReservations, new Point(14, 15), 206, 208);
         PictureBoxZone.Ⴓ(olvAllReservations, false, 760, 650);
         ZonesTableAdapter.Ⴀ(olvAllReservations, WebBookingAPIsTableAdapter.DecodeString(599113570, 5), 743, 696);

@@ -24,7 +24,7 @@ namespace HotelMaster
                 // Precondition: DateCreated, PrioritiseDepositPayment and AutoRebalance must have
                 // values, because .Value on an empty nullable throws.
                 DateTime created = this.chargeAccount.DateCreated.Value;
-                this.tbSearch.Text = ReservationPopUp.ႣႥ(ref created, 459, 407);
+                this.tbSearch.Text = ReservationPopUp.FormatShortDate(ref created, 459, 407);
                 this.tbFeatureDescription.Text = this.chargeAccount.Notes;
                 this.tbAutocomplete.Text = this.chargeAccount.AccountBalance.ToString(UnitAllocationsTableAdapter.GetString(1324915367, 7));
                 this.chkUsePaymentsInDailyFolios.Checked = this.chargeAccount.Archived;

@@ -146,7 +146,7 @@ namespace HotelMaster
                 // the action called afterwards differs.
                 ApprovalCase = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 0, browC.ID, 0, 0, false, false);
 
-                StayCheckerDialog.ClearErrorMessages(ApprovalCase, Globals.AppParentForm, 871, 797);
+                StayCheckerDialog.ႭႳ(ApprovalCase, Globals.AppParentForm, 871, 797);
 
                 // The screen is placed at (0, -1000) first and moved to the child-form coordinates
                 // only after Show.
@@ -189,7 +189,7 @@ namespace HotelMaster
 
                 ApprovalCase = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 0, browC.ID, 0, 0, false, false);
 
-                StayCheckerDialog.ClearErrorMessages(ApprovalCase, Globals.AppParentForm, 776, 882);
+                StayCheckerDialog.ႭႳ(ApprovalCase, Globals.AppParentForm, 776, 882);
 
                 RateCodeDialog.SetFormLocation(ApprovalCase, new Point(0, -1000), 588, 524);
 
@@ -232,7 +232,7 @@ namespace HotelMaster
 
                 ApprovalCase = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 0, browC.ID, 0, 0, false, false);
 
-                StayCheckerDialog.ClearErrorMessages(ApprovalCase, Globals.AppParentForm, 922, 992);
+                StayCheckerDialog.ႭႳ(ApprovalCase, Globals.AppParentForm, 922, 992);
 
                 RateCodeDialog.SetFormLocation(ApprovalCase, new Point(0, -1000), 369, 305);
 
@@ -305,12 +305,12 @@ namespace HotelMaster
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(viewFrm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 210, 179);
 
                 PrintvsEmailDialog localViewFrm = viewFrm;
-                Point parentLocation = GuestRecordScreen.GetFormLocation(Globals.AppParentForm, 941, 1023);
+                Point parentLocation = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 941, 1023);
                 // The dialog sits 80 pixels right of and 40 pixels below the parent position plus
                 // the child-form origin; for example, a parent at X 100 with ChildFormXCoord 20
                 // gives X 200.
                 int x = RateCardComparisonRow.GetPointX(ref parentLocation, 13, 90) + Globals.AppParentForm.ChildFormXCoord + 80;
-                parentLocation = GuestRecordScreen.GetFormLocation(Globals.AppParentForm, 575, 621);
+                parentLocation = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 575, 621);
                 localViewFrm.Location = new Point(x, ChargeAccountRow.GetPointY(ref parentLocation, 406, 385) + Globals.AppParentForm.ChildFormYCoord + 40);
 
                 viewFrm.Show(Globals.AppParentForm);
@@ -360,9 +360,9 @@ namespace HotelMaster
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(viewFrm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 616, 521);
 
                 PrintvsEmailDialog localViewFrm = viewFrm;
-                Point parentLocation = GuestRecordScreen.GetFormLocation(Globals.AppParentForm, 748, 702);
+                Point parentLocation = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 748, 702);
                 int x = RateCardComparisonRow.GetPointX(ref parentLocation, 380, 299) + Globals.AppParentForm.ChildFormXCoord + 80;
-                parentLocation = GuestRecordScreen.GetFormLocation(Globals.AppParentForm, 440, 490);
+                parentLocation = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 440, 490);
                 localViewFrm.Location = new Point(x, ChargeAccountRow.GetPointY(ref parentLocation, 274, 261) + Globals.AppParentForm.ChildFormYCoord + 40);
 
                 viewFrm.Show(Globals.AppParentForm);

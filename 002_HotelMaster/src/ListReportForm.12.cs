@@ -124,7 +124,7 @@ namespace HotelMaster
                 DateTime paymentDate = allPayments[i].PaymentDate;
                 // The year and month are tested separately. Checking only the month would mix in
                 // the same month of other years.
-                if (GroupBookingScreen.ႠႼ(ref paymentDate, 798, 782) != ase)
+                if (GroupBookingScreen.GetDatePart(ref paymentDate, 798, 782) != ase)
                 {
                     continue;
                 }
@@ -164,7 +164,7 @@ namespace HotelMaster
                 DateTime paymentDate = payments[i].PaymentDate;
                 // The date is copied into a local because it is passed by ref, which keeps the
                 // payment's own value unchanged.
-                row[0] = ReservationPopUp.ႣႥ(ref paymentDate, 5, 89);
+                row[0] = ReservationPopUp.FormatShortDate(ref paymentDate, 5, 89);
                 row[1] = payments[i].ID.ToString();
 
                 if (payments[i].PaymentNotRefund)
@@ -223,7 +223,7 @@ namespace HotelMaster
             for (int i = 0; i < allPayments.Count; i++)
             {
                 DateTime paymentDate = allPayments[i].PaymentDate;
-                if (GroupBookingScreen.ႠႼ(ref paymentDate, 535, 519) != ase)
+                if (GroupBookingScreen.GetDatePart(ref paymentDate, 535, 519) != ase)
                 {
                     continue;
                 }
@@ -258,7 +258,7 @@ namespace HotelMaster
             {
                 string[] row = new string[8];
                 DateTime paymentDate = payments[i].PaymentDate;
-                row[0] = ReservationPopUp.ႣႥ(ref paymentDate, 404, 456);
+                row[0] = ReservationPopUp.FormatShortDate(ref paymentDate, 404, 456);
                 row[1] = payments[i].ID.ToString();
 
                 if (payments[i].PaymentNotRefund)

@@ -64,7 +64,7 @@ namespace HotelMaster
                         if (reservations[i].InvoiceDate != null)
                         {
                             DateTime invoiceDate = reservations[i].InvoiceDate.Value;
-                            row[3] = ReservationPopUp.ႣႥ(ref invoiceDate, 321, 285);
+                            row[3] = ReservationPopUp.FormatShortDate(ref invoiceDate, 321, 285);
                         }
                         else
                         {

@@ -77,8 +77,8 @@ namespace HotelMaster
                 // Cell 8 is left null and filled with the outstanding amount once the payments
                 // have been applied.
                 string[] lis = { HMReservationsList[i].ID.ToString(),
-                               ReservationPopUp.ႣႥ(ref checkIn, 108, 48),
-                               ReservationPopUp.ႣႥ(ref checkOut, 199, 155),
+                               ReservationPopUp.FormatShortDate(ref checkIn, 108, 48),
+                               ReservationPopUp.FormatShortDate(ref checkOut, 199, 155),
                                HMReservationsList[i].NumRooms.ToString(),
                                RateCardDialog.GetDays(ref stay, 836, 833).ToString(),
                                HMReservationsList[i].Status, HMReservationsList[i].GrossTotal.Value.ToString(),
@@ -189,7 +189,7 @@ namespace HotelMaster
 
                 // Cells 2 and 5 are left null and filled below, depending on whether the row is a
                 // payment or a refund.
-                string[] lis = { ReservationPopUp.ႣႥ(ref paymentDate, 708, 664),
+                string[] lis = { ReservationPopUp.FormatShortDate(ref paymentDate, 708, 664),
                                HMPaymentList[i].ID.ToString(), 
                                null,
                                HMPaymentList[i].ReservationID.ToString(), 

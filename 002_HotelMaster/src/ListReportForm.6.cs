@@ -93,7 +93,7 @@ namespace HotelMaster
                 // One cell per header, in the same order as ash.
                 string[] array = new string[7];
                 DateTime paymentDate = list3[j].PaymentDate;
-                array[0] = ReservationPopUp.ႣႥ(ref paymentDate, 852, 776);
+                array[0] = ReservationPopUp.FormatShortDate(ref paymentDate, 852, 776);
                 array[1] = list3[j].ID.ToString();
                 // Payments and refunds go through different helpers, both for the running value in
                 // num and for the amount shown in cell 4.
@@ -215,7 +215,7 @@ namespace HotelMaster
             {
                 string[] array = new string[7];
                 DateTime paymentDate = list3[j].PaymentDate;
-                array[0] = ReservationPopUp.ႣႥ(ref paymentDate, 863, 771);
+                array[0] = ReservationPopUp.FormatShortDate(ref paymentDate, 863, 771);
                 array[1] = list3[j].ID.ToString();
                 // Payments and refunds go through different helpers, both for num and for cell 4.
                 if (list3[j].PaymentNotRefund)

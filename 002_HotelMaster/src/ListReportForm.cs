@@ -95,7 +95,7 @@ namespace HotelMaster
 			DateTime monthSource = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(688, 707);
 			_currentMonth = StayCheckerDialog.ႭႤ(ref monthSource, 130, 201);
 			DateTime yearSource = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(424, 475);
-			_currentYear = GroupBookingScreen.ႠႼ(ref yearSource, 334, 350);
+			_currentYear = GroupBookingScreen.GetDatePart(ref yearSource, 334, 350);
 			_printRowIndex = 0;
 			_printPageNumber = 1;
 			_printPageIndex = 0;

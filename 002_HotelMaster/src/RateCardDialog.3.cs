@@ -45,9 +45,9 @@ namespace HotelMaster
 					DateTime packageStart = bcb.packageStart.Value;
 					// Package dates replace the values set from the same lookups just above, but
 					// only for a limited package period; any other type keeps those values.
-					bfn.Text = ReservationPopUp.ႣႥ(ref packageStart, 696, 740);
+					bfn.Text = ReservationPopUp.FormatShortDate(ref packageStart, 696, 740);
 					DateTime packageEnd = bcb.packageEnd.Value;
-					bfm.Text = ReservationPopUp.ႣႥ(ref packageEnd, 614, 570);
+					bfm.Text = ReservationPopUp.FormatShortDate(ref packageEnd, 614, 570);
 				}
 			}
 

@@ -142,9 +142,9 @@ namespace HotelMaster
                     if (rateCards[i].RateCode.packageLimitedPeriod.Value == true)
                     {
                         DateTime packageStart = rateCards[i].RateCode.packageStart.Value;
-                        RateCardListRow.AvailFrom = ReservationPopUp.ႣႥ(ref packageStart, 1016, 932);
+                        RateCardListRow.AvailFrom = ReservationPopUp.FormatShortDate(ref packageStart, 1016, 932);
                         DateTime packageEnd = rateCards[i].RateCode.packageEnd.Value;
-                        RateCardListRow.AvailTo = ReservationPopUp.ႣႥ(ref packageEnd, 436, 488);
+                        RateCardListRow.AvailTo = ReservationPopUp.FormatShortDate(ref packageEnd, 436, 488);
                     }
                 }
                 RateCardExtendedRows.Add(RateCardListRow);

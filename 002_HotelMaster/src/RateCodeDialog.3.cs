@@ -137,6 +137,18 @@ namespace HotelMaster
             }
         }
 
+        private void removePackageExtraButton_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                RemoveSelectedPackageExtraItems();
+                SaveEntireDataContext();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
         private void olvDetails_CellEditStarting(object sender, BrightIdeasSoftware.CellEditEventArgs e)
         {
             try

@@ -149,6 +149,15 @@ namespace HotelMaster {
 			seasonalRadioButton.Checked = true;  // default value
 		}
 
+		private void RateCodeDialog_Activated(object sender, EventArgs e) {
+			// Sets the enabled states that follow from the populated rate type, deposit and package options.
+			RbtnPackage_CheckedChanged(sender, e);
+			advPayment_CheckedChanged(sender, e);
+			perRoomFixed_CheckedChanged(sender, e);
+			uniformDepCheck_CheckedChanged(sender, e);
+			startCheckBox_CheckedChanged(sender, e);
+		}
+
 		private void SearchForRateCode(int searchID) {
 			IQueryable<RateCode> linqQuery = (from myrow in db.RateCodes select myrow);
 			// ToList runs the query once, so later changes to the entity do not cause the query to

@@ -46,6 +46,7 @@ namespace BrightIdeasSoftware
         public bool IsSearchOnSortColumn { get; set; }
         public bool SelectColumnsOnRightClick { get; set; }
         public bool SortGroupItemsByPrimaryColumn { get; set; }
+        public bool HasCollapsibleGroups { get; set; } = true;
         public IDragSource DragSource { get; set; }
 
         public RearrangingDropSink DropSink

@@ -40,7 +40,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             // were loaded, not as they were edited.
             UnitAllocationRow.ႷႭ(this._adapter, new global::System.Data.SqlClient.SqlCommand(), 648, 692);
             PictureBoxZone.ႭႨ(GuestDocumentsTableAdapter.Ⴜ(this._adapter, 550, 631), this.Connection, 456, 506);
-            GroupBookingScreen.ႤႨ(GuestDocumentsTableAdapter.Ⴜ(this._adapter, 98, 51), SpecialDietsTableAdapter.DecodeString(969481809, 0), 172, 175);
+            GroupBookingScreen.SetCommandText(GuestDocumentsTableAdapter.Ⴜ(this._adapter, 98, 51), SpecialDietsTableAdapter.DecodeString(969481809, 0), 172, 175);
             ReturnObject.Ⴜ(GuestDocumentsTableAdapter.Ⴜ(this._adapter, 782, 863), global::System.Data.CommandType.Text, 613, 536);
             // This is an Int parameter bound to the Original value of one column. Its size and
             // precision are left at 0 so the driver works them out from the value.
@@ -57,7 +57,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             // entered data for each row.
             UnitAllocationRow.ႷႭ(this._adapter, new global::System.Data.SqlClient.SqlCommand(), 334, 371);
             PictureBoxZone.ႭႨ(ReservationCalendar.ႤႳ(this._adapter, 675, 728), this.Connection, 302, 284);
-            GroupBookingScreen.ႤႨ(ReservationCalendar.ႤႳ(this._adapter, 34, 89), StaticMethods.DecodeString(1276593982, 8), 931, 928);
+            GroupBookingScreen.SetCommandText(ReservationCalendar.ႤႳ(this._adapter, 34, 89), StaticMethods.DecodeString(1276593982, 8), 931, 928);
             ReturnObject.Ⴜ(ReservationCalendar.ႤႳ(this._adapter, 978, 937), global::System.Data.CommandType.Text, 764, 641);
             // Only the text column and the flag columns are bound here. No Int column appears in
             // this parameter list.
@@ -71,7 +71,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             // the row as it was loaded.
             ManageAccountTypesDialog.ႣႳ(this._adapter, new global::System.Data.SqlClient.SqlCommand(), 903, 944);
             PictureBoxZone.ႭႨ(WebBookingRejectsTableAdapter.Ⴜ(this._adapter, 940, 934), this.Connection, 328, 378);
-            GroupBookingScreen.ႤႨ(WebBookingRejectsTableAdapter.Ⴜ(this._adapter, 790, 796), DecodeString(372476201, 2), 881, 882);
+            GroupBookingScreen.SetCommandText(WebBookingRejectsTableAdapter.Ⴜ(this._adapter, 790, 796), DecodeString(372476201, 2), 881, 882);
             ReturnObject.Ⴜ(WebBookingRejectsTableAdapter.Ⴜ(this._adapter, 495, 485), global::System.Data.CommandType.Text, 323, 318);
             // The new values for the columns being written come first.
             PaymentTypesTableAdapter.ႭႷ(SeasonsTableAdapter.Ⴜ(WebBookingRejectsTableAdapter.Ⴜ(this._adapter, 316, 310), 311, 346), new global::System.Data.SqlClient.SqlParameter(UnitAllocationsTableAdapter.GetString(1324923131, 6), global::System.Data.SqlDbType.NVarChar, 0, global::System.Data.ParameterDirection.Input, 0, 0, RateCodeRow.DecodeString(828688178, 6), global::System.Data.DataRowVersion.Current, false, null, WebBookingAPIsTableAdapter.DecodeString(599101068, 2), WebBookingAPIsTableAdapter.DecodeString(599101062, 8), WebBookingAPIsTableAdapter.DecodeString(599101070, 0)), 575, 614);
@@ -107,7 +107,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[1];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             PictureBoxZone.ႭႨ(this._commandCollection[0], this.Connection, 393, 443);
-            GroupBookingScreen.ႤႨ(this._commandCollection[0], RateCodeRow.DecodeString(828687749, 8), 295, 292);
+            GroupBookingScreen.SetCommandText(this._commandCollection[0], RateCodeRow.DecodeString(828687749, 8), 295, 292);
             // The query runs as plain text, not as a stored procedure.
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
