@@ -12,23 +12,23 @@ namespace HotelMaster
         {
             try
             {
-                this.aee = true;
+                this.currentLoadingScreenStatus = true;
 
                 this.InitializeComponent();
 
                 Globals.AppParentForm.ShortcutKeyActivated += new EventHandler(this.ServantForm_ShortcutKeyActivated);
 
-                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler(this.ReturnToMainScreenToolStripMenuItem_Click);
+                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler(this.returnToMainScreenToolStripMenuItem_Click);
 
-                this.aed = parentForm;
+                this.parentForm = parentForm;
 
-                this.aec = masterFormCallBack;
+                this.closeServantFormCallBack = masterFormCallBack;
 
-                this.aco.Checked = Globals.ShowArchivedData;
+                this.showArchivedCheckBox.Checked = Globals.ShowArchivedData;
 
                 this.SetCurrencyColumnHeaders();
 
-                this.LoadGuestRecordList();
+                this.dataGetActiveAccounts();
             }
 
             catch (Exception ex)
@@ -41,39 +41,39 @@ namespace HotelMaster
         {
             try
             {
-                this.aee = true;
+                this.currentLoadingScreenStatus = true;
 
                 this.InitializeComponent();
 
                 Globals.AppParentForm.ShortcutKeyActivated += new EventHandler(this.ServantForm_ShortcutKeyActivated);
 
-                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler(this.ReturnToMainScreenToolStripMenuItem_Click);
+                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler(this.returnToMainScreenToolStripMenuItem_Click);
 
-                this.acl.Text = FeaturesTableAdapter.DecodeString(1734218469);
+                this.cancelButton.Text = FeaturesTableAdapter.DecodeString(1734218469);
 
-                this.aed = parentForm;
+                this.parentForm = parentForm;
 
-                this.aec = masterFormCallBack;
+                this.closeServantFormCallBack = masterFormCallBack;
 
-                this.aco.Checked = Globals.ShowArchivedData;
+                this.showArchivedCheckBox.Checked = Globals.ShowArchivedData;
 
                 this.SetCurrencyColumnHeaders();
 
-                this.LoadGuestRecordList();
+                this.dataGetActiveAccounts();
 
                 try
                 {
                     // When the guest ID is not in the list, IndexOf returns -1, the assignment
                     // throws, and the error is ignored so the screen still opens with no
                     // selection.
-                    this.acw.SelectedIndex = this.aef.IndexOf(this.aef.Find(guestRecord => guestRecord.ID == selectedGuestID));
+                    this.guestsListView.SelectedIndex = this.guests.IndexOf(this.guests.Find(guestRecord => guestRecord.ID == selectedGuestID));
                 }
                 catch(Exception ex)
                 {
                 
                 }
                 
-                this.acj.Enabled = false;
+                this.goToGuestPageButton.Enabled = false;
             }
 
             catch (Exception ex)
@@ -84,28 +84,28 @@ namespace HotelMaster
 
         private void ReturnToParentForm()
         {
-            this.aee = true;
+            this.currentLoadingScreenStatus = true;
 
             // Moved off screen while reloading so the repopulating lists are not seen, then placed
             // back at the parent's child-form position at the end.
             this.Location = new Point(-1500, 0);
 
-            this.aco.Checked = Globals.ShowArchivedData;
+            this.showArchivedCheckBox.Checked = Globals.ShowArchivedData;
 
-            // IDs are captured before LoadGuestRecordList replaces the lists; the selected row
+            // IDs are captured before dataGetActiveAccounts replaces the lists; the selected row
             // objects would not be found in the new lists by reference, only by ID. Zero means
             // nothing was selected.
             int selectedGuestID = 0;
 
-            if (this.aek != null)
-                selectedGuestID = this.aek.ID;
+            if (this.selectedGuest != null)
+                selectedGuestID = this.selectedGuest.ID;
 
             int selectedReservationID = 0;
 
-            if (this.aeo != null)
-                selectedReservationID = this.aeo.ID;
+            if (this.selectedReservation != null)
+                selectedReservationID = this.selectedReservation.ID;
 
-            this.LoadGuestRecordList();
+            this.dataGetActiveAccounts();
 
             this.GuestAccountsListScreen_Load(this, new EventArgs());
 
@@ -114,7 +114,7 @@ namespace HotelMaster
                 // Runs after the lists are reloaded, so the guest selected before the refresh is
                 // found again by ID; when it is gone, IndexOf gets -1 and the exception is
                 // swallowed, leaving no guest selected.
-                this.acw.SelectedIndex = this.aeg.IndexOf(this.aeg.Find
+                this.guestsListView.SelectedIndex = this.guestRecordRows.IndexOf(this.guestRecordRows.Find
                     (delegate(GuestRecordRow guestRecord)
                 {
                     return guestRecord.ID == selectedGuestID;
@@ -130,7 +130,7 @@ namespace HotelMaster
             {
                 // Restores the booking selection only after the guest selection has repopulated
                 // the reservation list, so this must stay after the guest step.
-                this.adj.SelectedIndex = this.aei.IndexOf(this.aei.Find
+                this.reservationsListView.SelectedIndex = this.guestReservations.IndexOf(this.guestReservations.Find
                     (delegate(Reservation reservationRecord)
                 {
                     return reservationRecord.ID == selectedReservationID;
@@ -166,11 +166,11 @@ namespace HotelMaster
             // they do not fire on a disposed form, and the screen is disposed.
             if (servantForms == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection(false))
             {
-                this.aec(ServantFormTypes.HomeButton, false, 0, FeaturesTableAdapter.DecodeString(1357305748), null);
+                this.closeServantFormCallBack(ServantFormTypes.HomeButton, false, 0, FeaturesTableAdapter.DecodeString(1357305748), null);
 
                 Globals.AppParentForm.ShortcutKeyActivated -= new EventHandler(this.ServantForm_ShortcutKeyActivated);
 
-                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(this.ReturnToMainScreenToolStripMenuItem_Click);
+                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(this.returnToMainScreenToolStripMenuItem_Click);
 
                 this.Dispose();
 
@@ -189,11 +189,11 @@ namespace HotelMaster
                         // are read by index, so the dialog must always return at least two values.
                         if (formReturnValues[0].Boolean)
                         {
-                            // The flag in aer is passed once and then cleared, so only the first
+                            // The currentLoadingScreenStatus in checkOutGuests is passed once and then cleared, so only the first
                             // letter produced in this pass receives it.
-                            letterFilePath = MailMergeAndImport.CreateWordGuestOverdueLetter(true, Globals.UserFolderPath, Globals.Letterhead, this.aek.ID, this.aer);
+                            letterFilePath = MailMergeAndImport.CreateWordGuestOverdueLetter(true, Globals.UserFolderPath, Globals.Letterhead, this.selectedGuest.ID, this.checkOutGuests);
 
-                            this.aer = false;
+                            this.checkOutGuests = false;
 
                             // A null path means the letter was not created; the form is re-enabled
                             // and the e-mail step is skipped.
@@ -215,9 +215,9 @@ namespace HotelMaster
                             // printed copy used the letterhead or when nothing was printed.
                             if (Globals.Letterhead || !letterPrinted)
                             {
-                                letterFilePath = MailMergeAndImport.CreateWordGuestOverdueLetter(false, Globals.UserFolderPath, false, this.aek.ID, this.aer);
+                                letterFilePath = MailMergeAndImport.CreateWordGuestOverdueLetter(false, Globals.UserFolderPath, false, this.selectedGuest.ID, this.checkOutGuests);
 
-                                this.aer = false;
+                                this.checkOutGuests = false;
 
                                 if (letterFilePath == null)
                                 {
@@ -227,18 +227,18 @@ namespace HotelMaster
                                 }
                             }
 
-                            emailMessage = MailMergeAndImport.CreateHTMLGuestOverdueLetter(this.aek, this.aen);
+                            emailMessage = MailMergeAndImport.CreateHTMLGuestOverdueLetter(this.selectedGuest, this.dataContext);
 
-                            StaticMethods.SendEmail(this.aek.ID, FeaturesTableAdapter.DecodeString(1521666335), emailMessage, FeaturesTableAdapter.DecodeString(1448895639));
+                            StaticMethods.SendEmail(this.selectedGuest.ID, FeaturesTableAdapter.DecodeString(1521666335), emailMessage, FeaturesTableAdapter.DecodeString(1448895639));
                         }
 
                         // With neither print nor e-mail chosen, the document is still generated,
                         // but nothing is printed or sent.
                         if (!formReturnValues[0].Boolean && !formReturnValues[1].Boolean)
                         {
-                            letterFilePath = MailMergeAndImport.CreateWordGuestOverdueLetter(false, Globals.UserFolderPath, false, this.aek.ID, this.aer);
+                            letterFilePath = MailMergeAndImport.CreateWordGuestOverdueLetter(false, Globals.UserFolderPath, false, this.selectedGuest.ID, this.checkOutGuests);
 
-                            this.aer = false;
+                            this.checkOutGuests = false;
                         }
                     }
 
@@ -248,7 +248,7 @@ namespace HotelMaster
 
                         if (formReturnValues[0].Boolean)
                         {
-                            statementFilePath = MailMergeAndImport.CreateGuestAccountStatement(true, Globals.UserFolderPath, Globals.Letterhead, this.aek.ID);
+                            statementFilePath = MailMergeAndImport.CreateGuestAccountStatement(true, Globals.UserFolderPath, Globals.Letterhead, this.selectedGuest.ID);
 
                             if (statementFilePath == null)
                             {
@@ -266,7 +266,7 @@ namespace HotelMaster
                         {
                             if (Globals.Letterhead || !statementPrinted)
                             {
-                                statementFilePath = MailMergeAndImport.CreateGuestAccountStatement(false, Globals.UserFolderPath, Globals.Letterhead, this.aek.ID);
+                                statementFilePath = MailMergeAndImport.CreateGuestAccountStatement(false, Globals.UserFolderPath, Globals.Letterhead, this.selectedGuest.ID);
 
                                 if (statementFilePath == null)
                                 {
@@ -276,16 +276,16 @@ namespace HotelMaster
                                 }
                             }
 
-                            emailMessage = MailMergeAndImport.CreateHTMLGuestAccountStatement(this.aek, this.aen);
+                            emailMessage = MailMergeAndImport.CreateHTMLGuestAccountStatement(this.selectedGuest, this.dataContext);
 
                             // The statement file is attached to the e-mail. When it was printed
                             // without letterhead it is the same file as the printed one.
-                            StaticMethods.SendEmail(this.aek.ID, FeaturesTableAdapter.DecodeString(1657480291), emailMessage, statementFilePath);
+                            StaticMethods.SendEmail(this.selectedGuest.ID, FeaturesTableAdapter.DecodeString(1657480291), emailMessage, statementFilePath);
                         }
 
                         if (!formReturnValues[0].Boolean && !formReturnValues[1].Boolean)
                         {
-                            statementFilePath = MailMergeAndImport.CreateGuestAccountStatement(false, Globals.UserFolderPath, Globals.Letterhead, this.aek.ID);
+                            statementFilePath = MailMergeAndImport.CreateGuestAccountStatement(false, Globals.UserFolderPath, Globals.Letterhead, this.selectedGuest.ID);
                         }
                     }
 
@@ -304,7 +304,7 @@ namespace HotelMaster
                     this.ReturnToParentForm();
                 }
 
-                else if (servantForms == ServantFormTypes.GuestPaymentDialog)
+                else if (servantForms == ServantFormTypes.GuestAccountPaymentDialog)
                 {
                     // Re-enabled first, so the form is usable even when the payment dialog was
                     // cancelled or the lookup below fails.
@@ -317,16 +317,16 @@ namespace HotelMaster
                             // After a payment is recorded, invokedFromButtonCode holds the
                             // reservation ID, not a button code. The booking is selected and its
                             // payments tab opened.
-                            this.aeo = this.aei.Find(delegate(Reservation result)
+                            this.selectedReservation = this.guestReservations.Find(delegate(Reservation result)
                             {
                                 return result.ID == invokedFromButtonCode;
                             });
 
-                            // Called directly because setting aeo does not raise the list's
+                            // Called directly because setting selectedReservation does not raise the list's
                             // selection event.
-                            this.ReservationListView_SelectionChanged(this, new EventArgs());
+                            this.guestBookingsList_SelectedIndexChanged(this, new EventArgs());
 
-                            this.aep.tabControl1.SelectedTab = this.aep.paymentsTabPage;
+                            this.reservationRecordScreen.tabControl1.SelectedTab = this.reservationRecordScreen.paymentsTabPage;
                         }
 
                         catch (Exception ex)
@@ -347,13 +347,13 @@ namespace HotelMaster
         {
             // Column indexes are fixed positions in the designer layout; adding or reordering
             // columns in either list needs these indexes changed.
-            this.acw.Columns[6].Text  = FeaturesTableAdapter.DecodeString(1448895516) + Globals.CurrencySymbol;
+            this.guestsListView.Columns[6].Text  = FeaturesTableAdapter.DecodeString(1448895516) + Globals.CurrencySymbol;
 
-            this.acw.Columns[7].Text  = FeaturesTableAdapter.DecodeString(922905319) + Globals.CurrencySymbol;
+            this.guestsListView.Columns[7].Text  = FeaturesTableAdapter.DecodeString(922905319) + Globals.CurrencySymbol;
 
-            this.adj.Columns[9].Text  = FeaturesTableAdapter.DecodeString(576918265) + Globals.CurrencySymbol;
+            this.reservationsListView.Columns[9].Text  = FeaturesTableAdapter.DecodeString(576918265) + Globals.CurrencySymbol;
 
-            this.adj.Columns[10].Text = FeaturesTableAdapter.DecodeString(1657480290) + Globals.CurrencySymbol;
+            this.reservationsListView.Columns[10].Text = FeaturesTableAdapter.DecodeString(1657480290) + Globals.CurrencySymbol;
         }
     }
 }

@@ -15,23 +15,23 @@ namespace HotelMaster
         private void dataGetActiveAccounts()
         {
             //initialize databound form controls and reset object values
-            aen = new HMLinqSQLDataContext();
-            aek = null;
-            aeo = null;
-            aeg = new List<GuestRecordRow>();
-            aef = new List<Guest>();
-            aei = new List<Reservation>();
+            dataContext = new HMLinqSQLDataContext();
+            selectedGuest = null;
+            selectedReservation = null;
+            guestRecordRows = new List<GuestRecordRow>();
+            guests = new List<Guest>();
+            guestReservations = new List<Reservation>();
             // The reservation list is cleared first so it never shows stays for a guest selection
             // that no longer exists.
-            adj.SetObjects(aei);
+            reservationsListView.SetObjects(guestReservations);
 
             //create local data objects
-            var guestQuery = from guest in aen.Guests orderby guest.LastName select guest;
+            var guestQuery = from guest in dataContext.Guests orderby guest.LastName select guest;
             List<Guest> guests = guestQuery.ToList();
             List<Guest> activeGuests = new List<Guest>();
 
             //exclude archived guest accounts unless they are to be shown
-            if (aco.Checked)
+            if (showArchivedCheckBox.Checked)
             {
                 // Archived guests are kept only when the show-archived box is ticked.
                 activeGuests = guests;
@@ -49,22 +49,22 @@ namespace HotelMaster
             guests = activeGuests;
 
             //apply local filters to list
-            if (aem != null)
+            if (guestAccountSearchPopUp != null)
             {
                 //reservations
                 List<Reservation> reservations = new List<Reservation>();
                 // The full reservation set is loaded once here and scanned per guest, so the
                 // invoice filter costs guests times reservations.
-                reservations.AddRange(aen.Reservations);
+                reservations.AddRange(dataContext.Reservations);
 
                 //guest ID
-                if (aem.idFilterTextBox.Text != "")
+                if (guestAccountSearchPopUp.idFilterTextBox.Text != "")
                 {
                     List<Guest> idMatches = new List<Guest>();
                     for (int i = 0; i < guests.Count; i++)
                     {
                         string guestID = guests[i].ID.ToString();
-                        if (guestID.Contains(aem.idFilterTextBox.Text))
+                        if (guestID.Contains(guestAccountSearchPopUp.idFilterTextBox.Text))
                         {
                             idMatches.Add(guests[i]);
                         }
@@ -73,7 +73,7 @@ namespace HotelMaster
                 }
 
                 //reservation/invoice number
-                if (aem.invRcptNumTextBox.Text != "")
+                if (guestAccountSearchPopUp.invRcptNumTextBox.Text != "")
                 {
                     List<Guest> matches = new List<Guest>();
                     for (int i = 0; i < guests.Count; i++)
@@ -88,7 +88,7 @@ namespace HotelMaster
                                 if (reservations[j].InvoiceNumber != null)
                                 {
                                     string invoiceNumber = reservations[j].InvoiceNumber.ToString();
-                                    if (invoiceNumber.Contains(aem.invRcptNumTextBox.Text))
+                                    if (invoiceNumber.Contains(guestAccountSearchPopUp.invRcptNumTextBox.Text))
                                     {
                                         matches.Add(guests[i]);
                                         break;
@@ -100,14 +100,14 @@ namespace HotelMaster
                     guests = matches;
                 }
                 //guest last name
-                if (aem.nameFilterTextBox.Text != "")
+                if (guestAccountSearchPopUp.nameFilterTextBox.Text != "")
                 {
                     List<Guest> matches = new List<Guest>();
                     for (int i = 0; i < guests.Count; i++)
                     {
                         // Surname and postcode are compared case-insensitively; guest ID, invoice
                         // and telephone filters are plain substring matches.
-                        if ((guests[i].LastName.ToLower().Contains(aem.nameFilterTextBox.Text.ToLower())))
+                        if ((guests[i].LastName.ToLower().Contains(guestAccountSearchPopUp.nameFilterTextBox.Text.ToLower())))
                         {
                             matches.Add(guests[i]);
                         }
@@ -116,14 +116,14 @@ namespace HotelMaster
                 }
 
                 //telephone number
-                if (aem.telFilterTextBox.Text != "")
+                if (guestAccountSearchPopUp.telFilterTextBox.Text != "")
                 {
                     List<Guest> matches = new List<Guest>();
                     for (int i = 0; i < guests.Count; i++)
                     {
                         // Throws if either telephone field is null, since both are checked for
                         // every guest.
-                        if ((guests[i].ContactTelNumber.Contains(aem.telFilterTextBox.Text)) || (guests[i].SecondaryTelNumber.Contains(aem.telFilterTextBox.Text)))
+                        if ((guests[i].ContactTelNumber.Contains(guestAccountSearchPopUp.telFilterTextBox.Text)) || (guests[i].SecondaryTelNumber.Contains(guestAccountSearchPopUp.telFilterTextBox.Text)))
                         {
                             matches.Add(guests[i]);
                         }
@@ -131,12 +131,12 @@ namespace HotelMaster
                     guests = matches;
                 }
                 //postcode/zip
-                if (aem.postcodeZIPFilterTextBox.Text != "")
+                if (guestAccountSearchPopUp.postcodeZIPFilterTextBox.Text != "")
                 {
                     List<Guest> matches = new List<Guest>();
                     for (int i = 0; i < guests.Count; i++)
                     {
-                        if ((guests[i].PostcodeZIP.ToLower().Contains(aem.postcodeZIPFilterTextBox.Text.ToLower())))
+                        if ((guests[i].PostcodeZIP.ToLower().Contains(guestAccountSearchPopUp.postcodeZIPFilterTextBox.Text.ToLower())))
                         {
                             matches.Add(guests[i]);
                         }
@@ -146,33 +146,33 @@ namespace HotelMaster
             }
 
             //update global guest collection
-            aef = guests;
+            guests = guests;
 
             //create user-defined collection from select guest accounts
-            aeh = new List<Reservation>();
-            aeh.AddRange(aen.Reservations);
-            aeg = new List<GuestRecordRow>();
+            reservations = new List<Reservation>();
+            reservations.AddRange(dataContext.Reservations);
+            guestRecordRows = new List<GuestRecordRow>();
 
-            for (int i = 0; i < aef.Count; i++)
+            for (int i = 0; i < guests.Count; i++)
             {
                 GuestRecordRow row = new GuestRecordRow();
-                row.ID = aef[i].ID;
+                row.ID = guests[i].ID;
                 // The cast throws if Archived is null; the archive filter above compares with
                 // false, so a null guest passes that filter and then fails here.
-                row.Archived = (bool)aef[i].Archived;
-                row.LastName = aef[i].LastName;
-                row.FirstName = aef[i].FirstName;
-                row.PostcodeZIP = aef[i].PostcodeZIP;
-                row.Country = aef[i].Country;
-                row.ContactTel = aef[i].ContactTelNumber;
+                row.Archived = (bool)guests[i].Archived;
+                row.LastName = guests[i].LastName;
+                row.FirstName = guests[i].FirstName;
+                row.PostcodeZIP = guests[i].PostcodeZIP;
+                row.Country = guests[i].Country;
+                row.ContactTel = guests[i].ContactTelNumber;
                 List<Reservation> guestReservations = new List<Reservation>();
-                for (int j = 0; j < aeh.Count; j++)
+                for (int j = 0; j < reservations.Count; j++)
                 {
                     // Unlike the invoice filter, this matches on GuestID, covering all
                     // reservations of each listed guest.
-                    if (aeh[j].GuestID == aef[i].ID)
+                    if (reservations[j].GuestID == guests[i].ID)
                     {
-                        guestReservations.Add(aeh[j]);
+                        guestReservations.Add(reservations[j]);
                     }
                 }
                 // A guest with no reservations keeps the row's default check-in dates and shows
@@ -217,24 +217,24 @@ namespace HotelMaster
                     row.TotalCharges = 0;
                     row.TotalDue = 0;
                 }
-                aeg.Add(row);
+                guestRecordRows.Add(row);
             }
             //set objects to form and refresh form controls
-            acw.SetObjects(aeg);
+            guestsListView.SetObjects(guestRecordRows);
             // No row is selected after the reload, so the row-dependent buttons start disabled.
-            acj.Enabled = false;
-            acs.Enabled = false;
-            act.Enabled = false;
-            acr.Enabled = false;
+            goToGuestPageButton.Enabled = false;
+            overdueLetterButton.Enabled = false;
+            statementButton.Enabled = false;
+            guestPaymentsButton.Enabled = false;
             // This button is enabled only when no filter object exists and at least one guest is
             // listed.
-            if ((aem == null) && (aef.Count > 0))
+            if ((guestAccountSearchPopUp == null) && (guests.Count > 0))
             {
-                adf.Enabled = true;
+                guestAccountSearchPopUpButton.Enabled = true;
             }
             else
             {
-                adf.Enabled = false;
+                guestAccountSearchPopUpButton.Enabled = false;
             }
         }
     }

@@ -11,83 +11,83 @@ namespace HotelMaster
     {
         private void refresh()
         {
-            accsNeedingFilter = new List<Reservation>();
-            filteredRows = new List<ReservationRow>();
+            guestReservations = new List<Reservation>();
+            reservationRows = new List<ReservationRow>();
             decimal pendingInvRcptsTotal = 0;
 
-            if(guestToFilterBy != null)
+            if(selectedGuest != null)
             {
                 try
                 {
-                    for (int i = 0; i < reservationsList.Count; i++)
+                    for (int i = 0; i < reservations.Count; i++)
                     {
                         // If Guest does not override ==, this compares references, so
-                        // guestToFilterBy must be the same object the reservations point to.
-                        if (reservationsList[i].Guest == guestToFilterBy)
+                        // selectedGuest must be the same object the reservations point to.
+                        if (reservations[i].Guest == selectedGuest)
                         {
-                            accsNeedingFilter.Add(reservationsList[i]);
+                            guestReservations.Add(reservations[i]);
                         }
                     }
 
-                    for (int i = 0; i < accsNeedingFilter.Count; i++)
+                    for (int i = 0; i < guestReservations.Count; i++)
                     {
                         // If building a row throws, only that reservation is dropped and the rest
                         // of the rows are still built.
                         try
                         {
                             ReservationRow newReservationRow = new ReservationRow();
-                            newReservationRow.ID = accsNeedingFilter[i].ID;
-                            newReservationRow.LastName = accsNeedingFilter[i].Guest.LastName;
-                            newReservationRow.FirstName = accsNeedingFilter[i].Guest.FirstName;
-                            newReservationRow.CheckInDate = accsNeedingFilter[i].CheckInDate;
-                            newReservationRow.CheckOutDate = accsNeedingFilter[i].CheckOutDate;
+                            newReservationRow.ID = guestReservations[i].ID;
+                            newReservationRow.LastName = guestReservations[i].Guest.LastName;
+                            newReservationRow.FirstName = guestReservations[i].Guest.FirstName;
+                            newReservationRow.CheckInDate = guestReservations[i].CheckInDate;
+                            newReservationRow.CheckOutDate = guestReservations[i].CheckOutDate;
                             // Counting whole days between the dates ignores the time of day, so a
                             // check-in on the 10th at 15:00 and a check-out on the 13th at 11:00
                             // gives 3 nights.
-                            newReservationRow.NumNights = (accsNeedingFilter[i].CheckOutDate.Date - accsNeedingFilter[i].CheckInDate.Date).Days;
+                            newReservationRow.NumNights = (guestReservations[i].CheckOutDate.Date - guestReservations[i].CheckInDate.Date).Days;
                             // The catch here leaves MainUnit unset when there is no match or more
                             // than one match, and the row is still added.
                             try
                             {
                                 //need to query to get Main Unit and assign it
                                 newReservationRow.MainUnit =
-                                    hmDataContext.Units.Single(temp => temp.ID == (int)accsNeedingFilter[i].MainUnit).Name;
+                                    dataContext.Units.Single(temp => temp.ID == (int)guestReservations[i].MainUnit).Name;
                             }
                             catch (Exception)
                             {
                                 //no main unit, just keep going
                             }
-                            newReservationRow.NumUnits = (int)accsNeedingFilter[i].NumRooms;
-                            newReservationRow.Status = accsNeedingFilter[i].Status;
-                            newReservationRow.PaymentStatus = accsNeedingFilter[i].PaymentStatus;
-                            newReservationRow.TotalCharge = (decimal)accsNeedingFilter[i].GrossTotal;
-                            newReservationRow.Balance = (decimal)accsNeedingFilter[i].Balance;
-                            if (accsNeedingFilter[i].InvoiceNumber != null)
+                            newReservationRow.NumUnits = (int)guestReservations[i].NumRooms;
+                            newReservationRow.Status = guestReservations[i].Status;
+                            newReservationRow.PaymentStatus = guestReservations[i].PaymentStatus;
+                            newReservationRow.TotalCharge = (decimal)guestReservations[i].GrossTotal;
+                            newReservationRow.Balance = (decimal)guestReservations[i].Balance;
+                            if (guestReservations[i].InvoiceNumber != null)
                             {
                                 // An invoice number of 0 is treated as no invoice. A non-zero
                                 // number with a null InvoiceDate makes this cast throw, and the
                                 // row is then skipped by the catch.
-                                if (accsNeedingFilter[i].InvoiceNumber != 0)
+                                if (guestReservations[i].InvoiceNumber != 0)
                                 {
-                                    newReservationRow.InvRcpt = accsNeedingFilter[i].InvoiceNumber.ToString();
-                                    newReservationRow.InvRcptDate = ((DateTime)(accsNeedingFilter[i].InvoiceDate)).ToShortDateString();
+                                    newReservationRow.InvRcpt = guestReservations[i].InvoiceNumber.ToString();
+                                    newReservationRow.InvRcptDate = ((DateTime)(guestReservations[i].InvoiceDate)).ToShortDateString();
                                 }
                             }
-                            if (accsNeedingFilter[i].InvoiceNumber != null)
+                            if (guestReservations[i].InvoiceNumber != null)
                             {
-                                if (accsNeedingFilter[i].PaymentStatus == PaymentStatus.Due.ToString()
-                                    || accsNeedingFilter[i].PaymentStatus == PaymentStatus.Overpaid.ToString())
+                                if (guestReservations[i].PaymentStatus == PaymentStatus.Due.ToString()
+                                    || guestReservations[i].PaymentStatus == PaymentStatus.Overpaid.ToString())
                                 {
                                     // Only invoiced reservations marked Due or Overpaid count
                                     // here. Their balances are added with their own sign, so
                                     // whether the audit button is enabled depends on the net sum.
                                     // For example, 120 due plus an overpaid balance of -20 gives
                                     // 100.
-                                    pendingInvRcptsTotal = pendingInvRcptsTotal + (decimal)accsNeedingFilter[i].Balance;
+                                    pendingInvRcptsTotal = pendingInvRcptsTotal + (decimal)guestReservations[i].Balance;
                                 }
                             }
 
-                            filteredRows.Add(newReservationRow);
+                            reservationRows.Add(newReservationRow);
                         }
                         catch (Exception)
                         {
@@ -101,39 +101,39 @@ namespace HotelMaster
 
             // When no guest is selected, this is called with an empty list, so the grid is
             // cleared.
-            accountsOLV.SetObjects(filteredRows);
+            reservationsListView.SetObjects(reservationRows);
 
             if (pendingInvRcptsTotal > 0)
             {
-                viewAuditButton.Enabled = true;
+                overdueLetterButton.Enabled = true;
             }
             else
             {
-                viewAuditButton.Enabled = false;
+                overdueLetterButton.Enabled = false;
             }
 
             // This uses the reservations that matched the guest, not the rows that were built.
             // Rows skipped after an error still enable printing.
-            if (accsNeedingFilter.Count > 0)
+            if (guestReservations.Count > 0)
             {
-                printerFriendlyButton.Enabled = true;
+                statementButton.Enabled = true;
             }
             else
             {
-                printerFriendlyButton.Enabled = false;
+                statementButton.Enabled = false;
             }
 
             // These three buttons are always disabled after a refresh, whatever the selection.
-            filterButton.Enabled = false;
-            createButton.Enabled = false;
-            resetButton.Enabled = false;
+            openBookingButton.Enabled = false;
+            viewPaymentsButton.Enabled = false;
+            payBookingBalButton.Enabled = false;
         }
 
         private void GuestAccountsListScreen_Load(object sender, EventArgs e)
         {
             // When this screen was opened from MainForm, cancel is hidden because returning to the
             // main screen does the same job.
-            if (currentUserControl is MainForm)
+            if (parentForm is MainForm)
             {
                 cancelButton.Visible = false;
             }
@@ -141,7 +141,7 @@ namespace HotelMaster
             {
                 cancelButton.Visible = true;
             }
-            // Resetting this flag lets the Activated handler reload the guests.
+            // Resetting this currentLoadingScreenStatus lets the Activated handler reload the guests.
             currentLoadingScreenStatus = false;
         }
 
@@ -150,18 +150,18 @@ namespace HotelMaster
             // The handlers are detached before the popup is closed, so the popup cannot call back
             // into this form once it has been disposed. Setting it to null makes later checks skip
             // it.
-            if (searchPopup != null)
+            if (guestAccountSearchPopUp != null)
             {
-                searchPopup.clearButton.Click -= new EventHandler(searchClear_click);
-                searchPopup.nameFilterTextBox.TextChanged -= new EventHandler(searchName_ContentChanged);
-                searchPopup.idFilterTextBox.TextChanged -= new EventHandler(searchID_ContentChanged);
-                searchPopup.invRcptNumTextBox.TextChanged -= new EventHandler(searchInvRcptNumContentChanged);
-                searchPopup.telFilterTextBox.TextChanged -= new EventHandler(searchTel_ContentChanged);
-                searchPopup.postcodeZIPFilterTextBox.TextChanged -= new EventHandler(searchPostcode_ContentChanged);
-                searchPopup.closeButton.Click -= new EventHandler(searchPopUpClose_click);
-                searchPopup.Close();
+                guestAccountSearchPopUp.clearButton.Click -= new EventHandler(clearButton_Click);
+                guestAccountSearchPopUp.nameFilterTextBox.TextChanged -= new EventHandler(nameFilterTextBox_TextChanged);
+                guestAccountSearchPopUp.idFilterTextBox.TextChanged -= new EventHandler(idFilterTextBox_TextChanged);
+                guestAccountSearchPopUp.invRcptNumTextBox.TextChanged -= new EventHandler(invRcptNumTextBox_TextChanged);
+                guestAccountSearchPopUp.telFilterTextBox.TextChanged -= new EventHandler(telFilterTextBox_TextChanged);
+                guestAccountSearchPopUp.postcodeZIPFilterTextBox.TextChanged -= new EventHandler(postcodeZIPFilterTextBox_TextChanged);
+                guestAccountSearchPopUp.closeButton.Click -= new EventHandler(Close_GuestAccountsSearchPopUp);
+                guestAccountSearchPopUp.Close();
 
-                searchPopup = null;
+                guestAccountSearchPopUp = null;
             }
 
             // The form is hidden and pending messages are processed before the callback, so this
@@ -169,7 +169,7 @@ namespace HotelMaster
             this.Visible = false;
             Application.DoEvents();
 
-            returnCallback(ServantFormTypes.HomeButton, false, 0, "", null);
+            closeServantFormCallBack(ServantFormTypes.HomeButton, false, 0, "", null);
 
             // The parent form outlives this screen. Without unsubscribing, its events would keep
             // this form alive and fire on it after Dispose.
@@ -193,25 +193,25 @@ namespace HotelMaster
 
         private void cancelButton_Click(object sender, EventArgs e)
         {
-            if (searchPopup != null)
+            if (guestAccountSearchPopUp != null)
             {
-                searchPopup.clearButton.Click -= new EventHandler(searchClear_click);
-                searchPopup.nameFilterTextBox.TextChanged -= new EventHandler(searchName_ContentChanged);
-                searchPopup.idFilterTextBox.TextChanged -= new EventHandler(searchID_ContentChanged);
-                searchPopup.invRcptNumTextBox.TextChanged -= new EventHandler(searchInvRcptNumContentChanged);
-                searchPopup.telFilterTextBox.TextChanged -= new EventHandler(searchTel_ContentChanged);
-                searchPopup.postcodeZIPFilterTextBox.TextChanged -= new EventHandler(searchPostcode_ContentChanged);
-                searchPopup.closeButton.Click -= new EventHandler(searchPopUpClose_click);
-                searchPopup.Close();
+                guestAccountSearchPopUp.clearButton.Click -= new EventHandler(clearButton_Click);
+                guestAccountSearchPopUp.nameFilterTextBox.TextChanged -= new EventHandler(nameFilterTextBox_TextChanged);
+                guestAccountSearchPopUp.idFilterTextBox.TextChanged -= new EventHandler(idFilterTextBox_TextChanged);
+                guestAccountSearchPopUp.invRcptNumTextBox.TextChanged -= new EventHandler(invRcptNumTextBox_TextChanged);
+                guestAccountSearchPopUp.telFilterTextBox.TextChanged -= new EventHandler(telFilterTextBox_TextChanged);
+                guestAccountSearchPopUp.postcodeZIPFilterTextBox.TextChanged -= new EventHandler(postcodeZIPFilterTextBox_TextChanged);
+                guestAccountSearchPopUp.closeButton.Click -= new EventHandler(Close_GuestAccountsSearchPopUp);
+                guestAccountSearchPopUp.Close();
 
-                searchPopup = null;
+                guestAccountSearchPopUp = null;
             }
 
             this.Visible = false;
             Application.DoEvents();
 
             // Unlike the main-screen menu item, this reports a return to the guest account list.
-            returnCallback(ServantFormTypes.GuestAccountListScreen, false, 0, "", null);
+            closeServantFormCallBack(ServantFormTypes.AccountListScreen, false, 0, "", null);
 
             Globals.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
             Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(returnToMainScreenToolStripMenuItem_Click);
@@ -224,28 +224,27 @@ namespace HotelMaster
             {
                 // The grid is cleared before the new selection is read, so rows for the previous
                 // guest never stay on screen if the lookup fails.
-                groupToFilterBy = null;
-                accsNeedingFilter = new List<Reservation>();
-                filteredRows = new List<ReservationRow>();
-                accountsOLV.SetObjects(filteredRows);
+                guestReservations = new List<Reservation>();
+                reservationRows = new List<ReservationRow>();
+                reservationsListView.SetObjects(reservationRows);
 
-                if (refsOLV.SelectedIndex >= 0)
+                if (guestsListView.SelectedIndex >= 0)
                 {
                     try
                     {
-                        GuestRecordRow selectedAcc = (GuestRecordRow)refsOLV.SelectedObject;
+                        GuestRecordRow selectedAcc = (GuestRecordRow)guestsListView.SelectedObject;
                         if (selectedAcc != null)
                         {
                             // Find returns null when no guest has this ID, and refresh then shows
                             // an empty list.
-                            guestToFilterBy = guestsList.Find(delegate (Guest temp)
+                            selectedGuest = guests.Find(delegate (Guest temp)
                             {
                                 return temp.ID == selectedAcc.ID;
                             });
-                            closeButton.Enabled = true;
-                            viewInvoiceButton.Enabled = true;
+                            goToGuestPageButton.Enabled = true;
+                            guestPaymentsButton.Enabled = true;
                             refresh();
-                            groupBox3.Enabled = true;
+                            reservationsGroupBox.Enabled = true;
                         }
                     }
                     catch (Exception)
@@ -256,10 +255,10 @@ namespace HotelMaster
                 {
                     // With nothing selected, the guest filter and the actions that depend on it
                     // are turned off together.
-                    guestToFilterBy = null;
-                    closeButton.Enabled = false;
-                    viewInvoiceButton.Enabled = false;
-                    groupBox3.Enabled = false;
+                    selectedGuest = null;
+                    goToGuestPageButton.Enabled = false;
+                    guestPaymentsButton.Enabled = false;
+                    reservationsGroupBox.Enabled = false;
                 }
             }
             catch (Exception)
@@ -276,7 +275,7 @@ namespace HotelMaster
                 // progress.
                 if (!currentLoadingScreenStatus)
                 {
-                    loadGuests();
+                    dataGetActiveAccounts();
                 }
             }
             catch (Exception)
@@ -288,7 +287,7 @@ namespace HotelMaster
         private void listView1_AfterSorting(object sender, AfterSortingEventArgs e)
         {
             // Focus is moved off the list after sorting.
-            filterButton.Focus();
+            openBookingButton.Focus();
         }
 
         #endregion
@@ -296,7 +295,7 @@ namespace HotelMaster
         #region Search
         private void goToGuestPageButton_Click(object sender, EventArgs e)
         {
-            if (guestToFilterBy == null) return;
+            if (selectedGuest == null) return;
 
             try
             {
@@ -304,39 +303,39 @@ namespace HotelMaster
                 // leaves this screen as it was.
                 if (StaticMethods.CheckDatabaseConnection(false) == false) return;
 
-                if (searchPopup != null)
+                if (guestAccountSearchPopUp != null)
                 {
-                    searchPopup.clearButton.Click -= new EventHandler(searchClear_click);
-                    searchPopup.nameFilterTextBox.TextChanged -= new EventHandler(searchName_ContentChanged);
-                    searchPopup.idFilterTextBox.TextChanged -= new EventHandler(searchID_ContentChanged);
-                    searchPopup.invRcptNumTextBox.TextChanged -= new EventHandler(searchInvRcptNumContentChanged);
-                    searchPopup.telFilterTextBox.TextChanged -= new EventHandler(searchTel_ContentChanged);
-                    searchPopup.postcodeZIPFilterTextBox.TextChanged -= new EventHandler(searchPostcode_ContentChanged);
-                    searchPopup.closeButton.Click -= new EventHandler(searchPopUpClose_click);
-                    searchPopup.Close();
+                    guestAccountSearchPopUp.clearButton.Click -= new EventHandler(clearButton_Click);
+                    guestAccountSearchPopUp.nameFilterTextBox.TextChanged -= new EventHandler(nameFilterTextBox_TextChanged);
+                    guestAccountSearchPopUp.idFilterTextBox.TextChanged -= new EventHandler(idFilterTextBox_TextChanged);
+                    guestAccountSearchPopUp.invRcptNumTextBox.TextChanged -= new EventHandler(invRcptNumTextBox_TextChanged);
+                    guestAccountSearchPopUp.telFilterTextBox.TextChanged -= new EventHandler(telFilterTextBox_TextChanged);
+                    guestAccountSearchPopUp.postcodeZIPFilterTextBox.TextChanged -= new EventHandler(postcodeZIPFilterTextBox_TextChanged);
+                    guestAccountSearchPopUp.closeButton.Click -= new EventHandler(Close_GuestAccountsSearchPopUp);
+                    guestAccountSearchPopUp.Close();
 
-                    searchPopup = null;
+                    guestAccountSearchPopUp = null;
                 }
 
                 Globals.AppParentForm.DisableMenus();
                 this.Visible = false;
                 Application.DoEvents();
 
-                guestRecord = new GuestRecordScreen(
+                guestRecordScreen = new GuestRecordScreen(
                     this,
-                    new CloseServantFormCallBackDelegate(GuestRecordScreen_Closed),
-                    guestToFilterBy.ID,
+                    new CloseServantFormCallBackDelegate(ShowMasterForm),
+                    selectedGuest.ID,
                     null,
                     false
                     );
 
-                guestRecord.MdiParent = Globals.AppParentForm;
+                guestRecordScreen.MdiParent = Globals.AppParentForm;
                 // The record screen is shown off-screen first and moved into place afterwards, so
                 // scaling and first paint happen out of view.
-                guestRecord.Location = new Point(0, -1000);
-                guestRecord.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                guestRecord.Show();
-                guestRecord.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                guestRecordScreen.Location = new Point(0, -1000);
+                guestRecordScreen.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                guestRecordScreen.Show();
+                guestRecordScreen.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -346,5 +345,22 @@ namespace HotelMaster
         }
 
         #endregion
+        private void ReenableScreen()
+        {
+            Globals.AppParentForm.EnableMenus();
+            this.Enabled = true;
+            this.Visible = true;
+        }
+
+        private void showGuestRecordErrorMessage()
+        {
+            ReenableScreen();
+            MessageBox.Show(this, "The guest record could not be opened.");
+        }
+
+        // ParentForm declares ShortcutKeyActivated but never raises it; this screen has no shortcut of its own.
+        private void ServantForm_ShortcutKeyActivated(object sender, EventArgs e)
+        {
+        }
     }
 }

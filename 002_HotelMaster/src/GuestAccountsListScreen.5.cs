@@ -14,20 +14,20 @@ namespace HotelMaster
                 // The Clear button is enabled only while at least one of the five search fields
                 // has text. The same check appears in every field's handler, so a field added to
                 // the pop-up needs adding to all five.
-                if ( guestAccountsSearchPopUp.nameFilterTextBox.Text != "" || guestAccountsSearchPopUp.telFilterTextBox.Text != "" || guestAccountsSearchPopUp.postcodeZIPFilterTextBox.Text != "" || guestAccountsSearchPopUp.idFilterTextBox.Text != "" || guestAccountsSearchPopUp.invRcptNumTextBox.Text != "" )
+                if ( guestAccountSearchPopUp.nameFilterTextBox.Text != "" || guestAccountSearchPopUp.telFilterTextBox.Text != "" || guestAccountSearchPopUp.postcodeZIPFilterTextBox.Text != "" || guestAccountSearchPopUp.idFilterTextBox.Text != "" || guestAccountSearchPopUp.invRcptNumTextBox.Text != "" )
                 {
-                    guestAccountsSearchPopUp.clearButton.Enabled = true;
+                    guestAccountSearchPopUp.clearButton.Enabled = true;
                 }
                 else
                 {
-                    guestAccountsSearchPopUp.clearButton.Enabled = false;
+                    guestAccountSearchPopUp.clearButton.Enabled = false;
                 }
 
-                FilterGuestAccounts();
+                dataGetActiveAccounts();
 
                 // Focus goes back to the field that raised the event, so typing carries on there
                 // after the list refresh.
-                guestAccountsSearchPopUp.nameFilterTextBox.Focus();
+                guestAccountSearchPopUp.nameFilterTextBox.Focus();
             }
             catch ( Exception x )
             {}
@@ -37,18 +37,18 @@ namespace HotelMaster
         {
             try
             {
-                if ( guestAccountsSearchPopUp.nameFilterTextBox.Text != "" || guestAccountsSearchPopUp.telFilterTextBox.Text != "" || guestAccountsSearchPopUp.postcodeZIPFilterTextBox.Text != "" || guestAccountsSearchPopUp.idFilterTextBox.Text != "" || guestAccountsSearchPopUp.invRcptNumTextBox.Text != "" )
+                if ( guestAccountSearchPopUp.nameFilterTextBox.Text != "" || guestAccountSearchPopUp.telFilterTextBox.Text != "" || guestAccountSearchPopUp.postcodeZIPFilterTextBox.Text != "" || guestAccountSearchPopUp.idFilterTextBox.Text != "" || guestAccountSearchPopUp.invRcptNumTextBox.Text != "" )
                 {
-                    guestAccountsSearchPopUp.clearButton.Enabled = true;
+                    guestAccountSearchPopUp.clearButton.Enabled = true;
                 }
                 else
                 {
-                    guestAccountsSearchPopUp.clearButton.Enabled = false;
+                    guestAccountSearchPopUp.clearButton.Enabled = false;
                 }
 
-                FilterGuestAccounts();
+                dataGetActiveAccounts();
 
-                guestAccountsSearchPopUp.telFilterTextBox.Focus();
+                guestAccountSearchPopUp.telFilterTextBox.Focus();
             }
             catch ( Exception x )
             {}
@@ -58,18 +58,18 @@ namespace HotelMaster
         {
             try
             {
-                if ( guestAccountsSearchPopUp.nameFilterTextBox.Text != "" || guestAccountsSearchPopUp.telFilterTextBox.Text != "" || guestAccountsSearchPopUp.postcodeZIPFilterTextBox.Text != "" || guestAccountsSearchPopUp.idFilterTextBox.Text != "" || guestAccountsSearchPopUp.invRcptNumTextBox.Text != "" )
+                if ( guestAccountSearchPopUp.nameFilterTextBox.Text != "" || guestAccountSearchPopUp.telFilterTextBox.Text != "" || guestAccountSearchPopUp.postcodeZIPFilterTextBox.Text != "" || guestAccountSearchPopUp.idFilterTextBox.Text != "" || guestAccountSearchPopUp.invRcptNumTextBox.Text != "" )
                 {
-                    guestAccountsSearchPopUp.clearButton.Enabled = true;
+                    guestAccountSearchPopUp.clearButton.Enabled = true;
                 }
                 else
                 {
-                    guestAccountsSearchPopUp.clearButton.Enabled = false;
+                    guestAccountSearchPopUp.clearButton.Enabled = false;
                 }
 
-                FilterGuestAccounts();
+                dataGetActiveAccounts();
 
-                guestAccountsSearchPopUp.postcodeZIPFilterTextBox.Focus();
+                guestAccountSearchPopUp.postcodeZIPFilterTextBox.Focus();
             }
             catch ( Exception x )
             {}
@@ -79,18 +79,18 @@ namespace HotelMaster
         {
             try
             {
-                if ( guestAccountsSearchPopUp.nameFilterTextBox.Text != "" || guestAccountsSearchPopUp.telFilterTextBox.Text != "" || guestAccountsSearchPopUp.postcodeZIPFilterTextBox.Text != "" || guestAccountsSearchPopUp.idFilterTextBox.Text != "" || guestAccountsSearchPopUp.invRcptNumTextBox.Text != "" )
+                if ( guestAccountSearchPopUp.nameFilterTextBox.Text != "" || guestAccountSearchPopUp.telFilterTextBox.Text != "" || guestAccountSearchPopUp.postcodeZIPFilterTextBox.Text != "" || guestAccountSearchPopUp.idFilterTextBox.Text != "" || guestAccountSearchPopUp.invRcptNumTextBox.Text != "" )
                 {
-                    guestAccountsSearchPopUp.clearButton.Enabled = true;
+                    guestAccountSearchPopUp.clearButton.Enabled = true;
                 }
                 else
                 {
-                    guestAccountsSearchPopUp.clearButton.Enabled = false;
+                    guestAccountSearchPopUp.clearButton.Enabled = false;
                 }
 
-                FilterGuestAccounts();
+                dataGetActiveAccounts();
 
-                guestAccountsSearchPopUp.idFilterTextBox.Focus();
+                guestAccountSearchPopUp.idFilterTextBox.Focus();
             }
             catch ( Exception x )
             {}
@@ -100,18 +100,18 @@ namespace HotelMaster
         {
             try
             {
-                if ( guestAccountsSearchPopUp.nameFilterTextBox.Text != "" || guestAccountsSearchPopUp.telFilterTextBox.Text != "" || guestAccountsSearchPopUp.postcodeZIPFilterTextBox.Text != "" || guestAccountsSearchPopUp.idFilterTextBox.Text != "" || guestAccountsSearchPopUp.invRcptNumTextBox.Text != "" )
+                if ( guestAccountSearchPopUp.nameFilterTextBox.Text != "" || guestAccountSearchPopUp.telFilterTextBox.Text != "" || guestAccountSearchPopUp.postcodeZIPFilterTextBox.Text != "" || guestAccountSearchPopUp.idFilterTextBox.Text != "" || guestAccountSearchPopUp.invRcptNumTextBox.Text != "" )
                 {
-                    guestAccountsSearchPopUp.clearButton.Enabled = true;
+                    guestAccountSearchPopUp.clearButton.Enabled = true;
                 }
                 else
                 {
-                    guestAccountsSearchPopUp.clearButton.Enabled = false;
+                    guestAccountSearchPopUp.clearButton.Enabled = false;
                 }
 
-                FilterGuestAccounts();
+                dataGetActiveAccounts();
 
-                guestAccountsSearchPopUp.invRcptNumTextBox.Focus();
+                guestAccountSearchPopUp.invRcptNumTextBox.Focus();
             }
             catch ( Exception x )
             {}
@@ -124,17 +124,17 @@ namespace HotelMaster
                 // Each assignment raises that field's TextChanged handler, which refilters on its
                 // own, so clearing five fields causes several refilters before the final one
                 // below.
-                guestAccountsSearchPopUp.nameFilterTextBox.Text = "";
-                guestAccountsSearchPopUp.telFilterTextBox.Text = "";
-                guestAccountsSearchPopUp.postcodeZIPFilterTextBox.Text = "";
-                guestAccountsSearchPopUp.idFilterTextBox.Text = "";
-                guestAccountsSearchPopUp.invRcptNumTextBox.Text = "";
+                guestAccountSearchPopUp.nameFilterTextBox.Text = "";
+                guestAccountSearchPopUp.telFilterTextBox.Text = "";
+                guestAccountSearchPopUp.postcodeZIPFilterTextBox.Text = "";
+                guestAccountSearchPopUp.idFilterTextBox.Text = "";
+                guestAccountSearchPopUp.invRcptNumTextBox.Text = "";
 
                 // Set directly because the field handlers fire before all five fields are empty,
                 // and can leave the button enabled.
-                guestAccountsSearchPopUp.clearButton.Enabled = false;
+                guestAccountSearchPopUp.clearButton.Enabled = false;
 
-                FilterGuestAccounts();
+                dataGetActiveAccounts();
             }
             catch ( Exception x )
             { }
@@ -152,28 +152,28 @@ namespace HotelMaster
                 // Only one pop-up exists at a time: the button is disabled while it is open, and
                 // this null check stops a second click from building a second pop-up with a second
                 // set of handlers.
-                if ( guestAccountsSearchPopUp == null )
+                if ( guestAccountSearchPopUp == null )
                 {
-                    guestAccountsSearchPopUp = new GuestAccountSearchPopUp();
-                    guestAccountsSearchPopUp.clearButton.Click += new EventHandler( clearButton_Click );
-                    guestAccountsSearchPopUp.nameFilterTextBox.TextChanged += new EventHandler( nameFilterTextBox_TextChanged );
-                    guestAccountsSearchPopUp.telFilterTextBox.TextChanged += new EventHandler( telFilterTextBox_TextChanged );
-                    guestAccountsSearchPopUp.postcodeZIPFilterTextBox.TextChanged += new EventHandler( postcodeZIPFilterTextBox_TextChanged );
-                    guestAccountsSearchPopUp.idFilterTextBox.TextChanged += new EventHandler( idFilterTextBox_TextChanged );
-                    guestAccountsSearchPopUp.invRcptNumTextBox.TextChanged += new EventHandler( invRcptNumTextBox_TextChanged );
-                    guestAccountsSearchPopUp.closeButton.Click += new EventHandler( Close_GuestAccountsSearchPopUp );
+                    guestAccountSearchPopUp = new GuestAccountSearchPopUp();
+                    guestAccountSearchPopUp.clearButton.Click += new EventHandler( clearButton_Click );
+                    guestAccountSearchPopUp.nameFilterTextBox.TextChanged += new EventHandler( nameFilterTextBox_TextChanged );
+                    guestAccountSearchPopUp.telFilterTextBox.TextChanged += new EventHandler( telFilterTextBox_TextChanged );
+                    guestAccountSearchPopUp.postcodeZIPFilterTextBox.TextChanged += new EventHandler( postcodeZIPFilterTextBox_TextChanged );
+                    guestAccountSearchPopUp.idFilterTextBox.TextChanged += new EventHandler( idFilterTextBox_TextChanged );
+                    guestAccountSearchPopUp.invRcptNumTextBox.TextChanged += new EventHandler( invRcptNumTextBox_TextChanged );
+                    guestAccountSearchPopUp.closeButton.Click += new EventHandler( Close_GuestAccountsSearchPopUp );
                     // Scale the pop-up by the same factor as the other child screens so its
                     // controls match the main screen's size; this happens once, at creation, since
                     // a second call would scale it again.
-                    guestAccountsSearchPopUp.Scale( new SizeF( Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor ) );
+                    guestAccountSearchPopUp.Scale( new SizeF( Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor ) );
 
                     // Placed relative to the parent form's location plus the child-form offset, so
                     // the pop-up sits over the list area whether or not the main window has been
                     // moved; 90 and 220 are fixed offsets added before any scaling of the
                     // location.
-                    guestAccountsSearchPopUp.Location = new Point( Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 90, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 220 );
+                    guestAccountSearchPopUp.Location = new Point( Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 90, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 220 );
 
-                    guestAccountsSearchPopUp.Show( Globals.AppParentForm );
+                    guestAccountSearchPopUp.Show( Globals.AppParentForm );
                     guestAccountSearchPopUpButton.Enabled = false;
                 }
             }
@@ -182,9 +182,9 @@ namespace HotelMaster
                 // A failure partway through setup leaves a half-built pop-up; it is disposed and
                 // the field cleared so the next click starts fresh, and the button is re-enabled
                 // only when there are guests to search.
-                guestAccountsSearchPopUp.Dispose();
+                guestAccountSearchPopUp.Dispose();
 
-                guestAccountsSearchPopUp = null;
+                guestAccountSearchPopUp = null;
 
                 if ( guests.Count > 0 )
                 {
@@ -200,28 +200,28 @@ namespace HotelMaster
                 int selectedGuestID = 0;
 
                 // The pop-up is closed, disposed and the field set to null before refiltering, so
-                // FilterGuestAccounts sees no pop-up; the same null check in filterButton_Click
+                // dataGetActiveAccounts sees no pop-up; the same null check in filterButton_Click
                 // then lets the pop-up be opened again.
-                guestAccountsSearchPopUp.Close();
-                guestAccountsSearchPopUp.Dispose();
-                guestAccountsSearchPopUp = null;
+                guestAccountSearchPopUp.Close();
+                guestAccountSearchPopUp.Dispose();
+                guestAccountSearchPopUp = null;
 
                 // The selected guest's ID is taken before refiltering because the refilter
                 // rebuilds the rows and can lose the selection; 0 is kept when nothing was
                 // selected.
-                if ( guestAccountSelected != null )
+                if ( selectedGuest != null )
                 {
-                    selectedGuestID = guestAccountSelected.ID;
+                    selectedGuestID = selectedGuest.ID;
                 }
 
-                FilterGuestAccounts();
+                dataGetActiveAccounts();
 
                 try
                 {
                     // Reselect the same guest in the rebuilt list. If that guest is no longer
                     // listed, Find returns null and IndexOf gives -1, which clears the selection;
                     // any error from that is swallowed by the inner catch.
-                    guestsList.SelectedIndex = guestRecordRows.IndexOf( guestRecordRows.Find(
+                    guestsListView.SelectedIndex = guestRecordRows.IndexOf( guestRecordRows.Find(
                                                           delegate( GuestRecordRow row )
                                                           {
                                                               return row.ID == selectedGuestID;
@@ -237,20 +237,20 @@ namespace HotelMaster
         private void guestBookingsList_SelectedIndexChanged( object sender, EventArgs e )
         {
             // A negative index means nothing is selected. In that case all booking buttons are
-            // disabled and reservationSelected is cleared, so openBookingButton_Click does
+            // disabled and selectedReservation is cleared, so openBookingButton_Click does
             // nothing.
-            if ( guestBookingsList.SelectedIndex >= 0 )
+            if ( reservationsListView.SelectedIndex >= 0 )
             {
                 try
                 {
-                    ReservationRow selectedRow = ( ReservationRow ) guestBookingsList.SelectedObject;
+                    ReservationRow selectedRow = ( ReservationRow ) reservationsListView.SelectedObject;
 
                     if ( selectedRow != null )
                     {
                         // Find returns null when no reservation has the row's ID; the AmountPaid
                         // read below then throws, and the catch leaves the Open button enabled
-                        // with reservationSelected null.
-                        reservationSelected = guestReservations.Find(
+                        // with selectedReservation null.
+                        selectedReservation = guestReservations.Find(
                                                           delegate( Reservation reservation )
                                                           {
                                                               return reservation.ID == selectedRow.ID;
@@ -261,12 +261,12 @@ namespace HotelMaster
                         // The buttons are only enabled here, never disabled, so after one booking
                         // turns them on, picking another booking with nothing paid or no balance
                         // leaves them on.
-                        if ( reservationSelected.AmountPaid > 0 )
+                        if ( selectedReservation.AmountPaid > 0 )
                         {
                             viewPaymentsButton.Enabled = true;
                         }
 
-                        if ( reservationSelected.Balance > 0 )
+                        if ( selectedReservation.Balance > 0 )
                         {
                             payBookingBalButton.Enabled = true;
                         }
@@ -278,7 +278,7 @@ namespace HotelMaster
             else
             {
                 openBookingButton.Enabled = false;
-                reservationSelected = null;
+                selectedReservation = null;
 
                 payBookingBalButton.Enabled = false;
                 viewPaymentsButton.Enabled = false;
@@ -288,22 +288,22 @@ namespace HotelMaster
         // Opens the screen containing the reservation details for the reservation selected by the user
         private void openBookingButton_Click( object sender, EventArgs e )
         {
-            if ( reservationSelected != null && StaticMethods.CheckDatabaseConnection( false ) )
+            if ( selectedReservation != null && StaticMethods.CheckDatabaseConnection( false ) )
             {
                 // The pop-up's handlers are removed before it is disposed so that no list updates
                 // run while the reservation screen is open; the field is then set to null so the
                 // search button can create a new pop-up later.
-                if ( guestAccountsSearchPopUp != null )
+                if ( guestAccountSearchPopUp != null )
                 {
-                    guestAccountsSearchPopUp.clearButton.Click -= new EventHandler( clearButton_Click );
-                    guestAccountsSearchPopUp.nameFilterTextBox.TextChanged -= new EventHandler( nameFilterTextBox_TextChanged );
-                    guestAccountsSearchPopUp.idFilterTextBox.TextChanged -= new EventHandler( idFilterTextBox_TextChanged );
-                    guestAccountsSearchPopUp.invRcptNumTextBox.TextChanged -= new EventHandler( invRcptNumTextBox_TextChanged );
-                    guestAccountsSearchPopUp.telFilterTextBox.TextChanged -= new EventHandler( telFilterTextBox_TextChanged );
-                    guestAccountsSearchPopUp.postcodeZIPFilterTextBox.TextChanged -= new EventHandler( postcodeZIPFilterTextBox_TextChanged );
-                    guestAccountsSearchPopUp.closeButton.Click -= new EventHandler( Close_GuestAccountsSearchPopUp );
-                    guestAccountsSearchPopUp.Dispose();
-                    guestAccountsSearchPopUp = null;
+                    guestAccountSearchPopUp.clearButton.Click -= new EventHandler( clearButton_Click );
+                    guestAccountSearchPopUp.nameFilterTextBox.TextChanged -= new EventHandler( nameFilterTextBox_TextChanged );
+                    guestAccountSearchPopUp.idFilterTextBox.TextChanged -= new EventHandler( idFilterTextBox_TextChanged );
+                    guestAccountSearchPopUp.invRcptNumTextBox.TextChanged -= new EventHandler( invRcptNumTextBox_TextChanged );
+                    guestAccountSearchPopUp.telFilterTextBox.TextChanged -= new EventHandler( telFilterTextBox_TextChanged );
+                    guestAccountSearchPopUp.postcodeZIPFilterTextBox.TextChanged -= new EventHandler( postcodeZIPFilterTextBox_TextChanged );
+                    guestAccountSearchPopUp.closeButton.Click -= new EventHandler( Close_GuestAccountsSearchPopUp );
+                    guestAccountSearchPopUp.Dispose();
+                    guestAccountSearchPopUp = null;
                 }
 
                 try
@@ -316,8 +316,8 @@ namespace HotelMaster
                     DatabaseManager.CloseStandardScreensTableAdapterConnection();
                     bool onlyNecessaryTablesForSendToPoSFolioNotifsScreen = false;
                     bool onlyNecessaryTablesForHouseDiaryScreen = false;
-                    reservationRecordScreen = new ReservationRecordScreen( ( Form ) this, new CloseServantFormCallBackDelegate( CloseReservationRecordScreenCallBack ),
-                                                                           ModalViewTaskType.View, reservationSelected.ID, onlyNecessaryTablesForSendToPoSFolioNotifsScreen, onlyNecessaryTablesForHouseDiaryScreen );
+                    reservationRecordScreen = new ReservationRecordScreen( ( Form ) this, new CloseServantFormCallBackDelegate( ShowMasterForm ),
+                                                                           ModalViewTaskType.View, selectedReservation.ID, onlyNecessaryTablesForSendToPoSFolioNotifsScreen, onlyNecessaryTablesForHouseDiaryScreen );
                     GuestImportDialog.EnsureHMScreenExistInDB( reservationRecordScreen, Globals.AppParentForm );
                     // Show the screen off-screen first and move it into place afterwards, so that
                     // scaling and the first layout happen out of view.

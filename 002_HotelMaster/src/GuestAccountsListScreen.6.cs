@@ -53,7 +53,7 @@ namespace HotelMaster
         private void toolStripButton12_Click(object sender, EventArgs e)
         {
             // Needs a selected guest account; the reservation screen is opened with its ID.
-            if (aeo == null)
+            if (selectedReservation == null)
                 return;
             else if (!StaticMethods.CheckDatabaseConnection(false))
                 return;
@@ -61,17 +61,17 @@ namespace HotelMaster
             {
                 // Any open filter screen is closed first, and its handlers are detached before
                 // Close so that closing it cannot fire filter events back into this screen.
-                if (aem != null)
+                if (guestAccountSearchPopUp != null)
                 {
-                    aem.clearButton.Click -= Clear_Click;
-                    aem.invRcptNumTextBox.TextChanged -= invoidnum_Click__InlineDelegate1;
-                    aem.nameFilterTextBox.TextChanged -= nametxt_Click;
-                    aem.idFilterTextBox.TextChanged -= idtxt_Click;
-                    aem.telFilterTextBox.TextChanged -= teltxt_Click;
-                    aem.postcodeZIPFilterTextBox.TextChanged -= postcodetxt_Click;
-                    aem.closeButton.Click -= Close1_Click;
-                    aem.Close();
-                    aem = null;
+                    guestAccountSearchPopUp.clearButton.Click -= clearButton_Click;
+                    guestAccountSearchPopUp.invRcptNumTextBox.TextChanged -= invRcptNumTextBox_TextChanged;
+                    guestAccountSearchPopUp.nameFilterTextBox.TextChanged -= nameFilterTextBox_TextChanged;
+                    guestAccountSearchPopUp.idFilterTextBox.TextChanged -= idFilterTextBox_TextChanged;
+                    guestAccountSearchPopUp.telFilterTextBox.TextChanged -= telFilterTextBox_TextChanged;
+                    guestAccountSearchPopUp.postcodeZIPFilterTextBox.TextChanged -= postcodeZIPFilterTextBox_TextChanged;
+                    guestAccountSearchPopUp.closeButton.Click -= Close_GuestAccountsSearchPopUp;
+                    guestAccountSearchPopUp.Close();
+                    guestAccountSearchPopUp = null;
                 }
                 try
                 {
@@ -80,16 +80,16 @@ namespace HotelMaster
                     // Pumps pending messages so the hide and the disabled menus are painted before
                     // the heavier reservation screen is built.
                     Application.DoEvents();
-                    aep = new ReservationRecordScreen(this, RecordChangedCallBack, 0, aeo.ID, false, false);
-                    aep.MdiParent = Globals.AppParentForm;
-                    aep.Location = new Point(0, -1000);
-                    aep.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                    aep.Show();
+                    reservationRecordScreen = new ReservationRecordScreen(this, ShowMasterForm, 0, selectedReservation.ID, false, false);
+                    reservationRecordScreen.MdiParent = Globals.AppParentForm;
+                    reservationRecordScreen.Location = new Point(0, -1000);
+                    reservationRecordScreen.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                    reservationRecordScreen.Show();
                     // The reservation screen is shown off-screen at Y -1000 first, so the refund
                     // step runs on a fully created form without flashing at its default position;
                     // it is moved to the child-form coordinates only afterwards.
-                    aep.refundButton_Click(this, new EventArgs());
-                    aep.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                    reservationRecordScreen.refundButton_Click(this, new EventArgs());
+                    reservationRecordScreen.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
                 }
 
                 catch (Exception Ex)
@@ -104,38 +104,38 @@ namespace HotelMaster
 
         private void toolStripButton2_Click(object sender, EventArgs e)
         {
-            if (aeo == null)
+            if (selectedReservation == null)
                 return;
             else if (!StaticMethods.CheckDatabaseConnection(false))
                 return;
             else
             {
-                if (aem != null)
+                if (guestAccountSearchPopUp != null)
                 {
-                    aem.clearButton.Click -= Clear_Click;
-                    aem.invRcptNumTextBox.TextChanged -= invoidnum_Click__InlineDelegate1;
-                    aem.nameFilterTextBox.TextChanged -= nametxt_Click;
-                    aem.idFilterTextBox.TextChanged -= idtxt_Click;
-                    aem.telFilterTextBox.TextChanged -= teltxt_Click;
-                    aem.postcodeZIPFilterTextBox.TextChanged -= postcodetxt_Click;
-                    aem.closeButton.Click -= Close1_Click;
-                    aem.Close();
-                    aem = null;
+                    guestAccountSearchPopUp.clearButton.Click -= clearButton_Click;
+                    guestAccountSearchPopUp.invRcptNumTextBox.TextChanged -= invRcptNumTextBox_TextChanged;
+                    guestAccountSearchPopUp.nameFilterTextBox.TextChanged -= nameFilterTextBox_TextChanged;
+                    guestAccountSearchPopUp.idFilterTextBox.TextChanged -= idFilterTextBox_TextChanged;
+                    guestAccountSearchPopUp.telFilterTextBox.TextChanged -= telFilterTextBox_TextChanged;
+                    guestAccountSearchPopUp.postcodeZIPFilterTextBox.TextChanged -= postcodeZIPFilterTextBox_TextChanged;
+                    guestAccountSearchPopUp.closeButton.Click -= Close_GuestAccountsSearchPopUp;
+                    guestAccountSearchPopUp.Close();
+                    guestAccountSearchPopUp = null;
                 }
                 try
                 {
                     Globals.AppParentForm.DisableMenus();
                     this.Visible = false;
                     Application.DoEvents();
-                    aep = new ReservationRecordScreen(this, RecordChangedCallBack, 0, aeo.ID, false, false);
-                    aep.MdiParent = Globals.AppParentForm;
-                    aep.Location = new Point(0, -1000);
-                    aep.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                    aep.Show();
+                    reservationRecordScreen = new ReservationRecordScreen(this, ShowMasterForm, 0, selectedReservation.ID, false, false);
+                    reservationRecordScreen.MdiParent = Globals.AppParentForm;
+                    reservationRecordScreen.Location = new Point(0, -1000);
+                    reservationRecordScreen.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                    reservationRecordScreen.Show();
                     // Same off-screen open as the refund path, but this one starts the payment
                     // step instead.
-                    aep.paymentButton_Click(this, new EventArgs());
-                    aep.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                    reservationRecordScreen.paymentButton_Click(this, new EventArgs());
+                    reservationRecordScreen.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
                 }
 
                 catch (Exception Ex)
@@ -155,15 +155,15 @@ namespace HotelMaster
 				{
                     // The report form is never shown; it is created only to print the account list
                     // and is closed straight away.
-                    aes = new ListReportForm(this, RecordChangedCallBack, 14, true, HMDBDataSet.GuestsRow.GetAccountListReportHeaderString(), 0);
-                    aes.printButton_Click(this, new EventArgs());
-                    aes.Close();
+                    listReportForm = new ListReportForm(this, ShowMasterForm, 14, true, HMDBDataSet.GuestsRow.GetAccountListReportHeaderString(), 0);
+                    listReportForm.printButton_Click(this, new EventArgs());
+                    listReportForm.Close();
 				}
 				catch (Exception E)
 				{
-					// If creation itself threw, aes may still hold a previous form or be null
+					// If creation itself threw, listReportForm may still hold a previous form or be null
 					// here.
-					aes.Dispose();
+					listReportForm.Dispose();
 				}
 			}
         }
@@ -177,18 +177,18 @@ namespace HotelMaster
 
 				DialogResult ans = MessageBox.Show("Are You Sure You Want to Change All" + "\r" + "Guests to Checked Out Status?", "Check Out Guests", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 				// The answer is only stored; the check-out choice is read later when the dialog
-				// reports back through RecordChangedCallBack.
+				// reports back through ShowMasterForm.
 				if (ans == DialogResult.Yes)
-					aer = true;
+					checkOutGuests = true;
 				else
-					aer = false;
+					checkOutGuests = false;
 
-				aeq = new PrintvsEmailDialog(this, this.RecordChangedCallBack, 3, HotelMaster.HMDBDataSetTableAdapters.FeaturesTableAdapter.GetEmailToOwner());
-				aeq.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+				printVsEmailDialog = new PrintvsEmailDialog(this, this.ShowMasterForm, 3, HotelMaster.HMDBDataSetTableAdapters.FeaturesTableAdapter.GetEmailToOwner());
+				printVsEmailDialog.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
 				// Placed 80 right and 40 down from the child-form origin, relative to the parent
 				// window's screen position because the dialog is owned, not an MDI child.
-				aeq.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 80, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 40);
-				aeq.Show(Globals.AppParentForm);
+				printVsEmailDialog.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 80, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 40);
+				printVsEmailDialog.Show(Globals.AppParentForm);
                 // This screen is disabled only after Show succeeds, so a failure before that
                 // leaves it usable; the dialog is expected to re-enable it when it closes.
                 this.Enabled = false;
@@ -207,10 +207,10 @@ namespace HotelMaster
 					return ;
 				// Mode 4 is the staff variant, preset with the staff email address rather than the
 				// owner's.
-				aeq = new PrintvsEmailDialog(this, this.RecordChangedCallBack, 4, HotelMaster.HMDBDataSetTableAdapters.FeaturesTableAdapter.GetEmailToStaff());
-				aeq.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-				aeq.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 80, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 40);
-				aeq.Show(Globals.AppParentForm);
+				printVsEmailDialog = new PrintvsEmailDialog(this, this.ShowMasterForm, 4, HotelMaster.HMDBDataSetTableAdapters.FeaturesTableAdapter.GetEmailToStaff());
+				printVsEmailDialog.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+				printVsEmailDialog.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 80, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 40);
+				printVsEmailDialog.Show(Globals.AppParentForm);
                 this.Enabled = false;
 			}
 			catch (Exception E)
@@ -227,12 +227,12 @@ namespace HotelMaster
 					return ;
                 else
 				{
-                    aet = new GuestPaymentsDialog(this, RecordChangedCallBack, aek, aen);
-                    aet.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                    guestPaymentsDialog = new GuestPaymentsDialog(this, ShowMasterForm, selectedGuest, dataContext);
+                    guestPaymentsDialog.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
                     // Offset 20 right and 100 down from the child-form origin, below the dialog
                     // position used by the print-or-email dialogs.
-                    aet.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 20, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 100);
-                    aet.Show(Globals.AppParentForm);
+                    guestPaymentsDialog.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 20, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 100);
+                    guestPaymentsDialog.Show(Globals.AppParentForm);
                     this.Enabled = false;
 				}
 			}

@@ -13,17 +13,17 @@ namespace HotelMaster {
         /// Designer-managed container. It may stay null, which is why Dispose checks it before use.
         /// </summary>
         private IContainer components;
-        private Button firstButton;
-        private Button secondButton;
-        private Button thirdButton;
+        private Button goToGuestPageButton;
+        private Button homeButton;
+        private Button cancelButton;
         private PictureBox pictureBox;
         private GroupBox guestsGroupBox;
-        private CheckBox optionCheckBox;
+        private CheckBox showArchivedCheckBox;
         private Label firstLabel;
         private Label secondLabel;
-        private Button fourthButton;
-        private Button fifthButton;
-        private Button sixthButton;
+        private Button guestPaymentsButton;
+        private Button overdueLetterButton;
+        private Button statementButton;
         private HeaderFormatStyle firstHeaderFormatStyle;
         private HeaderFormatStyle secondHeaderFormatStyle;
         private ObjectListView guestsListView;
@@ -34,14 +34,10 @@ namespace HotelMaster {
         private OLVColumn guestColumn5;
         private HeaderFormatStyle thirdHeaderFormatStyle;
         private Label thirdLabel;
-        private Button seventhButton;
+        private Button guestAccountSearchPopUpButton;
         private OLVColumn guestColumn6;
         private OLVColumn guestColumn7;
         private OLVColumn guestColumn8;
-        /// <summary>
-        /// Holds the reservation rows for the cleanup mode, separate from guestsListView so each
-        /// mode keeps its own columns.
-        /// </summary>
         private ObjectListView reservationsListView;
         private OLVColumn reservationColumn1;
         private OLVColumn reservationColumn2;
@@ -55,19 +51,19 @@ namespace HotelMaster {
         private OLVColumn reservationColumn10;
         private GroupBox reservationsGroupBox;
         private OLVColumn reservationColumn11;
-        private Button eighthButton;
-        private Button ninthButton;
-        private Button tenthButton;
-        private Button eleventhButton;
+        private Button openBookingButton;
+        private Button viewPaymentsButton;
+        private Button payBookingBalButton;
+        private Button printListButton;
         private Label fourthLabel;
-        private Button twelfthButton;
+        private Button launchButton;
         private CloseServantFormCallBackDelegate closeServantFormCallBack;
         private Form parentForm;
-        private bool flag;
+        private bool currentLoadingScreenStatus;
         private List<Guest> guests;
         private List<GuestRecordRow> guestRecordRows;
         private List<Reservation> reservations;
-        private List<Reservation> otherReservations;
+        private List<Reservation> guestReservations;
         private List<ReservationRow> reservationRows;
         private Guest selectedGuest;
         private GuestRecordScreen guestRecordScreen;
@@ -76,11 +72,7 @@ namespace HotelMaster {
         private Reservation selectedReservation;
         private ReservationRecordScreen reservationRecordScreen;
         private PrintvsEmailDialog printVsEmailDialog;
-        /// <summary>
-        /// Selects the screen's second mode, reservations needing cleanup, over the default
-        /// guest-account listing.
-        /// </summary>
-        private bool showReservationsRequiringCleanup;
+        private bool checkOutGuests;
         private ListReportForm listReportForm;
         private GuestPaymentsDialog guestPaymentsDialog;
 

@@ -507,20 +507,20 @@ namespace HotelMaster {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class GuestsRow : global::System.Data.DataRow {
-            private GuestsDataTable tableGuests;
+            private GuestsDataTable Ⴅ;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal GuestsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableGuests = ((GuestsDataTable)(this.Table));
+                this.Ⴅ = ((GuestsDataTable)(this.Table));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ID {
                 get {
-                    return ((int)(this[this.tableGuests.IDColumn]));
+                    return ((int)(this[this.Ⴅ.IDColumn]));
                 }
                 set {
-                    this[this.tableGuests.IDColumn] = value;
+                    this[this.Ⴅ.IDColumn] = value;
                 }
             }
             
@@ -528,24 +528,24 @@ namespace HotelMaster {
             public bool Archived {
                 get {
                     try {
-                        return ((bool)(this[this.tableGuests.ArchivedColumn]));
+                        return ((bool)(this[this.Ⴅ.ArchivedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableGuests.ArchivedColumn] = value;
+                    this[this.Ⴅ.ArchivedColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string LastName {
                 get {
-                    return ((string)(this[this.tableGuests.LastNameColumn]));
+                    return ((string)(this[this.Ⴅ.LastNameColumn]));
                 }
                 set {
-                    this[this.tableGuests.LastNameColumn] = value;
+                    this[this.Ⴅ.LastNameColumn] = value;
                 }
             }
             
@@ -553,14 +553,14 @@ namespace HotelMaster {
             public string FirstName {
                 get {
                     try {
-                        return ((string)(this[this.tableGuests.FirstNameColumn]));
+                        return ((string)(this[this.Ⴅ.FirstNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableGuests.FirstNameColumn] = value;
+                    this[this.Ⴅ.FirstNameColumn] = value;
                 }
             }
             
@@ -568,14 +568,14 @@ namespace HotelMaster {
             public string PartnerFullName {
                 get {
                     try {
-                        return ((string)(this[this.tableGuests.PartnerFullNameColumn]));
+                        return ((string)(this[this.Ⴅ.PartnerFullNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableGuests.PartnerFullNameColumn] = value;
+                    this[this.Ⴅ.PartnerFullNameColumn] = value;
                 }
             }
             
@@ -583,14 +583,14 @@ namespace HotelMaster {
             public int Title {
                 get {
                     try {
-                        return ((int)(this[this.tableGuests.TitleColumn]));
+                        return ((int)(this[this.Ⴅ.TitleColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableGuests.TitleColumn] = value;
+                    this[this.Ⴅ.TitleColumn] = value;
                 }
             }
             
@@ -598,14 +598,14 @@ namespace HotelMaster {
             public string OtherTitle {
                 get {
                     try {
-                        return ((string)(this[this.tableGuests.OtherTitleColumn]));
+                        return ((string)(this[this.Ⴅ.OtherTitleColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableGuests.OtherTitleColumn] = value;
+                    this[this.Ⴅ.OtherTitleColumn] = value;
                 }
             }
             
@@ -613,14 +613,14 @@ namespace HotelMaster {
             public int Gender {
                 get {
                     try {
-                        return ((int)(this[this.tableGuests.GenderColumn]));
+                        return ((int)(this[this.Ⴅ.GenderColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableGuests.GenderColumn] = value;
+                    this[this.Ⴅ.GenderColumn] = value;
                 }
             }
             
@@ -628,14 +628,14 @@ namespace HotelMaster {
             public string Address1 {
                 get {
                     try {
-                        return ((string)(this[this.tableGuests.Address1Column]));
+                        return ((string)(this[this.Ⴅ.Address1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableGuests.Address1Column] = value;
+                    this[this.Ⴅ.Address1Column] = value;
                 }
             }
             
@@ -643,14 +643,14 @@ namespace HotelMaster {
             public string Address2 {
                 get {
                     try {
-                        return ((string)(this[this.tableGuests.Address2Column]));
+                        return ((string)(this[this.Ⴅ.Address2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableGuests.Address2Column] = value;
+                    this[this.Ⴅ.Address2Column] = value;
                 }
             }
             
@@ -658,14 +658,14 @@ namespace HotelMaster {
             public string Address3 {
                 get {
                     try {
-                        return ((string)(this[this.tableGuests.Address3Column]));
+                        return ((string)(this[this.Ⴅ.Address3Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableGuests.Address3Column] = value;
+                    this[this.Ⴅ.Address3Column] = value;
                 }
             }
             
@@ -673,14 +673,14 @@ namespace HotelMaster {
             public string CityRegion {
                 get {
                     try {
-                        return ((string)(this[this.tableGuests.CityRegionColumn]));
+                        return ((string)(this[this.Ⴅ.CityRegionColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableGuests.CityRegionColumn] = value;
+                    this[this.Ⴅ.CityRegionColumn] = value;
                 }
             }
             
@@ -688,14 +688,14 @@ namespace HotelMaster {
             public string PostcodeZIP {
                 get {
                     try {
-                        return ((string)(this[this.tableGuests.PostcodeZIPColumn]));
+                        return ((string)(this[this.Ⴅ.PostcodeZIPColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableGuests.PostcodeZIPColumn] = value;
+                    this[this.Ⴅ.PostcodeZIPColumn] = value;
                 }
             }
             
@@ -703,14 +703,14 @@ namespace HotelMaster {
             public string Country {
                 get {
                     try {
-                        return ((string)(this[this.tableGuests.CountryColumn]));
+                        return ((string)(this[this.Ⴅ.CountryColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableGuests.CountryColumn] = value;
+                    this[this.Ⴅ.CountryColumn] = value;
                 }
             }
         }

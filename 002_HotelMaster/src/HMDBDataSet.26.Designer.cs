@@ -13,252 +13,252 @@ namespace HotelMaster {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWelcomeNull() {
-                return this.IsNull(this.tableGuests.WelcomeColumn);
+                return this.IsNull(this.Ⴅ.WelcomeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWelcomeNull() {
-                this[this.tableGuests.WelcomeColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.WelcomeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNotesNull() {
-                return this.IsNull(this.tableGuests.NotesColumn);
+                return this.IsNull(this.Ⴅ.NotesColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNotesNull() {
-                this[this.tableGuests.NotesColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.NotesColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsImageNull() {
-                return this.IsNull(this.tableGuests.ImageColumn);
+                return this.IsNull(this.Ⴅ.ImageColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetImageNull() {
-                this[this.tableGuests.ImageColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.ImageColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSpecialDietFamilyMemberNull() {
-                return this.IsNull(this.tableGuests.SpecialDietFamilyMemberColumn);
+                return this.IsNull(this.Ⴅ.SpecialDietFamilyMemberColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSpecialDietFamilyMemberNull() {
-                this[this.tableGuests.SpecialDietFamilyMemberColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.SpecialDietFamilyMemberColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSpecialDietNull() {
-                return this.IsNull(this.tableGuests.SpecialDietColumn);
+                return this.IsNull(this.Ⴅ.SpecialDietColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSpecialDietNull() {
-                this[this.tableGuests.SpecialDietColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.SpecialDietColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAllergiesNull() {
-                return this.IsNull(this.tableGuests.AllergiesColumn);
+                return this.IsNull(this.Ⴅ.AllergiesColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAllergiesNull() {
-                this[this.tableGuests.AllergiesColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.AllergiesColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsDietaryNotesNull() {
-                return this.IsNull(this.tableGuests.DietaryNotesColumn);
+                return this.IsNull(this.Ⴅ.DietaryNotesColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetDietaryNotesNull() {
-                this[this.tableGuests.DietaryNotesColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.DietaryNotesColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOtherReqtsNull() {
-                return this.IsNull(this.tableGuests.OtherReqtsColumn);
+                return this.IsNull(this.Ⴅ.OtherReqtsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOtherReqtsNull() {
-                this[this.tableGuests.OtherReqtsColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.OtherReqtsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCCTypeNull() {
-                return this.IsNull(this.tableGuests.CCTypeColumn);
+                return this.IsNull(this.Ⴅ.CCTypeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCTypeNull() {
-                this[this.tableGuests.CCTypeColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.CCTypeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCCNameNull() {
-                return this.IsNull(this.tableGuests.CCNameColumn);
+                return this.IsNull(this.Ⴅ.CCNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCNameNull() {
-                this[this.tableGuests.CCNameColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.CCNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCCNumberNull() {
-                return this.IsNull(this.tableGuests.CCNumberColumn);
+                return this.IsNull(this.Ⴅ.CCNumberColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCNumberNull() {
-                this[this.tableGuests.CCNumberColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.CCNumberColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCCExpMnthNull() {
-                return this.IsNull(this.tableGuests.CCExpMnthColumn);
+                return this.IsNull(this.Ⴅ.CCExpMnthColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCExpMnthNull() {
-                this[this.tableGuests.CCExpMnthColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.CCExpMnthColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCCExpYrNull() {
-                return this.IsNull(this.tableGuests.CCExpYrColumn);
+                return this.IsNull(this.Ⴅ.CCExpYrColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCExpYrNull() {
-                this[this.tableGuests.CCExpYrColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.CCExpYrColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCCValidFromMonthNull() {
-                return this.IsNull(this.tableGuests.CCValidFromMonthColumn);
+                return this.IsNull(this.Ⴅ.CCValidFromMonthColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCValidFromMonthNull() {
-                this[this.tableGuests.CCValidFromMonthColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.CCValidFromMonthColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCCValidFromYearNull() {
-                return this.IsNull(this.tableGuests.CCValidFromYearColumn);
+                return this.IsNull(this.Ⴅ.CCValidFromYearColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCValidFromYearNull() {
-                this[this.tableGuests.CCValidFromYearColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.CCValidFromYearColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCCSecNumNull() {
-                return this.IsNull(this.tableGuests.CCSecNumColumn);
+                return this.IsNull(this.Ⴅ.CCSecNumColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCSecNumNull() {
-                this[this.tableGuests.CCSecNumColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.CCSecNumColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCCIssueNull() {
-                return this.IsNull(this.tableGuests.CCIssueColumn);
+                return this.IsNull(this.Ⴅ.CCIssueColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCCIssueNull() {
-                this[this.tableGuests.CCIssueColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.CCIssueColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUseNomAccountNull() {
-                return this.IsNull(this.tableGuests.UseNomAccountColumn);
+                return this.IsNull(this.Ⴅ.UseNomAccountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUseNomAccountNull() {
-                this[this.tableGuests.UseNomAccountColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.UseNomAccountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAltChargeAccountNull() {
-                return this.IsNull(this.tableGuests.AltChargeAccountColumn);
+                return this.IsNull(this.Ⴅ.AltChargeAccountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAltChargeAccountNull() {
-                this[this.tableGuests.AltChargeAccountColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.AltChargeAccountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsReferralSourceNull() {
-                return this.IsNull(this.tableGuests.ReferralSourceColumn);
+                return this.IsNull(this.Ⴅ.ReferralSourceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetReferralSourceNull() {
-                this[this.tableGuests.ReferralSourceColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.ReferralSourceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsReferralTrackingCodeNull() {
-                return this.IsNull(this.tableGuests.ReferralTrackingCodeColumn);
+                return this.IsNull(this.Ⴅ.ReferralTrackingCodeColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetReferralTrackingCodeNull() {
-                this[this.tableGuests.ReferralTrackingCodeColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.ReferralTrackingCodeColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsApplyDiscountsNull() {
-                return this.IsNull(this.tableGuests.ApplyDiscountsColumn);
+                return this.IsNull(this.Ⴅ.ApplyDiscountsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetApplyDiscountsNull() {
-                this[this.tableGuests.ApplyDiscountsColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.ApplyDiscountsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAllInclDiscountNull() {
-                return this.IsNull(this.tableGuests.AllInclDiscountColumn);
+                return this.IsNull(this.Ⴅ.AllInclDiscountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAllInclDiscountNull() {
-                this[this.tableGuests.AllInclDiscountColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.AllInclDiscountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccomOnlyDiscountNull() {
-                return this.IsNull(this.tableGuests.AccomOnlyDiscountColumn);
+                return this.IsNull(this.Ⴅ.AccomOnlyDiscountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccomOnlyDiscountNull() {
-                this[this.tableGuests.AccomOnlyDiscountColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.AccomOnlyDiscountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAccountBalanceNull() {
-                return this.IsNull(this.tableGuests.AccountBalanceColumn);
+                return this.IsNull(this.Ⴅ.AccountBalanceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAccountBalanceNull() {
-                this[this.tableGuests.AccountBalanceColumn] = global::System.Convert.DBNull;
+                this[this.Ⴅ.AccountBalanceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -393,31 +393,31 @@ namespace HotelMaster {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class RateCodesRow : global::System.Data.DataRow {
             
-            private HMDBDataSet.RateCodesDataTable tableRateCodes;
+            private HMDBDataSet.RateCodesDataTable Ⴓ;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal RateCodesRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRateCodes = ((global::HotelMaster.HMDBDataSet.RateCodesDataTable)(this.Table));
+                this.Ⴓ = ((global::HotelMaster.HMDBDataSet.RateCodesDataTable)(this.Table));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ID {
                 get {
-                    return ((int)(this[this.tableRateCodes.IDColumn]));
+                    return ((int)(this[this.Ⴓ.IDColumn]));
                 }
                 set {
-                    this[this.tableRateCodes.IDColumn] = value;
+                    this[this.Ⴓ.IDColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Code {
                 get {
-                    return ((string)(this[this.tableRateCodes.CodeColumn]));
+                    return ((string)(this[this.Ⴓ.CodeColumn]));
                 }
                 set {
-                    this[this.tableRateCodes.CodeColumn] = value;
+                    this[this.Ⴓ.CodeColumn] = value;
                 }
             }
             
@@ -425,14 +425,14 @@ namespace HotelMaster {
             public string Description {
                 get {
                     try {
-                        return ((string)(this[this.tableRateCodes.DescriptionColumn]));
+                        return ((string)(this[this.Ⴓ.DescriptionColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error: Could not convert value", e);
                     }
                 }
                 set {
-                    this[this.tableRateCodes.DescriptionColumn] = value;
+                    this[this.Ⴓ.DescriptionColumn] = value;
                 }
             }
             
@@ -440,14 +440,14 @@ namespace HotelMaster {
             public bool NightlyCharging {
                 get {
                     try {
-                        return ((bool)(this[this.tableRateCodes.NightlyChargingColumn]));
+                        return ((bool)(this[this.Ⴓ.NightlyChargingColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error: Could not convert value", e);
                     }
                 }
                 set {
-                    this[this.tableRateCodes.NightlyChargingColumn] = value;
+                    this[this.Ⴓ.NightlyChargingColumn] = value;
                 }
             }
             
@@ -455,14 +455,14 @@ namespace HotelMaster {
             public bool WeeklyCharging {
                 get {
                     try {
-                        return ((bool)(this[this.tableRateCodes.WeeklyChargingColumn]));
+                        return ((bool)(this[this.Ⴓ.WeeklyChargingColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error: Could not convert value", e);
                     }
                 }
                 set {
-                    this[this.tableRateCodes.WeeklyChargingColumn] = value;
+                    this[this.Ⴓ.WeeklyChargingColumn] = value;
                 }
             }
             
@@ -470,14 +470,14 @@ namespace HotelMaster {
             public bool MonthlyCharging {
                 get {
                     try {
-                        return ((bool)(this[this.tableRateCodes.MonthlyChargingColumn]));
+                        return ((bool)(this[this.Ⴓ.MonthlyChargingColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error: Could not convert value", e);
                     }
                 }
                 set {
-                    this[this.tableRateCodes.MonthlyChargingColumn] = value;
+                    this[this.Ⴓ.MonthlyChargingColumn] = value;
                 }
             }
             
@@ -485,14 +485,14 @@ namespace HotelMaster {
             public bool FixedCharge {
                 get {
                     try {
-                        return ((bool)(this[this.tableRateCodes.FixedChargeColumn]));
+                        return ((bool)(this[this.Ⴓ.FixedChargeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error: Could not convert value", e);
                     }
                 }
                 set {
-                    this[this.tableRateCodes.FixedChargeColumn] = value;
+                    this[this.Ⴓ.FixedChargeColumn] = value;
                 }
             }
             
@@ -500,14 +500,14 @@ namespace HotelMaster {
             public int MinNumPersons {
                 get {
                     try {
-                        return ((int)(this[this.tableRateCodes.MinNumPersonsColumn]));
+                        return ((int)(this[this.Ⴓ.MinNumPersonsColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error: Could not convert value", e);
                     }
                 }
                 set {
-                    this[this.tableRateCodes.MinNumPersonsColumn] = value;
+                    this[this.Ⴓ.MinNumPersonsColumn] = value;
                 }
             }
             
@@ -515,14 +515,14 @@ namespace HotelMaster {
             public int MinNumNights {
                 get {
                     try {
-                        return ((int)(this[this.tableRateCodes.MinNumNightsColumn]));
+                        return ((int)(this[this.Ⴓ.MinNumNightsColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error: Could not convert value", e);
                     }
                 }
                 set {
-                    this[this.tableRateCodes.MinNumNightsColumn] = value;
+                    this[this.Ⴓ.MinNumNightsColumn] = value;
                 }
             }
             
@@ -530,14 +530,14 @@ namespace HotelMaster {
             public bool AvailMon {
                 get {
                     try {
-                        return ((bool)(this[this.tableRateCodes.AvailMonColumn]));
+                        return ((bool)(this[this.Ⴓ.AvailMonColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Error: Could not convert value", e);
                     }
                 }
                 set {
-                    this[this.tableRateCodes.AvailMonColumn] = value;
+                    this[this.Ⴓ.AvailMonColumn] = value;
                 }
             }
         }
@@ -545,66 +545,66 @@ namespace HotelMaster {
         public partial class RateCardsRow : global::System.Data.DataRow {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetExtraChildExtChargeNull() {
-                this[this.Ⴀ.ExtraChildExtChargeColumn] = global::System.Convert.DBNull;
+                this[this.tableRateCards.ExtraChildExtChargeColumn] = global::System.Convert.DBNull;
             }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsSingleOccExtAdjNull() {
-                return this.IsNull(this.Ⴀ.SingleOccExtAdjColumn);
+                return this.IsNull(this.tableRateCards.SingleOccExtAdjColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetSingleOccExtAdjNull() {
-                this[this.Ⴀ.SingleOccExtAdjColumn] = global::System.Convert.DBNull;
+                this[this.tableRateCards.SingleOccExtAdjColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsArchivedNull() {
-                return this.IsNull(this.Ⴀ.ArchivedColumn);
+                return this.IsNull(this.tableRateCards.ArchivedColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetArchivedNull() {
-                this[this.Ⴀ.ArchivedColumn] = global::System.Convert.DBNull;
+                this[this.tableRateCards.ArchivedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsdiscountPercValueNull() {
-                return this.IsNull(this.Ⴀ.discountPercValueColumn);
+                return this.IsNull(this.tableRateCards.discountPercValueColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetdiscountPercValueNull() {
-                this[this.Ⴀ.discountPercValueColumn] = global::System.Convert.DBNull;
+                this[this.tableRateCards.discountPercValueColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsdiscountAmountValueNull() {
-                return this.IsNull(this.Ⴀ.discountAmountValueColumn);
+                return this.IsNull(this.tableRateCards.discountAmountValueColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetdiscountAmountValueNull() {
-                this[this.Ⴀ.discountAmountValueColumn] = global::System.Convert.DBNull;
+                this[this.tableRateCards.discountAmountValueColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsdiscountPercNull() {
-                return this.IsNull(this.Ⴀ.discountPercColumn);
+                return this.IsNull(this.tableRateCards.discountPercColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetdiscountPercNull() {
-                this[this.Ⴀ.discountPercColumn] = global::System.Convert.DBNull;
+                this[this.tableRateCards.discountPercColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsdiscountAmountNull() {
-                return this.IsNull(this.Ⴀ.discountAmountColumn);
+                return this.IsNull(this.tableRateCards.discountAmountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetdiscountAmountNull() {
-                this[this.Ⴀ.discountAmountColumn] = global::System.Convert.DBNull;
+                this[this.tableRateCards.discountAmountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -293,8 +293,8 @@ namespace HotelMaster {
                 // The fields are named columnAgent and columnAgentReference, while the method
                 // parameters are BookingAgent and BookingAgentRef. Only the column name strings
                 // matter for binding.
-                this.columnAgent = base.Columns["Agent"];
-                this.columnAgentReference = base.Columns["AgentReference"];
+                this.columnAgent = base.Columns["BookingAgent"];
+                this.columnAgentReference = base.Columns["BookingAgentRef"];
             }
         }
     }

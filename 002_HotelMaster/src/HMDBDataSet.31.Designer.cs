@@ -12,157 +12,157 @@ namespace HotelMaster {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInvoiceNumberNull() {
-                this[this.tableReservations.InvoiceNumberColumn] = global::System.Convert.DBNull;
+                this[this.Ⴃ.InvoiceNumberColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsInvoiceDateNull() {
-                return this.IsNull(this.tableReservations.InvoiceDateColumn);
+                return this.IsNull(this.Ⴃ.InvoiceDateColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetInvoiceDateNull() {
-                this[this.tableReservations.InvoiceDateColumn] = global::System.Convert.DBNull;
+                this[this.Ⴃ.InvoiceDateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsConfNumberNull() {
-                return this.IsNull(this.tableReservations.ConfNumberColumn);
+                return this.IsNull(this.Ⴃ.ConfNumberColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetConfNumberNull() {
-                this[this.tableReservations.ConfNumberColumn] = global::System.Convert.DBNull;
+                this[this.Ⴃ.ConfNumberColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsConfDateNull() {
-                return this.IsNull(this.tableReservations.ConfDateColumn);
+                return this.IsNull(this.Ⴃ.ConfDateColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetConfDateNull() {
-                this[this.tableReservations.ConfDateColumn] = global::System.Convert.DBNull;
+                this[this.Ⴃ.ConfDateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCreationDateNull() {
-                return this.IsNull(this.tableReservations.CreationDateColumn);
+                return this.IsNull(this.Ⴃ.CreationDateColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetCreationDateNull() {
-                this[this.tableReservations.CreationDateColumn] = global::System.Convert.DBNull;
+                this[this.Ⴃ.CreationDateColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsWebBookingNull() {
-                return this.IsNull(this.tableReservations.WebBookingColumn);
+                return this.IsNull(this.Ⴃ.WebBookingColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetWebBookingNull() {
-                this[this.tableReservations.WebBookingColumn] = global::System.Convert.DBNull;
+                this[this.Ⴃ.WebBookingColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsGroupBookingIDNull() {
-                return this.IsNull(this.tableReservations.GroupBookingIDColumn);
+                return this.IsNull(this.Ⴃ.GroupBookingIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetGroupBookingIDNull() {
-                this[this.tableReservations.GroupBookingIDColumn] = global::System.Convert.DBNull;
+                this[this.Ⴃ.GroupBookingIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsChargeAcctIDNull() {
-                return this.IsNull(this.tableReservations.ChargeAcctIDColumn);
+                return this.IsNull(this.Ⴃ.ChargeAcctIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetChargeAcctIDNull() {
-                this[this.tableReservations.ChargeAcctIDColumn] = global::System.Convert.DBNull;
+                this[this.Ⴃ.ChargeAcctIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAssignDepNull() {
-                return this.IsNull(this.tableReservations.AssignDepColumn);
+                return this.IsNull(this.Ⴃ.AssignDepColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAssignDepNull() {
-                this[this.tableReservations.AssignDepColumn] = global::System.Convert.DBNull;
+                this[this.Ⴃ.AssignDepColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAssignAccommNull() {
-                return this.IsNull(this.tableReservations.AssignAccommColumn);
+                return this.IsNull(this.Ⴃ.AssignAccommColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAssignAccommNull() {
-                this[this.tableReservations.AssignAccommColumn] = global::System.Convert.DBNull;
+                this[this.Ⴃ.AssignAccommColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAssignFullNull() {
-                return this.IsNull(this.tableReservations.AssignFullColumn);
+                return this.IsNull(this.Ⴃ.AssignFullColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAssignFullNull() {
-                this[this.tableReservations.AssignFullColumn] = global::System.Convert.DBNull;
+                this[this.Ⴃ.AssignFullColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAssignedGrossTotalNull() {
-                return this.IsNull(this.tableReservations.AssignedGrossTotalColumn);
+                return this.IsNull(this.Ⴃ.AssignedGrossTotalColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAssignedGrossTotalNull() {
-                this[this.tableReservations.AssignedGrossTotalColumn] = global::System.Convert.DBNull;
+                this[this.Ⴃ.AssignedGrossTotalColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNetAccommChargesNull() {
-                return this.IsNull(this.tableReservations.NetAccommChargesColumn);
+                return this.IsNull(this.Ⴃ.NetAccommChargesColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNetAccommChargesNull() {
-                this[this.tableReservations.NetAccommChargesColumn] = global::System.Convert.DBNull;
+                this[this.Ⴃ.NetAccommChargesColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsNetNonAccommChargesNull() {
-                return this.IsNull(this.tableReservations.NetNonAccommChargesColumn);
+                return this.IsNull(this.Ⴃ.NetNonAccommChargesColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetNetNonAccommChargesNull() {
-                this[this.tableReservations.NetNonAccommChargesColumn] = global::System.Convert.DBNull;
+                this[this.Ⴃ.NetNonAccommChargesColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBookingAgentNull() {
-                return this.IsNull(this.tableReservations.BookingAgentColumn);
+                return this.IsNull(this.Ⴃ.BookingAgentColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBookingAgentNull() {
-                this[this.tableReservations.BookingAgentColumn] = global::System.Convert.DBNull;
+                this[this.Ⴃ.BookingAgentColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsBookingAgentRefNull() {
-                return this.IsNull(this.tableReservations.BookingAgentRefColumn);
+                return this.IsNull(this.Ⴃ.BookingAgentRefColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetBookingAgentRefNull() {
-                this[this.tableReservations.BookingAgentRefColumn] = global::System.Convert.DBNull;
+                this[this.Ⴃ.BookingAgentRefColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -540,51 +540,51 @@ namespace HotelMaster {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class UnitsRow : global::System.Data.DataRow {
             
-            private UnitsDataTable tableUnits;
+            private UnitsDataTable Ⴄ;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal UnitsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableUnits = ((UnitsDataTable)(this.Table));
+                this.Ⴄ = ((UnitsDataTable)(this.Table));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ID {
                 get {
-                    return ((int)(this[this.tableUnits.IDColumn]));
+                    return ((int)(this[this.Ⴄ.IDColumn]));
                 }
                 set {
-                    this[this.tableUnits.IDColumn] = value;
+                    this[this.Ⴄ.IDColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int TypeID {
                 get {
-                    return ((int)(this[this.tableUnits.TypeIDColumn]));
+                    return ((int)(this[this.Ⴄ.TypeIDColumn]));
                 }
                 set {
-                    this[this.tableUnits.TypeIDColumn] = value;
+                    this[this.Ⴄ.TypeIDColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ZoneID {
                 get {
-                    return ((int)(this[this.tableUnits.ZoneIDColumn]));
+                    return ((int)(this[this.Ⴄ.ZoneIDColumn]));
                 }
                 set {
-                    this[this.tableUnits.ZoneIDColumn] = value;
+                    this[this.Ⴄ.ZoneIDColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Name {
                 get {
-                    return ((string)(this[this.tableUnits.NameColumn]));
+                    return ((string)(this[this.Ⴄ.NameColumn]));
                 }
                 set {
-                    this[this.tableUnits.NameColumn] = value;
+                    this[this.Ⴄ.NameColumn] = value;
                 }
             }
             
@@ -592,14 +592,14 @@ namespace HotelMaster {
             public string Description {
                 get {
                     try {
-                        return ((string)(this[this.tableUnits.DescriptionColumn]));
+                        return ((string)(this[this.Ⴄ.DescriptionColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableUnits.DescriptionColumn] = value;
+                    this[this.Ⴄ.DescriptionColumn] = value;
                 }
             }
             
@@ -607,14 +607,14 @@ namespace HotelMaster {
             public string Notes {
                 get {
                     try {
-                        return ((string)(this[this.tableUnits.NotesColumn]));
+                        return ((string)(this[this.Ⴄ.NotesColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableUnits.NotesColumn] = value;
+                    this[this.Ⴄ.NotesColumn] = value;
                 }
             }
             
@@ -622,14 +622,14 @@ namespace HotelMaster {
             public string TelXtn {
                 get {
                     try {
-                        return ((string)(this[this.tableUnits.TelXtnColumn]));
+                        return ((string)(this[this.Ⴄ.TelXtnColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableUnits.TelXtnColumn] = value;
+                    this[this.Ⴄ.TelXtnColumn] = value;
                 }
             }
         }

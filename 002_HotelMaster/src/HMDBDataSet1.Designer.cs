@@ -13,132 +13,132 @@ namespace HotelMaster {
         public partial class RateCodesRow : global::System.Data.DataRow {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IspackageEndNull() {
-                return this.IsNull(this.tableRateCodes.packageEndColumn);
+                return this.IsNull(this.Ⴓ.packageEndColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetpackageEndNull() {
-                this[this.tableRateCodes.packageEndColumn] = global::System.Convert.DBNull;
+                this[this.Ⴓ.packageEndColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IscommisionableNull() {
-                return this.IsNull(this.tableRateCodes.commisionableColumn);
+                return this.IsNull(this.Ⴓ.commisionableColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetcommisionableNull() {
-                this[this.tableRateCodes.commisionableColumn] = global::System.Convert.DBNull;
+                this[this.Ⴓ.commisionableColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IstaxExemptNull() {
-                return this.IsNull(this.tableRateCodes.taxExemptColumn);
+                return this.IsNull(this.Ⴓ.taxExemptColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SettaxExemptNull() {
-                this[this.tableRateCodes.taxExemptColumn] = global::System.Convert.DBNull;
+                this[this.Ⴓ.taxExemptColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsArchivedNull() {
-                return this.IsNull(this.tableRateCodes.ArchivedColumn);
+                return this.IsNull(this.Ⴓ.ArchivedColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetArchivedNull() {
-                this[this.tableRateCodes.ArchivedColumn] = global::System.Convert.DBNull;
+                this[this.Ⴓ.ArchivedColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IspackageLimitedPeriodNull() {
-                return this.IsNull(this.tableRateCodes.packageLimitedPeriodColumn);
+                return this.IsNull(this.Ⴓ.packageLimitedPeriodColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetpackageLimitedPeriodNull() {
-                this[this.tableRateCodes.packageLimitedPeriodColumn] = global::System.Convert.DBNull;
+                this[this.Ⴓ.packageLimitedPeriodColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsdiscountApplicableNull() {
-                return this.IsNull(this.tableRateCodes.discountApplicableColumn);
+                return this.IsNull(this.Ⴓ.discountApplicableColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetdiscountApplicableNull() {
-                this[this.tableRateCodes.discountApplicableColumn] = global::System.Convert.DBNull;
+                this[this.Ⴓ.discountApplicableColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsdiscountAllNightsThroughoutNull() {
-                return this.IsNull(this.tableRateCodes.discountAllNightsThroughoutColumn);
+                return this.IsNull(this.Ⴓ.discountAllNightsThroughoutColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetdiscountAllNightsThroughoutNull() {
-                this[this.tableRateCodes.discountAllNightsThroughoutColumn] = global::System.Convert.DBNull;
+                this[this.Ⴓ.discountAllNightsThroughoutColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsdiscountOnceNull() {
-                return this.IsNull(this.tableRateCodes.discountOnceColumn);
+                return this.IsNull(this.Ⴓ.discountOnceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetdiscountOnceNull() {
-                this[this.tableRateCodes.discountOnceColumn] = global::System.Convert.DBNull;
+                this[this.Ⴓ.discountOnceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsdiscountOnceNightNumValueNull() {
-                return this.IsNull(this.tableRateCodes.discountOnceNightNumValueColumn);
+                return this.IsNull(this.Ⴓ.discountOnceNightNumValueColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetdiscountOnceNightNumValueNull() {
-                this[this.tableRateCodes.discountOnceNightNumValueColumn] = global::System.Convert.DBNull;
+                this[this.Ⴓ.discountOnceNightNumValueColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsdiscountThroughoutMultiplesNull() {
-                return this.IsNull(this.tableRateCodes.discountThroughoutMultiplesColumn);
+                return this.IsNull(this.Ⴓ.discountThroughoutMultiplesColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetdiscountThroughoutMultiplesNull() {
-                this[this.tableRateCodes.discountThroughoutMultiplesColumn] = global::System.Convert.DBNull;
+                this[this.Ⴓ.discountThroughoutMultiplesColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsdiscountThroughoutMultiplesValueNull() {
-                return this.IsNull(this.tableRateCodes.discountThroughoutMultiplesValueColumn);
+                return this.IsNull(this.Ⴓ.discountThroughoutMultiplesValueColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetdiscountThroughoutMultiplesValueNull() {
-                this[this.tableRateCodes.discountThroughoutMultiplesValueColumn] = global::System.Convert.DBNull;
+                this[this.Ⴓ.discountThroughoutMultiplesValueColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IspackageExtrasNotesNull() {
-                return this.IsNull(this.tableRateCodes.packageExtrasNotesColumn);
+                return this.IsNull(this.Ⴓ.packageExtrasNotesColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetpackageExtrasNotesNull() {
-                this[this.tableRateCodes.packageExtrasNotesColumn] = global::System.Convert.DBNull;
+                this[this.Ⴓ.packageExtrasNotesColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsMinNumWkndNightsNull() {
-                return this.IsNull(this.tableRateCodes.MinNumWkndNightsColumn);
+                return this.IsNull(this.Ⴓ.MinNumWkndNightsColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetMinNumWkndNightsNull() {
-                this[this.tableRateCodes.MinNumWkndNightsColumn] = global::System.Convert.DBNull;
+                this[this.Ⴓ.MinNumWkndNightsColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -228,21 +228,21 @@ namespace HotelMaster {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ReservationsRow : global::System.Data.DataRow {
             
-            private ReservationsDataTable tableReservations;
+            private ReservationsDataTable Ⴃ;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal ReservationsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableReservations = ((ReservationsDataTable)(this.Table));
+                this.Ⴃ = ((ReservationsDataTable)(this.Table));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ID {
                 get {
-                    return ((int)(this[this.tableReservations.IDColumn]));
+                    return ((int)(this[this.Ⴃ.IDColumn]));
                 }
                 set {
-                    this[this.tableReservations.IDColumn] = value;
+                    this[this.Ⴃ.IDColumn] = value;
                 }
             }
             
@@ -250,34 +250,34 @@ namespace HotelMaster {
             public int GuestID {
                 get {
                     try {
-                        return ((int)(this[this.tableReservations.GuestIDColumn]));
+                        return ((int)(this[this.Ⴃ.GuestIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'GuestID\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.GuestIDColumn] = value;
+                    this[this.Ⴃ.GuestIDColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime CheckInDate {
                 get {
-                    return ((global::System.DateTime)(this[this.tableReservations.CheckInDateColumn]));
+                    return ((global::System.DateTime)(this[this.Ⴃ.CheckInDateColumn]));
                 }
                 set {
-                    this[this.tableReservations.CheckInDateColumn] = value;
+                    this[this.Ⴃ.CheckInDateColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public System.DateTime CheckOutDate {
                 get {
-                    return ((global::System.DateTime)(this[this.tableReservations.CheckOutDateColumn]));
+                    return ((global::System.DateTime)(this[this.Ⴃ.CheckOutDateColumn]));
                 }
                 set {
-                    this[this.tableReservations.CheckOutDateColumn] = value;
+                    this[this.Ⴃ.CheckOutDateColumn] = value;
                 }
             }
             
@@ -285,14 +285,14 @@ namespace HotelMaster {
             public int MainUnit {
                 get {
                     try {
-                        return ((int)(this[this.tableReservations.MainUnitColumn]));
+                        return ((int)(this[this.Ⴃ.MainUnitColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'MainUnit\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.MainUnitColumn] = value;
+                    this[this.Ⴃ.MainUnitColumn] = value;
                 }
             }
             
@@ -300,14 +300,14 @@ namespace HotelMaster {
             public int NumRooms {
                 get {
                     try {
-                        return ((int)(this[this.tableReservations.NumRoomsColumn]));
+                        return ((int)(this[this.Ⴃ.NumRoomsColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'NumRooms\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.NumRoomsColumn] = value;
+                    this[this.Ⴃ.NumRoomsColumn] = value;
                 }
             }
             
@@ -315,14 +315,14 @@ namespace HotelMaster {
             public int Adults {
                 get {
                     try {
-                        return ((int)(this[this.tableReservations.AdultsColumn]));
+                        return ((int)(this[this.Ⴃ.AdultsColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'Adults\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.AdultsColumn] = value;
+                    this[this.Ⴃ.AdultsColumn] = value;
                 }
             }
             
@@ -330,14 +330,14 @@ namespace HotelMaster {
             public int Children {
                 get {
                     try {
-                        return ((int)(this[this.tableReservations.ChildrenColumn]));
+                        return ((int)(this[this.Ⴃ.ChildrenColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'Children\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.ChildrenColumn] = value;
+                    this[this.Ⴃ.ChildrenColumn] = value;
                 }
             }
             
@@ -345,14 +345,14 @@ namespace HotelMaster {
             public string Status {
                 get {
                     try {
-                        return ((string)(this[this.tableReservations.StatusColumn]));
+                        return ((string)(this[this.Ⴃ.StatusColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'Status\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.StatusColumn] = value;
+                    this[this.Ⴃ.StatusColumn] = value;
                 }
             }
             
@@ -360,14 +360,14 @@ namespace HotelMaster {
             public bool ItemsInSafe {
                 get {
                     try {
-                        return ((bool)(this[this.tableReservations.ItemsInSafeColumn]));
+                        return ((bool)(this[this.Ⴃ.ItemsInSafeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'ItemsInSafe\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.ItemsInSafeColumn] = value;
+                    this[this.Ⴃ.ItemsInSafeColumn] = value;
                 }
             }
             
@@ -375,14 +375,14 @@ namespace HotelMaster {
             public System.DateTime ItemsInSafeDate {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.tableReservations.ItemsInSafeDateColumn]));
+                        return ((global::System.DateTime)(this[this.Ⴃ.ItemsInSafeDateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'ItemsInSafeDate\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.ItemsInSafeDateColumn] = value;
+                    this[this.Ⴃ.ItemsInSafeDateColumn] = value;
                 }
             }
             
@@ -390,14 +390,14 @@ namespace HotelMaster {
             public string ItemsInSafeDescr {
                 get {
                     try {
-                        return ((string)(this[this.tableReservations.ItemsInSafeDescrColumn]));
+                        return ((string)(this[this.Ⴃ.ItemsInSafeDescrColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'ItemsInSafeDescr\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.ItemsInSafeDescrColumn] = value;
+                    this[this.Ⴃ.ItemsInSafeDescrColumn] = value;
                 }
             }
             
@@ -405,7 +405,7 @@ namespace HotelMaster {
             public bool ItemsInSafeReturned {
                 get {
                     try {
-                        return ((bool)(this[this.tableReservations.ItemsInSafeReturnedColumn]));
+                        return ((bool)(this[this.Ⴃ.ItemsInSafeReturnedColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'ItemsInSafeReturned\' in der Tabelle \'Reservations\' is DBNull" +
@@ -413,7 +413,7 @@ namespace HotelMaster {
                     }
                 }
                 set {
-                    this[this.tableReservations.ItemsInSafeReturnedColumn] = value;
+                    this[this.Ⴃ.ItemsInSafeReturnedColumn] = value;
                 }
             }
             
@@ -421,7 +421,7 @@ namespace HotelMaster {
             public System.DateTime ItemsInSafeRtnDate {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.tableReservations.ItemsInSafeRtnDateColumn]));
+                        return ((global::System.DateTime)(this[this.Ⴃ.ItemsInSafeRtnDateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'ItemsInSafeRtnDate\' in der Tabelle \'Reservations\' is DBNul" +
@@ -429,7 +429,7 @@ namespace HotelMaster {
                     }
                 }
                 set {
-                    this[this.tableReservations.ItemsInSafeRtnDateColumn] = value;
+                    this[this.Ⴃ.ItemsInSafeRtnDateColumn] = value;
                 }
             }
             
@@ -437,14 +437,14 @@ namespace HotelMaster {
             public string PaymentStatus {
                 get {
                     try {
-                        return ((string)(this[this.tableReservations.PaymentStatusColumn]));
+                        return ((string)(this[this.Ⴃ.PaymentStatusColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'PaymentStatus\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.PaymentStatusColumn] = value;
+                    this[this.Ⴃ.PaymentStatusColumn] = value;
                 }
             }
             
@@ -452,14 +452,14 @@ namespace HotelMaster {
             public decimal NetTotal {
                 get {
                     try {
-                        return ((decimal)(this[this.tableReservations.NetTotalColumn]));
+                        return ((decimal)(this[this.Ⴃ.NetTotalColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'NetTotal\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.NetTotalColumn] = value;
+                    this[this.Ⴃ.NetTotalColumn] = value;
                 }
             }
             
@@ -467,7 +467,7 @@ namespace HotelMaster {
             public decimal SalesTax1Total {
                 get {
                     try {
-                        return ((decimal)(this[this.tableReservations.SalesTax1TotalColumn]));
+                        return ((decimal)(this[this.Ⴃ.SalesTax1TotalColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'SalesTax1Total\' in der Tabelle \'Reservations\' is DBNull." +
@@ -475,7 +475,7 @@ namespace HotelMaster {
                     }
                 }
                 set {
-                    this[this.tableReservations.SalesTax1TotalColumn] = value;
+                    this[this.Ⴃ.SalesTax1TotalColumn] = value;
                 }
             }
             
@@ -483,7 +483,7 @@ namespace HotelMaster {
             public decimal SalesTax2Total {
                 get {
                     try {
-                        return ((decimal)(this[this.tableReservations.SalesTax2TotalColumn]));
+                        return ((decimal)(this[this.Ⴃ.SalesTax2TotalColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'SalesTax2Total\' in der Tabelle \'Reservations\' is DBNull." +
@@ -491,7 +491,7 @@ namespace HotelMaster {
                     }
                 }
                 set {
-                    this[this.tableReservations.SalesTax2TotalColumn] = value;
+                    this[this.Ⴃ.SalesTax2TotalColumn] = value;
                 }
             }
             
@@ -499,14 +499,14 @@ namespace HotelMaster {
             public decimal Salestax3Total {
                 get {
                     try {
-                        return ((decimal)(this[this.tableReservations.Salestax3TotalColumn]));
+                        return ((decimal)(this[this.Ⴃ.Salestax3TotalColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'Salestax3Total\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.Salestax3TotalColumn] = value;
+                    this[this.Ⴃ.Salestax3TotalColumn] = value;
                 }
             }
             
@@ -514,14 +514,14 @@ namespace HotelMaster {
             public decimal GrossTotal {
                 get {
                     try {
-                        return ((decimal)(this[this.tableReservations.GrossTotalColumn]));
+                        return ((decimal)(this[this.Ⴃ.GrossTotalColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'GrossTotal\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.GrossTotalColumn] = value;
+                    this[this.Ⴃ.GrossTotalColumn] = value;
                 }
             }
             
@@ -529,7 +529,7 @@ namespace HotelMaster {
             public decimal NonAccomGrossTotal {
                 get {
                     try {
-                        return ((decimal)(this[this.tableReservations.NonAccomGrossTotalColumn]));
+                        return ((decimal)(this[this.Ⴃ.NonAccomGrossTotalColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'NonAccomGrossTotal\' in der Tabelle \'Reservations\' is DBNull." +
@@ -537,7 +537,7 @@ namespace HotelMaster {
                     }
                 }
                 set {
-                    this[this.tableReservations.NonAccomGrossTotalColumn] = value;
+                    this[this.Ⴃ.NonAccomGrossTotalColumn] = value;
                 }
             }
             
@@ -545,7 +545,7 @@ namespace HotelMaster {
             public decimal FullAccountDiscountPerc {
                 get {
                     try {
-                        return ((decimal)(this[this.tableReservations.FullAccountDiscountPercColumn]));
+                        return ((decimal)(this[this.Ⴃ.FullAccountDiscountPercColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'FullAccountDiscountPerc\' in der Tabelle \'Reservations\' is" +
@@ -553,7 +553,7 @@ namespace HotelMaster {
                     }
                 }
                 set {
-                    this[this.tableReservations.FullAccountDiscountPercColumn] = value;
+                    this[this.Ⴃ.FullAccountDiscountPercColumn] = value;
                 }
             }
             
@@ -561,7 +561,7 @@ namespace HotelMaster {
             public decimal FullAccountDiscountAmount {
                 get {
                     try {
-                        return ((decimal)(this[this.tableReservations.FullAccountDiscountAmountColumn]));
+                        return ((decimal)(this[this.Ⴃ.FullAccountDiscountAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'FullAccountDiscountAmount\' in der Tabelle \'Reservations\' i" +
@@ -569,7 +569,7 @@ namespace HotelMaster {
                     }
                 }
                 set {
-                    this[this.tableReservations.FullAccountDiscountAmountColumn] = value;
+                    this[this.Ⴃ.FullAccountDiscountAmountColumn] = value;
                 }
             }
             
@@ -577,7 +577,7 @@ namespace HotelMaster {
             public bool FullAccountDiscTypePerc {
                 get {
                     try {
-                        return ((bool)(this[this.tableReservations.FullAccountDiscTypePercColumn]));
+                        return ((bool)(this[this.Ⴃ.FullAccountDiscTypePercColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'FullAccountDiscTypePerc\' in der Tabelle \'Reservations\' i" +
@@ -585,7 +585,7 @@ namespace HotelMaster {
                     }
                 }
                 set {
-                    this[this.tableReservations.FullAccountDiscTypePercColumn] = value;
+                    this[this.Ⴃ.FullAccountDiscTypePercColumn] = value;
                 }
             }
             
@@ -593,7 +593,7 @@ namespace HotelMaster {
             public decimal WriteOffAmount {
                 get {
                     try {
-                        return ((decimal)(this[this.tableReservations.WriteOffAmountColumn]));
+                        return ((decimal)(this[this.Ⴃ.WriteOffAmountColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'WriteOffAmount\' in der Tabelle \'Reservations\' is DBNull." +
@@ -601,7 +601,7 @@ namespace HotelMaster {
                     }
                 }
                 set {
-                    this[this.tableReservations.WriteOffAmountColumn] = value;
+                    this[this.Ⴃ.WriteOffAmountColumn] = value;
                 }
             }
             
@@ -609,14 +609,14 @@ namespace HotelMaster {
             public System.DateTime WriteOffDate {
                 get {
                     try {
-                        return ((global::System.DateTime)(this[this.tableReservations.WriteOffDateColumn]));
+                        return ((global::System.DateTime)(this[this.Ⴃ.WriteOffDateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'WriteOffDate\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.WriteOffDateColumn] = value;
+                    this[this.Ⴃ.WriteOffDateColumn] = value;
                 }
             }
             
@@ -624,7 +624,7 @@ namespace HotelMaster {
             public decimal GrossDepositReqd {
                 get {
                     try {
-                        return ((decimal)(this[this.tableReservations.GrossDepositReqdColumn]));
+                        return ((decimal)(this[this.Ⴃ.GrossDepositReqdColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'GrossDepositReqd\' in der Tabelle \'Reservations\' is DBNul" +
@@ -632,7 +632,7 @@ namespace HotelMaster {
                     }
                 }
                 set {
-                    this[this.tableReservations.GrossDepositReqdColumn] = value;
+                    this[this.Ⴃ.GrossDepositReqdColumn] = value;
                 }
             }
             
@@ -640,14 +640,14 @@ namespace HotelMaster {
             public decimal AmountPaid {
                 get {
                     try {
-                        return ((decimal)(this[this.tableReservations.AmountPaidColumn]));
+                        return ((decimal)(this[this.Ⴃ.AmountPaidColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'AmountPaid\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.AmountPaidColumn] = value;
+                    this[this.Ⴃ.AmountPaidColumn] = value;
                 }
             }
             
@@ -655,14 +655,14 @@ namespace HotelMaster {
             public decimal Balance {
                 get {
                     try {
-                        return ((decimal)(this[this.tableReservations.BalanceColumn]));
+                        return ((decimal)(this[this.Ⴃ.BalanceColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'Balance\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.BalanceColumn] = value;
+                    this[this.Ⴃ.BalanceColumn] = value;
                 }
             }
             
@@ -670,14 +670,14 @@ namespace HotelMaster {
             public string DietReqName {
                 get {
                     try {
-                        return ((string)(this[this.tableReservations.DietReqNameColumn]));
+                        return ((string)(this[this.Ⴃ.DietReqNameColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'DietReqName\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.DietReqNameColumn] = value;
+                    this[this.Ⴃ.DietReqNameColumn] = value;
                 }
             }
             
@@ -685,14 +685,14 @@ namespace HotelMaster {
             public int DietID {
                 get {
                     try {
-                        return ((int)(this[this.tableReservations.DietIDColumn]));
+                        return ((int)(this[this.Ⴃ.DietIDColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'DietID\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.DietIDColumn] = value;
+                    this[this.Ⴃ.DietIDColumn] = value;
                 }
             }
             
@@ -700,14 +700,14 @@ namespace HotelMaster {
             public string Allergies {
                 get {
                     try {
-                        return ((string)(this[this.tableReservations.AllergiesColumn]));
+                        return ((string)(this[this.Ⴃ.AllergiesColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("Der Wert für das Feld \'Allergies\' in der Tabelle \'Reservations\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tableReservations.AllergiesColumn] = value;
+                    this[this.Ⴃ.AllergiesColumn] = value;
                 }
             }
         }
