@@ -14,16 +14,16 @@ namespace HotelMaster
 		{
 			try
 			{
-				auu = new List<Guest>();
+				overdueGuests = new List<Guest>();
 				List<Guest> guestAccounts = new List<Guest>();
-				guestAccounts.AddRange(auz.Guests);
+				guestAccounts.AddRange(db.Guests);
 				for (int i = 0; i < guestAccounts.Count; i++)
 				{
 					// Only a balance above zero counts; zero or credit balances are left out.
-					if (guestAccounts[i].AccountBalance > 0) auu.Add(guestAccounts[i]);
+					if (guestAccounts[i].AccountBalance > 0) overdueGuests.Add(guestAccounts[i]);
 				}
 				awo.Items.Clear();
-				foreach (Guest guest in auu)
+				foreach (Guest guest in overdueGuests)
 				{
 					this.awo.Items.Add(new NightChargeItem(guest.ID, " : ", guest.LastName));
 				}
@@ -43,9 +43,9 @@ namespace HotelMaster
 			{
 				List<ChargeAccount> accounts = new List<ChargeAccount>();
 				
-				auv = new List<ChargeAccount>();
+				overdueChargeAccounts = new List<ChargeAccount>();
 				
-				accounts.AddRange(auz.ChargeAccounts);
+				accounts.AddRange(db.ChargeAccounts);
 				
 				for (int i = 0; i < accounts.Count; i++)
 				{
@@ -60,36 +60,36 @@ namespace HotelMaster
 								// Single throws when no group booking has this ID, or when several
 								// do; the catch below then keeps the account, even when it is
 								// archived and archived data is hidden.
-								var groupBooking = auz.GroupBookings.Single(
+								var groupBooking = db.GroupBookings.Single(
 									r => r.ID == accounts[i].GroupID);
 								if (Globals.ShowArchivedData)
 								{
-									auv.Add(accounts[i]);
+									overdueChargeAccounts.Add(accounts[i]);
 								}
 								else
 								{
-									if (groupBooking.Archived == false) auv.Add(accounts[i]);
+									if (groupBooking.Archived == false) overdueChargeAccounts.Add(accounts[i]);
 								}
 							}
 							catch
 							{
-								auv.Add(accounts[i]);
+								overdueChargeAccounts.Add(accounts[i]);
 							}
 						}else 
 						{
 							if (Globals.ShowArchivedData)
 							{
-								auv.Add(accounts[i]);
+								overdueChargeAccounts.Add(accounts[i]);
 							}
 							else
 							{
-								if (accounts[i].Archived == false) auv.Add(accounts[i]);
+								if (accounts[i].Archived == false) overdueChargeAccounts.Add(accounts[i]);
 							}
 						}
 					}
 				}
 				aww.Items.Clear();
-				foreach (ChargeAccount account in auv)
+				foreach (ChargeAccount account in overdueChargeAccounts)
 				{
 					this.aww.Items.Add(account.ID + " : " + account.AccountName);
 				}

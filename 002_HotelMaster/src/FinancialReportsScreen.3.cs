@@ -113,7 +113,7 @@ namespace HotelMaster
 
             // The reservations are read once into a list and then walked by index.
             List<Reservation> SalesReservationList = new List<Reservation>();
-            SalesReservationList.AddRange(this.auz.Reservations);
+            SalesReservationList.AddRange(this.db.Reservations);
             decimal returnSalesTotalAmount = new decimal(0);
 
             for (int j = 0; j < SalesReservationList.Count; j++)
@@ -148,7 +148,7 @@ namespace HotelMaster
             }
 
             List<Reservation> SalesReservationList = new List<Reservation>();
-            SalesReservationList.AddRange(this.auz.Reservations);
+            SalesReservationList.AddRange(this.db.Reservations);
             decimal returnSalesTotalAmount = new decimal(0);
 
             for (int j = 0; j < SalesReservationList.Count; j++)
@@ -184,11 +184,11 @@ namespace HotelMaster
             }
 
             List<Payment> TransactionPaymentsTransactionList = new List<Payment>();
-            TransactionPaymentsTransactionList.AddRange(this.auz.Payments);
+            TransactionPaymentsTransactionList.AddRange(this.db.Payments);
             List<GuestAccountPayment> TransactionMadeGuestAccountPaymentList = new List<GuestAccountPayment>();
-            TransactionMadeGuestAccountPaymentList.AddRange(this.auz.GuestAccountPayments);
+            TransactionMadeGuestAccountPaymentList.AddRange(this.db.GuestAccountPayments);
             List<ChargeAccountPayment> TransactionChargeAccountPaymentList = new List<ChargeAccountPayment>();
-            TransactionChargeAccountPaymentList.AddRange(this.auz.ChargeAccountPayments);
+            TransactionChargeAccountPaymentList.AddRange(this.db.ChargeAccountPayments);
             decimal returnTransactionMade = new decimal(0);
 
             for (int j = 0; j < TransactionPaymentsTransactionList.Count; j++)
@@ -252,7 +252,7 @@ namespace HotelMaster
         {
             ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 222, 193);
             WalkupUnitRow.Ⴍ(1003, 945);
-            this.aur.Invoke(ServantFormTypes.FinancialReportsForm, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101068, 2), null);
+            this.masterFormCallBack.Invoke(ServantFormTypes.FinancialReportsForm, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101068, 2), null);
             ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(ႥႣ), 872, 787);
             // Removal with a new delegate works because delegates with the same method and target
             // compare equal.
@@ -335,16 +335,16 @@ namespace HotelMaster
                 ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 648, 663);
                 WalkupUnitRow.Ⴍ(429, 503);
 
-                // The new window is kept in aus, replacing any earlier one, and gets a callback
+                // The new window is kept in reportsGraphForm, replacing any earlier one, and gets a callback
                 // for when it closes.
-                this.aus = new GraphForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 4);
-                StayCheckerDialog.ႭႳ(this.aus, Globals.AppParentForm, 521, 627);
-                RateCodeDialog.SetFormLocation(this.aus, new Point(0, -1000), 49, 113);
-                WebBookingAPIsTableAdapter.ႷႤ(this.aus, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 345, 312);
-                this.aus.Show();
+                this.reportsGraphForm = new GraphForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 4);
+                StayCheckerDialog.ႭႳ(this.reportsGraphForm, Globals.AppParentForm, 521, 627);
+                RateCodeDialog.SetFormLocation(this.reportsGraphForm, new Point(0, -1000), 49, 113);
+                WebBookingAPIsTableAdapter.ႷႤ(this.reportsGraphForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 345, 312);
+                this.reportsGraphForm.Show();
                 // The location is set after Show, so it overrides whatever position was in effect
                 // at the moment of showing.
-                this.aus.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                this.reportsGraphForm.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -362,7 +362,7 @@ namespace HotelMaster
         {
             ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 195, 220);
             WalkupUnitRow.Ⴍ(90, 0);
-            this.aur.Invoke(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101062, 8), null);
+            this.masterFormCallBack.Invoke(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101062, 8), null);
             ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(ႥႣ), 735, 676);
             Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(returnToMainScreenToolStripMenuItem_Click);
             base.Dispose();
@@ -382,12 +382,12 @@ namespace HotelMaster
                 ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 561, 558);
                 WalkupUnitRow.Ⴍ(442, 480);
 
-                this.aus = new GraphForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 5);
-                StayCheckerDialog.ႭႳ(this.aus, Globals.AppParentForm, 351, 293);
-                RateCodeDialog.SetFormLocation(this.aus, new Point(0, -1000), 759, 695);
-                WebBookingAPIsTableAdapter.ႷႤ(this.aus, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 408, 505);
-                this.aus.Show();
-                this.aus.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                this.reportsGraphForm = new GraphForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 5);
+                StayCheckerDialog.ႭႳ(this.reportsGraphForm, Globals.AppParentForm, 351, 293);
+                RateCodeDialog.SetFormLocation(this.reportsGraphForm, new Point(0, -1000), 759, 695);
+                WebBookingAPIsTableAdapter.ႷႤ(this.reportsGraphForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 408, 505);
+                this.reportsGraphForm.Show();
+                this.reportsGraphForm.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {

@@ -36,20 +36,20 @@ namespace HotelMaster
 
                 // The close callback is handed to the new form, so the report can notify this
                 // screen when it is closed.
-                aus = new GraphForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 6);
+                reportsGraphForm = new GraphForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 6);
 
-                StayCheckerDialog.ႭႳ(aus, Globals.AppParentForm, 652, 758);
+                StayCheckerDialog.ႭႳ(reportsGraphForm, Globals.AppParentForm, 652, 758);
                 // The form is first placed at y = -1000, far above the visible area, so it is not
                 // seen before it has been scaled and shown. It is only moved to the child-form
                 // coordinates after Show, because showing the form can change its location.
-                RateCodeDialog.SetFormLocation(aus, new Point(0, -1000), 604, 540);
+                RateCodeDialog.SetFormLocation(reportsGraphForm, new Point(0, -1000), 604, 540);
                 // The same scale factor is applied on both axes, so the report keeps its
                 // proportions inside the main window.
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aus, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 824, 857);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsGraphForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 824, 857);
 
-                aus.Show();
+                reportsGraphForm.Show();
 
-                aus.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsGraphForm.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -75,15 +75,15 @@ namespace HotelMaster
 
                 WalkupUnitRow.Ⴍ(678, 764);
 
-                aus = new GraphForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 7);
+                reportsGraphForm = new GraphForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 7);
 
-                StayCheckerDialog.ႭႳ(aus, Globals.AppParentForm, 412, 486);
-                RateCodeDialog.SetFormLocation(aus, new Point(0, -1000), 846, 782);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aus, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 742, 647);
+                StayCheckerDialog.ႭႳ(reportsGraphForm, Globals.AppParentForm, 412, 486);
+                RateCodeDialog.SetFormLocation(reportsGraphForm, new Point(0, -1000), 846, 782);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsGraphForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 742, 647);
 
-                aus.Show();
+                reportsGraphForm.Show();
 
-                aus.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsGraphForm.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -110,15 +110,15 @@ namespace HotelMaster
                 // The report number passed here, 8, selects which list report the form shows. The
                 // later list handlers differ only in this number and in the arguments to the
                 // helper calls.
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 8, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(356, 279), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 8, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(356, 279), 0);
 
-                StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 858, 800);
-                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 115, 51);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 946, 979);
+                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 858, 800);
+                RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 115, 51);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 946, 979);
 
-                aut.Show();
+                reportsListForm.Show();
 
-                aut.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -141,10 +141,10 @@ namespace HotelMaster
                     return;
 
                 // The same index call as the guard above is made again here, so the entry read
-                // from auu matches only while the selection has not changed in between; any
+                // from overdueGuests matches only while the selection has not changed in between; any
                 // exception on the lookup is swallowed and leaves the action button in its current
                 // state.
-                aux = auu[StaticWebCommMethods.GetSelectedIndex(awo, 699, 702)];
+                selectedGuest = overdueGuests[StaticWebCommMethods.GetSelectedIndex(awo, 699, 702)];
 
                 ayc.Enabled = true;
             }
@@ -167,17 +167,17 @@ namespace HotelMaster
             {
                 DialogResult = HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906648, 2), HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969482927, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 544, 585);
 
-                // Only an explicit Yes sets ava; any other result, including closing the box,
-                // stores false, so ava never carries over the answer from an earlier click.
+                // Only an explicit Yes sets multipleLetters; any other result, including closing the box,
+                // stores false, so multipleLetters never carries over the answer from an earlier click.
                 if (DialogResult == DialogResult.Yes)
-                    ava = true;
+                    multipleLetters = true;
                 else
-                    ava = false;
+                    multipleLetters = false;
 
-                // The dialog is created only after the yes/no answer has been stored in ava.
-                auy = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(Ⴀ), 1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104075, 5));
+                // The dialog is created only after the yes/no answer has been stored in multipleLetters.
+                printvsEmailDialog = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104075, 5));
 
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(auy, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 888, 793);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(printvsEmailDialog, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 888, 793);
 
                 Point parentLocation = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 870, 820);
                 // The dialog's left edge is offset from the value read from the parent location by
@@ -189,9 +189,9 @@ namespace HotelMaster
                 // value of 50 and ChildFormYCoord of 30, the dialog is placed at y = 120. A fresh
                 // copy of the parent location is read here because the earlier value is passed by
                 // reference.
-                auy.Location = new Point(left, ChargeAccountRow.Ⴍ(ref parentLocationForTop, 725, 706) + Globals.AppParentForm.ChildFormYCoord + 40);
+                printvsEmailDialog.Location = new Point(left, ChargeAccountRow.Ⴍ(ref parentLocationForTop, 725, 706) + Globals.AppParentForm.ChildFormYCoord + 40);
 
-                auy.Show(Globals.AppParentForm);
+                printvsEmailDialog.Show(Globals.AppParentForm);
                 // This screen is disabled only after the dialog has been shown, so a failure while
                 // building or placing the dialog never leaves the screen unusable; the dialog's
                 // close callback is passed in at construction.
@@ -249,15 +249,15 @@ namespace HotelMaster
 
                 WalkupUnitRow.Ⴍ(606, 516);
 
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 10, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(345, 298), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 10, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(345, 298), 0);
 
-                StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 945, 971);
-                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 960, 896);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 332, 301);
+                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 945, 971);
+                RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 960, 896);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 332, 301);
 
-                aut.Show();
+                reportsListForm.Show();
 
-                aut.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -281,15 +281,15 @@ namespace HotelMaster
 
                 WalkupUnitRow.Ⴍ(438, 492);
 
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 12, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(933, 982), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 12, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(933, 982), 0);
 
-                StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 647, 765);
-                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 75, 11);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 928, 961);
+                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 647, 765);
+                RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 75, 11);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 928, 961);
 
-                aut.Show();
+                reportsListForm.Show();
 
-                aut.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -313,15 +313,15 @@ namespace HotelMaster
 
                 WalkupUnitRow.Ⴍ(915, 969);
 
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 11, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(434, 449), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 11, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(434, 449), 0);
 
-                StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 700, 710);
-                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 825, 889);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 710, 679);
+                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 700, 710);
+                RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 825, 889);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 710, 679);
 
-                aut.Show();
+                reportsListForm.Show();
 
-                aut.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -345,15 +345,15 @@ namespace HotelMaster
 
                 WalkupUnitRow.Ⴍ(406, 460);
 
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 13, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(1013, 902), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 13, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(1013, 902), 0);
 
-                StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 360, 274);
-                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 998, 934);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 812, 845);
+                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 360, 274);
+                RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 998, 934);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 812, 845);
 
-                aut.Show();
+                reportsListForm.Show();
 
-                aut.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -377,15 +377,15 @@ namespace HotelMaster
 
                 WalkupUnitRow.Ⴍ(766, 676);
 
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 14, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(830, 845), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 14, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(830, 845), 0);
 
-                StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 895, 773);
-                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 562, 626);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 85, 52);
+                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 895, 773);
+                RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 562, 626);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 85, 52);
 
-                aut.Show();
+                reportsListForm.Show();
 
-                aut.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -409,15 +409,15 @@ namespace HotelMaster
 
                 WalkupUnitRow.Ⴍ(951, 1005);
 
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 15, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(673, 722), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 15, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(673, 722), 0);
 
-                StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 297, 339);
-                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 313, 377);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 71, 38);
+                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 297, 339);
+                RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 313, 377);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 71, 38);
 
-                aut.Show();
+                reportsListForm.Show();
 
-                aut.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -441,15 +441,15 @@ namespace HotelMaster
 
                 WalkupUnitRow.Ⴍ(924, 966);
 
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 16, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(806, 853), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 16, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(806, 853), 0);
 
-                StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 379, 257);
-                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 520, 584);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 941, 972);
+                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 379, 257);
+                RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 520, 584);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 941, 972);
 
-                aut.Show();
+                reportsListForm.Show();
 
-                aut.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -473,15 +473,15 @@ namespace HotelMaster
 
                 WalkupUnitRow.Ⴍ(492, 438);
 
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(Ⴀ), 17, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(871, 788), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 17, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(871, 788), 0);
 
-                StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 275, 361);
-                RateCodeDialog.SetFormLocation(aut, new Point(0, -1000), 516, 580);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 653, 748);
+                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 275, 361);
+                RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 516, 580);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 653, 748);
 
-                aut.Show();
+                reportsListForm.Show();
 
-                aut.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {

@@ -13,7 +13,7 @@ namespace HotelMaster
         private void ShowListReport18(object sender, EventArgs e)
         {
             // When the connection check fails, the handler returns before any call runs, so no
-            // child form is created and aut keeps its earlier value.
+            // child form is created and reportsListForm keeps its earlier value.
             if (!StaticMethods.CheckDatabaseConnection(false))
             {
                 return;
@@ -23,23 +23,23 @@ namespace HotelMaster
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 453, 474);
                 HotelMaster.WalkupUnitRow.Ⴍ(169, 243);
-                // The aut field is overwritten on each click, so it refers only to the most
+                // The reportsListForm field is overwritten on each click, so it refers only to the most
                 // recently opened list report. The number 18 is the only argument that differs
                 // from the other list report handlers apart from the paired integers.
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 18, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(993, 914), 0);
-                HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 195, 185);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 18, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(993, 914), 0);
+                HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 195, 185);
                 // Every report and chart opener passes the same off-screen point (0, -1000) with
                 // the new form before it is shown. Keep this call ahead of Show() so the order of
                 // steps stays the same in each handler.
-                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 916, 980);
+                HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 916, 980);
                 // The scale uses ChildScaleFactor for both width and height, so the aspect ratio
                 // of the child window is preserved.
-                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 547, 578);
-                aut.Show();
+                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 547, 578);
+                reportsListForm.Show();
                 // Location is assigned after Show() because showing a form can move it according
                 // to its StartPosition. Setting it last keeps the report at the main window's
                 // child coordinates.
-                aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -60,12 +60,12 @@ namespace HotelMaster
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 537, 518);
                 HotelMaster.WalkupUnitRow.Ⴍ(646, 732);
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 19, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(631, 516), 0);
-                HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 556, 598);
-                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 565, 629);
-                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 193, 160);
-                aut.Show();
-                aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 19, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(631, 516), 0);
+                HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 556, 598);
+                HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 565, 629);
+                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 193, 160);
+                reportsListForm.Show();
+                reportsListForm.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -84,12 +84,12 @@ namespace HotelMaster
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 526, 529);
                 HotelMaster.WalkupUnitRow.Ⴍ(274, 328);
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 20, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(899, 1008), 0);
-                HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 848, 810);
-                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 433, 497);
-                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 148, 245);
-                aut.Show();
-                aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 20, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(899, 1008), 0);
+                HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 848, 810);
+                HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 433, 497);
+                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 148, 245);
+                reportsListForm.Show();
+                reportsListForm.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -108,12 +108,12 @@ namespace HotelMaster
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 255, 224);
                 HotelMaster.WalkupUnitRow.Ⴍ(908, 982);
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 21, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(601, 554), 0);
-                HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 363, 273);
-                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 634, 570);
-                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 924, 1021);
-                aut.Show();
-                aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 21, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(601, 554), 0);
+                HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 363, 273);
+                HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 634, 570);
+                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 924, 1021);
+                reportsListForm.Show();
+                reportsListForm.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -132,12 +132,12 @@ namespace HotelMaster
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 928, 959);
                 HotelMaster.WalkupUnitRow.Ⴍ(453, 415);
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 22, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(909, 1022), 0);
-                HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 71, 61);
-                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 435, 499);
-                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 506, 411);
-                aut.Show();
-                aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 22, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(909, 1022), 0);
+                HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 71, 61);
+                HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 435, 499);
+                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 506, 411);
+                reportsListForm.Show();
+                reportsListForm.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -199,12 +199,12 @@ namespace HotelMaster
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 116, 107);
                 HotelMaster.WalkupUnitRow.Ⴍ(19, 73);
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 23, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(34, 81), 0);
-                HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 126, 4);
-                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 784, 848);
-                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 691, 722);
-                aut.Show();
-                aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 23, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(34, 81), 0);
+                HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 126, 4);
+                HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 784, 848);
+                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 691, 722);
+                reportsListForm.Show();
+                reportsListForm.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -223,12 +223,12 @@ namespace HotelMaster
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 463, 464);
                 HotelMaster.WalkupUnitRow.Ⴍ(533, 591);
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 24, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(359, 276), 0);
-                HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 613, 543);
-                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 877, 813);
-                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 246, 151);
-                aut.Show();
-                aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 24, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(359, 276), 0);
+                HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 613, 543);
+                HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 877, 813);
+                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 246, 151);
+                reportsListForm.Show();
+                reportsListForm.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -238,7 +238,7 @@ namespace HotelMaster
 
         /// <summary>
         /// Opens chart 8. The steps match the list report handlers, but the form is a GraphForm
-        /// stored in aus, so a list report and a chart can be open at the same time without
+        /// stored in reportsGraphForm, so a list report and a chart can be open at the same time without
         /// overwriting each other's field.
         /// </summary>
         private void ShowGraph8(object sender, EventArgs e)
@@ -254,14 +254,14 @@ namespace HotelMaster
                 HotelMaster.WalkupUnitRow.Ⴍ(100, 62);
                 // GraphForm takes only the owner, the close callback and the chart number. It gets
                 // none of the extra arguments that ListReportForm receives.
-                aus = new GraphForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 8);
-                HotelMaster.StayCheckerDialog.ႭႳ(aus, Globals.AppParentForm, 59, 65);
-                HotelMaster.RateCodeDialog.SetFormLocation(aus, new System.Drawing.Point(0, -1000), 722, 658);
-                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aus, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 20, 117);
-                aus.Show();
+                reportsGraphForm = new GraphForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 8);
+                HotelMaster.StayCheckerDialog.ႭႳ(reportsGraphForm, Globals.AppParentForm, 59, 65);
+                HotelMaster.RateCodeDialog.SetFormLocation(reportsGraphForm, new System.Drawing.Point(0, -1000), 722, 658);
+                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsGraphForm, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 20, 117);
+                reportsGraphForm.Show();
                 // As with the list reports, the position is set after Show() so that the form's
                 // start position cannot override it.
-                aus.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsGraphForm.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -280,12 +280,12 @@ namespace HotelMaster
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 631, 616);
                 HotelMaster.WalkupUnitRow.Ⴍ(52, 110);
-                aus = new GraphForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 9);
-                HotelMaster.StayCheckerDialog.ႭႳ(aus, Globals.AppParentForm, 89, 35);
-                HotelMaster.RateCodeDialog.SetFormLocation(aus, new System.Drawing.Point(0, -1000), 559, 623);
-                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aus, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 68, 37);
-                aus.Show();
-                aus.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsGraphForm = new GraphForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 9);
+                HotelMaster.StayCheckerDialog.ႭႳ(reportsGraphForm, Globals.AppParentForm, 89, 35);
+                HotelMaster.RateCodeDialog.SetFormLocation(reportsGraphForm, new System.Drawing.Point(0, -1000), 559, 623);
+                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsGraphForm, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 68, 37);
+                reportsGraphForm.Show();
+                reportsGraphForm.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -295,7 +295,7 @@ namespace HotelMaster
 
         /// <summary>
         /// Opens list report 25. Clicking any list report button replaces the form referenced by
-        /// aut, so an earlier report loses that reference while its window stays open.
+        /// reportsListForm, so an earlier report loses that reference while its window stays open.
         /// </summary>
         private void ShowListReport25(object sender, EventArgs e)
         {
@@ -308,12 +308,12 @@ namespace HotelMaster
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 290, 317);
                 HotelMaster.WalkupUnitRow.Ⴍ(463, 405);
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 25, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(662, 741), 0);
-                HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 465, 427);
-                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 211, 147);
-                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 125, 28);
-                aut.Show();
-                aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 25, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(662, 741), 0);
+                HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 465, 427);
+                HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 211, 147);
+                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 125, 28);
+                reportsListForm.Show();
+                reportsListForm.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -332,12 +332,12 @@ namespace HotelMaster
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 615, 632);
                 HotelMaster.WalkupUnitRow.Ⴍ(459, 401);
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 26, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(967, 948), 0);
-                HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 349, 295);
-                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 855, 791);
-                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 506, 411);
-                aut.Show();
-                aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 26, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(967, 948), 0);
+                HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 349, 295);
+                HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 855, 791);
+                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 506, 411);
+                reportsListForm.Show();
+                reportsListForm.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -356,12 +356,12 @@ namespace HotelMaster
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 731, 708);
                 HotelMaster.WalkupUnitRow.Ⴍ(414, 452);
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 27, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(114, 1), 0);
-                HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 128, 250);
-                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 124, 60);
-                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 934, 967);
-                aut.Show();
-                aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 27, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(114, 1), 0);
+                HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 128, 250);
+                HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 124, 60);
+                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 934, 967);
+                reportsListForm.Show();
+                reportsListForm.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {
@@ -380,12 +380,12 @@ namespace HotelMaster
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 923, 900);
                 HotelMaster.WalkupUnitRow.Ⴍ(100, 62);
-                aut = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.Ⴀ), 28, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(565, 582), 0);
-                HotelMaster.StayCheckerDialog.ႭႳ(aut, Globals.AppParentForm, 315, 321);
-                HotelMaster.RateCodeDialog.SetFormLocation(aut, new System.Drawing.Point(0, -1000), 600, 536);
-                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aut, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 663, 758);
-                aut.Show();
-                aut.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 28, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(565, 582), 0);
+                HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 315, 321);
+                HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 600, 536);
+                HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 663, 758);
+                reportsListForm.Show();
+                reportsListForm.Location = new System.Drawing.Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }
             catch (Exception)
             {

@@ -17,7 +17,7 @@ namespace HotelMaster
 			{
 				if (StaticWebCommMethods.GetSelectedIndex(aww, 29, 24) >= 0)
 				{
-					auw = auv[StaticWebCommMethods.GetSelectedIndex(aww, 334, 331)];
+					selectedAccount = overdueChargeAccounts[StaticWebCommMethods.GetSelectedIndex(aww, 334, 331)];
 					ႣႭ.Enabled = true;
 				}
 			}
@@ -38,22 +38,22 @@ namespace HotelMaster
 				DialogResult dialogResult = UnitTypesTableAdapter.Ⴜ(GenderTableAdapter.DecryptString(547906652, 6), RateCodeRow.DecodeString(828702217, 2), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 447, 470);
 				if (dialogResult == DialogResult.Yes)
 				{
-					ava = true;
+					multipleLetters = true;
 				}
 				else
 				{
-					ava = false;
+					multipleLetters = false;
 				}
 				// The dialog receives a close callback; this screen stays disabled until that
 				// callback runs.
-				auy = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(Ⴀ), 2, GenderTableAdapter.DecryptString(547907464, 6));
-				WebBookingAPIsTableAdapter.ႷႤ(auy, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 243, 146);
-				PrintvsEmailDialog obj = auy;
+				printvsEmailDialog = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 2, GenderTableAdapter.DecryptString(547907464, 6));
+				WebBookingAPIsTableAdapter.ႷႤ(printvsEmailDialog, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 243, 146);
+				PrintvsEmailDialog obj = printvsEmailDialog;
 				Point point = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 84, 6);
 				int x = RateCardComparisonRow.Ⴄ(ref point, 642, 725) + Globals.AppParentForm.ChildFormXCoord + 80;
 				Point point2 = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 124, 46);
 				obj.Location = new Point(x, ChargeAccountRow.Ⴍ(ref point2, 352, 375) + Globals.AppParentForm.ChildFormYCoord + 40);
-				auy.Show(Globals.AppParentForm);
+				printvsEmailDialog.Show(Globals.AppParentForm);
 				// Disabled only after Show succeeds. If any step above throws, the catch
 				// re-enables the screen instead.
 				this.Enabled = false;
@@ -66,9 +66,9 @@ namespace HotelMaster
 
 		protected override void Dispose(bool disposing)
 		{
-			if (disposing && avb != null)
+			if (disposing && components != null)
 			{
-				avb.Dispose();
+				components.Dispose();
 			}
 			base.Dispose(disposing);
 		}

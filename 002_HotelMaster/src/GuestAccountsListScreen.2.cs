@@ -229,7 +229,7 @@ namespace HotelMaster
 
                             emailMessage = MailMergeAndImport.CreateHTMLGuestOverdueLetter(this.selectedGuest, this.dataContext);
 
-                            StaticMethods.SendEmail(this.selectedGuest.ID, FeaturesTableAdapter.DecodeString(1521666335), emailMessage, FeaturesTableAdapter.DecodeString(1448895639));
+                            StaticMethods.SendEmail(this.selectedGuest.Email, FeaturesTableAdapter.DecodeString(1521666335), emailMessage, FeaturesTableAdapter.DecodeString(1448895639));
                         }
 
                         // With neither print nor e-mail chosen, the document is still generated,
@@ -280,7 +280,7 @@ namespace HotelMaster
 
                             // The statement file is attached to the e-mail. When it was printed
                             // without letterhead it is the same file as the printed one.
-                            StaticMethods.SendEmail(this.selectedGuest.ID, FeaturesTableAdapter.DecodeString(1657480291), emailMessage, statementFilePath);
+                            StaticMethods.SendEmail(this.selectedGuest.Email, FeaturesTableAdapter.DecodeString(1657480291), emailMessage, statementFilePath);
                         }
 
                         if (!formReturnValues[0].Boolean && !formReturnValues[1].Boolean)

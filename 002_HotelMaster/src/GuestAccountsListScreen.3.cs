@@ -19,7 +19,7 @@ namespace HotelMaster
             selectedGuest = null;
             selectedReservation = null;
             guestRecordRows = new List<GuestRecordRow>();
-            guests = new List<Guest>();
+            this.guests = new List<Guest>();
             guestReservations = new List<Reservation>();
             // The reservation list is cleared first so it never shows stays for a guest selection
             // that no longer exists.
@@ -146,7 +146,7 @@ namespace HotelMaster
             }
 
             //update global guest collection
-            guests = guests;
+            this.guests = guests;
 
             //create user-defined collection from select guest accounts
             reservations = new List<Reservation>();

@@ -313,12 +313,8 @@ namespace HotelMaster
                     // turns them back on.
                     Globals.AppParentForm.DisableMenus();
                     Enabled = false;
-                    DatabaseManager.CloseStandardScreensTableAdapterConnection();
-                    bool onlyNecessaryTablesForSendToPoSFolioNotifsScreen = false;
-                    bool onlyNecessaryTablesForHouseDiaryScreen = false;
-                    reservationRecordScreen = new ReservationRecordScreen( ( Form ) this, new CloseServantFormCallBackDelegate( ShowMasterForm ),
-                                                                           ModalViewTaskType.View, selectedReservation.ID, onlyNecessaryTablesForSendToPoSFolioNotifsScreen, onlyNecessaryTablesForHouseDiaryScreen );
-                    GuestImportDialog.EnsureHMScreenExistInDB( reservationRecordScreen, Globals.AppParentForm );
+                    reservationRecordScreen = new ReservationRecordScreen( this, new CloseServantFormCallBackDelegate( ShowMasterForm ), 0, selectedReservation.ID, false, false );
+                    reservationRecordScreen.MdiParent = Globals.AppParentForm;
                     // Show the screen off-screen first and move it into place afterwards, so that
                     // scaling and the first layout happen out of view.
                     reservationRecordScreen.Location = new Point( 0, -1000 );

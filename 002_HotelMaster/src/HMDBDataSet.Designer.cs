@@ -105,75 +105,75 @@ namespace HotelMaster
 
         private WebBookingRejectsDataTable tableWebBookingRejects;
 
-        private DataRelation relation1;
+        private DataRelation relationFK_AccomFolioChargeItems_AccountTypes;
 
-        private DataRelation relation2;
+        private DataRelation relationFK_AccomFolioChargeItems_UnitAllocations;
 
-        private DataRelation relation3;
+        private DataRelation relationFK_ChargeAccountPayments_ChargeAccounts;
 
-        private DataRelation relation4;
+        private DataRelation relationFK_ChargeAccountPayments_PaymentTypes;
 
-        private DataRelation relation5;
+        private DataRelation relationFK_ExtraItemRecords_AccountTypes;
 
-        private DataRelation relation6;
+        private DataRelation relationFK_ExtraItemRecords_Departments;
 
-        private DataRelation relation7;
+        private DataRelation relationFK_ExtraItemRecords_UnitAllocations;
 
-        private DataRelation relation8;
+        private DataRelation relationFK_ExtraItemTaskTypes_AccountTypes;
 
-        private DataRelation relation9;
+        private DataRelation relationFK_GuestAccountPayments_Guests;
 
-        private DataRelation relation10;
+        private DataRelation relationFK_GuestAccountPayments_PaymentTypes;
 
-        private DataRelation relation11;
+        private DataRelation relationFK_GuestDocuments_Guests;
 
-        private DataRelation relation12;
+        private DataRelation relationFK_HousekeepingRecords_Units;
 
-        private DataRelation relation13;
+        private DataRelation relationFK_PackageExtraItems_RateCodes;
 
-        private DataRelation relation14;
+        private DataRelation relationFK_Payments_PaymentTypes;
 
-        private DataRelation relation15;
+        private DataRelation relationFK_Payments_Reservations;
 
-        private DataRelation relation16;
+        private DataRelation relationFK_RateCards_RateCodes;
 
-        private DataRelation relation17;
+        private DataRelation relationFK_RateCards_UnitTypes;
 
-        private DataRelation relation18;
+        private DataRelation relationFK_RateCardSeasonRates_RateCards;
 
-        private DataRelation relation19;
+        private DataRelation relationFK_RateCardSeasonRates_Seasons;
 
-        private DataRelation relation20;
+        private DataRelation relationFK_Reservations_Guests;
 
-        private DataRelation relation21;
+        private DataRelation relationFK_Tasks_AccountTypes;
 
-        private DataRelation relation22;
+        private DataRelation relationFK_Tasks_DaySections;
 
-        private DataRelation relation23;
+        private DataRelation relationFK_Tasks_UnitAllocations;
 
-        private DataRelation relation24;
+        private DataRelation relationFK_TemporaryUnitAllocation_RateCards;
 
-        private DataRelation relation25;
+        private DataRelation relationFK_TemporaryUnitAllocation_Units;
 
-        private DataRelation relation26;
+        private DataRelation relationFK_UnitAllocations_RateCards;
 
-        private DataRelation relation27;
+        private DataRelation relationFK_UnitAllocations_Reservations;
 
-        private DataRelation relation28;
+        private DataRelation relationFK_UnitAllocations_Units;
 
-        private DataRelation relation29;
+        private DataRelation relationFK_UnitFeatures_Features;
 
-        private DataRelation relation30;
+        private DataRelation relationFK_UnitFeatures_Units;
 
-        private DataRelation relation31;
+        private DataRelation relationFK_UnitInactivePeriods_Units;
 
-        private DataRelation relation32;
+        private DataRelation relationFK_Units_UnitTypes;
 
-        private DataRelation relation33;
+        private DataRelation relationFK_Units_Zones;
 
-        private DataRelation relation34;
+        private DataRelation relationFK_UnitTypeStandardFeatures_Features;
 
-        private DataRelation relation35;
+        private DataRelation relationFK_UnitTypeStandardFeatures_UnitTypes;
 
         [DebuggerNonUserCode]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]

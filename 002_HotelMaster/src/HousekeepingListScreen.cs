@@ -1,12 +1,96 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace HotelMaster
 {
+    /// <summary>
+    /// Lists the units' housekeeping records, newest first; selected records can be marked
+    /// complete or deleted.
+    /// </summary>
     public partial class HousekeepingListScreen : Form
     {
+        private CloseServantFormCallBackDelegate masterFormCallBack;
+        private Form parentForm;
+        private HMLinqSQLDataContext db;
+
+        public HousekeepingListScreen(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack)
+        {
+            InitializeComponent();
+            this.parentForm = parentForm;
+            this.masterFormCallBack = masterFormCallBack;
+            Globals.AppParentForm.Resize += new EventHandler(Master_Form_Resize);
+            Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler(returnToMainScreenToolStripMenuItem_Click);
+            PopulateList();
+        }
+
+        private void PopulateList()
+        {
+            db = new HMLinqSQLDataContext();
+            olvHousekeeping.SetObjects(db.HousekeepingRecords.OrderByDescending(r => r.DateTime).ToList().Select(r => new HKRecordRow
+            {
+                thisHKRecord = r,
+                Date = r.DateTime.ToShortDateString(),
+                Time = r.DateTime.ToShortTimeString(),
+                Complete = r.Complete.ToString()
+            }).ToList());
+        }
+
+        private void completeButton_Click(object sender, EventArgs e)
+        {
+            foreach (HKRecordRow row in olvHousekeeping.SelectedObjects)
+                row.thisHKRecord.Complete = true;
+            SubmitAndRefresh();
+        }
+
+        private void deleteButton_Click(object sender, EventArgs e)
+        {
+            foreach (HKRecordRow row in olvHousekeeping.SelectedObjects)
+                db.HousekeepingRecords.DeleteOnSubmit(row.thisHKRecord);
+            SubmitAndRefresh();
+        }
+
+        private void SubmitAndRefresh()
+        {
+            if (!StaticMethods.CheckDatabaseConnection(false))
+                return;
+            try
+            {
+                db.SubmitChanges();
+            }
+            catch (Exception)
+            {
+            }
+            PopulateList();
+        }
+
+        private void returnButton_Click(object sender, EventArgs e)
+        {
+            CloseScreen(ServantFormTypes.HKListScreen);
+        }
+
+        private void returnToMainScreenToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            CloseScreen(ServantFormTypes.HomeButton);
+        }
+
+        private void CloseScreen(ServantFormTypes formType)
+        {
+            this.Visible = false;
+            Application.DoEvents();
+            masterFormCallBack(formType, false, 0, "", null);
+            Globals.AppParentForm.Resize -= new EventHandler(Master_Form_Resize);
+            Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(returnToMainScreenToolStripMenuItem_Click);
+            base.Dispose();
+        }
+
+        private void Master_Form_Resize(object sender, EventArgs e)
+        {
+            this.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+        }
+
         internal static string GetDirectoryName(string path, int key1, int key2)
         {
             while ((key2 ^ key1) != 117)

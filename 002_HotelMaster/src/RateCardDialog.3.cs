@@ -137,19 +137,19 @@ namespace HotelMaster
 			beg.Enabled = bcb.seasonalRate.Value;
 
 			// Each loader runs only when its field differs from the lookup it is compared against.
-			if (bff.Text != WebBookingAPIsTableAdapter.DecodeString(599101067, 5))
+			if (season1ComboBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101067, 5))
 			{
 				ႭႷ();
 			}
-			if (bip.Text != WebBookingAPIsTableAdapter.DecodeString(599101067, 5))
+			if (season2ComboBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101067, 5))
 			{
 				ႭႠ();
 			}
-			if (bkf.Text != WebBookingAPIsTableAdapter.DecodeString(599101068, 2))
+			if (season3ComboBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101068, 2))
 			{
 				ႭႳ();
 			}
-			if (bkz.Text != WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
+			if (season4ComboBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
 			{
 				ႭႰ();
 			}

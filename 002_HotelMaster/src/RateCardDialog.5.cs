@@ -170,27 +170,27 @@ namespace HotelMaster
             // staying aligned.
             IOrderedQueryable<Season> orderedSeasons = dataContext.Seasons.OrderBy(s => s.StartDate);
             seasons = orderedSeasons.ToList();
-            seasonList1 = new List<Season>();
-            seasonList2 = new List<Season>();
-            seasonList3 = new List<Season>();
-            seasonList4 = new List<Season>();
-            seasonComboBox1.Items.Clear();
-            seasonComboBox2.Items.Clear();
-            seasonComboBox3.Items.Clear();
-            seasonComboBox4.Items.Clear();
+            season1Options = new List<Season>();
+            season2Options = new List<Season>();
+            season3Options = new List<Season>();
+            season4Options = new List<Season>();
+            season1ComboBox.Items.Clear();
+            season2ComboBox.Items.Clear();
+            season3ComboBox.Items.Clear();
+            season4ComboBox.Items.Clear();
 
             // Each of the four combo boxes gets its own list, all filled with the same seasons in
             // the same order. An empty Seasons table leaves all four empty.
             for (int i = 0; i < seasons.Count(); i++)
             {
-                seasonComboBox1.Items.Add(seasons[i].Code);
-                seasonList1.Add(seasons[i]);
-                seasonComboBox2.Items.Add(seasons[i].Code);
-                seasonList2.Add(seasons[i]);
-                seasonComboBox3.Items.Add(seasons[i].Code);
-                seasonList3.Add(seasons[i]);
-                seasonComboBox4.Items.Add(seasons[i].Code);
-                seasonList4.Add(seasons[i]);
+                season1ComboBox.Items.Add(seasons[i].Code);
+                season1Options.Add(seasons[i]);
+                season2ComboBox.Items.Add(seasons[i].Code);
+                season2Options.Add(seasons[i]);
+                season3ComboBox.Items.Add(seasons[i].Code);
+                season3Options.Add(seasons[i]);
+                season4ComboBox.Items.Add(seasons[i].Code);
+                season4Options.Add(seasons[i]);
             }
         }
 
@@ -206,24 +206,24 @@ namespace HotelMaster
             // Each stored field is nullable. .Value throws InvalidOperationException on a null
             // column. NumericUpDown.Value throws ArgumentOutOfRangeException if the stored amount
             // lies outside the control's Minimum..Maximum.
-            weekNightChargeNumericUpDown.Value = currentRateCard.WeekNightCharge.Value;
-            wkndNightChargeNumericUpDown.Value = currentRateCard.WkndNightCharge.Value;
-            extraAdultNightChargeNumericUpDown.Value = currentRateCard.ExtraAdultNightCharge.Value;
-            extraChildNightChargeNumericUpDown.Value = currentRateCard.ExtraChildNightCharge.Value;
-            singleOccNightAdjNumericUpDown.Value = currentRateCard.SingleOccNightAdj.Value;
-            weeklyChargeNumericUpDown.Value = currentRateCard.WeeklyCharge.Value;
-            monthlyChargeNumericUpDown.Value = currentRateCard.MonthlyCharge.Value;
-            fixedChargeNumericUpDown.Value = currentRateCard.FixedCharge.Value;
-            extraAdultExtChargeNumericUpDown.Value = currentRateCard.ExtraAdultExtCharge.Value;
-            extraChildExtChargeNumericUpDown.Value = currentRateCard.ExtraChildExtCharge.Value;
-            singleOccExtAdjNumericUpDown.Value = currentRateCard.SingleOccExtAdj.Value;
+            weekNightChargeBox.Value = currentRateCard.WeekNightCharge.Value;
+            weekendNightChargeBox.Value = currentRateCard.WkndNightCharge.Value;
+            extraAdultNightChargeBox.Value = currentRateCard.ExtraAdultNightCharge.Value;
+            extraChildNightChargeBox.Value = currentRateCard.ExtraChildNightCharge.Value;
+            singleOccNightAdjBox.Value = currentRateCard.SingleOccNightAdj.Value;
+            weeklyChargeBox.Value = currentRateCard.WeeklyCharge.Value;
+            monthlyChargeBox.Value = currentRateCard.MonthlyCharge.Value;
+            fixedChargeBox.Value = currentRateCard.FixedCharge.Value;
+            extraAdultExtChargeBox.Value = currentRateCard.ExtraAdultExtCharge.Value;
+            extraChildExtChargeBox.Value = currentRateCard.ExtraChildExtCharge.Value;
+            singleOccExtAdjBox.Value = currentRateCard.SingleOccExtAdj.Value;
             // When both radio buttons share a container, checking one unchecks the other. So if
             // both stored flags are true, the amount button, set last, ends up checked. If both
             // are false, neither is checked.
             discountPercRadioButton.Checked = currentRateCard.discountPerc.Value;
-            discountPercValueNumericUpDown.Value = currentRateCard.discountPercValue.Value;
+            discountPercValueBox.Value = currentRateCard.discountPercValue.Value;
             discountAmountRadioButton.Checked = currentRateCard.discountAmount.Value;
-            discountAmountValueNumericUpDown.Value = currentRateCard.discountAmountValue.Value;
+            discountAmountValueBox.Value = currentRateCard.discountAmountValue.Value;
         }
 
         private void LoadUnitTypes()

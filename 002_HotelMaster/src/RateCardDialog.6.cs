@@ -19,7 +19,7 @@ namespace HotelMaster
 			// reads theType and theCode whether adding or editing.
 			if (Adding)
 			{
-				if (ameType.SelectedIndex < 0 || ameCode.SelectedIndex < 0)
+				if (unitTypeComboBox.SelectedIndex < 0 || rateCodeComboBox.SelectedIndex < 0)
 				{
 					MessageBox.Show(
 						"Rate Card Type and Code cannot be blank.",
@@ -33,14 +33,14 @@ namespace HotelMaster
 			
 			// Each season is compared only with the ones after it, so three passes cover every
 			// pair; a blank season is skipped so several blanks do not count as duplicates.
-			if (ameThisSeasonID.Text != "")
+			if (season1ComboBox.Text != "")
 			{
-				if (ameThisSeasonID.Text == ameNextSeasonID.Text
-					|| ameThisSeasonID.Text == ameAdditSeasonID.Text
-					|| ameThisSeasonID.Text == ameAddit2SeasonID.Text)
+				if (season1ComboBox.Text == season2ComboBox.Text
+					|| season1ComboBox.Text == season3ComboBox.Text
+					|| season1ComboBox.Text == season4ComboBox.Text)
 				{
 					MessageBox.Show(
-						"Season " + ameThisSeasonID.Text + " is selected more than once.",
+						"Season " + season1ComboBox.Text + " is selected more than once.",
 						"Rate Card",
 						MessageBoxButtons.OK,
 						MessageBoxIcon.Error
@@ -49,13 +49,13 @@ namespace HotelMaster
 				}
 			}
 			
-			if (ameNextSeasonID.Text != "")
+			if (season2ComboBox.Text != "")
 			{
-				if (ameNextSeasonID.Text == ameAdditSeasonID.Text
-					|| ameNextSeasonID.Text == ameAddit2SeasonID.Text)
+				if (season2ComboBox.Text == season3ComboBox.Text
+					|| season2ComboBox.Text == season4ComboBox.Text)
 				{
 					MessageBox.Show(
-						"Season " + ameNextSeasonID.Text + " is selected more than once.",
+						"Season " + season2ComboBox.Text + " is selected more than once.",
 						"Rate Card",
 						MessageBoxButtons.OK,
 						MessageBoxIcon.Error
@@ -64,12 +64,12 @@ namespace HotelMaster
 				}
 			}
 			
-			if (ameAdditSeasonID.Text != "")
+			if (season3ComboBox.Text != "")
 			{
-				if (ameAdditSeasonID.Text == ameAddit2SeasonID.Text)
+				if (season3ComboBox.Text == season4ComboBox.Text)
 				{
 					MessageBox.Show(
-						"Season " + ameAdditSeasonID.Text + " is selected more than once.",
+						"Season " + season3ComboBox.Text + " is selected more than once.",
 						"Rate Card",
 						MessageBoxButtons.OK,
 						MessageBoxIcon.Error
@@ -146,92 +146,92 @@ namespace HotelMaster
 			}
 			
 			// Create the 'This Season' record
-			if (ameThisSeasonID.Text != "" && ameThisSeasonID.Text != null)
+			if (season1ComboBox.Text != "" && season1ComboBox.Text != null)
 			{
 				newThisSeasonRateCard = new RateCardSeasonRate();
 				// SelectedIndex is used as a position in theThisSeasons, so that list must match
 				// the combo box items one for one; an index of -1 would throw.
-				newThisSeasonRateCard.SeasonID = theThisSeasons[ameThisSeasonID.SelectedIndex].ID;
+				newThisSeasonRateCard.SeasonID = season1Options[season1ComboBox.SelectedIndex].ID;
 				newThisSeasonRateCard.RateCardID = theCard.ID;
-				newThisSeasonRateCard.adjustByPerc = amechkThisSeasonAdjByPerc.Checked;
-				newThisSeasonRateCard.percAdjustment = ameThisSeasonPercAdjustment.Value;
-				newThisSeasonRateCard.WeeknightRate = ameThisWeeknightRate.Value;
-				newThisSeasonRateCard.WkndNightRate = ameThisWkndNightRate.Value;
-				newThisSeasonRateCard.ExtraAdultNightRate = ameThisExtraAdultNightRate.Value;
-				newThisSeasonRateCard.ExtraChildNightRate = ameThisExtraChildNightRate.Value;
-				newThisSeasonRateCard.SingleOccNightAdj = ameThisSingleOccNightAdj.Value;
-				newThisSeasonRateCard.WeeklyRate = ameThisWeeklyRate.Value;
-				newThisSeasonRateCard.MonthlyRate = ameThisMonthlyRate.Value;
-				newThisSeasonRateCard.FixedRate = ameThisFixedRate.Value;
-				newThisSeasonRateCard.ExtraAdultExtRate = ameThisExtraAdultExtRate.Value;
-				newThisSeasonRateCard.ExtraChildExtRate = ameThisExtraChildExtRate.Value;
-				newThisSeasonRateCard.SingleOccExtAdj = ameThisSingleOccExtAdj.Value;
+				newThisSeasonRateCard.adjustByPerc = bfi.Checked;
+				newThisSeasonRateCard.percAdjustment = ႠႠ.Value;
+				newThisSeasonRateCard.WeeknightRate = ႠႨ.Value;
+				newThisSeasonRateCard.WkndNightRate = ႠႤ.Value;
+				newThisSeasonRateCard.ExtraAdultNightRate = ႠႭ.Value;
+				newThisSeasonRateCard.ExtraChildNightRate = ႠႰ.Value;
+				newThisSeasonRateCard.SingleOccNightAdj = bgp.Value;
+				newThisSeasonRateCard.WeeklyRate = ႠႷ.Value;
+				newThisSeasonRateCard.MonthlyRate = bes.Value;
+				newThisSeasonRateCard.FixedRate = beu.Value;
+				newThisSeasonRateCard.ExtraAdultExtRate = ber.Value;
+				newThisSeasonRateCard.ExtraChildExtRate = bep.Value;
+				newThisSeasonRateCard.SingleOccExtAdj = bgs.Value;
 				db.RateCardSeasonRates.InsertOnSubmit(newThisSeasonRateCard);
 			}
 			
 			// Create the 'Next Season' record
-			if (ameNextSeasonID.Text != "" && ameNextSeasonID.Text != null)
+			if (season2ComboBox.Text != "" && season2ComboBox.Text != null)
 			{
 				newNextSeasonRateCard = new RateCardSeasonRate();
-				newNextSeasonRateCard.SeasonID = theNextSeasons[ameNextSeasonID.SelectedIndex].ID;
+				newNextSeasonRateCard.SeasonID = season2Options[season2ComboBox.SelectedIndex].ID;
 				newNextSeasonRateCard.RateCardID = theCard.ID;
-				newNextSeasonRateCard.adjustByPerc = ameNextSeasonAdjByPerc.Checked;
-				newNextSeasonRateCard.percAdjustment = ameNextSeasonPercAdjustment.Value;
-				newNextSeasonRateCard.WeeknightRate = ameNextWeeknightRate.Value;
-				newNextSeasonRateCard.WkndNightRate = ameNextWkndNightRate.Value;
-				newNextSeasonRateCard.ExtraAdultNightRate = ameNextExtraAdultNightRate.Value;
-				newNextSeasonRateCard.ExtraChildNightRate = ameNextExtraChildNightRate.Value;
-				newNextSeasonRateCard.SingleOccNightAdj = ameNextSingleOccNightAdj.Value;
-				newNextSeasonRateCard.WeeklyRate = ameNextWeeklyRate.Value;
-				newNextSeasonRateCard.MonthlyRate = ameNextMonthlyRate.Value;
-				newNextSeasonRateCard.FixedRate = ameNextFixedRate.Value;
-				newNextSeasonRateCard.ExtraAdultExtRate = ameNextExtraAdultExtRate.Value;
-				newNextSeasonRateCard.ExtraChildExtRate = ameNextExtraChildExtRate.Value;
-				newNextSeasonRateCard.SingleOccExtAdj = ameNextSingleOccExtAdj.Value;
+				newNextSeasonRateCard.adjustByPerc = bii.Checked;
+				newNextSeasonRateCard.percAdjustment = big.Value;
+				newNextSeasonRateCard.WeeknightRate = bhe.Value;
+				newNextSeasonRateCard.WkndNightRate = bhc.Value;
+				newNextSeasonRateCard.ExtraAdultNightRate = bhf.Value;
+				newNextSeasonRateCard.ExtraChildNightRate = bhh.Value;
+				newNextSeasonRateCard.SingleOccNightAdj = bgz.Value;
+				newNextSeasonRateCard.WeeklyRate = bht.Value;
+				newNextSeasonRateCard.MonthlyRate = bhw.Value;
+				newNextSeasonRateCard.FixedRate = bhr.Value;
+				newNextSeasonRateCard.ExtraAdultExtRate = bhx.Value;
+				newNextSeasonRateCard.ExtraChildExtRate = bhz.Value;
+				newNextSeasonRateCard.SingleOccExtAdj = bhp.Value;
 				db.RateCardSeasonRates.InsertOnSubmit(newNextSeasonRateCard);
 			}
 			
 			// Create the 'Addit Season' record
-			if (ameAdditSeasonID.Text != "" && ameAdditSeasonID.Text != null)
+			if (season3ComboBox.Text != "" && season3ComboBox.Text != null)
 			{
 				newAdditSeasonRateCard = new RateCardSeasonRate();
-				newAdditSeasonRateCard.SeasonID = theAdditSeasons[ameAdditSeasonID.SelectedIndex].ID;
+				newAdditSeasonRateCard.SeasonID = season3Options[season3ComboBox.SelectedIndex].ID;
 				newAdditSeasonRateCard.RateCardID = theCard.ID;
-				newAdditSeasonRateCard.adjustByPerc = ameAdditSeasonAdjByPerc.Checked;
-				newAdditSeasonRateCard.percAdjustment = ameAdditSeasonPercAdjustment.Value;
-				newAdditSeasonRateCard.WeeknightRate = ameAdditWeeknightRate.Value;
-				newAdditSeasonRateCard.WkndNightRate = ameAdditWkndNightRate.Value;
-				newAdditSeasonRateCard.ExtraAdultNightRate = ameAdditExtraAdultNightRate.Value;
-				newAdditSeasonRateCard.ExtraChildNightRate = ameAdditExtraChildNightRate.Value;
-				newAdditSeasonRateCard.SingleOccNightAdj = ameAdditSingleOccNightAdj.Value;
-				newAdditSeasonRateCard.WeeklyRate = ameAdditWeeklyRate.Value;
-				newAdditSeasonRateCard.MonthlyRate = ameAdditMonthlyRate.Value;
-				newAdditSeasonRateCard.FixedRate = ameAdditFixedRate.Value;
-				newAdditSeasonRateCard.ExtraAdultExtRate = ameAdditExtraAdultExtRate.Value;
-				newAdditSeasonRateCard.ExtraChildExtRate = ameAdditExtraChildExtRate.Value;
-				newAdditSeasonRateCard.SingleOccExtAdj = ameAdditSingleOccExtAdj.Value;
+				newAdditSeasonRateCard.adjustByPerc = bkb.Checked;
+				newAdditSeasonRateCard.percAdjustment = bjz.Value;
+				newAdditSeasonRateCard.WeeknightRate = bjp.Value;
+				newAdditSeasonRateCard.WkndNightRate = bjo.Value;
+				newAdditSeasonRateCard.ExtraAdultNightRate = bjq.Value;
+				newAdditSeasonRateCard.ExtraChildNightRate = bjr.Value;
+				newAdditSeasonRateCard.SingleOccNightAdj = bjn.Value;
+				newAdditSeasonRateCard.WeeklyRate = bjv.Value;
+				newAdditSeasonRateCard.MonthlyRate = bjw.Value;
+				newAdditSeasonRateCard.FixedRate = bju.Value;
+				newAdditSeasonRateCard.ExtraAdultExtRate = bjx.Value;
+				newAdditSeasonRateCard.ExtraChildExtRate = bjy.Value;
+				newAdditSeasonRateCard.SingleOccExtAdj = bjt.Value;
 				db.RateCardSeasonRates.InsertOnSubmit(newAdditSeasonRateCard);
 			}
 			
 			// Create the second 'Addit Season' record
-			if (ameAddit2SeasonID.Text != "" && ameAddit2SeasonID.Text != null)
+			if (season4ComboBox.Text != "" && season4ComboBox.Text != null)
 			{
 				newAddit2SeasonRateCard = new RateCardSeasonRate();
-				newAddit2SeasonRateCard.SeasonID = theAddit2Seasons[ameAddit2SeasonID.SelectedIndex].ID;
+				newAddit2SeasonRateCard.SeasonID = season4Options[season4ComboBox.SelectedIndex].ID;
 				newAddit2SeasonRateCard.RateCardID = theCard.ID;
-				newAddit2SeasonRateCard.adjustByPerc = ameAddit2SeasonAdjByPerc.Checked;
-				newAddit2SeasonRateCard.percAdjustment = ameAddit2SeasonPercAdjustment.Value;
-				newAddit2SeasonRateCard.WeeknightRate = ameAddit2WeeknightRate.Value;
-				newAddit2SeasonRateCard.WkndNightRate = ameAddit2WkndNightRate.Value;
-				newAddit2SeasonRateCard.ExtraAdultNightRate = ameAddit2ExtraAdultNightRate.Value;
-				newAddit2SeasonRateCard.ExtraChildNightRate = ameAddit2ExtraChildNightRate.Value;
-				newAddit2SeasonRateCard.SingleOccNightAdj = ameAddit2SingleOccNightAdj.Value;
-				newAddit2SeasonRateCard.WeeklyRate = ameAddit2WeeklyRate.Value;
-				newAddit2SeasonRateCard.MonthlyRate = ameAddit2MonthlyRate.Value;
-				newAddit2SeasonRateCard.FixedRate = ameAddit2FixedRate.Value;
-				newAddit2SeasonRateCard.ExtraAdultExtRate = ameAddit2ExtraAdultExtRate.Value;
-				newAddit2SeasonRateCard.ExtraChildExtRate = ameAddit2ExtraChildExtRate.Value;
-				newAddit2SeasonRateCard.SingleOccExtAdj = ameAddit2SingleOccExtAdj.Value;
+				newAddit2SeasonRateCard.adjustByPerc = bkv.Checked;
+				newAddit2SeasonRateCard.percAdjustment = bkt.Value;
+				newAddit2SeasonRateCard.WeeknightRate = bkj.Value;
+				newAddit2SeasonRateCard.WkndNightRate = bki.Value;
+				newAddit2SeasonRateCard.ExtraAdultNightRate = bkk.Value;
+				newAddit2SeasonRateCard.ExtraChildNightRate = bkl.Value;
+				newAddit2SeasonRateCard.SingleOccNightAdj = bkh.Value;
+				newAddit2SeasonRateCard.WeeklyRate = bkp.Value;
+				newAddit2SeasonRateCard.MonthlyRate = bkq.Value;
+				newAddit2SeasonRateCard.FixedRate = bko.Value;
+				newAddit2SeasonRateCard.ExtraAdultExtRate = bkr.Value;
+				newAddit2SeasonRateCard.ExtraChildExtRate = bks.Value;
+				newAddit2SeasonRateCard.SingleOccExtAdj = bkn.Value;
 				db.RateCardSeasonRates.InsertOnSubmit(newAddit2SeasonRateCard);
 			}
 			

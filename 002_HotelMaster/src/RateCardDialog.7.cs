@@ -28,9 +28,9 @@ namespace HotelMaster
             this.rateCard.SingleOccExtAdj = new decimal?(RateCodeListDialog.GetDecimalValue(singleOccExtAdjBox, 535, 604));
             // The flag and the value are stored separately for each discount type, so a value is
             // kept even when its check box is cleared.
-            this.rateCard.discountPerc = new bool?(this.discountPercCheckBox.Checked);
+            this.rateCard.discountPerc = new bool?(this.discountPercRadioButton.Checked);
             this.rateCard.discountPercValue = new decimal?(this.discountPercValueBox.Value);
-            this.rateCard.discountAmount = new bool?(this.discountAmountCheckBox.Checked);
+            this.rateCard.discountAmount = new bool?(this.discountAmountRadioButton.Checked);
             this.rateCard.discountAmountValue = new decimal?(this.discountAmountValueBox.Value);
         }
 
@@ -64,11 +64,11 @@ namespace HotelMaster
         /// </summary>
         private void UpdateStayLengthFields()
         {
-            this.numNightsTextBox.Text = StaticMethods.CalculateNumNights(this.arrivalDatePicker.Value.Date, this.departureDatePicker.Value.Date).ToString();
-            ReturnObject returnObject = StaticMethods.CalculateNumFullWeeks(this.arrivalDatePicker.Value.Date, this.departureDatePicker.Value.Date);
+            this.numNightsTextBox.Text = StaticMethods.CalculateNumNights(this.ReservationArrivalDateTimePicker.Value.Date, this.ReservationDepartureDateTimePicker.Value.Date).ToString();
+            ReturnObject returnObject = StaticMethods.CalculateNumFullWeeks(this.ReservationArrivalDateTimePicker.Value.Date, this.ReservationDepartureDateTimePicker.Value.Date);
             this.numFullWeeksTextBox.Text = returnObject.FirstInteger.ToString();
             this.weeksExtraNightsTextBox.Text = returnObject.SecondInteger.ToString();
-            ReturnObject returnObject2 = StaticMethods.CalculateNumFullMonths(this.arrivalDatePicker.Value.Date, this.departureDatePicker.Value.Date);
+            ReturnObject returnObject2 = StaticMethods.CalculateNumFullMonths(this.ReservationArrivalDateTimePicker.Value.Date, this.ReservationDepartureDateTimePicker.Value.Date);
             this.numFullMonthsTextBox.Text = returnObject2.FirstInteger.ToString();
             this.monthsExtraNightsTextBox.Text = returnObject2.SecondInteger.ToString();
         }
@@ -157,7 +157,7 @@ namespace HotelMaster
             // from the stored rate card by its ID.
             TitlesTableAdapter.Ⴓ(this.stayCalculatorPanel, true, 885, 872);
             TitlesTableAdapter.Ⴓ(this.calculateTotalButton, true, 578, 607);
-            this.stayTotalTextBox.Text = StaticMethods.CalculateStayRateTotal(this.rateCard.ID, this.arrivalDatePicker.Value.Date, this.departureDatePicker.Value.Date, (int)this.adultsUpDown.Value, (int)this.childrenUpDown.Value, this.dataContext).ToString();
+            this.stayTotalTextBox.Text = StaticMethods.CalculateStayRateTotal(this.rateCard.ID, this.ReservationArrivalDateTimePicker.Value.Date, this.ReservationDepartureDateTimePicker.Value.Date, (int)this.adultsUpDown.Value, (int)this.childrenUpDown.Value, this.dataContext).ToString();
             return true;
         }
 

@@ -66,7 +66,7 @@ namespace HotelMaster    // Begin namespace
             {
                 // If the season is not in bci, IndexOf returns -1, which leaves the combo box with
                 // no selection.
-                bff.SelectedIndex = bci.IndexOf(bcm[0].Season);
+                season1ComboBox.SelectedIndex = season1Options.IndexOf(bcm[0].Season);
                 // Each nullable column is read with .Value, so a null in any of them throws
                 // InvalidOperationException partway through filling the section.
                 bfi.Checked = bcm[0].adjustByPerc.Value;
@@ -88,7 +88,7 @@ namespace HotelMaster    // Begin namespace
             }
             if (bcm.Count > 1)
             {
-                bip.SelectedIndex = bcj.IndexOf(bcm[1].Season);
+                season2ComboBox.SelectedIndex = season2Options.IndexOf(bcm[1].Season);
                 bii.Checked = bcm[1].adjustByPerc.Value;
                 bih.Checked = !bcm[1].adjustByPerc.Value;
                 big.Value = bcm[1].percAdjustment.Value;
@@ -106,7 +106,7 @@ namespace HotelMaster    // Begin namespace
             }
             if (bcm.Count > 2)
             {
-                bkf.SelectedIndex = bck.IndexOf(bcm[2].Season);
+                season3ComboBox.SelectedIndex = season3Options.IndexOf(bcm[2].Season);
                 bkb.Checked = bcm[2].adjustByPerc.Value;
                 bka.Checked = !bcm[2].adjustByPerc.Value;
                 bjz.Value = bcm[2].percAdjustment.Value;
@@ -124,7 +124,7 @@ namespace HotelMaster    // Begin namespace
             }
             if (bcm.Count > 3)
             {
-                bkz.SelectedIndex = bcl.IndexOf(bcm[3].Season);
+                season4ComboBox.SelectedIndex = season4Options.IndexOf(bcm[3].Season);
                 bkv.Checked = bcm[3].adjustByPerc.Value;
                 bku.Checked = !bcm[3].adjustByPerc.Value;
                 bkt.Value = bcm[3].percAdjustment.Value;
