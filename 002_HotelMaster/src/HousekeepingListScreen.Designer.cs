@@ -15,7 +15,7 @@ namespace HotelMaster
             this.olvHousekeeping = new ObjectListView { Name = "olvHousekeeping", FullRowSelect = true };
             foreach (string aspect in new[] { "thisHKRecord.Unit.Name", "Date", "Time", "thisHKRecord.StaffCode", "thisHKRecord.Notes", "Complete" })
             {
-                OLVColumn column = new OLVColumn { AspectName = aspect, Text = aspect.Substring(aspect.LastIndexOf('.') + 1), Width = 120 };
+                OLVColumn column = new OLVColumn { AspectName = aspect, Text = aspect.Substring(aspect.LastIndexOf('.') + 1), Width = 75 };
                 this.olvHousekeeping.AllColumns.Add(column);
                 this.olvHousekeeping.Columns.Add(column);
             }
@@ -23,7 +23,6 @@ namespace HotelMaster
             this.deleteButton = new Button { Name = "deleteButton", Text = "Delete" };
             this.returnButton = new Button { Name = "returnButton", Text = "Return" };
             FormLayout.Flow(this, olvHousekeeping, completeButton, deleteButton, returnButton);
-            this.olvHousekeeping.Size = new System.Drawing.Size(760, 400);
             this.completeButton.Click += this.completeButton_Click;
             this.deleteButton.Click += this.deleteButton_Click;
             this.returnButton.Click += this.returnButton_Click;

@@ -101,7 +101,7 @@ namespace HotelMaster
                 // ContinueOnConflict makes LINQ to SQL collect every row conflict before throwing,
                 // so the handler below sees the full ChangeConflicts list rather than just the
                 // first one.
-                this.SubmitContextChanges(this.dataContext, System.Data.Linq.ConflictMode.ContinueOnConflict, 12, 39);
+                SubmitChanges(this.dataContext, System.Data.Linq.ConflictMode.ContinueOnConflict, 12, 39);
             }
             catch (System.Data.Linq.ChangeConflictException)
             {
@@ -140,7 +140,7 @@ namespace HotelMaster
                 // The retry uses FailOnFirstConflict, so a second conflict raises
                 // ChangeConflictException, which the outer handler below turns into a save
                 // failure.
-                this.SubmitContextChanges(this.dataContext, System.Data.Linq.ConflictMode.FailOnFirstConflict, 141, 166);
+                SubmitChanges(this.dataContext, System.Data.Linq.ConflictMode.FailOnFirstConflict, 141, 166);
             }
             catch (Exception)
             {

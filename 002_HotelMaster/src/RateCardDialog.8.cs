@@ -46,7 +46,7 @@ namespace HotelMaster
 
                     // The editor is opened on the selected unit type's ID. The callback lets it
                     // notify this form when it closes.
-                    unitTypeDialog = new UnitTypeDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), currentUnitTypeRow.ID);
+                    unitTypeDialog = new UnitTypeDialog(this, new CloseServantFormCallBackDelegate(OnServantFormClosed), currentUnitTypeRow.ID);
 
                     // The same factor is applied to width and height, so the editor keeps its
                     // proportions.
@@ -102,7 +102,7 @@ namespace HotelMaster
                     savedRateCodeRow = currentRateCodeRow;
 
                     // The final false is passed to the rate code editor unchanged.
-                    rateCodeDialog = new RateCodeDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), currentRateCodeRow.ID, false);
+                    rateCodeDialog = new RateCodeDialog(this, new CloseServantFormCallBackDelegate(OnServantFormClosed), currentRateCodeRow.ID, false);
 
                     rateCodeDialog.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
 
