@@ -13,13 +13,11 @@ namespace HotelMaster
     public partial class HousekeepingListScreen : Form
     {
         private CloseServantFormCallBackDelegate masterFormCallBack;
-        private Form parentForm;
         private HMLinqSQLDataContext db;
 
         public HousekeepingListScreen(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack)
         {
             InitializeComponent();
-            this.parentForm = parentForm;
             this.masterFormCallBack = masterFormCallBack;
             Globals.AppParentForm.Resize += new EventHandler(Master_Form_Resize);
             Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler(returnToMainScreenToolStripMenuItem_Click);

@@ -14,7 +14,6 @@ namespace HotelMaster
     public partial class NewReservationGuestSelectDialog : Form
     {
         private CloseServantFormCallBackDelegate masterFormCallBack;
-        private Form parentForm;
         private List<ReturnObject> returnObjectList;
         private Button existingGuestButton;
         private Button newGuestButton;
@@ -23,7 +22,6 @@ namespace HotelMaster
         public NewReservationGuestSelectDialog(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, List<ReturnObject> returnObjectList)
         {
             InitializeComponent();
-            this.parentForm = parentForm;
             this.masterFormCallBack = masterFormCallBack;
             this.returnObjectList = returnObjectList;
             Globals.AppParentForm.FormClosing += new FormClosingEventHandler(AppParentForm_FormClosing);

@@ -18,7 +18,7 @@ namespace HotelMaster
             primaryRateControl1.Enabled = true;
             primaryRateControl2.Enabled = true;
 
-            bool? nightlyCharging = rateCard.NightlyCharging;
+            bool? nightlyCharging = currentRatePlan.NightlyCharging;
             if (nightlyCharging.Value)
             {
                 primaryChargingControl1.Enabled = true;
@@ -51,7 +51,7 @@ namespace HotelMaster
                 return;
             }
 
-            bool? weeklyCharging = rateCard.WeeklyCharging;
+            bool? weeklyCharging = currentRatePlan.WeeklyCharging;
             if (weeklyCharging.Value)
             {
                 primaryChargingControl1.Enabled = true;
@@ -84,7 +84,7 @@ namespace HotelMaster
                 return;
             }
 
-            bool? monthlyCharging = rateCard.MonthlyCharging;
+            bool? monthlyCharging = currentRatePlan.MonthlyCharging;
             if (monthlyCharging.Value)
             {
                 primaryChargingControl1.Enabled = true;
@@ -160,7 +160,7 @@ namespace HotelMaster
             secondaryRateControl1.Enabled = true;
             secondaryRateControl2.Enabled = true;
 
-            bool? nightlyCharging = rateCard.NightlyCharging;
+            bool? nightlyCharging = currentRatePlan.NightlyCharging;
             if (nightlyCharging.Value)
             {
                 secondaryChargingControl1.Enabled = true;
@@ -193,7 +193,7 @@ namespace HotelMaster
                 return;
             }
 
-            bool? weeklyCharging = rateCard.WeeklyCharging;
+            bool? weeklyCharging = currentRatePlan.WeeklyCharging;
             if (weeklyCharging.Value)
             {
                 secondaryChargingControl1.Enabled = true;
@@ -226,7 +226,7 @@ namespace HotelMaster
                 return;
             }
 
-            bool? monthlyCharging = rateCard.MonthlyCharging;
+            bool? monthlyCharging = currentRatePlan.MonthlyCharging;
             if (monthlyCharging.Value)
             {
                 secondaryChargingControl1.Enabled = true;

@@ -12,13 +12,11 @@ namespace HotelMaster
     public partial class WebBookingsScreen : Form
     {
         private CloseServantFormCallBackDelegate masterFormCallBack;
-        private Form parentForm;
         private HMLinqSQLDataContext db;
 
         public WebBookingsScreen(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack)
         {
             InitializeComponent();
-            this.parentForm = parentForm;
             this.masterFormCallBack = masterFormCallBack;
             Globals.AppParentForm.Resize += new EventHandler(Master_Form_Resize);
             Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler(returnToMainScreenToolStripMenuItem_Click);
