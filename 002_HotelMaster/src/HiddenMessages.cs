@@ -15,6 +15,11 @@ namespace HotelMaster
         internal static string HotelMaster1 => throw new InvalidOperationException();
     }
 
+    internal static class StringsUtil
+    {
+        internal static string S(int id) => throw new InvalidOperationException();
+    }
+
     internal static class HMLanguage
     {
         internal static string ID340 => throw new InvalidOperationException();

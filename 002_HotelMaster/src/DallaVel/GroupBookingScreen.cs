@@ -7,6 +7,7 @@ using System.Windows.Forms;
 
 using System.Xml.Serialization;
 using System.Xml.Linq;
+using HotelMaster;
 
 namespace DallaVel
 {
