@@ -349,7 +349,7 @@ CREATE TABLE [dbo].[Payments] (
 	[PaymentTypeID] Int NOT NULL,
 	[PayOffAmount] Decimal(18,2) NULL,
 	[PayMethSurPerc] Decimal(18,2) NULL,
-	[PayMethSurAmount] Decimal(18,2) NULL,
+	[PayMethSurAmount] Decimal(18,2) NOT NULL,
 	[TotalPayment] Decimal(18,2) NOT NULL,
 	[POSReceipt] NVarChar(50) NULL,
 	[PaymentNotRefund] Bit NOT NULL,
@@ -396,7 +396,9 @@ CREATE TABLE [dbo].[RateCards] (
 	[discountPercValue] Decimal(18,2) NULL,
 	[discountAmountValue] Decimal(18,2) NULL,
 	[discountPerc] Bit NULL,
-	[discountAmount] Bit NULL
+	[discountAmount] Bit NULL,
+	[GenderPrefOption] NVarChar(50) NULL,
+	[LongDescription] NVarChar(MAX) NULL
 )
 GO
 
@@ -441,7 +443,8 @@ CREATE TABLE [dbo].[RateCodes] (
 	[discountThroughoutMultiples] Bit NULL,
 	[discountThroughoutMultiplesValue] Int NULL,
 	[packageExtrasNotes] NVarChar(MAX) NULL,
-	[MinNumWkndNights] Int NULL
+	[MinNumWkndNights] Int NULL,
+	[WeeklyChargingThroughoutBookingOption] Bit NULL
 )
 GO
 
@@ -490,6 +493,7 @@ CREATE TABLE [dbo].[Reservations] (
 	[PayMethSurcharge] Decimal(18,2) NULL,
 	[KeepDeposit] Bit NULL,
 	[ResNotes] NVarChar(MAX) NULL,
+	[ResItemProduct] NVarChar(50) NULL,
 	[ArrivalTime] DateTime NULL,
 	[InvoiceNumber] Int NULL,
 	[InvoiceDate] DateTime NULL,
@@ -617,7 +621,9 @@ CREATE TABLE [dbo].[UnitInactivePeriods] (
 	[ID] Int NOT NULL IDENTITY(1,1) PRIMARY KEY,
 	[UnitID] Int NOT NULL,
 	[StartDate] DateTime NOT NULL,
-	[EndDate] DateTime NOT NULL
+	[EndDate] DateTime NOT NULL,
+	[Code] NVarChar(50) NULL,
+	[RateCardID] Int NULL
 )
 GO
 

@@ -70,7 +70,7 @@ namespace HotelMaster
 				// Find returns null when the previously selected guest is no longer listed, so
 				// IndexOf gives -1; any exception from setting the index is swallowed and the
 				// selection is simply not restored.
-				ctaList.SelectedIndex = filteredGuestRecordsList.IndexOf (filteredGuestRecordsList.Find (delegate(GuestRecordRow guestAccountRow) {return guestAccountRow.GuestID == localRefreshGuestID;}));
+				ctaList.SelectedIndex = filteredGuestRecordsList.IndexOf (filteredGuestRecordsList.Find (delegate(GuestRecordRow guestAccountRow) {return guestAccountRow.ID == localRefreshGuestID;}));
 			} catch {}
 			
 			try {

@@ -68,7 +68,7 @@ namespace HotelMaster
             {
                 // Only a normal-state parent is resized to fit the child form plus a fixed frame
                 // margin, e.g. a 1000 by 700 child gives a 1009 by 770 parent.
-                Globals.AppParentForm.Bounds = new System.Drawing.Rectangle(0, 0, Globals.AppParentForm.ChildFormWidth + 9, Globals.AppParentForm.ChildFormHeight + 70);
+                Globals.AppParentForm.Bounds = new System.Drawing.Rectangle(0, 0, (int)Globals.AppParentForm.ChildFormWidth + 9, (int)Globals.AppParentForm.ChildFormHeight + 70);
             }
         }
 

@@ -38,7 +38,7 @@ namespace HotelMaster
                             this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.ႨႣ);
                             this.ctaListSortSearchTool.Dispose();
                             this.ctaListSortSearchTool = null;
-                            WalkupUnitRow.Ⴍ(394, 464);
+                            WalkupUnitRow.DoEvents(394, 464);
                         }
                         Globals.AppParentForm.DisableMenus();
                         HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 810, 821);
@@ -126,7 +126,7 @@ namespace HotelMaster
                     // below is offset 350 from the child form's Y coordinate.
                     int popUpX = RateCardComparisonRow.Ⴄ(ref parentXPoint, 675, 756) + Globals.AppParentForm.ChildFormXCoord + 100;
                     System.Drawing.Point parentYPoint = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 115, 33);
-                    RateCodeDialog.SetFormLocation(this.ctaListSortSearchTool, new System.Drawing.Point(popUpX, ChargeAccountRow.Ⴍ(ref parentYPoint, 220, 203) + Globals.AppParentForm.ChildFormYCoord + 350), 178, 242);
+                    RateCodeDialog.SetFormLocation(this.ctaListSortSearchTool, new System.Drawing.Point(popUpX, ChargeAccountRow.GetY(ref parentYPoint, 220, 203) + Globals.AppParentForm.ChildFormYCoord + 350), 178, 242);
                     RateCardComparisonRow.Ⴈ(this.ctaListSortSearchTool, Globals.AppParentForm, 67, 12);
                     // guestSearchButton stays disabled while this pop-up is open.
                     this.guestSearchButton.Enabled = false;
@@ -186,7 +186,7 @@ namespace HotelMaster
                         this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.ႨႣ);
                         this.ctaListSortSearchTool.Dispose();
                         this.ctaListSortSearchTool = null;
-                        WalkupUnitRow.Ⴍ(244, 174);
+                        WalkupUnitRow.DoEvents(244, 174);
                     }
                     Globals.AppParentForm.DisableMenus();
                     // This screen is hidden here, while the guest and edit paths leave its
@@ -243,7 +243,7 @@ namespace HotelMaster
                             this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.ႨႣ);
                             this.ctaListSortSearchTool.Dispose();
                             this.ctaListSortSearchTool = null;
-                            WalkupUnitRow.Ⴍ(394, 464);
+                            WalkupUnitRow.DoEvents(394, 464);
                         }
                         Globals.AppParentForm.DisableMenus();
                         HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 863, 832);

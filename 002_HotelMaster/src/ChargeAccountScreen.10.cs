@@ -277,7 +277,7 @@ public partial class ChargeAccountScreen : Form
         RateCodeListDialog.ႨႠ(pictureBox1, new Point(950, 7), 993, 1023);
         ZonesTableAdapter.Ⴀ(pictureBox1, SpecialDietsTableAdapter.DecodeString(969488937, 6), 49, 110);
         ChargeArray.ႠႣ(pictureBox1, new Size(90, 62), 175, 242);
-        RateCodeRow.ႰႰ(pictureBox1, PictureBoxSizeMode.CenterImage, 316, 352);
+        RateCodeRow.SetSizeMode(pictureBox1, PictureBoxSizeMode.CenterImage, 316, 352);
         UnitFeaturesTableAdapter.Ⴅ(pictureBox1, 56, 910, 918);
         TaskUnitNameComparer.Ⴀ(pictureBox1, false, 567, 602);
 
@@ -696,7 +696,7 @@ public partial class ChargeAccountScreen : Form
         // A sort handler runs after every sort of olvAllReservations. Code that keeps selection or totals in step
         // with row order belongs there.
         olvAllReservations.AfterSorting += new EventHandler<AfterSortingEventArgs>(listView_AfterSortingFirst);
-        NightChargeItem.Ⴈ(olvAllReservations, new EventHandler(datalistChargeAccountBookings_SelectedIndexChanged), 813, 795);
+        NightChargeItem.AddSelectedIndexChangedHandler(olvAllReservations, new EventHandler(datalistChargeAccountBookings_SelectedIndexChanged), 813, 795);
         // viewReservationButton_Click is also wired to btnDisplayAll.Click below. That handler is reached from both the list and the
         // button, so it must not assume which one sent the event.
         TasksTableAdapter.Ⴜ(olvAllReservations, new EventHandler(this.viewReservationButton_Click), 740, 733);

@@ -17,7 +17,7 @@ namespace HotelMaster
             if (closedFormType == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection(false))
             {
                 this.callBackForCloseServantForm(ServantFormTypes.HomeButton, false, 0, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8), null);
-                ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(this.Ⴈ), 666, 737);
+                ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(this.AppParentForm_Resize), 666, 737);
                 MainForm.RemoveClickHandler(Globals.AppParentForm.returnToMainScreenToolStripMenuItem, new EventHandler(this.Close_cChargeAccountForm), 58, 1);
                 // Disposing here ends this screen, so nothing may run after it; the return keeps
                 // later branches from using disposed state.
@@ -50,7 +50,7 @@ namespace HotelMaster
                                 return;
                             }
                             printed = true;
-                            WalkupUnitRow.Ⴍ(599, 525);
+                            WalkupUnitRow.DoEvents(599, 525);
                         }
                         if (returnObjects[1].Boolean)
                         {
@@ -113,7 +113,7 @@ namespace HotelMaster
                                 return;
                             }
                             printed = true;
-                            WalkupUnitRow.Ⴍ(406, 460);
+                            WalkupUnitRow.DoEvents(406, 460);
                         }
                         if (returnObjects[1].Boolean)
                         {

@@ -40,7 +40,7 @@ namespace HotelMaster
                                         btnBalanceAllin.Enabled = true;
                                         // btnRemovePayment is enabled or disabled according to the selected
                                         // payment's type name.
-                                        btnRemovePayment.Enabled = SecurityRow.Ⴃ(selectedChargeAccountPayment.PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531637, 5), 57, 38);
+                                        btnRemovePayment.Enabled = SecurityRow.AreDifferent(selectedChargeAccountPayment.PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531637, 5), 57, 38);
                                         break;
                                     }
                             }
@@ -92,7 +92,7 @@ namespace HotelMaster
 
             Reservation moveResTotals = null;
             //---Corrects reservation linkages to chargeAccountPayment
-            switch (WalkupUnitRow.Ⴀ(selectedChargeAccountPayment.PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531638, 6), 6, 21))
+            switch (WalkupUnitRow.CompareStrings(selectedChargeAccountPayment.PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531638, 6), 6, 21))
             {
                 case true:
                     {
@@ -316,13 +316,13 @@ namespace HotelMaster
             // The form is hidden and the servant form is notified before the event handlers are
             // detached and the form is disposed; Dispose must come last.
             HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 659, 652);
-            WalkupUnitRow.Ⴍ(29, 71);
+            WalkupUnitRow.DoEvents(29, 71);
 
             //Return to servant form
             callBackForCloseServantForm(ServantFormTypes.ChargeAccountScreen, true, 0,
                 HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4), null);
 
-            ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(parentForm_Event), 385, 506);
+            ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(AppParentForm_Resize), 385, 506);
             // The menu handler is detached so the disposed form no longer receives the parent's
             // Return to Main Screen clicks.
             Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(Close_cChargeAccountForm);
@@ -403,7 +403,7 @@ namespace HotelMaster
                 HideScreen();
                 Globals.AppParentForm.DisableMenus();
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 940, 947);
-                WalkupUnitRow.Ⴍ(69, 31);
+                WalkupUnitRow.DoEvents(69, 31);
 
                 //Child form
                 reservationsListScreen = new ReservationsListScreen(this, new CloseServantFormCallBackDelegate(ChildScreenClosed), 0, chargeAccount.ID);

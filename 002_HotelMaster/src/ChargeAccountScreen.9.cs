@@ -33,7 +33,7 @@ namespace HotelMaster
 
             // The charge is applied before the history entry is added, and the screen closes only
             // after both run.
-            ChargeAccount(reservation, nupValue.Value);
+            CreateResChargeRebalancePayment(reservation, nupValue.Value);
             AddHistory();
             this.CloseScreen();
         }

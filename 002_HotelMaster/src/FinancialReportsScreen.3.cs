@@ -251,9 +251,9 @@ namespace HotelMaster
         private void closeButton_Click(object sender, EventArgs e)
         {
             ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 222, 193);
-            WalkupUnitRow.Ⴍ(1003, 945);
+            WalkupUnitRow.DoEvents(1003, 945);
             this.masterFormCallBack.Invoke(ServantFormTypes.FinancialReportsForm, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101068, 2), null);
-            ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(ႥႣ), 872, 787);
+            ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(ResizeParentForm), 872, 787);
             // Removal with a new delegate works because delegates with the same method and target
             // compare equal.
             Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(returnToMainScreenToolStripMenuItem_Click);
@@ -333,7 +333,7 @@ namespace HotelMaster
             try
             {
                 ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 648, 663);
-                WalkupUnitRow.Ⴍ(429, 503);
+                WalkupUnitRow.DoEvents(429, 503);
 
                 // The new window is kept in reportsGraphForm, replacing any earlier one, and gets a callback
                 // for when it closes.
@@ -361,9 +361,9 @@ namespace HotelMaster
         private void returnToMainScreenToolStripMenuItem_Click(object sender, EventArgs e)
         {
             ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 195, 220);
-            WalkupUnitRow.Ⴍ(90, 0);
+            WalkupUnitRow.DoEvents(90, 0);
             this.masterFormCallBack.Invoke(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101062, 8), null);
-            ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(ႥႣ), 735, 676);
+            ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(ResizeParentForm), 735, 676);
             Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(returnToMainScreenToolStripMenuItem_Click);
             base.Dispose();
         }
@@ -380,7 +380,7 @@ namespace HotelMaster
             try
             {
                 ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 561, 558);
-                WalkupUnitRow.Ⴍ(442, 480);
+                WalkupUnitRow.DoEvents(442, 480);
 
                 this.reportsGraphForm = new GraphForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 5);
                 StayCheckerDialog.ႭႳ(this.reportsGraphForm, Globals.AppParentForm, 351, 293);

@@ -32,7 +32,7 @@ namespace HotelMaster
             {
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 880, 879);
 
-                WalkupUnitRow.Ⴍ(96, 58);
+                WalkupUnitRow.DoEvents(96, 58);
 
                 // The close callback is handed to the new form, so the report can notify this
                 // screen when it is closed.
@@ -73,7 +73,7 @@ namespace HotelMaster
             {
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 297, 310);
 
-                WalkupUnitRow.Ⴍ(678, 764);
+                WalkupUnitRow.DoEvents(678, 764);
 
                 reportsGraphForm = new GraphForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 7);
 
@@ -105,7 +105,7 @@ namespace HotelMaster
             {
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 712, 727);
 
-                WalkupUnitRow.Ⴍ(666, 704);
+                WalkupUnitRow.DoEvents(666, 704);
 
                 // The report number passed here, 8, selects which list report the form shows. The
                 // later list handlers differ only in this number and in the arguments to the
@@ -189,7 +189,7 @@ namespace HotelMaster
                 // value of 50 and ChildFormYCoord of 30, the dialog is placed at y = 120. A fresh
                 // copy of the parent location is read here because the earlier value is passed by
                 // reference.
-                printvsEmailDialog.Location = new Point(left, ChargeAccountRow.Ⴍ(ref parentLocationForTop, 725, 706) + Globals.AppParentForm.ChildFormYCoord + 40);
+                printvsEmailDialog.Location = new Point(left, ChargeAccountRow.GetY(ref parentLocationForTop, 725, 706) + Globals.AppParentForm.ChildFormYCoord + 40);
 
                 printvsEmailDialog.Show(Globals.AppParentForm);
                 // This screen is disabled only after the dialog has been shown, so a failure while
@@ -227,8 +227,8 @@ namespace HotelMaster
             // The main window is sized to the child area plus fixed margins: 9 pixels wide and 70
             // pixels tall. For example, a child area of 1000 by 700 gives bounds of 1009 by 770 at
             // the screen origin.
-            width = Globals.AppParentForm.ChildFormWidth + 9;
-            height = Globals.AppParentForm.ChildFormHeight + 70;
+            width = (int)Globals.AppParentForm.ChildFormWidth + 9;
+            height = (int)Globals.AppParentForm.ChildFormHeight + 70;
 
             Globals.AppParentForm.Bounds = new Rectangle(0, 0, width, height);
         }
@@ -247,7 +247,7 @@ namespace HotelMaster
             {
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 1007, 1008);
 
-                WalkupUnitRow.Ⴍ(606, 516);
+                WalkupUnitRow.DoEvents(606, 516);
 
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 10, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(345, 298), 0);
 
@@ -279,7 +279,7 @@ namespace HotelMaster
             {
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 146, 141);
 
-                WalkupUnitRow.Ⴍ(438, 492);
+                WalkupUnitRow.DoEvents(438, 492);
 
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 12, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(933, 982), 0);
 
@@ -311,7 +311,7 @@ namespace HotelMaster
             {
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 182, 169);
 
-                WalkupUnitRow.Ⴍ(915, 969);
+                WalkupUnitRow.DoEvents(915, 969);
 
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 11, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(434, 449), 0);
 
@@ -343,7 +343,7 @@ namespace HotelMaster
             {
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 832, 863);
 
-                WalkupUnitRow.Ⴍ(406, 460);
+                WalkupUnitRow.DoEvents(406, 460);
 
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 13, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(1013, 902), 0);
 
@@ -375,7 +375,7 @@ namespace HotelMaster
             {
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 380, 355);
 
-                WalkupUnitRow.Ⴍ(766, 676);
+                WalkupUnitRow.DoEvents(766, 676);
 
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 14, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(830, 845), 0);
 
@@ -407,7 +407,7 @@ namespace HotelMaster
             {
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 214, 201);
 
-                WalkupUnitRow.Ⴍ(951, 1005);
+                WalkupUnitRow.DoEvents(951, 1005);
 
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 15, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(673, 722), 0);
 
@@ -439,7 +439,7 @@ namespace HotelMaster
             {
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 66, 93);
 
-                WalkupUnitRow.Ⴍ(924, 966);
+                WalkupUnitRow.DoEvents(924, 966);
 
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 16, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(806, 853), 0);
 
@@ -471,7 +471,7 @@ namespace HotelMaster
             {
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 949, 938);
 
-                WalkupUnitRow.Ⴍ(492, 438);
+                WalkupUnitRow.DoEvents(492, 438);
 
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 17, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(871, 788), 0);
 

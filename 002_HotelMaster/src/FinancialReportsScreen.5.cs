@@ -22,7 +22,7 @@ namespace HotelMaster
             try
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 453, 474);
-                HotelMaster.WalkupUnitRow.Ⴍ(169, 243);
+                HotelMaster.WalkupUnitRow.DoEvents(169, 243);
                 // The reportsListForm field is overwritten on each click, so it refers only to the most
                 // recently opened list report. The number 18 is the only argument that differs
                 // from the other list report handlers apart from the paired integers.
@@ -59,7 +59,7 @@ namespace HotelMaster
             try
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 537, 518);
-                HotelMaster.WalkupUnitRow.Ⴍ(646, 732);
+                HotelMaster.WalkupUnitRow.DoEvents(646, 732);
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 19, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(631, 516), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 556, 598);
                 HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 565, 629);
@@ -83,7 +83,7 @@ namespace HotelMaster
             try
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 526, 529);
-                HotelMaster.WalkupUnitRow.Ⴍ(274, 328);
+                HotelMaster.WalkupUnitRow.DoEvents(274, 328);
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 20, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(899, 1008), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 848, 810);
                 HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 433, 497);
@@ -107,7 +107,7 @@ namespace HotelMaster
             try
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 255, 224);
-                HotelMaster.WalkupUnitRow.Ⴍ(908, 982);
+                HotelMaster.WalkupUnitRow.DoEvents(908, 982);
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 21, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(601, 554), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 363, 273);
                 HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 634, 570);
@@ -131,7 +131,7 @@ namespace HotelMaster
             try
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 928, 959);
-                HotelMaster.WalkupUnitRow.Ⴍ(453, 415);
+                HotelMaster.WalkupUnitRow.DoEvents(453, 415);
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 22, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(909, 1022), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 71, 61);
                 HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 435, 499);
@@ -198,7 +198,7 @@ namespace HotelMaster
             try
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 116, 107);
-                HotelMaster.WalkupUnitRow.Ⴍ(19, 73);
+                HotelMaster.WalkupUnitRow.DoEvents(19, 73);
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 23, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(34, 81), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 126, 4);
                 HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 784, 848);
@@ -222,7 +222,7 @@ namespace HotelMaster
             try
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 463, 464);
-                HotelMaster.WalkupUnitRow.Ⴍ(533, 591);
+                HotelMaster.WalkupUnitRow.DoEvents(533, 591);
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 24, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(359, 276), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 613, 543);
                 HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 877, 813);
@@ -251,7 +251,7 @@ namespace HotelMaster
             try
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 42, 53);
-                HotelMaster.WalkupUnitRow.Ⴍ(100, 62);
+                HotelMaster.WalkupUnitRow.DoEvents(100, 62);
                 // GraphForm takes only the owner, the close callback and the chart number. It gets
                 // none of the extra arguments that ListReportForm receives.
                 reportsGraphForm = new GraphForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 8);
@@ -279,7 +279,7 @@ namespace HotelMaster
             try
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 631, 616);
-                HotelMaster.WalkupUnitRow.Ⴍ(52, 110);
+                HotelMaster.WalkupUnitRow.DoEvents(52, 110);
                 reportsGraphForm = new GraphForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 9);
                 HotelMaster.StayCheckerDialog.ႭႳ(reportsGraphForm, Globals.AppParentForm, 89, 35);
                 HotelMaster.RateCodeDialog.SetFormLocation(reportsGraphForm, new System.Drawing.Point(0, -1000), 559, 623);
@@ -307,7 +307,7 @@ namespace HotelMaster
             try
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 290, 317);
-                HotelMaster.WalkupUnitRow.Ⴍ(463, 405);
+                HotelMaster.WalkupUnitRow.DoEvents(463, 405);
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 25, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(662, 741), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 465, 427);
                 HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 211, 147);
@@ -331,7 +331,7 @@ namespace HotelMaster
             try
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 615, 632);
-                HotelMaster.WalkupUnitRow.Ⴍ(459, 401);
+                HotelMaster.WalkupUnitRow.DoEvents(459, 401);
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 26, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(967, 948), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 349, 295);
                 HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 855, 791);
@@ -355,7 +355,7 @@ namespace HotelMaster
             try
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 731, 708);
-                HotelMaster.WalkupUnitRow.Ⴍ(414, 452);
+                HotelMaster.WalkupUnitRow.DoEvents(414, 452);
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 27, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(114, 1), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 128, 250);
                 HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 124, 60);
@@ -379,7 +379,7 @@ namespace HotelMaster
             try
             {
                 HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 923, 900);
-                HotelMaster.WalkupUnitRow.Ⴍ(100, 62);
+                HotelMaster.WalkupUnitRow.DoEvents(100, 62);
                 reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 28, false, HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(565, 582), 0);
                 HotelMaster.StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 315, 321);
                 HotelMaster.RateCodeDialog.SetFormLocation(reportsListForm, new System.Drawing.Point(0, -1000), 600, 536);

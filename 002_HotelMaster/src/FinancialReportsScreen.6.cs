@@ -52,7 +52,7 @@ namespace HotelMaster
 				Point point = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 84, 6);
 				int x = RateCardComparisonRow.Ⴄ(ref point, 642, 725) + Globals.AppParentForm.ChildFormXCoord + 80;
 				Point point2 = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 124, 46);
-				obj.Location = new Point(x, ChargeAccountRow.Ⴍ(ref point2, 352, 375) + Globals.AppParentForm.ChildFormYCoord + 40);
+				obj.Location = new Point(x, ChargeAccountRow.GetY(ref point2, 352, 375) + Globals.AppParentForm.ChildFormYCoord + 40);
 				printvsEmailDialog.Show(Globals.AppParentForm);
 				// Disabled only after Show succeeds. If any step above throws, the catch
 				// re-enables the screen instead.

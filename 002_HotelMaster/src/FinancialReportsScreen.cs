@@ -198,8 +198,8 @@ namespace HotelMaster
 			this.db = new HMLinqSQLDataContext();
 			// These handlers tie the screen to the shared parent form, and the home-button path in
 			// the callback detaches them again.
-			Globals.AppParentForm.LocationChanged += new EventHandler( AppParentForm_LocationChanged );
-			Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler( ReturnToMainScreen_Click );
+			Globals.AppParentForm.Resize += new EventHandler( ResizeParentForm );
+			Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler( returnToMainScreenToolStripMenuItem_Click );
 			this.parentForm					= parentForm;
 			this.masterFormCallBack			= masterFormCallBack;
 			this.InitializeScreenData();
@@ -232,8 +232,8 @@ namespace HotelMaster
 			{
 				// Both handlers are removed before Dispose so the parent form stops calling into
 				// this disposed screen on later moves or menu clicks.
-				Globals.AppParentForm.LocationChanged -= new EventHandler( AppParentForm_LocationChanged );
-				Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler( ReturnToMainScreen_Click );
+				Globals.AppParentForm.Resize -= new EventHandler( ResizeParentForm );
+				Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler( returnToMainScreenToolStripMenuItem_Click );
 				masterFormCallBack( ServantFormTypes.HomeButton, 
 					false, 0, 
 					HMConstants.strings.HMMasterForm_dev_request_failed_ok_button_flag, 

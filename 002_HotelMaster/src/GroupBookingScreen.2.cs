@@ -212,7 +212,7 @@ namespace HotelMaster
         /// Adds each allocation in the list to ur; on the first lookup failure it shows an error
         /// and returns false, and allocations added before that remain in ur.
         /// </summary>
-        bool txtRoomDiscountPerc_Validation(List<ReturnObject> allocations)
+        bool ApplyStayCheckerResults(List<ReturnObject> allocations)
         {
             for (int i = 0; (i <= (allocations.Count - 1)); i++)
             {

@@ -18,7 +18,7 @@ namespace HotelMaster
         /// Rebuilds ul from ur as display rows, sorted by unit name, and refreshes the adult and
         /// child totals. wq and wx are always disabled here, even when ur is empty.
         /// </summary>
-        void TemporaryUnitAllocationsToTempUnitAllocationRows()
+        void Ⴓ()
         {
             ul = new List<TempUnitAllocationRow>();
             wq.Enabled = false;
@@ -141,7 +141,7 @@ namespace HotelMaster
         /// null when the merge throws. The template and output names differ depending on whether
         /// the current Word application is reused.
         /// </summary>
-        string OutputGroupBookingConfMailMerge(bool PrintPreview,string TemplatePath,bool ReUseCurrentWordApplication)
+        string CreateConfirmationPdf(bool PrintPreview,string TemplatePath,bool ReUseCurrentWordApplication)
         {
             int _MaxEntries = 999;
             string OMWordTemplate;
@@ -220,7 +220,7 @@ namespace HotelMaster
         /// Fills the lead guest's fields from ui and um and then locks them read-only. This method
         /// reads um without a null check.
         /// </summary>
-        void SetControlClicks()
+        void Ⴀ()
         {
             ႷႠ.Text = ui.AssocGuestID.ToString();
             xp.Enabled = true;

@@ -153,7 +153,7 @@ namespace HotelMaster
             return true;
         }
 
-        private bool PostChanges()
+        private bool Ⴃ()
         {
             // ui is filled in here, so it must run before anything is inserted or submitted.
             if (!ValidateInput())
@@ -351,7 +351,7 @@ namespace HotelMaster
 
             Globals.AppParentForm.Resize -= new EventHandler(this.AppParentForm_Resize);
             // This exit also detaches the FormClosing handler.
-            Globals.AppParentForm.FormClosing -= new FormClosingEventHandler(Ⴃ);
+            Globals.AppParentForm.FormClosing -= new FormClosingEventHandler(parentFormClosing);
             Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(ReturnToMainScreen_Click);
 
             base.Dispose();

@@ -19,7 +19,7 @@ namespace HotelMaster
 
             // The question is asked whenever at least one row is checked, whether or not any
             // checked reservation is actually linked elsewhere.
-            DialogResult response = HMDBDataSetTableAdapters.UnitTypesTableAdapter.MsgDLG("One or more resrvations in your list are already linked to another deposit.", "Continue?", MessageBoxButtons.YesNo,
+            DialogResult response = MessageBox.Show("One or more resrvations in your list are already linked to another deposit.", "Continue?", MessageBoxButtons.YesNo,
                 MessageBoxIcon.Question);
 
             if (response == DialogResult.No)
@@ -38,7 +38,7 @@ namespace HotelMaster
                     // Find returns null when the checked row is no longer in groupReservations;
                     // the resulting exception is swallowed and that row keeps its links while the
                     // loop goes on.
-                    Reservation targetReservation = groupReservations.Find(r => r.ID == targetRow.ResID);
+                    Reservation targetReservation = groupReservations.Find(r => r.ID == targetRow.ID);
                     // Zeroing both IDs detaches the reservation from the group and from its charge
                     // account; totals are then recomputed for the reservation alone.
                     targetReservation.GroupBookingID = 0;
@@ -61,7 +61,7 @@ namespace HotelMaster
             {
             }
 
-            this.LoadReservations();
+            this.RefreshGroupBooking();
         }
 
         private void ViewCharges(object sender, EventArgs e)
@@ -70,7 +70,7 @@ namespace HotelMaster
             if (!StaticMethods.CheckDatabaseConnection(false))
                 return;
 
-            DialogResult response = HMDBDataSetTableAdapters.UnitTypesTableAdapter.MsgDLG("Any changes to this group booking will be saved first.", "Proceed?", MessageBoxButtons.YesNo,
+            DialogResult response = MessageBox.Show("Any changes to this group booking will be saved first.", "Proceed?", MessageBoxButtons.YesNo,
                 MessageBoxIcon.Question);
 
             if (response == DialogResult.No)
@@ -80,11 +80,11 @@ namespace HotelMaster
             {
                 // The result of ValidateSave is ignored here, so the charge account opens even
                 // when validation fails.
-                this.ValidateSave();
+                this.Ⴃ();
                 Globals.AppParentForm.DisableMenus();
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.CloseAllEntryScreens(this, false);
+                this.Visible = false;
 
-                TopMostMainMenu.CloseAllServantForms();
+                Application.DoEvents();
 
                 // ReloadReservations runs when the account screen closes, so this screen picks up
                 // any balance or charge changes made there.
@@ -102,7 +102,7 @@ namespace HotelMaster
             {
                 // Menus were disabled before the failure, so EnableScreen is needed to return the
                 // application to a usable state.
-                this.EnableScreen();
+                this.RefreshGroupBooking();
             }
         }
 
@@ -116,7 +116,7 @@ namespace HotelMaster
             // re-enables it, otherwise it relies on the closing callback.
             this.Enabled = false;
 
-            TopMostMainMenu.CloseAllServantForms();
+            Application.DoEvents();
 
             try
             {
@@ -145,7 +145,7 @@ namespace HotelMaster
 
             // Unlike the other screens, the print/e-mail dialog opens only when the save
             // validates.
-            if (this.ValidateSave())
+            if (this.Ⴃ())
             {
                 try
                 {
@@ -172,7 +172,7 @@ namespace HotelMaster
             if (!StaticMethods.CheckDatabaseConnection(false))
                 return;
 
-            DialogResult response = HMDBDataSetTableAdapters.UnitTypesTableAdapter.MsgDLG("Any changes to this group booking will be saved first.", "Do you wish to continue?", MessageBoxButtons.YesNo,
+            DialogResult response = MessageBox.Show("Any changes to this group booking will be saved first.", "Do you wish to continue?", MessageBoxButtons.YesNo,
                 MessageBoxIcon.Question);
 
             if (response == DialogResult.No)
@@ -181,11 +181,11 @@ namespace HotelMaster
             try
             {
                 // As in ViewCharges, the list screen opens even if validation fails.
-                this.ValidateSave();
+                this.Ⴃ();
                 Globals.AppParentForm.DisableMenus();
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.CloseAllEntryScreens(this, false);
+                this.Visible = false;
 
-                TopMostMainMenu.CloseAllServantForms();
+                Application.DoEvents();
 
                 reservationsListScreen = new ReservationsListScreen(this, new CloseServantFormCallBackDelegate(ReloadReservations), targetGroup.ID, targetAccount.ID);
 
@@ -197,7 +197,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
-                this.EnableScreen();
+                this.RefreshGroupBooking();
             }
         }
 
@@ -205,7 +205,7 @@ namespace HotelMaster
         {
             // Here the question comes before the connection check, so the user may confirm and
             // then be stopped by a failed connection.
-            DialogResult response = HMDBDataSetTableAdapters.UnitTypesTableAdapter.MsgDLG("Any changes to this group booking will be saved before the guest record opens.", "Do you wish to continue?", MessageBoxButtons.YesNo,
+            DialogResult response = MessageBox.Show("Any changes to this group booking will be saved before the guest record opens.", "Do you wish to continue?", MessageBoxButtons.YesNo,
                 MessageBoxIcon.Exclamation);
 
             if (response == DialogResult.No)
@@ -217,14 +217,14 @@ namespace HotelMaster
 
             // ValidateSave runs outside the try, so an exception from it is not caught by this
             // method.
-            this.ValidateSave();
+            this.Ⴃ();
 
-            TopMostMainMenu.CloseAllServantForms();
+            Application.DoEvents();
 
             try
             {
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.CloseAllEntryScreens(this, false);
-                TopMostMainMenu.CloseAllServantForms();
+                this.Visible = false;
+                Application.DoEvents();
 
                 // AssocGuestID.Value throws when the group has no associated guest; the catch then
                 // re-enables the screen.
@@ -238,7 +238,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
-                this.EnableScreen();
+                this.RefreshGroupBooking();
             }
         }
 

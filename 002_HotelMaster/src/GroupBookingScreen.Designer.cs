@@ -286,7 +286,7 @@ namespace HotelMaster
             this.button1.TabIndex = 2;
             this.button1.TextAlign = ContentAlignment.MiddleLeft;
             this.button1.UseVisualStyleBackColor = false;
-            this.button1.Click += new EventHandler(this.button1_Click);
+            this.button1.Click += new EventHandler(this.ReturnToMainScreen_Click);
             this.button2.AutoSize = true;
             this.button2.BackColor = AccomFolioChargeItemsTableAdapter.Ⴜ(8, 50);
             this.button2.Cursor = GroupSearchPopUp.Ⴗ(595, 574);
@@ -298,7 +298,7 @@ namespace HotelMaster
             this.button2.TabIndex = 1;
             this.button2.Text = RateCodeRow.DecodeString(828696011, 7);
             this.button2.UseVisualStyleBackColor = false;
-            this.button2.Click += new EventHandler(this.button2_Click);
+            this.button2.Click += new EventHandler(this.exitScreen);
             this.pictureBox1.BackgroundImage = global::Ⴀ.Ⴀ.Ⴃ;
             this.pictureBox1.BackgroundImageLayout = ImageLayout.Zoom;
             this.pictureBox1.Location = new Point(951, 7);
@@ -412,7 +412,7 @@ namespace HotelMaster
             this.button3.TabIndex = 3;
             this.button3.Text = WebBookingAPIsTableAdapter.DecodeString(599098110, 4);
             this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new EventHandler(this.button3_Click);
+            this.button3.Click += new EventHandler(this.ViewRes);
             this.label4.AutoSize = true;
             this.label4.Font = new Font(AccountTypesTableAdapter.DecodeString(372485230, 3), 11f, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Pixel);
             this.label4.ForeColor = DaySectionsTableAdapter.ႨႳ(690, 767);
@@ -531,8 +531,8 @@ namespace HotelMaster
             this.objectListView1.TabIndex = 0;
             this.objectListView1.UseCompatibleStateImageBehavior = false;
             this.objectListView1.View = System.Windows.Forms.View.Details;
-            this.objectListView1.SelectedIndexChanged += new EventHandler(this.objectListView1_SelectedIndexChanged);
-            this.objectListView1.DoubleClick += new EventHandler(this.button5_Click);
+            this.objectListView1.SelectedIndexChanged += new EventHandler(this.reservationSelectionChanged);
+            this.objectListView1.DoubleClick += new EventHandler(this.editReservation);
             this.olvColumn1.AspectName = UnitAllocationDialog.DecodeString(339820216, 6);
             this.olvColumn1.HeaderFont = new Font(AccountTypesTableAdapter.DecodeString(372485225, 4), 11f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.olvColumn1.HeaderForeColor = TableAdapterManager.ႰႷ(288, 356);
@@ -641,7 +641,7 @@ namespace HotelMaster
             this.button4.TabIndex = 2;
             this.button4.Text = SpecialDietsTableAdapter.DecodeString(969488330, 3);
             this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new EventHandler(this.button4_Click);
+            this.button4.Click += new EventHandler(this.NewLinkedDepositsScreen);
             this.button5.Enabled = false;
             this.button5.Font = new Font(AccountTypesTableAdapter.DecodeString(372485229, 0), 12f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.button5.ForeColor = AccomFolioChargeItemsTableAdapter.Ⴜ(968, 1010);
@@ -651,7 +651,7 @@ namespace HotelMaster
             this.button5.TabIndex = 1;
             this.button5.Text = SpecialDietsTableAdapter.DecodeString(969486642, 7);
             this.button5.UseVisualStyleBackColor = true;
-            this.button5.Click += new EventHandler(this.button5_Click);
+            this.button5.Click += new EventHandler(this.editReservation);
             this.label10.AutoSize = true;
             this.label10.Font = new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 12f, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Pixel);
             this.label10.ForeColor = AccomFolioChargeItemsTableAdapter.Ⴜ(837, 895);
@@ -712,7 +712,7 @@ namespace HotelMaster
             this.button6.TabIndex = 3;
             this.button6.Text = RateCodeRow.DecodeString(828695808, 8);
             this.button6.UseVisualStyleBackColor = true;
-            this.button6.Click += new EventHandler(this.button6_Click);
+            this.button6.Click += new EventHandler(this.NewStayChecker);
             this.button7.Enabled = false;
             this.button7.Font = new Font(AccountTypesTableAdapter.DecodeString(372485221, 8), 12f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.button7.ForeColor = AccomFolioChargeItemsTableAdapter.Ⴜ(362, 336);
@@ -722,7 +722,7 @@ namespace HotelMaster
             this.button7.TabIndex = 1;
             this.button7.Text = UnitAllocationsTableAdapter.GetString(1324911429, 5);
             this.button7.UseVisualStyleBackColor = true;
-            this.button7.Click += new EventHandler(this.button7_Click);
+            this.button7.Click += new EventHandler(this.findPrimaryGuest);
             this.label14.AutoSize = true;
             this.label14.Font = new Font(AccountTypesTableAdapter.DecodeString(372485228, 1), 12f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.label14.ForeColor = Color.FromArgb(64, 64, 64);
@@ -789,7 +789,7 @@ namespace HotelMaster
             this.objectListView2.TabIndex = 0;
             this.objectListView2.UseCompatibleStateImageBehavior = false;
             this.objectListView2.View = System.Windows.Forms.View.Details;
-            this.objectListView2.SelectedIndexChanged += new EventHandler(this.objectListView2_SelectedIndexChanged);
+            this.objectListView2.SelectedIndexChanged += new EventHandler(this.aggregateSelectionChanged);
             this.olvColumn11.AspectName = ManageExtrasTasksDialog.GetString(907532306, 6);
             this.olvColumn11.FillsFreeSpace = true;
             this.olvColumn11.HeaderFont = new Font(AccountTypesTableAdapter.DecodeString(372485225, 4), 12f, FontStyle.Bold, GraphicsUnit.Pixel);
@@ -851,7 +851,7 @@ namespace HotelMaster
             this.button8.TabIndex = 2;
             this.button8.Text = ReservationPopUp.DecryptString(96535911, 2);
             this.button8.UseVisualStyleBackColor = true;
-            this.button8.Click += new EventHandler(this.button8_Click);
+            this.button8.Click += new EventHandler(this.deleteReservation);
             this.tabControl2.Controls.Add(this.tabPage3);
             this.tabControl2.Controls.Add(this.tabPage4);
             this.tabControl2.Controls.Add(this.tabPage5);
@@ -917,7 +917,7 @@ namespace HotelMaster
             this.checkBox1.TabIndex = 0;
             this.checkBox1.Text = UnitAllocationsTableAdapter.GetString(1324911476, 3);
             this.checkBox1.UseVisualStyleBackColor = true;
-            this.checkBox1.CheckedChanged += new EventHandler(this.checkBox1_CheckedChanged);
+            this.checkBox1.CheckedChanged += new EventHandler(this.primaryGuestChanged);
             this.textBox11.BackColor = AccomFolioChargeItemsTableAdapter.Ⴜ(825, 770);
             this.textBox11.Font = new Font(AccountTypesTableAdapter.DecodeString(372485225, 4), 13f, FontStyle.Regular, GraphicsUnit.Pixel, 0);
             this.textBox11.ForeColor = UnitsTableAdapter.Ⴗ(399, 422);
@@ -936,7 +936,7 @@ namespace HotelMaster
             this.button9.TabIndex = 1;
             this.button9.Text = UnitAllocationDialog.DecodeString(339818032, 1);
             this.button9.UseVisualStyleBackColor = true;
-            this.button9.Click += new EventHandler(this.button9_Click);
+            this.button9.Click += new EventHandler(this.ViewGuest);
             this.textBox12.BackColor = Color.FromArgb(216, 216, 191);
             this.textBox12.Font = new Font(AccountTypesTableAdapter.DecodeString(372485228, 1), 13f, FontStyle.Regular, GraphicsUnit.Pixel, 0);
             this.textBox12.ForeColor = UnitsTableAdapter.Ⴗ(54, 31);
@@ -1038,7 +1038,7 @@ namespace HotelMaster
             this.button10.TabIndex = 0;
             this.button10.Text = StaticMethods.DecodeString(1276597054, 5);
             this.button10.UseVisualStyleBackColor = true;
-            this.button10.Click += new EventHandler(this.button10_Click);
+            this.button10.Click += new EventHandler(this.ViewCharges);
             this.textBox22.BackColor = Color.White;
             this.textBox22.Font = new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 13f, FontStyle.Regular, GraphicsUnit.Pixel, 0);
             this.textBox22.ForeColor = Color.Black;
@@ -1077,7 +1077,7 @@ namespace HotelMaster
             this.radioButton1.TabIndex = 3;
             this.radioButton1.Text = SpecialDietsTableAdapter.DecodeString(969488282, 7);
             this.radioButton1.UseVisualStyleBackColor = true;
-            this.radioButton1.CheckedChanged += new EventHandler(this.radioButton1_CheckedChanged);
+            this.radioButton1.CheckedChanged += new EventHandler(this.DepositToCharge_CheckedChanged);
             this.numericUpDown1.BackColor = Color.FromArgb(216, 216, 191);
             this.numericUpDown1.DecimalPlaces = 2;
             this.numericUpDown1.Font = new Font(AccountTypesTableAdapter.DecodeString(372485229, 0), 12f, FontStyle.Regular, GraphicsUnit.Pixel);
@@ -1087,7 +1087,7 @@ namespace HotelMaster
             this.numericUpDown1.Size = new Size(57, 21);
             this.numericUpDown1.TabIndex = 0;
             this.numericUpDown1.TextAlign = HorizontalAlignment.Right;
-            this.numericUpDown1.ValueChanged += new EventHandler(this.numericUpDown1_ValueChanged);
+            this.numericUpDown1.ValueChanged += new EventHandler(this.DiscFull_ValueChanged);
             this.numericUpDown2.BackColor = Color.FromArgb(216, 216, 191);
             this.numericUpDown2.DecimalPlaces = 2;
             this.numericUpDown2.Font = new Font(AccountTypesTableAdapter.DecodeString(372485227, 6), 12f, FontStyle.Regular, GraphicsUnit.Pixel);
@@ -1097,7 +1097,7 @@ namespace HotelMaster
             this.numericUpDown2.Size = new Size(57, 21);
             this.numericUpDown2.TabIndex = 1;
             this.numericUpDown2.TextAlign = HorizontalAlignment.Right;
-            this.numericUpDown2.ValueChanged += new EventHandler(this.numericUpDown2_ValueChanged);
+            this.numericUpDown2.ValueChanged += new EventHandler(this.DiscAccom_ValueChanged);
             this.radioButton2.AutoSize = true;
             this.radioButton2.Font = new Font(AccountTypesTableAdapter.DecodeString(372485221, 8), 12f, FontStyle.Regular, GraphicsUnit.Pixel);
             this.radioButton2.ForeColor = Color.FromArgb(64, 64, 64);
@@ -1107,7 +1107,7 @@ namespace HotelMaster
             this.radioButton2.TabIndex = 4;
             this.radioButton2.Text = SpecialDietsTableAdapter.DecodeString(969487468, 2);
             this.radioButton2.UseVisualStyleBackColor = true;
-            this.radioButton2.CheckedChanged += new EventHandler(this.radioButton2_CheckedChanged);
+            this.radioButton2.CheckedChanged += new EventHandler(this.AccomToCharge_CheckedChanged);
             this.radioButton3.AutoSize = true;
             this.radioButton3.Font = new Font(AccountTypesTableAdapter.DecodeString(372485224, 5), 12f, FontStyle.Regular, GraphicsUnit.Pixel);
             this.radioButton3.ForeColor = Color.FromArgb(64, 64, 64);
@@ -1117,7 +1117,7 @@ namespace HotelMaster
             this.radioButton3.TabIndex = 5;
             this.radioButton3.Text = UnitAllocationsTableAdapter.GetString(1324911564, 2);
             this.radioButton3.UseVisualStyleBackColor = true;
-            this.radioButton3.CheckedChanged += new EventHandler(this.radioButton3_CheckedChanged);
+            this.radioButton3.CheckedChanged += new EventHandler(this.FullChargeToCommission_CheckedChanged);
             this.label16.AutoSize = true;
             this.label16.Font = new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 13f, FontStyle.Bold, GraphicsUnit.Pixel, 0);
             this.label16.ForeColor = Color.DarkSlateGray;
@@ -1145,7 +1145,7 @@ namespace HotelMaster
             this.radioButton4.TabStop = true;
             this.radioButton4.Text = ReservationPopUp.DecryptString(96534768, 7);
             this.radioButton4.UseVisualStyleBackColor = true;
-            this.radioButton4.CheckedChanged += new EventHandler(this.radioButton4_CheckedChanged);
+            this.radioButton4.CheckedChanged += new EventHandler(this.RdbtnIfRequired_CheckedChanged);
             this.label18.AutoSize = true;
             this.label18.Font = new Font(AccountTypesTableAdapter.DecodeString(372485227, 6), 13f, FontStyle.Regular, GraphicsUnit.Pixel, 0);
             this.label18.ForeColor = Color.FromArgb(64, 64, 64);
@@ -1249,7 +1249,7 @@ namespace HotelMaster
             this.button11.TabIndex = 0;
             this.button11.Text = UnitAllocationDialog.DecodeString(339817990, 2);
             this.button11.UseVisualStyleBackColor = true;
-            this.button11.Click += new EventHandler(this.button11_Click);
+            this.button11.Click += new EventHandler(this.NewPrintEmail);
             this.button12.AutoSize = true;
             this.button12.Cursor = Cursors.Hand;
             this.button12.Enabled = false;
@@ -1261,7 +1261,7 @@ namespace HotelMaster
             this.button12.TabIndex = 1;
             this.button12.Text = ReservationPopUp.DecryptString(96534698, 7);
             this.button12.UseVisualStyleBackColor = true;
-            this.button12.Click += new EventHandler(this.button12_Click);
+            this.button12.Click += new EventHandler(this.ViewConfirmation);
             this.label21.AutoSize = true;
             this.label21.BackColor = Color.Transparent;
             this.label21.Font = new Font(AccountTypesTableAdapter.DecodeString(372485227, 6), 13f, FontStyle.Regular, GraphicsUnit.Pixel, 0);
@@ -1311,7 +1311,7 @@ namespace HotelMaster
             this.button13.TabIndex = 57;
             this.button13.Text = ReservationPopUp.DecryptString(96537967, 1);
             this.button13.UseVisualStyleBackColor = false;
-            this.button13.Click += new EventHandler(this.button13_Click);
+            this.button13.Click += new EventHandler(this.CloseButton_Click);
             this.button14.BackColor = Color.Transparent;
             this.button14.Cursor = Cursors.Hand;
             this.button14.Font = new Font(AccountTypesTableAdapter.DecodeString(372485230, 3), 13f, FontStyle.Regular, GraphicsUnit.Pixel);
@@ -1324,7 +1324,7 @@ namespace HotelMaster
             this.button14.Text = StaticMethods.DecodeString(1276597454, 5);
             this.button14.UseVisualStyleBackColor = false;
             this.button14.Visible = false;
-            this.button14.Click += new EventHandler(this.button14_Click);
+            this.button14.Click += new EventHandler(this.cancelScreen);
             this.button15.BackColor = Color.Transparent;
             this.button15.Cursor = Cursors.Hand;
             this.button15.Font = new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 14f, FontStyle.Bold, GraphicsUnit.Pixel);
@@ -1336,7 +1336,7 @@ namespace HotelMaster
             this.button15.Text = ReservationPopUp.DecryptString(96534697, 8);
             this.button15.UseVisualStyleBackColor = false;
             this.button15.Visible = false;
-            this.button15.Click += new EventHandler(this.button15_Click);
+            this.button15.Click += new EventHandler(this.goNext);
             this.label23.AutoSize = true;
             this.label23.Font = new Font(AccountTypesTableAdapter.DecodeString(372485224, 5), 12f, FontStyle.Bold, GraphicsUnit.Pixel);
             this.label23.ForeColor = Color.FromArgb(192, 0, 0);

@@ -51,7 +51,7 @@ namespace HotelMaster
 		#region METHODS
 
 		//**************************FORM CLOSING PROCESSES******************
-		private void CloseForm(ServantFormTypes formType,
+		private void ReloadReservations(ServantFormTypes formType,
 			bool dataEntered, int dialogResult,
 			string enteredText, List<ReturnObject> customData)
 		{
@@ -67,7 +67,7 @@ namespace HotelMaster
 
 				ManageExtrasTasksDialog.RemoveResizeHandler(
 					Globals.AppParentForm,
-					new EventHandler(OnParentFormEvent), 752, 651);
+					new EventHandler(AppParentForm_Resize), 752, 651);
 
 				MainForm.RemoveClickHandler(
 					Globals.AppParentForm.returnToMainScreenToolStripMenuItem,
@@ -85,6 +85,7 @@ namespace HotelMaster
 				{
 					if (!dataEntered)
 					{
+						Enabled = true;
 						return;
 					}
 
@@ -121,7 +122,7 @@ namespace HotelMaster
 
 							// An empty path means the PDF was not created; the form is re-enabled
 							// and Finish is skipped.
-							if (WalkupUnitRow.StringsEqual(
+							if (WalkupUnitRow.CompareStrings(
 								    confirmationFilePath, "", 200, 219))
 							{
 								UnitAllocationWalkupDialog.ႥႤ(
@@ -130,7 +131,7 @@ namespace HotelMaster
 							}
 
 							confirmationPdfCreated = true;
-							WalkupUnitRow.ProcessPendingEvents(157, 199);
+							WalkupUnitRow.DoEvents(157, 199);
 						}
 
 						if (sendEmail)
@@ -154,7 +155,7 @@ namespace HotelMaster
 									CreateConfirmationPdf(false,
 										Globals.UserFolderPath, false);
 
-								if (WalkupUnitRow.StringsEqual(
+								if (WalkupUnitRow.CompareStrings(
 									    confirmationFilePath, "", 920, 907))
 								{
 									UnitAllocationWalkupDialog.ႥႤ(
@@ -176,7 +177,7 @@ namespace HotelMaster
 								CreateConfirmationPdf(false,
 									Globals.UserFolderPath, false);
 
-							if (WalkupUnitRow.StringsEqual(
+							if (WalkupUnitRow.CompareStrings(
 								    confirmationFilePath, "", 82, 65))
 							{
 								UnitAllocationWalkupDialog.ႥႤ(
@@ -254,14 +255,14 @@ namespace HotelMaster
 							}
 
 							HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.
-								SyncMainForm(this, false, 1010, 1005);
+								Ⴗ(this, false, 1010, 1005);
 
-							WalkupUnitRow.ProcessPendingEvents(661, 719);
+							WalkupUnitRow.DoEvents(661, 719);
 
 
 							loopBackScreenGuestRecordsList =
 								new GuestRecordsListScreen(this,
-									new CloseServantFormCallBackDelegate(CloseForm),
+									new CloseServantFormCallBackDelegate(ReloadReservations),
 									customData,
 									reservationMadeOK,
 									groupBooking.ID);
@@ -278,7 +279,7 @@ namespace HotelMaster
 								new Point(0, -1000), 658, 722);
 
 							HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.
-								DoChildFormMenusAndScaling(loopBackScreenGuestRecordsList,
+								ႷႤ(loopBackScreenGuestRecordsList,
 									new SizeF(Globals.AppParentForm.ChildScaleFactor,
 										Globals.AppParentForm.ChildScaleFactor),
 									762, 667);
@@ -311,14 +312,14 @@ namespace HotelMaster
 						try
 						{
 							HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.
-								SyncMainForm(this, false, 245, 234);
+								Ⴗ(this, false, 245, 234);
 
-							WalkupUnitRow.ProcessPendingEvents(220, 134);
+							WalkupUnitRow.DoEvents(220, 134);
 
 
 							loopBackScreenGuestRecordScreen =
 								new GuestRecordScreen(this,
-									new CloseServantFormCallBackDelegate(CloseForm),
+									new CloseServantFormCallBackDelegate(ReloadReservations),
 									customData,
 									reservationMadeOK,
 									groupBooking.ID);
@@ -332,7 +333,7 @@ namespace HotelMaster
 								new Point(0, -1000), 989, 925);
 
 							HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter
-								.DoChildFormMenusAndScaling(loopBackScreenGuestRecordScreen,
+								.ႷႤ(loopBackScreenGuestRecordScreen,
 									new SizeF(Globals.AppParentForm.ChildScaleFactor,
 										Globals.AppParentForm.ChildScaleFactor), 196, 165);
 
@@ -362,7 +363,7 @@ namespace HotelMaster
 						// Results are applied only when the checker returned data, but the form is
 						// re-enabled either way.
 						ApplyStayCheckerResults(customData);
-						RefreshStayDetails();
+						Ⴓ();
 					}
 
 					Enabled = true;
@@ -396,10 +397,10 @@ namespace HotelMaster
 						textBoxContactLastName_ButtonDropDown.Enabled = true;
 						textBoxContactLastName_ButtonDropDown.Focus();
 
-						ReacquireContactPersonnel(
+						Ⴍ(
 							groupBooking.AssocGuestID.Value);
 
-						SetContactEmailAndLabel();
+						Ⴀ();
 					}
 					else
 					{

@@ -122,7 +122,7 @@ namespace HotelMaster
             }
             catch (Exception ex)
             { }
-            newResChargeRebalancePayment.POSReceipt = 0;
+            newResChargeRebalancePayment.POSReceipt = "0";
 
             // insert payment
             guestAccountScreenDataContext.Payments.InsertOnSubmit(newResChargeRebalancePayment);
@@ -210,7 +210,7 @@ namespace HotelMaster
             thisPayment.PaymentDate = DateTime.Now;
             // RebalanceResID links the account entry to the reservation whose payment it mirrors.
             thisPayment.RebalanceResID = resID;
-            thisPayment.POSReceipt = 0;
+            thisPayment.POSReceipt = "0";
             thisPayment.PayMethSurAmount = 0;
             thisPayment.PayMethSurPerc = 0;
             thisPayment.PaymentTypeID = 0;
@@ -280,7 +280,7 @@ namespace HotelMaster
             // The form is disabled first so no further input reaches it while it is being closed
             // and disposed.
             this.Enabled = false;
-            WalkupUnitRow.Ⴍ(542, 580);
+            WalkupUnitRow.DoEvents(542, 580);
 
             guestAccountScreenCallBack.Invoke(ServantFormTypes.HomeButton, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101064, 6), null);
 

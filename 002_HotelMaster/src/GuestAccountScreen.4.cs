@@ -15,17 +15,17 @@ namespace HotelMaster
             // form.
             HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 290, 317);
 
-            WalkupUnitRow.RefreshChargeAccountLines(654, 724);
+            WalkupUnitRow.DoEvents(654, 724);
 
             // The parent is notified through closeDelegate before the event handlers are detached
             // and the form is disposed.
             closeDelegate(ServantFormTypes.GuestAccountScreen, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3), null);
 
-            ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(parentForm_EventHandler), 262, 381);
+            ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(ManageExtrasTaskDialogResize), 262, 381);
 
             // Removal works with a new delegate instance because delegates are equal when they
             // have the same target and method.
-            Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(viewAllChargeAccountsClose);
+            Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(OnGuestAccountScreenFormClosing);
 
             // Dispose runs last, after every handler that points at this form has been detached.
             base.Dispose();
@@ -139,7 +139,7 @@ namespace HotelMaster
                 Globals.AppParentForm.DisableMenus();
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 515, 540);
 
-                WalkupUnitRow.RefreshChargeAccountLines(568, 610);
+                WalkupUnitRow.DoEvents(568, 610);
 
                 // Each click replaces ApprovalCase with a new record screen for the selected
                 // reservation. The same screen is opened for edit, refund and payment, and only
@@ -185,7 +185,7 @@ namespace HotelMaster
                 Globals.AppParentForm.DisableMenus();
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 242, 237);
 
-                WalkupUnitRow.RefreshChargeAccountLines(556, 630);
+                WalkupUnitRow.DoEvents(556, 630);
 
                 ApprovalCase = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 0, browC.ID, 0, 0, false, false);
 
@@ -228,7 +228,7 @@ namespace HotelMaster
             {
                 Globals.AppParentForm.DisableMenus();
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 759, 744);
-                WalkupUnitRow.RefreshChargeAccountLines(175, 245);
+                WalkupUnitRow.DoEvents(175, 245);
 
                 ApprovalCase = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 0, browC.ID, 0, 0, false, false);
 
@@ -261,7 +261,7 @@ namespace HotelMaster
             {
                 ProcessStartInfo psi = new ProcessStartInfo();
                 HMDBDataSetTableAdapters.ReservationsTableAdapter.ApplyStartInfo(psi, ReservationPopUp.DecryptString(96538038, 3), 266, 333);
-                OutputFolderSetupDialog.ApplyStartInfo(psi, HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908972, 3), 414, 462);
+                OutputFolderSetupDialog.SetFileName(psi, HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908972, 3), 414, 462);
                 // Errors from building or starting the process are swallowed, so a failed launch
                 // gives the user no message.
                 Process.Start(psi);
@@ -311,7 +311,7 @@ namespace HotelMaster
                 // gives X 200.
                 int x = RateCardComparisonRow.GetPointX(ref parentLocation, 13, 90) + Globals.AppParentForm.ChildFormXCoord + 80;
                 parentLocation = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 575, 621);
-                localViewFrm.Location = new Point(x, ChargeAccountRow.GetPointY(ref parentLocation, 406, 385) + Globals.AppParentForm.ChildFormYCoord + 40);
+                localViewFrm.Location = new Point(x, ChargeAccountRow.GetY(ref parentLocation, 406, 385) + Globals.AppParentForm.ChildFormYCoord + 40);
 
                 viewFrm.Show(Globals.AppParentForm);
 
@@ -363,7 +363,7 @@ namespace HotelMaster
                 Point parentLocation = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 748, 702);
                 int x = RateCardComparisonRow.GetPointX(ref parentLocation, 380, 299) + Globals.AppParentForm.ChildFormXCoord + 80;
                 parentLocation = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 440, 490);
-                localViewFrm.Location = new Point(x, ChargeAccountRow.GetPointY(ref parentLocation, 274, 261) + Globals.AppParentForm.ChildFormYCoord + 40);
+                localViewFrm.Location = new Point(x, ChargeAccountRow.GetY(ref parentLocation, 274, 261) + Globals.AppParentForm.ChildFormYCoord + 40);
 
                 viewFrm.Show(Globals.AppParentForm);
 

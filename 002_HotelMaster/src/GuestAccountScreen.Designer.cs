@@ -1015,6 +1015,7 @@ namespace HotelMaster
             ((System.ComponentModel.ISupportInitialize)(this.groupFoliosListView)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
+            this.JoinControls();
 
         }
     }

@@ -115,11 +115,11 @@ namespace HotelMaster
                 // screen is still loading.
                 loaded = true;
                 InitializeComponent();
-                ManageFeatureTypesDialog.ႷႷ(Globals.AppParentForm, new EventHandler(this.AppParentForm_Event), 715, 673);
+                ManageFeatureTypesDialog.ႷႷ(Globals.AppParentForm, new EventHandler(this.ManageExtrasTaskDialogResize), 715, 673);
 
                 // Subscribed here and removed again in CloseServantForm before Dispose. Without
                 // the removal, a disposed screen would still react to the menu item.
-                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += ParentForm_ClickHomeToolStripMenuItem;
+                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += OnGuestAccountScreenFormClosing;
 
                 letterButton.Text = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599099220, 3);
 
@@ -249,8 +249,8 @@ namespace HotelMaster
             if (whereFormClosed == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection(false))
             {
                 MasterFormClosedCallBack(ServantFormTypes.HomeButton, false, 0, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101068, 2), null);
-                ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(this.AppParentForm_Event), 872, 787);
-                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= ParentForm_ClickHomeToolStripMenuItem;
+                ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(this.ManageExtrasTaskDialogResize), 872, 787);
+                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= OnGuestAccountScreenFormClosing;
                 this.Dispose();
             }
             else
@@ -282,7 +282,7 @@ namespace HotelMaster
                                         return;
                                     }
                                     mty = true;
-                                    WalkupUnitRow.Ⴍ(762, 672);
+                                    WalkupUnitRow.DoEvents(762, 672);
                                 }
 
                                 if (returnList[1].Boolean)
@@ -326,7 +326,7 @@ namespace HotelMaster
                                         return;
                                     }
                                     mty = true;
-                                    WalkupUnitRow.Ⴍ(229, 191);
+                                    WalkupUnitRow.DoEvents(229, 191);
                                 }
 
                                 if (returnList[1].Boolean)

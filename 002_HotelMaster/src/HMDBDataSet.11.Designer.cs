@@ -249,67 +249,67 @@ namespace HotelMaster {
             
             private global::System.Data.DataColumn columnMailingsPermitted;
             
-            private global::System.Data.DataColumn columnDateEntered;
+            private global::System.Data.DataColumn columnIDNumber;
             
-            private global::System.Data.DataColumn columnLastModified;
+            private global::System.Data.DataColumn columnVehicleReg;
             
-            private global::System.Data.DataColumn columnEnteredBy;
-            
-            private global::System.Data.DataColumn columnAlertMessage;
-            
-            private global::System.Data.DataColumn columnAccessLevel;
-            
-            private global::System.Data.DataColumn columnEmailCc;
-            
-            private global::System.Data.DataColumn columnEmailBcc;
-            
-            private global::System.Data.DataColumn columnNamesOnAccount;
-            
-            private global::System.Data.DataColumn columnAgeCategory;
-            
-            private global::System.Data.DataColumn columnTfsCardNumber;
-            
-            private global::System.Data.DataColumn columnTravelClubMembershipNumbers;
-            
-            private global::System.Data.DataColumn columnPassportDetails;
-            
-            private global::System.Data.DataColumn columnNationality;
-            
-            private global::System.Data.DataColumn columnCurrency;
-            
-            private global::System.Data.DataColumn columnTaxExempt;
-            
-            private global::System.Data.DataColumn columnTaxExemptReference;
-            
-            private global::System.Data.DataColumn columnCompanyName;
-            
-            private global::System.Data.DataColumn columnDateOfBirth;
+            private global::System.Data.DataColumn columnWelcome;
             
             private global::System.Data.DataColumn columnNotes;
             
-            private global::System.Data.DataColumn columnVehicleRegistration;
+            private global::System.Data.DataColumn columnImage;
             
-            private global::System.Data.DataColumn columnPreferredUnit;
+            private global::System.Data.DataColumn columnSpecialDietFamilyMember;
             
-            private global::System.Data.DataColumn columnDiscount;
+            private global::System.Data.DataColumn columnSpecialDiet;
             
-            private global::System.Data.DataColumn columnCreditLimit;
+            private global::System.Data.DataColumn columnAllergies;
             
-            private global::System.Data.DataColumn columnMobileNumber;
+            private global::System.Data.DataColumn columnDietaryNotes;
             
-            private global::System.Data.DataColumn columnVatNumber;
+            private global::System.Data.DataColumn columnOtherReqts;
             
-            private global::System.Data.DataColumn columnMarketingSource;
+            private global::System.Data.DataColumn columnCCType;
             
-            private global::System.Data.DataColumn columnLanguage;
+            private global::System.Data.DataColumn columnCCName;
+            
+            private global::System.Data.DataColumn columnCCNumber;
+            
+            private global::System.Data.DataColumn columnCCExpMnth;
+            
+            private global::System.Data.DataColumn columnCCExpYr;
+            
+            private global::System.Data.DataColumn columnCCValidFromMonth;
+            
+            private global::System.Data.DataColumn columnCCValidFromYear;
+            
+            private global::System.Data.DataColumn columnCCSecNum;
+            
+            private global::System.Data.DataColumn columnCCIssue;
+            
+            private global::System.Data.DataColumn columnUseNomAccount;
+            
+            private global::System.Data.DataColumn columnAltChargeAccount;
+            
+            private global::System.Data.DataColumn columnReferralSource;
+            
+            private global::System.Data.DataColumn columnReferralTrackingCode;
+            
+            private global::System.Data.DataColumn columnApplyDiscounts;
+            
+            private global::System.Data.DataColumn columnAllInclDiscount;
+            
+            private global::System.Data.DataColumn columnAccomOnlyDiscount;
+            
+            private global::System.Data.DataColumn columnAccountBalance;
 
-            private GuestsRowChangeEventHandler GuestsRowChanging;
+            private GuestsRowChangeEventHandler GuestsRowChangingEvent;
 
-            private GuestsRowChangeEventHandler GuestsRowChanged;
+            private GuestsRowChangeEventHandler GuestsRowChangedEvent;
 
-            private GuestsRowChangeEventHandler GuestsRowDeleting;
+            private GuestsRowChangeEventHandler GuestsRowDeletingEvent;
 
-            private GuestsRowChangeEventHandler GuestsRowDeleted;
+            private GuestsRowChangeEventHandler GuestsRowDeletedEvent;
 
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public GuestsDataTable() {

@@ -18,8 +18,8 @@ namespace HotelMaster {
                 base.Columns.Add(this.columnFlag1);
                 this.columnAddress = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482199, 4), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnAddress);
-                this.columnCountry = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482402, 6), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCountry);
+                this.columnFirstName = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482402, 6), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFirstName);
                 this.columnMobile = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547902154, 6), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMobile);
                 this.columnNumber1 = new global::System.Data.DataColumn(RateCodeRow.DecodeString(828698025, 8), typeof(int), null, global::System.Data.MappingType.Element);
@@ -50,8 +50,8 @@ namespace HotelMaster {
                 base.Columns.Add(this.columnText10);
                 this.columnNumber4 = new global::System.Data.DataColumn(global::HotelMaster.UnitAllocationDialog.DecodeString(339807672, 1), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNumber4);
-                this.columnFirstName = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547901985, 3), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFirstName);
+                this.columnWebContact = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547901985, 3), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWebContact);
                 this.columnText11 = new global::System.Data.DataColumn(global::HotelMaster.ManageExtrasTasksDialog.GetString(907534498, 3), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnText11);
                 this.columnFlag2 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599108465, 1), typeof(bool), null, global::System.Data.MappingType.Element);
@@ -70,8 +70,8 @@ namespace HotelMaster {
                 base.Columns.Add(this.columnText14);
                 this.columnNumber5 = new global::System.Data.DataColumn(global::HotelMaster.UnitAllocationDialog.DecodeString(339807645, 4), typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNumber5);
-                this.columnTitle = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547901997, 2), typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTitle);
+                this.columnAllergies = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547901997, 2), typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAllergies);
                 this.columnNotes2 = new global::System.Data.DataColumn(global::HotelMaster.ReservationPopUp.DecryptString(96552722, 3), typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnNotes2);
                 this.columnNotes3 = new global::System.Data.DataColumn(global::HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599108429, 1), typeof(string), null, global::System.Data.MappingType.Element);
@@ -121,7 +121,7 @@ namespace HotelMaster {
                 this.columnGuestID.Unique = true;
                 this.columnAddress.AllowDBNull = false;
                 this.columnAddress.MaxLength = 50;
-                this.columnCountry.MaxLength = 50;
+                this.columnFirstName.MaxLength = 50;
                 this.columnMobile.MaxLength = 50;
                 this.columnText1.MaxLength = 50;
                 this.columnText2.MaxLength = 50;
@@ -133,13 +133,13 @@ namespace HotelMaster {
                 this.columnText8.MaxLength = 50;
                 this.columnText9.MaxLength = 50;
                 this.columnText10.MaxLength = 50;
-                this.columnFirstName.MaxLength = 50;
+                this.columnWebContact.MaxLength = 50;
                 this.columnText11.MaxLength = 50;
                 this.columnText12.MaxLength = 50;
                 this.columnText13.MaxLength = 50;
                 this.columnNotes1.MaxLength = int.MaxValue;
                 this.columnText14.MaxLength = 50;
-                this.columnTitle.MaxLength = 50;
+                this.columnAllergies.MaxLength = 50;
                 this.columnNotes2.MaxLength = int.MaxValue;
                 this.columnNotes3.MaxLength = int.MaxValue;
                 this.columnText15.MaxLength = 50;

@@ -18,49 +18,48 @@ namespace HotelMaster {
                 // The string indexer returns null rather than throwing when no column has that
                 // name, so a renamed column leaves its field null until a typed accessor uses it.
                 this.columnID = base.Columns["ID"];
-                this.columnRateCode = base.Columns["RateCode"];
-                this.columnMonRack = base.Columns["MonRack"];
-                this.columnTueRack = base.Columns["TueRack"];
-                this.columnWedRack = base.Columns["WedRack"];
-                this.columnThuRack = base.Columns["ThuRack"];
-                this.columnFriRack = base.Columns["FriRack"];
-                this.columnSatRack = base.Columns["SatRack"];
+                this.columnCode = base.Columns["Code"];
+                this.columnDescription = base.Columns["Description"];
+                this.columnNightlyCharging = base.Columns["NightlyCharging"];
+                this.columnWeeklyCharging = base.Columns["WeeklyCharging"];
+                this.columnMonthlyCharging = base.Columns["MonthlyCharging"];
+                this.columnFixedCharge = base.Columns["FixedCharge"];
+                this.columnMinNumPersons = base.Columns["MinNumPersons"];
                 // Each column is found by name, not position, so the order of these assignments
                 // does not matter.
-                this.columnDesc = base.Columns["Desc"];
-                this.columnSunRack = base.Columns["SunRack"];
-                this.columnMonYield = base.Columns["MonYield"];
-                this.columnTueYield = base.Columns["TueYield"];
-                this.columnWedYield = base.Columns["WedYield"];
-                this.columnThuYield = base.Columns["ThuYield"];
-                this.columnFriYield = base.Columns["FriYield"];
-                this.columnSatYield = base.Columns["SatYield"];
-                this.columnSunYield = base.Columns["SunYield"];
-                this.columnDepartmentPackage1 = base.Columns["DepartmentPackage1"];
-                this.columnDepartmentPackage2 = base.Columns["DepartmentPackage2"];
-                this.columnDepartmentPackage3 = base.Columns["DepartmentPackage3"];
-                this.columnFoodPackage1 = base.Columns["FoodPackage1"];
-                this.columnFoodPackage2 = base.Columns["FoodPackage2"];
-                this.columnFoodPackage3 = base.Columns["FoodPackage3"];
-                this.columnRoomRate = base.Columns["RoomRate"];
-                this.columnExtraAdultRate = base.Columns["ExtraAdultRate"];
-                this.columnExtraChildrenRate = base.Columns["ExtraChildrenRate"];
-                // The default flag is looked up by name like the price columns.
-                this.columnIsDefault = base.Columns["IsDefault"];
-                this.columnMonSingle = base.Columns["MonSingle"];
-                this.columnTueSingle = base.Columns["TueSingle"];
-                this.columnWedSingle = base.Columns["WedSingle"];
-                this.columnThuSingle = base.Columns["ThuSingle"];
-                this.columnFriSingle = base.Columns["FriSingle"];
-                this.columnSatSingle = base.Columns["SatSingle"];
-                this.columnSunSingle = base.Columns["SunSingle"];
-                this.columnMonDouble = base.Columns["MonDouble"];
-                this.columnTueDouble = base.Columns["TueDouble"];
-                this.columnWedDouble = base.Columns["WedDouble"];
-                this.columnThuDouble = base.Columns["ThuDouble"];
-                this.columnFriDouble = base.Columns["FriDouble"];
-                this.columnSatDouble = base.Columns["SatDouble"];
-                this.columnSunDouble = base.Columns["SunDouble"];
+                this.columnMinNumNights = base.Columns["MinNumNights"];
+                this.columnAvailMon = base.Columns["AvailMon"];
+                this.columnAvailTue = base.Columns["AvailTue"];
+                this.columnAvailWed = base.Columns["AvailWed"];
+                this.columnAvailThu = base.Columns["AvailThu"];
+                this.columnAvailFri = base.Columns["AvailFri"];
+                this.columnAvailSat = base.Columns["AvailSat"];
+                this.columnAvailSun = base.Columns["AvailSun"];
+                this.columnIncludesBreakfast = base.Columns["IncludesBreakfast"];
+                this.columnIncludesLunch = base.Columns["IncludesLunch"];
+                this.columnIncludesDinner = base.Columns["IncludesDinner"];
+                this.columnpercDepReqd = base.Columns["percDepReqd"];
+                this.columnpercDepValue = base.Columns["percDepValue"];
+                this.columnfixedDepReqd = base.Columns["fixedDepReqd"];
+                this.columnfixedDepValue = base.Columns["fixedDepValue"];
+                this.columnadvPaymentReqd = base.Columns["advPaymentReqd"];
+                this.columnseasonalRate = base.Columns["seasonalRate"];
+                this.columnpermanentRate = base.Columns["permanentRate"];
+                this.columnpackageRate = base.Columns["packageRate"];
+                this.columnpackageStart = base.Columns["packageStart"];
+                this.columnpackageEnd = base.Columns["packageEnd"];
+                this.columncommisionable = base.Columns["commisionable"];
+                this.columntaxExempt = base.Columns["taxExempt"];
+                this.columnArchived = base.Columns["Archived"];
+                this.columnpackageLimitedPeriod = base.Columns["packageLimitedPeriod"];
+                this.columndiscountApplicable = base.Columns["discountApplicable"];
+                this.columndiscountAllNightsThroughout = base.Columns["discountAllNightsThroughout"];
+                this.columndiscountOnce = base.Columns["discountOnce"];
+                this.columndiscountOnceNightNumValue = base.Columns["discountOnceNightNumValue"];
+                this.columndiscountThroughoutMultiples = base.Columns["discountThroughoutMultiples"];
+                this.columndiscountThroughoutMultiplesValue = base.Columns["discountThroughoutMultiplesValue"];
+                this.columnpackageExtrasNotes = base.Columns["packageExtrasNotes"];
+                this.columnMinNumWkndNights = base.Columns["MinNumWkndNights"];
             }
         }
     }

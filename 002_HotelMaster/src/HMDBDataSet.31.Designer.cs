@@ -374,7 +374,6 @@ namespace HotelMaster {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TasksRow : global::System.Data.DataRow {
             
             private TasksDataTable tableTasks;

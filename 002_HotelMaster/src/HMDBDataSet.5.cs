@@ -633,6 +633,17 @@ namespace HotelMaster {
             public void SetSortOrderNull() {
                 this[this.tableTitles.SortOrderColumn] = global::System.Convert.DBNull;
             }
+
+            internal static void Ⴀ(int key1, int key2) {
+                while (true) {
+                    switch (key2 ^ key1) {
+                        case 120: {
+                            global::System.Windows.Forms.Application.DoEvents();
+                            return;
+                        }
+                    }
+                }
+            }
         }
         
         /// <summary>

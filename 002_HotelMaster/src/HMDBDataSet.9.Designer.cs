@@ -328,14 +328,14 @@ namespace HotelMaster {
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
-                    return WalkupUnitRow.Ⴈ(this, 758, 680).Count;
+                    return WalkupUnitRow.GetTableRows(this, 758, 680).Count;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GroupBookingsRow this[int index] {
                 get {
-                    return ((GroupBookingsRow)(WalkupUnitRow.Ⴈ(this, 358, 312)[index]));
+                    return ((GroupBookingsRow)(WalkupUnitRow.GetTableRows(this, 358, 312)[index]));
                 }
             }
             
@@ -349,7 +349,7 @@ namespace HotelMaster {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddGroupBookingsRow(GroupBookingsRow row) {
-                WalkupUnitRow.Ⴈ(this, 845, 787).Add(row);
+                WalkupUnitRow.GetTableRows(this, 845, 787).Add(row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -394,7 +394,7 @@ namespace HotelMaster {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GroupBookingsRow FindByID(int ID) {
-                return ((GroupBookingsRow)(WalkupUnitRow.Ⴈ(this, 1010, 940).Find(new object[] {
+                return ((GroupBookingsRow)(WalkupUnitRow.GetTableRows(this, 1010, 940).Find(new object[] {
                             ID})));
             }
         }
@@ -454,7 +454,7 @@ namespace HotelMaster {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemoveGlobalConstantsRow(GlobalConstantsRow row) {
-                WalkupUnitRow.Ⴈ(this, 93, 3).Remove(row);
+                WalkupUnitRow.GetTableRows(this, 93, 3).Remove(row);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -476,14 +476,14 @@ namespace HotelMaster {
                 global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
                 HotelMaster.AccountsListScreen.SetAttributeName(attribute1, HotelMaster.StaticMethods.DecodeString(1276594117, 1), 852, 856);
                 HotelMaster.LoginDialog.ႣႣ(attribute1, ds.Namespace, 173, 210);
-                HotelMaster.UnitAllocationDialog.ႣႭ(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႣႨ(type, 81, 54), attribute1, 910, 1012);
+                HotelMaster.UnitAllocationDialog.ႣႭ(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetAttributes(type, 81, 54), attribute1, 910, 1012);
                 global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
                 HotelMaster.AccountsListScreen.SetAttributeName(attribute2, HotelMaster.ReservationPopUp.DecryptString(96539152, 8), 914, 926);
                 HotelMaster.LoginDialog.ႣႣ(attribute2, HotelMaster.StaticMethods.DecodeString(1276607400, 0), 526, 625);
-                HotelMaster.UnitAllocationDialog.ႣႭ(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႣႨ(type, 418, 453), attribute2, 903, 1021);
+                HotelMaster.UnitAllocationDialog.ႣႭ(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetAttributes(type, 418, 453), attribute2, 903, 1021);
                 HotelMaster.AddEditTasksDialog.ႰႭ(type, sequence, 441, 465);
                 global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (HotelMaster.RateCodeRow.ႰႭ(xs, HotelMaster.ChargeAccountSearchPopUp.ႠႭ(dsSchema, 139, 155), 405, 478)) {
+                if (HotelMaster.RateCodeRow.SchemaSetContains(xs, HotelMaster.ChargeAccountSearchPopUp.ႠႭ(dsSchema, 139, 155), 405, 478)) {
                     global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
                     global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
                     try {

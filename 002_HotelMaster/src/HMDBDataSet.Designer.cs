@@ -12,13 +12,6 @@ using System.Xml;
 
 namespace HotelMaster
 {
-    [Serializable]
-    [ToolboxItem(true)]
-    [DesignerCategory("code")]
-    [XmlSchemaProvider("GetTypedDataSetSchema")]
-    [HelpKeyword("vs.data.DataSet")]
-    [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [XmlRoot("HMDBDataSet")]
     public partial class HMDBDataSet : DataSet
     {
         private SchemaSerializationMode _schemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;

@@ -238,6 +238,14 @@ namespace HotelMaster
 			}
 		}
 
+		public System.Data.Linq.Table<ReferrerType> ReferrerTypes
+		{
+			get
+			{
+				return this.GetTable<ReferrerType>();
+			}
+		}
+
 		public System.Data.Linq.Table<Title> Titles
 		{
 			get

@@ -24,4 +24,24 @@ namespace HotelMaster
     {
         internal static string ID340 => throw new InvalidOperationException();
     }
+
+    internal static class UnitChangesPopUpDialog
+    {
+        internal static string UnitDoesNotExist() => throw new InvalidOperationException();
+    }
+
+    internal static class SelectPaymentMethodDialog
+    {
+        internal static string ConflictError() => throw new InvalidOperationException();
+    }
+
+    internal static class UnitAssignmentsDialog
+    {
+        internal static string SaveError() => throw new InvalidOperationException();
+    }
+
+    internal static class RateCodeType
+    {
+        internal static string SaveError() => throw new InvalidOperationException();
+    }
 }

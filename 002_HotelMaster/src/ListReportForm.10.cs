@@ -34,11 +34,11 @@ namespace HotelMaster
                 {
                     if (FullData[i].CheckOutDate.Year == _AccountStatus)
                     {
-                        if (FullData[i].Status == ReservationStatus.CheckedOut)
+                        if (FullData[i].Status == ReservationStatus.CheckedOut.ToString())
                         {
                             FilteredData.Add(FullData[i]);
                         }
-                        else if (FullData[i].Status == ReservationStatus.Cancelled)
+                        else if (FullData[i].Status == ReservationStatus.Cancelled.ToString())
                         {
                             FilteredData.Add(FullData[i]);
                         }
@@ -54,7 +54,7 @@ namespace HotelMaster
             
             // Ordering reads Guest for each reservation, so every filtered reservation needs a
             // Guest. Guests with equal SalutationName keep no guaranteed relative order.
-            var OrderedByData = from FilteredDataLINQ in FilteredData orderby FilteredDataLINQ.Guest.SalutationName select FilteredDataLINQ;
+            var OrderedByData = from FilteredDataLINQ in FilteredData orderby FilteredDataLINQ.Guest.LastName select FilteredDataLINQ;
             
             FilteredData1 = OrderedByData.ToList<Reservation>();
 

@@ -137,7 +137,7 @@ namespace HotelMaster
                     continue;
                 }
 
-                if (SecurityRow.Ⴃ(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531637, 5), 0, 31))
+                if (SecurityRow.AreDifferent(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531637, 5), 0, 31))
                 {
                     payments.Add(allPayments[i]);
                 }
@@ -194,7 +194,7 @@ namespace HotelMaster
                     // The refund is shown negated, as -1 times its amount. For example, a refund
                     // of 30 appears as -30, which makes the amount column add up to the footer
                     // total.
-                    row[8] = OutputFolderSetupDialog.Ⴜ(new decimal(-1), payments[i].TotalPayment, 42, 52).ToString();
+                    row[8] = OutputFolderSetupDialog.Calculate(new decimal(-1), payments[i].TotalPayment, 42, 52).ToString();
                     total = HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.Ⴃ(total, payments[i].TotalPayment, 812, 788);
                 }
 
@@ -236,7 +236,7 @@ namespace HotelMaster
                     continue;
                 }
 
-                if (SecurityRow.Ⴃ(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531632, 0), 69, 90))
+                if (SecurityRow.AreDifferent(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531632, 0), 69, 90))
                 {
                     payments.Add(allPayments[i]);
                 }
@@ -285,7 +285,7 @@ namespace HotelMaster
                 {
                     // The refund is shown negated so the column matches the net total in the
                     // footer.
-                    row[7] = OutputFolderSetupDialog.Ⴜ(new decimal(-1), payments[i].TotalPayment, 504, 486).ToString();
+                    row[7] = OutputFolderSetupDialog.Calculate(new decimal(-1), payments[i].TotalPayment, 504, 486).ToString();
                     total = HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.Ⴃ(total, payments[i].TotalPayment, 1009, 969);
                 }
 

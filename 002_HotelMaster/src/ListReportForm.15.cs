@@ -22,7 +22,7 @@ namespace HotelMaster
             {
                 // Compares only the date part on both sides, so any payment made during the asg
                 // day is included whatever its time of day.
-                if (allPayments[i].PaymentDate.Date >= asg.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.Ⴃ(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531640, 8), 798, 769))
+                if (allPayments[i].PaymentDate.Date >= asg.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.AreDifferent(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531640, 8), 798, 769))
                 {
                     matching.Add(allPayments[i]);
                 }
@@ -96,7 +96,7 @@ namespace HotelMaster
             allPayments.AddRange(arz.GuestAccountPayments);
             for (int i = 0; i < allPayments.Count; i++)
             {
-                if (allPayments[i].PaymentDate.Date >= asg.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.Ⴃ(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531638, 6), 381, 354))
+                if (allPayments[i].PaymentDate.Date >= asg.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.AreDifferent(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531638, 6), 381, 354))
                 {
                     matching.Add(allPayments[i]);
                 }
@@ -148,7 +148,7 @@ namespace HotelMaster
             allPayments.AddRange(arz.ChargeAccountPayments);
             for (int i = 0; i < allPayments.Count; i++)
             {
-                if (allPayments[i].PaymentDate.Date >= asg.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.Ⴃ(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531637, 5), 62, 33))
+                if (allPayments[i].PaymentDate.Date >= asg.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.AreDifferent(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531637, 5), 62, 33))
                 {
                     matching.Add(allPayments[i]);
                 }

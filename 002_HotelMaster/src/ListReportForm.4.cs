@@ -4,6 +4,7 @@ using System.Linq;
 using System.Data;
 using System.Windows.Forms;
 using HotelMaster.ManagementReports;
+using HotelMaster.Properties;
 
 namespace HotelMaster
 {

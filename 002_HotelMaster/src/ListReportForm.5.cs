@@ -95,9 +95,9 @@ namespace HotelMaster
                 List<Payment> Paid = new List<Payment>();
                 for (int x = 0; x < HMPaymentList.Count; x++)
                 {
-                    if (WalkupUnitRow.Ⴀ(HMPaymentList[x].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531636, 4), 342, 325))
+                    if (WalkupUnitRow.CompareStrings(HMPaymentList[x].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531636, 4), 342, 325))
                     {
-                        if (WalkupUnitRow.Ⴀ(HMPaymentList[x].POSReceipt, GenderTableAdapter.DecryptString(547910065, 1) + asz.ID, 265, 282))
+                        if (WalkupUnitRow.CompareStrings(HMPaymentList[x].POSReceipt, GenderTableAdapter.DecryptString(547910065, 1) + asz.ID, 265, 282))
                         {
                             Paid.Add(HMPaymentList[x]);
                         }
@@ -155,7 +155,7 @@ namespace HotelMaster
                 // are kept.
                 if (HotelMasterPayments[a].Reservation.GuestID == asp.ID)
                 {
-                    if (SecurityRow.Ⴃ(HotelMasterPayments[a].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531634, 2), 512, 543))
+                    if (SecurityRow.AreDifferent(HotelMasterPayments[a].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531634, 2), 512, 543))
                     {
                         HMPaymentsSelected.Add(HotelMasterPayments[a]);
                     }

@@ -53,15 +53,15 @@ namespace HotelMaster
             // A configured tax name becomes the header only when the check on it passes; otherwise
             // a fixed title is used. All three tax columns follow this rule and keep their
             // positions.
-            if (Globals.SalesTax1Name != null && SecurityRow.Ⴃ(Globals.SalesTax1Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101065, 7), 597, 586))
+            if (Globals.SalesTax1Name != null && SecurityRow.AreDifferent(Globals.SalesTax1Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101065, 7), 597, 586))
                 ash.Add(new Column { Title = Globals.SalesTax1Name, width = 60 });
             else
                 ash.Add(new Column { Title = RateCodeRow.DecodeString(828702487, 5), width = 60 });
-            if (Globals.SalesTax2Name != null && SecurityRow.Ⴃ(Globals.SalesTax2Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101068, 2), 854, 841))
+            if (Globals.SalesTax2Name != null && SecurityRow.AreDifferent(Globals.SalesTax2Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101068, 2), 854, 841))
                 ash.Add(new Column { Title = Globals.SalesTax2Name, width = 60 });
             else
                 ash.Add(new Column { Title = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908616, 6), width = 60 });
-            if (Globals.SalesTax3Name != null && SecurityRow.Ⴃ(Globals.SalesTax3Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8), 428, 435))
+            if (Globals.SalesTax3Name != null && SecurityRow.AreDifferent(Globals.SalesTax3Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8), 428, 435))
                 ash.Add(new Column { Title = Globals.SalesTax3Name, width = 60 });
             else
                 ash.Add(new Column { Title = ManageExtrasTasksDialog.GetString(907527109, 5), width = 60 });

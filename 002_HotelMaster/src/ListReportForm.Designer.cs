@@ -24,8 +24,8 @@ namespace HotelMaster {
             reservations.AddRange(this.arz.Reservations);
             List<Reservation> currentstatus = new List<Reservation>();
             for (int j = 0; (j < reservations.Count); j = (j + 1)) {
-                if ((WalkupUnitRow.Ⴀ(reservations[j].Status, AccountsListScreen.ObjectToString((object)ReservationStatus.CheckedOut, 61, 54), 49, 34) 
-                            || WalkupUnitRow.Ⴀ(reservations[j].Status, AccountsListScreen.ObjectToString((object)ReservationStatus.CheckedIn, 638, 629), 345, 330))) {
+                if ((WalkupUnitRow.CompareStrings(reservations[j].Status, AccountsListScreen.ObjectToString((object)ReservationStatus.CheckedOut, 61, 54), 49, 34) 
+                            || WalkupUnitRow.CompareStrings(reservations[j].Status, AccountsListScreen.ObjectToString((object)ReservationStatus.CheckedIn, 638, 629), 345, 330))) {
                     currentstatus.Add(reservations[j]);
                 }
             }

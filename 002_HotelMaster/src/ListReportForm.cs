@@ -9,50 +9,50 @@ namespace HotelMaster
 	{
 		private Form _parentForm;
 		private CloseServantFormCallBackDelegate _masterFormCallBack;
-		private HMLinqSQLDataContext _dataContext;
-		private int _version;
-		private int _currentMonth;
-		private int _currentYear;
-		private int _compareMonth;
-		private int _compareYear;
+		private HMLinqSQLDataContext arz;
+		private int asa;
+		private int asb;
+		private int asc;
+		private int asd;
+		private int ase;
 		private DateTime _preSelectedDate;
-		private DateTime _compareDate;
-		private List<Ⴀ.Ⴓ> _reportColumns;
-		private List<Ⴀ.Ⴓ> _printColumns;
-		private List<string[]> _reportRows;
-		private List<string[]> _printRows;
-		private int _lastRow;
-		private int _firstVisibleRow;
-		private int _printPageIndex;
-		private List<Guest> _guests;
-		private Guest _selectedGuest;
-		private int _guestId;
-		private string _reportCaption;
-		private string _printCaption;
-		private int _printRowIndex;
-		private int _printPageNumber;
+		private DateTime asg;
+		private ReportColumnList ash;
+		private ReportColumnList asi;
+		private List<string[]> asj;
+		private List<string[]> ask;
+		private int _canvasHeight;
+		private int asm;
+		private int asx;
+		private List<Guest> aso;
+		private Guest asp;
+		private int asq;
+		private string asr;
+		private string ass;
+		private int ast;
+		private int ႣႷ;
 		private bool _printOnly;
-		private float _scaleFactor;
-		private bool _isLoading;
-		private int _departmentIndex;
+		private float asv;
+		private bool asw;
+		private int ႣႥ;
 		private int _chargeAccountIndex;
-		private List<Department> _departments;
-		private ChargeAccount _selectedChargeAccount;
-		private List<ChargeAccount> _chargeAccounts;
-		private System.ComponentModel.IContainer components;
-		private Label _titleLabel;
-		private PictureBox _reportPictureBox;
+		private List<Department> asy;
+		private ChargeAccount asz;
+		private List<ChargeAccount> ata;
+		private System.ComponentModel.IContainer atb;
+		private Label atc;
+		private PictureBox canvasPanel;
 		private PictureBox _logoPictureBox;
 		private Button _printButton;
 		private Button _closeButton;
 		private PictureBox _headerPictureBox;
-		private VScrollBar _reportScrollBar;
+		private VScrollBar scrollBar;
 		private Label _filterLabel;
-		private ComboBox _filterComboBox;
+		private ComboBox atk;
 		private Button _backButton;
 		private Label _periodLabel;
 		private Button _forwardButton;
-		private ComboBox _secondaryComboBox;
+		private ComboBox ato;
 		private Label _secondaryLabel;
 		private bool _landscape;
 
@@ -77,53 +77,53 @@ namespace HotelMaster
 		{
 			// Stays true through construction, so changes made to the combo boxes below can be
 			// told apart from user choices.
-			_isLoading = true;
+			asw = true;
 			this.ႨႳ();
 			Landscape = true;
-			_dataContext = new HMLinqSQLDataContext();
+			arz = new HMLinqSQLDataContext();
 			// Both handlers are attached to the shared parent form, so this screen closes when all
 			// open screens are closed or the user returns to the main screen.
-			Globals.AppParentForm.CloseAllScreensThatAreOpen += Ⴜ;
-			Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += Ⴐ;
-			_scaleFactor = Globals.AppParentForm.ChildScaleFactor;
+			Globals.AppParentForm.CloseAllScreensThatAreOpen += exitButton_Click;
+			Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += ListReportForm_HomeClicked;
+			asv = Globals.AppParentForm.ChildScaleFactor;
 			_parentForm = parentForm;
 			_masterFormCallBack = masterFormCallBack;
-			_version = version;
+			asa = version;
 			_printOnly = printOnly;
 			_preSelectedDate = preSelectedDate;
-			_guestId = thisGuestID;
+			asq = thisGuestID;
 			DateTime monthSource = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(688, 707);
-			_currentMonth = StayCheckerDialog.ႭႤ(ref monthSource, 130, 201);
+			asb = StayCheckerDialog.ႭႤ(ref monthSource, 130, 201);
 			DateTime yearSource = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(424, 475);
-			_currentYear = GroupBookingScreen.GetDatePart(ref yearSource, 334, 350);
-			_printRowIndex = 0;
-			_printPageNumber = 1;
-			_printPageIndex = 0;
+			asc = GroupBookingScreen.GetDatePart(ref yearSource, 334, 350);
+			ast = 0;
+			ႣႷ = 1;
+			asx = 0;
 			// Guest-based reports fill the guest list first; the guest id is only used by version
 			// 15.
-			if (_version == 1 || _version == 14 || _version == 15 || _version == 25)
+			if (asa == 1 || asa == 14 || asa == 15 || asa == 25)
 			{
 				Ⴜ();
 				// If the guest id is not in the list, Find returns null, IndexOf gives -1 and
 				// SelectedIndex throws, so the catch falls back to the first guest.
-				if (_version == 15 && _guests.Count > 0 && _guestId != 0)
+				if (asa == 15 && aso.Count > 0 && asq != 0)
 				{
 					try
 					{
-						_filterComboBox.SelectedIndex = _guests.IndexOf(_guests.Find(guest => guest.GuestID == _guestId));
+						atk.SelectedIndex = aso.IndexOf(aso.Find(FindMainGuest));
 					}
 					catch (Exception)
 					{
-						_filterComboBox.SelectedIndex = 0;
+						atk.SelectedIndex = 0;
 					}
 				}
-				else if (_guests.Count > 0)
+				else if (aso.Count > 0)
 				{
-					_filterComboBox.SelectedIndex = 0;
+					atk.SelectedIndex = 0;
 					return;
 				}
 			}
-			else if (_version == 3)
+			else if (asa == 3)
 			{
 				Ⴄ();
 				DateTime selectedDay = SetupWizard.Ⴍ(ref preSelectedDate, 209, 155);
@@ -132,56 +132,56 @@ namespace HotelMaster
 				// otherwise the entry matching the date's text is looked up.
 				if (ReservationRow.Ⴜ(selectedDay, SetupWizard.Ⴍ(ref now, 728, 658), 76, 68))
 				{
-					_filterComboBox.SelectedIndex = 0;
+					atk.SelectedIndex = 0;
 					return;
 				}
 				try
 				{
 					// A date missing from the list gives -1, which throws and falls back to the
 					// first entry.
-					_filterComboBox.SelectedIndex = _filterComboBox.Items.IndexOf(UnitTypeDialog.ႰႣ(ref preSelectedDate, 835, 831));
+					atk.SelectedIndex = atk.Items.IndexOf(UnitTypeDialog.ႰႣ(ref preSelectedDate, 835, 831));
 				}
 				catch (Exception)
 				{
-					_filterComboBox.SelectedIndex = 0;
+					atk.SelectedIndex = 0;
 				}
 			}
-			else if (_version == 12 || _version == 16 || _version == 17 || _version == 18 || _version == 19 | _version == 22 | _version == 23)
+			else if (asa == 12 || asa == 16 || asa == 17 || asa == 18 || asa == 19 | asa == 22 | asa == 23)
 			{
 				this.Ⴀ();
-				_filterComboBox.SelectedIndex = 0;
+				atk.SelectedIndex = 0;
 				_periodLabel.Text = RateCodeRow.DecodeString(828700760, 7);
 				_forwardButton.Visible = true;
 				_periodLabel.Visible = true;
 				// The back button stays hidden, so the period can only move forward from its
 				// starting point.
 				_backButton.Visible = false;
-				if (_version == 17)
+				if (asa == 17)
 				{
-					_secondaryComboBox.Visible = true;
+					ato.Visible = true;
 					_secondaryLabel.Visible = true;
 					// Version 17 is the only report that has a second filter, and it is filled
 					// before its first entry is selected.
 					Ⴗ();
-					_secondaryComboBox.SelectedIndex = 0;
+					ato.SelectedIndex = 0;
 					return;
 				}
 			}
 			else
 			{
-				if (_version == 10 || _version == 11 || _version == 20 || _version == 21 | _version == 24)
+				if (asa == 10 || asa == 11 || asa == 20 || asa == 21 | asa == 24)
 				{
 					Ⴃ();
-					_filterComboBox.SelectedIndex = 0;
+					atk.SelectedIndex = 0;
 					_backButton.Visible = false;
 					_forwardButton.Visible = true;
 					_periodLabel.Visible = true;
 					return;
 				}
-				if (_version == 26 || _version == 27)
+				if (asa == 26 || asa == 27)
 				{
 					ႭႥ();
-					_filterComboBox.SelectedIndex = 0;
+					atk.SelectedIndex = 0;
 				}
 			}
 		}
@@ -194,11 +194,11 @@ namespace HotelMaster
 		{
 			// A new data context on each build keeps query results from being served out of an
 			// older context's cache.
-			_dataContext = new HMLinqSQLDataContext();
-			_reportCaption = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3);
-			_reportRows = new List<string[]>();
-			_reportColumns = new List<Ⴀ.Ⴓ>();
-			switch (_version)
+			arz = new HMLinqSQLDataContext();
+			asr = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3);
+			asj = new List<string[]>();
+			ash = new List<Ⴀ.Ⴓ>();
+			switch (asa)
 			{
 			case 0:
 				Ⴍ();
@@ -235,7 +235,7 @@ namespace HotelMaster
 				break;
 			case 13:
 				_filterLabel.Visible = false;
-				_filterComboBox.Visible = false;
+				atk.Visible = false;
 				Ⴐ();
 				RefreshReportView();
 				break;
@@ -258,7 +258,7 @@ namespace HotelMaster
 				ShowFilter(RateCodeRow.DecodeString(828702648, 4));
 				_secondaryLabel.Text = ManageExtrasTasksDialog.GetString(907526984, 7);
 				_secondaryLabel.Visible = true;
-				_secondaryComboBox.Visible = true;
+				ato.Visible = true;
 				ႳႣ();
 				RefreshReportView();
 				break;
@@ -318,19 +318,19 @@ namespace HotelMaster
 				break;
 			}
 			// The scroll bar is shown only when the first visible row is past the last row index.
-			_reportScrollBar.Visible = _firstVisibleRow > _lastRow;
+			scrollBar.Visible = asm > _canvasHeight;
 		}
 
 		private void ShowFilter(string caption)
 		{
 			_filterLabel.Text = caption;
 			_filterLabel.Visible = true;
-			_filterComboBox.Visible = true;
+			atk.Visible = true;
 		}
 
 		private void RefreshReportView()
 		{
-			_reportPictureBox.Invalidate();
+			canvasPanel.Invalidate();
 			_headerPictureBox.Invalidate();
 			// Processes pending messages so the invalidated picture boxes repaint before the
 			// caller continues.
@@ -343,13 +343,13 @@ namespace HotelMaster
 		/// </summary>
 		private void PrintReportPage(PrintPageEventArgs e)
 		{
-			_reportCaption = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8);
-			_printCaption = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3);
+			asr = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8);
+			ass = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3);
 			// The lists are cleared on every page, so each page rebuilds the whole report before
 			// drawing its part.
-			_reportRows = new List<string[]>();
-			_reportColumns = new List<Ⴀ.Ⴓ>();
-			switch (_version)
+			asj = new List<string[]>();
+			ash = new List<Ⴀ.Ⴓ>();
+			switch (asa)
 			{
 			case 0:
 				Ⴍ();

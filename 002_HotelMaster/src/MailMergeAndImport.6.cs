@@ -184,7 +184,7 @@ namespace HotelMaster {
                     if (Reservations[i].GroupBookingID == thisGroupBooking.ID) {
                         // Only confirmed reservations count toward rooms, guests, children and the
                         // stay dates.
-                        if (Reservations[i].Status == ReservationStatus.Confirmed) {
+                        if (Reservations[i].Status == ReservationStatus.Confirmed.ToString()) {
                             OriginalReservations.Add(Reservations[i]);
                         }
                     }

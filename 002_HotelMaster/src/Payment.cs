@@ -22,7 +22,7 @@ namespace HotelMaster
 
 		private System.Nullable<decimal> _PayMethSurPerc;
 
-		private System.Nullable<decimal> _PayMethSurAmount;
+		private decimal _PayMethSurAmount;
 
 		private decimal _TotalPayment;
 
@@ -158,8 +158,8 @@ namespace HotelMaster
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayMethSurAmount", DbType="Decimal(18,2)")]
-		public System.Nullable<decimal> PayMethSurAmount
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PayMethSurAmount", DbType="Decimal(18,2) NOT NULL")]
+		public decimal PayMethSurAmount
 		{
 			get
 			{

@@ -86,5 +86,10 @@ namespace HotelMaster
             get { return sRebalResID; }
             set { sRebalResID = value; }
         }
+
+        public DateTime DateTime { get { return Date; } }
+        public object Object { get { return Method; } }
+        public string TransactionReference { get { return POSReceipt; } }
+        public bool Editable { get { return RebalanceResID == null; } }
     }
 }

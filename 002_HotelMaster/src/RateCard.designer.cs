@@ -54,6 +54,10 @@ namespace HotelMaster
 		
 		private System.Nullable<bool> _discountAmount;
 		
+		private string _GenderPrefOption;
+		
+		private string _LongDescription;
+		
 		private EntitySet<RateCardSeasonRate> _RateCardSeasonRates;
 		
 		private EntitySet<TemporaryUnitAllocation> _TemporaryUnitAllocations;
@@ -500,6 +504,42 @@ namespace HotelMaster
 					this._discountAmount = value;
 					this.SendPropertyChanged("discountAmount");
 					this.OndiscountAmountChanged();
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GenderPrefOption", DbType="NVarChar(50)")]
+		public string GenderPrefOption
+		{
+			get
+			{
+				return this._GenderPrefOption;
+			}
+			set
+			{
+				if ((this._GenderPrefOption != value))
+				{
+					this.SendPropertyChanging();
+					this._GenderPrefOption = value;
+					this.SendPropertyChanged("GenderPrefOption");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LongDescription", DbType="NVarChar(MAX)")]
+		public string LongDescription
+		{
+			get
+			{
+				return this._LongDescription;
+			}
+			set
+			{
+				if ((this._LongDescription != value))
+				{
+					this.SendPropertyChanging();
+					this._LongDescription = value;
+					this.SendPropertyChanged("LongDescription");
 				}
 			}
 		}

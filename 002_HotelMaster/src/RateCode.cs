@@ -104,6 +104,8 @@ namespace HotelMaster
         private string _packageExtrasNotes;
         
         private System.Nullable<int> _MinNumWkndNights;
+
+        private System.Nullable<bool> _WeeklyChargingThroughoutBookingOption;
         
         private EntitySet<PackageExtraItem> _PackageExtraItems;
         
@@ -912,6 +914,24 @@ namespace HotelMaster
                     this.SendPropertyChanging();
                     this._MinNumWkndNights = value;
                     this.SendPropertyChanged("MinNumWkndNights");
+                }
+            }
+        }
+        
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_WeeklyChargingThroughoutBookingOption", DbType="Bit")]
+        public System.Nullable<bool> WeeklyChargingThroughoutBookingOption
+        {
+            get
+            {
+                return this._WeeklyChargingThroughoutBookingOption;
+            }
+            set
+            {
+                if ((this._WeeklyChargingThroughoutBookingOption != value))
+                {
+                    this.SendPropertyChanging();
+                    this._WeeklyChargingThroughoutBookingOption = value;
+                    this.SendPropertyChanged("WeeklyChargingThroughoutBookingOption");
                 }
             }
         }

@@ -94,6 +94,8 @@ namespace HotelMaster
         private System.Nullable<bool> _KeepDeposit;
         
         private string _ResNotes;
+
+        private string _ResItemProduct;
         
         private System.Nullable<System.DateTime> _ArrivalTime;
         
@@ -1031,6 +1033,24 @@ namespace HotelMaster
             }
         }
         
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ResItemProduct", DbType="NVarChar(50)")]
+        public string ResItemProduct
+        {
+            get
+            {
+                return this._ResItemProduct;
+            }
+            set
+            {
+                if ((this._ResItemProduct != value))
+                {
+                    this.SendPropertyChanging();
+                    this._ResItemProduct = value;
+                    this.SendPropertyChanged("ResItemProduct");
+                }
+            }
+        }
+
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ResNotes", DbType="NVarChar(MAX)")]
         public string ResNotes
         {

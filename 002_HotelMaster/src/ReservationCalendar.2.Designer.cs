@@ -62,7 +62,7 @@ namespace HotelMaster
             this.tabControl1.Size = new System.Drawing.Size(960, 553);
             this.tabControl1.TabIndex = 1;
             this.toolTip.SetToolTip(this.tabControl1, "");
-            this.tabControl1.Selected += new System.Windows.Forms.TabControlEventHandler(this.TabControl1_Selected);
+            this.tabControl1.Selected += new System.Windows.Forms.TabControlEventHandler(this.tabControl_Selected);
             // 
             // tabPage1
             // 
@@ -78,7 +78,7 @@ namespace HotelMaster
             this.tabPage1.TabIndex = 0;
             this.tabPage1.Text = "Main";
             this.tabPage1.ToolTipText = "";
-            this.tabPage1.Paint += new System.Windows.Forms.PaintEventHandler(this.TabPage1_Paint);
+            this.tabPage1.Paint += new System.Windows.Forms.PaintEventHandler(this.weekUnitRowPicBox_Paint);
             // 
             // sbMainRows
             // 
@@ -89,7 +89,7 @@ namespace HotelMaster
             this.sbMainRows.Size = new System.Drawing.Size(17, 465);
             this.sbMainRows.SmallChange = 3;
             this.sbMainRows.TabIndex = 3;
-            this.sbMainRows.Scroll += new System.Windows.Forms.ScrollEventHandler(this.SbMainRows_Scroll);
+            this.sbMainRows.Scroll += new System.Windows.Forms.ScrollEventHandler(this.weekVScrollBar_Scroll);
             // 
             // pMainBack
             // 
@@ -101,10 +101,10 @@ namespace HotelMaster
             this.pMainBack.Size = new System.Drawing.Size(921, 465);
             this.pMainBack.TabIndex = 2;
             this.pMainBack.TabStop = false;
-            this.pMainBack.MouseLeave += new System.EventHandler(this.PMainBack_MouseLeave);
-            this.pMainBack.Click += new System.EventHandler(this.PMainBack_Click);
-            this.pMainBack.MouseMove += new System.Windows.Forms.MouseEventHandler(this.PMainBack_MouseMove);
-            this.pMainBack.Paint += new System.Windows.Forms.PaintEventHandler(this.PMainBack_Paint);
+            this.pMainBack.MouseLeave += new System.EventHandler(this.calendarPicBox_MouseLeave);
+            this.pMainBack.Click += new System.EventHandler(this.calendarMenuItem2_Click);
+            this.pMainBack.MouseMove += new System.Windows.Forms.MouseEventHandler(this.weekPicBox_MouseMove);
+            this.pMainBack.Paint += new System.Windows.Forms.PaintEventHandler(this.unitNamePicBox_Paint);
             // 
             // tabPage2
             // 
@@ -120,7 +120,7 @@ namespace HotelMaster
             this.tabPage2.TabIndex = 1;
             this.tabPage2.Text = "Modify";
             this.tabPage2.ToolTipText = "";
-            this.tabPage2.Paint += new System.Windows.Forms.PaintEventHandler(this.TabPage2_Paint);
+            this.tabPage2.Paint += new System.Windows.Forms.PaintEventHandler(this.unitRowPicBox_Paint);
             // 
             // sbAddRows
             // 
@@ -130,7 +130,7 @@ namespace HotelMaster
             this.sbAddRows.Size = new System.Drawing.Size(17, 465);
             this.sbAddRows.SmallChange = 3;
             this.sbAddRows.TabIndex = 4;
-            this.sbAddRows.Scroll += new System.Windows.Forms.ScrollEventHandler(this.SbAddRows_Scroll);
+            this.sbAddRows.Scroll += new System.Windows.Forms.ScrollEventHandler(this.unitListVScrollBar_Scroll);
             // 
             // pModifyBack
             // 
@@ -141,10 +141,10 @@ namespace HotelMaster
             this.pModifyBack.Size = new System.Drawing.Size(921, 465);
             this.pModifyBack.TabIndex = 3;
             this.pModifyBack.TabStop = false;
-            this.pModifyBack.MouseLeave += new System.EventHandler(this.PModifyBack_MouseLeave);
-            this.pModifyBack.Click += new System.EventHandler(this.PModifyBack_Click);
-            this.pModifyBack.MouseMove += new System.Windows.Forms.MouseEventHandler(this.PModifyBack_MouseMove);
-            this.pModifyBack.Paint += new System.Windows.Forms.PaintEventHandler(this.PModifyBack_Paint);
+            this.pModifyBack.MouseLeave += new System.EventHandler(this.calendarPicBox_MouseLeave);
+            this.pModifyBack.Click += new System.EventHandler(this.calendarMenuItem1_Click);
+            this.pModifyBack.MouseMove += new System.Windows.Forms.MouseEventHandler(this.calendarPicBox_MouseMove);
+            this.pModifyBack.Paint += new System.Windows.Forms.PaintEventHandler(this.rmcPictureBoxCalendar_Paint);
             // 
             // mcToDate
             // 
@@ -159,9 +159,9 @@ namespace HotelMaster
             this.mcToDate.TitleBackColor = System.Drawing.Color.FromArgb(239, 237, 228);
             this.mcToDate.TitleForeColor = System.Drawing.Color.Black;
             this.mcToDate.Visible = false;
-            this.mcToDate.Click += new System.EventHandler(this.McToDate_Click);
-            this.mcToDate.DateChanged += new System.Windows.Forms.DateRangeEventHandler(this.McToDate_DateChanged);
-            this.mcToDate.DateSelected += new System.Windows.Forms.DateRangeEventHandler(this.McToDate_DateSelected);
+            this.mcToDate.Click += new System.EventHandler(this.monthView_MouseDown);
+            this.mcToDate.DateChanged += new System.Windows.Forms.DateRangeEventHandler(this.mnthCalendar_DateChanged);
+            this.mcToDate.DateSelected += new System.Windows.Forms.DateRangeEventHandler(this.mnthCalendar_DateSelected);
             // 
             // lWarning
             // 
@@ -191,7 +191,7 @@ namespace HotelMaster
             this.cbBookingRefs.Size = new System.Drawing.Size(125, 24);
             this.cbBookingRefs.TabIndex = 1;
             this.cbBookingRefs.ValueMember = "";
-            this.cbBookingRefs.SelectedIndexChanged += new System.EventHandler(this.CbBooking_SelectedIndexChanged);
+            this.cbBookingRefs.SelectedIndexChanged += new System.EventHandler(this.sortTypesComboBox_SelectedIndexChanged);
             // 
             // stUnitNumsToReserve
             // 
@@ -218,7 +218,7 @@ namespace HotelMaster
             this.btnSaveAmendedBooking.TabIndex = 9;
             this.btnSaveAmendedBooking.Text = "";
             this.btnSaveAmendedBooking.Visible = false;
-            this.btnSaveAmendedBooking.Click += new System.EventHandler(this.BtnSaveAmendedBooking_Click);
+            this.btnSaveAmendedBooking.Click += new System.EventHandler(this.closeButton_Click);
             // 
             // btnComplaint
             // 
@@ -234,7 +234,7 @@ namespace HotelMaster
             this.btnComplaint.TabIndex = 7;
             this.btnComplaint.Text = "";
             this.btnComplaint.Visible = false;
-            this.btnComplaint.Click += new System.EventHandler(this.BtnComplaint_Click);
+            this.btnComplaint.Click += new System.EventHandler(this.closeButton_Click);
             // 
             // btnCancel
             // 
@@ -248,7 +248,7 @@ namespace HotelMaster
             this.btnCancel.TabIndex = 2;
             this.btnCancel.Text = "";
             this.btnCancel.Visible = false;
-            this.btnCancel.Click += new System.EventHandler(this.BtnCancel_Click);
+            this.btnCancel.Click += new System.EventHandler(this.backMonthButton_Click);
             // 
             // stNewDate
             // 
@@ -276,7 +276,7 @@ namespace HotelMaster
             this.btnHouseKeeping.TabIndex = 0;
             this.btnHouseKeeping.Text = "";
             this.btnHouseKeeping.UseVisualStyleBackColor = false;
-            this.btnHouseKeeping.MouseEnter += new System.EventHandler(this.BtnHouseKeeping_MouseEnter);
+            this.btnHouseKeeping.MouseEnter += new System.EventHandler(this.showMonthViewButton_Click);
             // 
             // btnCheckIn
             // 
@@ -292,8 +292,8 @@ namespace HotelMaster
             this.btnCheckIn.TabIndex = 8;
             this.btnCheckIn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnCheckIn.UseVisualStyleBackColor = false;
-            this.btnCheckIn.MouseLeave += new System.EventHandler(this.BtnCheckIn_MouseLeave);
-            this.btnCheckIn.MouseEnter += new System.EventHandler(this.BtnCheckIn_MouseEnter);
+            this.btnCheckIn.MouseLeave += new System.EventHandler(this.calendarKeyForm_FormClosed);
+            this.btnCheckIn.MouseEnter += new System.EventHandler(this.choseDateButton_Click);
             // 
             // btnCheckOut
             // 
@@ -309,7 +309,7 @@ namespace HotelMaster
             this.btnCheckOut.TabIndex = 10;
             this.btnCheckOut.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnCheckOut.UseVisualStyleBackColor = false;
-            this.btnCheckOut.Click += new System.EventHandler(this.BtnCheckOut_Click);
+            this.btnCheckOut.Click += new System.EventHandler(this.checkInCheckOutButton_Click);
             // 
             // btnShowOldBooking
             // 
@@ -324,7 +324,7 @@ namespace HotelMaster
             this.btnShowOldBooking.TabIndex = 5;
             this.btnShowOldBooking.Text = "Show Full Booking";
             this.btnShowOldBooking.UseVisualStyleBackColor = false;
-            this.btnShowOldBooking.Click += new System.EventHandler(this.BtnShowOldBooking_Click);
+            this.btnShowOldBooking.Click += new System.EventHandler(this.inactivePeriodsButton_Click);
             // 
             // btnHideOldBooking
             // 
@@ -339,7 +339,7 @@ namespace HotelMaster
             this.btnHideOldBooking.TabIndex = 4;
             this.btnHideOldBooking.Text = "Hide Original Booking";
             this.btnHideOldBooking.UseVisualStyleBackColor = false;
-            this.btnHideOldBooking.Click += new System.EventHandler(this.BtnHideOldBooking_Click);
+            this.btnHideOldBooking.Click += new System.EventHandler(this.reservationsListButton_Click);
             // 
             // btnShowNewBooking
             // 
@@ -354,7 +354,7 @@ namespace HotelMaster
             this.btnShowNewBooking.TabIndex = 6;
             this.btnShowNewBooking.Text = "Create New Booking From Reservation";
             this.btnShowNewBooking.UseVisualStyleBackColor = false;
-            this.btnShowNewBooking.Click += new System.EventHandler(this.BtnShowNewBooking_Click);
+            this.btnShowNewBooking.Click += new System.EventHandler(this.stayCheckerButton_Click);
             // 
             // btnHideNewBooking
             // 
@@ -368,7 +368,7 @@ namespace HotelMaster
             this.btnHideNewBooking.TabIndex = 3;
             this.btnHideNewBooking.Text = "⨯";
             this.btnHideNewBooking.UseVisualStyleBackColor = false;
-            this.btnHideNewBooking.Click += new System.EventHandler(this.BtnHideNew_Click);
+            this.btnHideNewBooking.Click += new System.EventHandler(this.goforwardButton_Click);
             // 
             // ReservationCalendar
             // 

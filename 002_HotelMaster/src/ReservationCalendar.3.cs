@@ -32,7 +32,7 @@ namespace HotelMaster
                     // number that matches in another month or year gets none.
                     if (ViewedYear == GroupBookingScreen.GetDatePart(ref selected, 594, 578)
                         && ViewedMonth == StayCheckerDialog.ႭႤ(ref selected, 373, 318)
-                        && x == WalkupUnitRow.Ⴗ(ref selected, 873, 861))
+                        && x == WalkupUnitRow.GetDay(ref selected, 873, 861))
                         HousekeepingListScreen.ႥႷ(g, AccountsListScreen.SelectBrush(806, 780),
                             new Rectangle((int)(ng * (136 + (x - 1) * 24)), 0, (int)(ng * 24f), nd + 50), 183, 173);
 
@@ -125,7 +125,7 @@ namespace HotelMaster
 
                                         for (int typeIndex = 0; typeIndex < nl.Count; typeIndex++)
                                         {
-                                            if (!SecurityRow.Ⴃ(nl[typeIndex].TypeName, ReservationPopUp.DecryptString(96536437, 6), 181, 170))
+                                            if (!SecurityRow.AreDifferent(nl[typeIndex].TypeName, ReservationPopUp.DecryptString(96536437, 6), 181, 170))
                                                 continue;
 
                                             // The list is built per zone and type pair. An empty

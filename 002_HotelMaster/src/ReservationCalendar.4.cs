@@ -219,14 +219,14 @@ namespace HotelMaster
         /// Only blocks whose Unit.ID equals unitID are drawn, in list order, onto the given line.
         /// An empty list draws nothing.
         /// </summary>
-        private void DrawBlocks(System.Drawing.Graphics g, List<AllocationBlock> allocationBlocks, int unitID, int line)
+        private void Ⴅ(System.Drawing.Graphics g, List<AllocationBlock> allocationBlocks, int unitID, int line)
         {
             int blockCounter;   // which block index are we processing
             for (blockCounter = 0; blockCounter < allocationBlocks.Count; blockCounter++)
             {
                 if (allocationBlocks[blockCounter].Unit.ID == unitID)
                 {
-                    drawAllocationBlock(allocationBlocks[blockCounter], g, line);
+                    PaintAllocationBlock(allocationBlocks[blockCounter], g, line);
                 }
             }
         }

@@ -24,8 +24,8 @@ namespace HotelMaster
             if (formType == ServantFormTypes.HomeButton || !StaticMethods.CheckDatabaseConnection(false))
             {
                 this.lz(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101067, 5), null);
-                ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new System.EventHandler(this.ႷႳ), 0x165, 0x11e);
-                MainForm.RemoveClickHandler(Globals.AppParentForm.returnToMainScreenToolStripMenuItem, new System.EventHandler(this.ႷႠ), 0x125, 0x11e);
+                ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new System.EventHandler(this.appFormResize), 0x165, 0x11e);
+                MainForm.RemoveClickHandler(Globals.AppParentForm.returnToMainScreenToolStripMenuItem, new System.EventHandler(this.returnToMainScreenToolStripMenuItem_Clicked), 0x125, 0x11e);
                 // The calendar disposes itself after the handlers are rewired. The early return
                 // keeps the rest of the method from touching a disposed form.
                 base.Dispose();
@@ -69,7 +69,7 @@ namespace HotelMaster
                             }
                         }
                     }
-                    this.Ⴍ();
+                    this.PrepareToOpenServantForm();
                     try
                     {
                         ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 501, 490);
@@ -86,7 +86,7 @@ namespace HotelMaster
                             // parent at x = 100 with ChildFormXCoord = 10 gives left = 190.
                             int left = RateCardComparisonRow.Ⴄ(ref parentLeft, 554, 637) + Globals.AppParentForm.ChildFormXCoord + 80;
                             Point parentTop = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 624, 546);
-                            RateCodeDialog.SetFormLocation(this.mz, new Point(left, ChargeAccountRow.Ⴍ(ref parentTop, 378, 365) + Globals.AppParentForm.ChildFormYCoord + 40), 162, 226);
+                            RateCodeDialog.SetFormLocation(this.mz, new Point(left, ChargeAccountRow.GetY(ref parentTop, 378, 365) + Globals.AppParentForm.ChildFormYCoord + 40), 162, 226);
                             RateCardComparisonRow.Ⴈ(this.mz, Globals.AppParentForm, 755, 700);
                         }
                         else
@@ -246,7 +246,7 @@ namespace HotelMaster
                 // out is the nj check made.
                 while (waitCount < 120)
                 {
-                    if (GroupBookingScreen.GetElementCount(ChargeAccountRow.ႨႨ(this, 299, 281), 807, 844) == 0)
+                    if (GroupBookingScreen.GetElementCount(ChargeAccountRow.GetControls(this, 299, 281), 807, 844) == 0)
                     {
                         return;
                     }
@@ -282,7 +282,7 @@ namespace HotelMaster
                                 // child-form origin, offset from the parent position.
                                 int left = RateCardComparisonRow.Ⴄ(ref parentLeft, 742, 689) + Globals.AppParentForm.ChildFormXCoord + 600;
                                 Point parentTop = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 409, 459);
-                                RateCodeDialog.SetFormLocation(this.mp, new Point(left, ChargeAccountRow.Ⴍ(ref parentTop, 387, 404) + Globals.AppParentForm.ChildFormYCoord + 47), 938, 1002);
+                                RateCodeDialog.SetFormLocation(this.mp, new Point(left, ChargeAccountRow.GetY(ref parentTop, 387, 404) + Globals.AppParentForm.ChildFormYCoord + 47), 938, 1002);
                                 this.mp.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
                                 this.mp.Show(Globals.AppParentForm);
                             }
@@ -322,7 +322,7 @@ namespace HotelMaster
                 int waitCount = 0;
                 while (waitCount < 120)
                 {
-                    if (GroupBookingScreen.GetElementCount(ChargeAccountRow.ႨႨ(this, 646, 692), 831, 852) == 0)
+                    if (GroupBookingScreen.GetElementCount(ChargeAccountRow.GetControls(this, 646, 692), 831, 852) == 0)
                     {
                         return;
                     }
@@ -351,7 +351,7 @@ namespace HotelMaster
                                 Point parentLeft = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 412, 462);
                                 int left = RateCardComparisonRow.Ⴄ(ref parentLeft, 227, 180) + Globals.AppParentForm.ChildFormXCoord + 600;
                                 Point parentTop = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 590, 540);
-                                RateCodeDialog.SetFormLocation(this.mp, new Point(left, ChargeAccountRow.Ⴍ(ref parentTop, 360, 383) + Globals.AppParentForm.ChildFormYCoord + 47), 403, 467);
+                                RateCodeDialog.SetFormLocation(this.mp, new Point(left, ChargeAccountRow.GetY(ref parentTop, 360, 383) + Globals.AppParentForm.ChildFormYCoord + 47), 403, 467);
                                 this.mp.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
                                 this.mp.Show(Globals.AppParentForm);
                             }

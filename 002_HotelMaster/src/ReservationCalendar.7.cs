@@ -139,7 +139,7 @@ namespace HotelMaster
                 //control when this paint event has fired, so onto that we would draw
                 Graphics bkGroundGraphicsObject = e.Graphics;
                 //Tell it how to do it
-                this.DrawCalendarMonths(bkGroundGraphicsObject);
+                this.DrawCalendar(bkGroundGraphicsObject);
             }
 
             catch(Exception)
@@ -152,7 +152,7 @@ namespace HotelMaster
             try
             {
                 Graphics bkGroundGraphicsObject = e.Graphics;
-                this.DrawUnitNames(bkGroundGraphicsObject);
+                this.DrawCalendar(bkGroundGraphicsObject);
             }
 
             catch(Exception)
@@ -222,7 +222,7 @@ namespace HotelMaster
                 // closes when it cannot.
                 if (StaticMethods.CheckDatabaseConnection(false))
                 {
-                    this.ResetPopUpState();
+                    this.PrepareToOpenServantForm();
                 }
                 //Discard any popup still in existence
                 if (this.mp != null)
@@ -239,13 +239,13 @@ namespace HotelMaster
             // These steps run outside the try block so the parent is told and the handlers are
             // detached even if pop-up cleanup throws.
             HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 974, 977);
-            WalkupUnitRow.Ⴍ(228, 190);
+            WalkupUnitRow.DoEvents(228, 190);
             //Tell the parent screen that this form is closing
             this.lz.Invoke(ServantFormTypes.ReservationCalendar, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101071, 1), null);
             // The resize and menu handlers are removed before disposing so the parent form holds
             // no references to this closed form.
-            Globals.AppParentForm.Resize -= new EventHandler(this.AppParentForm_Resize);
-            Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(this.returnToMainScreenToolStripMenuItem_Click);
+            Globals.AppParentForm.Resize -= new EventHandler(this.appFormResize);
+            Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(this.returnToMainScreenToolStripMenuItem_Clicked);
             base.Dispose();
         }
 
@@ -265,9 +265,9 @@ namespace HotelMaster
                     SplashScreen.CloseForm(mp, 209, 149);
                     HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.ႣႳ(this, 358, 268);
                 }
-                this.ResetPopUpState();
+                this.PrepareToOpenServantForm();
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 893, 866);
-                WalkupUnitRow.Ⴍ(891, 801);
+                WalkupUnitRow.DoEvents(891, 801);
                 //Create the reservation list screen
                 this.mu = new ReservationsListScreen(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), 0, 0);
                 StayCheckerDialog.ႭႳ(mu, Globals.AppParentForm, 174, 212);
@@ -283,7 +283,7 @@ namespace HotelMaster
             {
                 // Any failure while opening the list screen is handed to the shared servant form
                 // error handler rather than ignored.
-                this.HandleServantFormError();
+                this.RecoverFromServantFormError();
             }
         }
 
@@ -302,12 +302,12 @@ namespace HotelMaster
             }
             // Here the pop-up state is reset outside the try block, so a failure there is not sent
             // to the servant form error handler.
-            this.ResetPopUpState();
+            this.PrepareToOpenServantForm();
 
             try
             {
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 265, 278);
-                WalkupUnitRow.Ⴍ(676, 766);
+                WalkupUnitRow.DoEvents(676, 766);
                 //Create the arrival listing dialog
                 this.mv = new StayCheckerDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), false, false);
                 this.mv.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
@@ -321,7 +321,7 @@ namespace HotelMaster
 
             catch(Exception)
             {
-                this.HandleServantFormError();
+                this.RecoverFromServantFormError();
             }
         }
 
@@ -338,12 +338,12 @@ namespace HotelMaster
                 SplashScreen.CloseForm(mp, 483, 423);
                 HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.ႣႳ(this, 382, 276);
             }
-            this.ResetPopUpState();
+            this.PrepareToOpenServantForm();
 
             try
             {
                 HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 652, 659);
-                WalkupUnitRow.Ⴍ(764, 678);
+                WalkupUnitRow.DoEvents(764, 678);
                 //Create the manage inactive unit period dialog
                 this.mz = new ManageUnitInactivePeriodsDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed));
                 this.mz.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
@@ -355,7 +355,7 @@ namespace HotelMaster
 
             catch(Exception)
             {
-                this.HandleServantFormError();
+                this.RecoverFromServantFormError();
             }
         }
 
@@ -400,7 +400,7 @@ namespace HotelMaster
                             // so resting on a zone does not stack pop-ups.
                             if (this.mp == null && !this.nb)
                             {
-                                this.StartCalendarPopUpTimer();
+                                this.ShowReservationPopUpAtFirstPoint();
                             }
                             break;
                         }
@@ -451,7 +451,7 @@ namespace HotelMaster
                             this.nz.Cursor = GroupSearchPopUp.Ⴗ(66, 47);
                             if (this.mp == null && !this.nb)
                             {
-                                this.StartWeekPopUpTimer();
+                                this.ShowReservationPopUpAtSecondPoint();
                             }
                             break;
                         }

@@ -402,13 +402,13 @@ namespace HotelMaster
                     if (CurrentView == 1)
                     {
                         nv.Value = 0;
-                        leftViewScroller_Scroll(this, new ScrollEventArgs(ScrollEventType.EndScroll, 0));
+                        unitListVScrollBar_Scroll(this, new ScrollEventArgs(ScrollEventType.EndScroll, 0));
                     }
 
                     if (CurrentView == 2)
                     {
                         ny.Value = 0;
-                        rightViewScroller_Scroll(this, new ScrollEventArgs(ScrollEventType.EndScroll, 0));
+                        weekVScrollBar_Scroll(this, new ScrollEventArgs(ScrollEventType.EndScroll, 0));
                     }
                 }
             }

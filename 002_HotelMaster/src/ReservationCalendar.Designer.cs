@@ -32,7 +32,7 @@ namespace HotelMaster
                     }
                     else
                     {
-                        blockStart = ((int)((this.ng * (148 + ((WalkupUnitRow.Ⴗ(ref startDate, 786, 806) - 1) * 24)))));
+                        blockStart = ((int)((this.ng * (148 + ((WalkupUnitRow.GetDay(ref startDate, 786, 806) - 1) * 24)))));
                     }
 
                     if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref endDate, 636, 566), this.mc, 246, 235))
@@ -41,7 +41,7 @@ namespace HotelMaster
                     }
                     else
                     {
-                        blockEnd = ((int)((this.ng * (147 + ((WalkupUnitRow.Ⴗ(ref endDate, 606, 618) - 1) * 24)))));
+                        blockEnd = ((int)((this.ng * (147 + ((WalkupUnitRow.GetDay(ref endDate, 606, 618) - 1) * 24)))));
                     }
 
                     string customerName;
@@ -82,7 +82,7 @@ namespace HotelMaster
                     }
                     else
                     {
-                        inactiveStart = ((int)((this.ng * (148 + ((WalkupUnitRow.Ⴗ(ref periodStart, 87, 99) - 1) * 24)))));
+                        inactiveStart = ((int)((this.ng * (148 + ((WalkupUnitRow.GetDay(ref periodStart, 87, 99) - 1) * 24)))));
                     }
 
                     if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref periodEnd, 729, 659), this.mc, 913, 908))
@@ -91,7 +91,7 @@ namespace HotelMaster
                     }
                     else
                     {
-                        inactiveEnd = ((int)((this.ng * (147 + ((WalkupUnitRow.Ⴗ(ref periodEnd, 943, 923) - 1) * 24)))));
+                        inactiveEnd = ((int)((this.ng * (147 + ((WalkupUnitRow.GetDay(ref periodEnd, 943, 923) - 1) * 24)))));
                     }
 
                     AllocationBlock unitInactiveBlock = new AllocationBlock(null, period, period.StartDate, period.EndDate, inactiveStart, inactiveEnd, inactiveStartGrid, height, unit, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4));

@@ -142,7 +142,7 @@ namespace HotelMaster
                 // These handlers attach to the application-wide parent form. Each new instance
                 // adds another subscription.
                 Globals.AppParentForm.NewDatabaseSelected += new EventHandler(NewDatabaseSelectedHandler);
-                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler(returnToMainScreen_Clicked);
+                Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new EventHandler(returnToMainScreenToolStripMenuItem_Clicked);
 
                 this.parentForm = parentForm;
                 this.callBack = masterFormCallBack;
@@ -171,7 +171,7 @@ namespace HotelMaster
         /// <summary>
         /// Loads the latest data from the database. Can be called when the usre leaves this screen and re-enters.
         /// </summary>
-        private void loadData()
+        private void Ⴈ()
         {
             loading = true;
             formFullyOpen = false;
@@ -357,7 +357,7 @@ namespace HotelMaster
         /// <summary>
         /// Stores the selected tab and, when a sort option is chosen, the sort order.
         /// </summary>
-        private void saveSortState()
+        private void PrepareToOpenServantForm()
         {
             Globals.BookingCalendarMonthViewIndex = tabsTabControl.SelectedIndex;
 
@@ -389,8 +389,8 @@ namespace HotelMaster
             // CurrentView values set elsewhere.
             if (CurrentView == 2)
             {
-                loadScrollViewAllocationsOrInactivePeriods();
-                calculateVerticalScrollBarAndPictureBoxCoordinates();
+                partCalculateCachedAllocations();
+                BuildWeekBlocks();
                 tabPage1.Invalidate();
                 scrollViewPictureBox.Invalidate();
 
@@ -430,9 +430,9 @@ namespace HotelMaster
                 endDate = endDate.AddMonths(ViewedMonth - 1);
                 endDate = endDate.AddDays(noOfDaysThisMonth - 1);
 
-                loadAllocationsOrInactivePeriods();
+                partCalculateOriginalAllocations();
                 
-                createHorizontalScrollBarAndPictureBoxCoordinates();
+                BuildMonthBlocks();
                 tabPage2.Invalidate();
                 monthViewPictureBox.Invalidate();
 

@@ -159,7 +159,7 @@ namespace HotelMaster
          }
        }
 
-       dbt.SetObjects(cro.OrderBy(item => item.DateIncurred).ToList());
+       dbt.SetObjects(cro.OrderBy(item => item.ExtraDate).ToList());
 
      this.dbh.Text = total.ToString();
 

@@ -201,11 +201,28 @@ namespace HotelMaster
             dbb.Text = (-(cqz.Balance ?? 0)).ToString();
         }
 
+        internal void paymentButton_Click(object sender, EventArgs e)
+        {
+            tabControl1.SelectedTab = paymentsTabPage;
+            ResetPaymentFields();
+            csi = new Payment { PaymentNotRefund = true, PaymentDate = DateTime.Now };
+            cst = true;
+        }
+
+        internal void refundButton_Click(object sender, EventArgs e)
+        {
+            tabControl1.SelectedTab = paymentsTabPage;
+            ResetPaymentFields();
+            csi = new Payment { PaymentNotRefund = false, PaymentDate = DateTime.Now };
+            cst = true;
+            prepareRefundControls();
+        }
+
         private void paymentDetails_Changed(object sender, EventArgs e)
         {
             if (csi == null)
                 return;
-            csi.TotalPayment = (csi.PayOffAmount ?? 0) + (csi.PayMethSurAmount ?? 0);
+            csi.TotalPayment = (csi.PayOffAmount ?? 0) + csi.PayMethSurAmount;
             dbb.Text = csi.TotalPayment.ToString();
         }
 

@@ -75,7 +75,7 @@ namespace HotelMaster
                         ReservationSearchPopUp.SelectTab(tabControl1, extrasTabPage, 314, 361);
                         // If no allocation matches RRNumber, Find returns null and IndexOf gives
                         // -1. Any error from scrolling is swallowed, so the tab stays selected.
-                        HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.Ⴐ(extrasListView, unitAllocations.IndexOf(unitAllocations.Find(ua => ua.UnitAllocationID == RRNumber)), 220, 172);
+                        HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.Ⴐ(extrasListView, unitAllocations.IndexOf(unitAllocations.Find(ua => ua.ID == RRNumber)), 220, 172);
                     }
                     catch (System.Exception) { }
 
@@ -95,7 +95,7 @@ namespace HotelMaster
                     try
                     {
                         ReservationSearchPopUp.SelectTab(tabControl1, tasksTabPage, 1001, 954);
-                        HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.Ⴐ(tasksListView, unitAllocations.IndexOf(unitAllocations.Find(ua => ua.UnitAllocationID == RRNumber)), 532, 612);
+                        HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.Ⴐ(tasksListView, unitAllocations.IndexOf(unitAllocations.Find(ua => ua.ID == RRNumber)), 532, 612);
                     }
                     catch (System.Exception) { }
 
@@ -122,10 +122,10 @@ namespace HotelMaster
                     // A matching company name ends this screen in the same way as the home path,
                     // except the parent is told ReservationRecordScreen, and the form is hidden
                     // and events pumped before the teardown.
-                    if (WalkupUnitRow.TextEquals(companyName, StaticMethods.DecodeString(1276594817, 3), 713, 730))
+                    if (WalkupUnitRow.CompareStrings(companyName, StaticMethods.DecodeString(1276594817, 3), 713, 730))
                     {
                         HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 186, 165);
-                        WalkupUnitRow.ProcessEvents(136, 210);
+                        WalkupUnitRow.DoEvents(136, 210);
                         returnServantFormMethod.Invoke(ServantFormTypes.ReservationRecordScreen, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101070, 0), null);
                         ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(this.AppParentForm_Activated), 690, 713);
                         HMDBDataSetTableAdapters.RateCodesTableAdapter.RemoveClosingHandler(Globals.AppParentForm, new FormClosingEventHandler(this.AppParentForm_FormClosing), 1015, 916);
@@ -168,7 +168,7 @@ namespace HotelMaster
                             // first allocation's date passes IsStayDateValid. Otherwise the
                             // temporary allocations are deleted and every edit flag and button is
                             // reset before returning.
-                            if (WalkupUnitRow.TextEquals(currentReservation.Status, AccountsListScreen.ToText(ReservationStatus.CheckedIn, 134, 141), 89, 74))
+                            if (WalkupUnitRow.CompareStrings(currentReservation.Status, AccountsListScreen.ObjectToString(ReservationStatus.CheckedIn, 134, 141), 89, 74))
                             {
                                 if (!RoomChanges(roList[0].FirstDate))
                                 {
@@ -264,13 +264,13 @@ namespace HotelMaster
                             message1 = CreateConfirmationDocument(true, Globals.UserFolderPath, Globals.Letterhead);
                             // A matching result means document creation was abandoned. The form is
                             // re-enabled and nothing further is sent.
-                            if (WalkupUnitRow.TextEquals(message1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3), 745, 762))
+                            if (WalkupUnitRow.CompareStrings(message1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3), 745, 762))
                             {
                                 UnitAllocationWalkupDialog.ႥႤ(this, true, 894, 844);
                                 return;
                             }
                             confirmationDone = true;
-                            WalkupUnitRow.ProcessEvents(122, 32);
+                            WalkupUnitRow.DoEvents(122, 32);
                         }
 
                         if (roList[1].Boolean)
@@ -280,7 +280,7 @@ namespace HotelMaster
                             if (Globals.Letterhead || !confirmationDone)
                             {
                                 message1 = CreateConfirmationDocument(false, Globals.UserFolderPath, false);
-                                if (WalkupUnitRow.TextEquals(message1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101070, 0), 729, 714))
+                                if (WalkupUnitRow.CompareStrings(message1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101070, 0), 729, 714))
                                 {
                                     UnitAllocationWalkupDialog.ႥႤ(this, true, 32, 18);
                                     return;
@@ -301,7 +301,7 @@ namespace HotelMaster
                                 if (Globals.Letterhead || !confirmationDone)
                                 {
                                     message1 = CreateConfirmationDocument(false, Globals.UserFolderPath, false);
-                                    if (WalkupUnitRow.TextEquals(message1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4), 983, 964))
+                                    if (WalkupUnitRow.CompareStrings(message1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4), 983, 964))
                                     {
                                         UnitAllocationWalkupDialog.ႥႤ(this, true, 758, 708);
                                         return;

@@ -57,21 +57,21 @@ namespace HotelMaster
 			HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(dax, Globals.CurrencySymbol, 746, 650);
 			HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(deq, Globals.CurrencySymbol, 173, 205);
 
-			SystemSetupDialog.ႭႰ(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(cwd, 555, 553)[2],
+			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(cwd, 555, 553)[2],
 				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969512372, 0), Globals.CurrencySymbol, 218, 217), 114, 95);
-			SystemSetupDialog.ႭႰ(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(cyv, 146, 144)[2],
+			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(cyv, 146, 144)[2],
 				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906966, 1), Globals.CurrencySymbol, 678, 677), 635, 598);
-			SystemSetupDialog.ႭႰ(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(cyv, 984, 986)[5],
+			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(cyv, 984, 986)[5],
 				FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702517, 4), Globals.CurrencySymbol, 142, 141), 173, 128);
 			HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(ႤႼ,
 				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969512379, 1), Globals.CurrencySymbol, 515, 512), 635, 539);
-			SystemSetupDialog.ႭႰ(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(dcq, 204, 206)[6],
+			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(dcq, 204, 206)[6],
 				FeatureRow.Ⴓ(StaticMethods.DecodeString(1276594741, 5), Globals.CurrencySymbol, 176, 179), 421, 392);
-			SystemSetupDialog.ႭႰ(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(dcq, 608, 610)[8],
+			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(dcq, 608, 610)[8],
 				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372487258, 7), Globals.CurrencySymbol, 696, 699), 119, 90);
 			HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(dbg,
 				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969512370, 8), Globals.CurrencySymbol, 241, 242), 133, 229);
-			SystemSetupDialog.ႭႰ(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(dbt, 483, 481)[4],
+			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(dbt, 483, 481)[4],
 				FeatureRow.Ⴓ(StaticMethods.DecodeString(1276594736, 0), Globals.CurrencySymbol, 503, 500), 855, 890);
 
 			dbt.Columns[6].Text = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372487258, 7) + Globals.CurrencySymbol;
@@ -145,21 +145,21 @@ namespace HotelMaster
 				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cvp, ManageExtrasTasksDialog.GetString(907533257, 3), 630, 534);
 			}
 
-			if (WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.Confirmed, 653, 646), 117, 102)
-				|| WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.Unconfirmed, 110, 101), 133, 150))
+			if (WalkupUnitRow.CompareStrings(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.Confirmed, 653, 646), 117, 102)
+				|| WalkupUnitRow.CompareStrings(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.Unconfirmed, 110, 101), 133, 150))
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(cvt, true, 51, 46);
 
-			if (SecurityRow.Ⴃ(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.Cancelled, 940, 935), 929, 958))
+			if (SecurityRow.AreDifferent(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.Cancelled, 940, 935), 929, 958))
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(cvz, true, 506, 487);
 
-			if (WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.Cancelled, 517, 526), 952, 939))
+			if (WalkupUnitRow.CompareStrings(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.Cancelled, 517, 526), 952, 939))
 			{
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(ctz, false, 270, 275);
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(cub, false, 991, 962);
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(cvh, false, 292, 313);
 			}
 
-			if (WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.CheckedIn, 211, 216), 1005, 1022))
+			if (WalkupUnitRow.CompareStrings(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.CheckedIn, 211, 216), 1005, 1022))
 				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cua, RateCodeRow.DecodeString(828639064, 1), 71, 39);
 
 			// CheckedOut and Cancelled reservations get cvh and ctz disabled, whatever the checks
@@ -219,7 +219,7 @@ namespace HotelMaster
 			if (crf)
 				return;
 
-			if (!WalkupUnitRow.Ⴀ(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.CheckedIn, 399, 388), 698, 681))
+			if (!WalkupUnitRow.CompareStrings(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.CheckedIn, 399, 388), 698, 681))
 			{
 				cvz.Items.Add(ReservationStatus.CheckedOut);
 				return;

@@ -119,7 +119,7 @@ namespace HotelMaster
         private CheckBox cvw;
         private ComboBox cvz;
         private GroupBox cwc;
-        private ComboBox cwd;
+        private ListView cwd;
         private GroupBox cwh;
         private BrightIdeasSoftware.ObjectListView cwi;
         private Label cwq;
@@ -285,7 +285,7 @@ namespace HotelMaster
         private BrightIdeasSoftware.ObjectListView ObjectListView2;
         private BrightIdeasSoftware.ObjectListView objlvAccomCharges;
         private BrightIdeasSoftware.ObjectListView objlvAccTasks;
-        private TabPage paymentsTabPage;
+        internal TabPage paymentsTabPage;
         private Panel pnlNoAccount;
         private RadioButton rbAcctAccomm;
         private RadioButton rbAcctDep;
@@ -297,9 +297,9 @@ namespace HotelMaster
         private RadioButton rbMRBED;
         private List<UnitAllocationRow> rooms;
         private bool showPaymentsTab;
-        private TabControl tabControl1;
+        internal TabControl tabControl1;
         private BrightIdeasSoftware.ObjectListView tasksListView;
-        private TabPage tasksTabPage;
+        internal TabPage tasksTabPage;
         private TextBox tbAcctName;
         private TextBox tbAllergies;
         private TextBox tbComments;
@@ -401,7 +401,7 @@ namespace HotelMaster
             this.cvw = new CheckBox { Name = "cvw" };
             this.cvz = new ComboBox { Name = "cvz" };
             this.cwc = new GroupBox { Name = "cwc" };
-            this.cwd = new ComboBox { Name = "cwd" };
+            this.cwd = new ListView { Name = "cwd", View = View.Details };
             this.cwh = new GroupBox { Name = "cwh" };
             this.cwi = new BrightIdeasSoftware.ObjectListView { Name = "cwi" };
             this.cwq = new Label { Name = "cwq" };

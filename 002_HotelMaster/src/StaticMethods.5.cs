@@ -290,7 +290,7 @@ namespace HotelMaster
                   return false;
                case TaskFrequency.EveryDay:
                   return true;
-               case RelationshipTypesTableAdapter.Invalid:
+               case TaskFrequency.EveryPeriod:
                   int startDay = 0;
                   // Walk day offsets in steps of Period from the start date. With Period 2 over
                   // five days, offsets 0, 2 and 4 match.

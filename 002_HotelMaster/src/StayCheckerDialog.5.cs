@@ -72,6 +72,22 @@ namespace HotelMaster
             get { return _displayChrg; }
             set { _displayChrg = value; }
         }
+
+        internal static int Ⴄ(ref System.Drawing.Point point, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 87)
+            {
+            }
+            return point.X;
+        }
+
+        internal static void Ⴈ(Form form, Form owner, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 79)
+            {
+            }
+            form.Show(owner);
+        }
     }
 
     //  Create this to hold the list of all UnitTypes and any Restriction to be displayed to the user.

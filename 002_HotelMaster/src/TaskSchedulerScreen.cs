@@ -162,8 +162,8 @@ namespace HotelMaster
             // The main window is resized to fit this screen only when it is in its normal state;
             // when it is maximized or minimized, only this form's position is updated.
             if (Globals.AppParentForm.WindowState != FormWindowState.Normal) return;
-            int width = Globals.AppParentForm.ChildFormWidth + 9;
-            int height = Globals.AppParentForm.ChildFormHeight + 70;
+            int width = (int)Globals.AppParentForm.ChildFormWidth + 9;
+            int height = (int)Globals.AppParentForm.ChildFormHeight + 70;
             Globals.AppParentForm.Bounds = new Rectangle(0, 0, width, height);
         }
         /// <summary>

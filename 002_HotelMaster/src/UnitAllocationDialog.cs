@@ -21,6 +21,7 @@ namespace HotelMaster
 
 		// A hidden message like the ones above; it has no text in the source either.
 		internal static string USER_MESSAGE_INVALID_DATES1 => throw new global::System.InvalidOperationException();
+		internal static string UnitChangeError() => throw new global::System.InvalidOperationException();
 
 		internal static int SelectedIndex(ObjectListView listView, int key1, int key2)
 		{
@@ -117,7 +118,7 @@ namespace HotelMaster
 
                 // The callback runs before Dispose so the caller receives the list while this
                 // dialog still exists.
-                cks(ServantFormTypes.UnitAllocationDialog, true, 0, false, toSend);
+                cks(ServantFormTypes.UnitAllocationDialog, true, 0, null, toSend);
 				Dispose();
 			}
 		}

@@ -160,7 +160,7 @@ namespace HotelMaster
             GuestRecordsListScreen.ႰႭ(this.olvUnits, false, 409, 432);
             HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႭ(this.olvUnits, System.Windows.Forms.View.Details, 35, 86);
             this.olvUnits.AfterSorting += new System.EventHandler<BrightIdeasSoftware.AfterSortingEventArgs>(this.olvUnits_AfterSorting);
-            NightChargeItem.Ⴈ(this.olvUnits, new System.EventHandler(this.olvUnits_SelectedIndexChanged), 35, 21);
+            NightChargeItem.AddSelectedIndexChangedHandler(this.olvUnits, new System.EventHandler(this.olvUnits_SelectedIndexChanged), 35, 21);
             HMDBDataSetTableAdapters.TasksTableAdapter.Ⴜ(this.olvUnits, new System.EventHandler(this.cmdOk_Click), 243, 202);
             // 
             // olvColUnitName
@@ -169,7 +169,7 @@ namespace HotelMaster
             TaskSchedulerScreen.ႭႤ(this.olvColUnitName, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485231, 2), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 241, 160);
             HKRecordRow.Ⴓ(this.olvColUnitName, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(885, 863), 379, 312);
             RateCardDialog.SetHeaderFormatStyle(this.olvColUnitName, this.headerFormatStyle, 479, 411);
-            SystemSetupDialog.ႭႰ(this.olvColUnitName, HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372483661, 7), 334, 355);
+            SystemSetupDialog.SetColumnHeaderText(this.olvColUnitName, HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372483661, 7), 334, 355);
             AddEditExtrasDialog.ႣႭ(this.olvColUnitName, 140, 916, 920);
             // 
             // headerFormatStyle
@@ -190,7 +190,7 @@ namespace HotelMaster
             TaskSchedulerScreen.ႭႤ(this.olvColUnitType, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485224, 5), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 249, 168);
             HKRecordRow.Ⴓ(this.olvColUnitType, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(335, 357), 814, 877);
             RateCardDialog.SetHeaderFormatStyle(this.olvColUnitType, this.headerFormatStyle, 720, 660);
-            SystemSetupDialog.ႭႰ(this.olvColUnitType, ManageExtrasTasksDialog.GetString(907532608, 7), 439, 410);
+            SystemSetupDialog.SetColumnHeaderText(this.olvColUnitType, ManageExtrasTasksDialog.GetString(907532608, 7), 439, 410);
             AddEditExtrasDialog.ႣႭ(this.olvColUnitType, 110, 726, 730);
             // 
             // olvColZoneName
@@ -200,25 +200,25 @@ namespace HotelMaster
             TaskSchedulerScreen.ႭႤ(this.olvColZoneName, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485225, 4), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 205, 156);
             HKRecordRow.Ⴓ(this.olvColZoneName, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(350, 372), 903, 964);
             RateCardDialog.SetHeaderFormatStyle(this.olvColZoneName, this.headerFormatStyle, 488, 428);
-            SystemSetupDialog.ႭႰ(this.olvColZoneName, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100745, 8), 828, 785);
+            SystemSetupDialog.SetColumnHeaderText(this.olvColZoneName, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100745, 8), 828, 785);
             AddEditExtrasDialog.ႣႭ(this.olvColZoneName, 250, 177, 189);
             // 
             // olvColUnitStatus
             // 
             HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColUnitStatus, HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547911884, 4), 400, 482);
-            SystemSetupDialog.ႭႰ(this.olvColUnitStatus, StaticMethods.DecodeString(1276596275, 1), 916, 953);
+            SystemSetupDialog.SetColumnHeaderText(this.olvColUnitStatus, StaticMethods.DecodeString(1276596275, 1), 916, 953);
             AddEditExtrasDialog.ႣႭ(this.olvColUnitStatus, 100, 299, 295);
             // 
             // olvColHKReqd
             // 
             HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColHKReqd, HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969487354, 6), 160, 210);
-            SystemSetupDialog.ႭႰ(this.olvColHKReqd, RateCodeRow.DecodeString(828694939, 4), 299, 262);
+            SystemSetupDialog.SetColumnHeaderText(this.olvColHKReqd, RateCodeRow.DecodeString(828694939, 4), 299, 262);
             AddEditExtrasDialog.ႣႭ(this.olvColHKReqd, 80, 23, 27);
             // 
             // olvColLastHK
             // 
             HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColLastHK, HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547911901, 8), 686, 732);
-            SystemSetupDialog.ႭႰ(this.olvColLastHK, StaticMethods.DecodeString(1276596281, 5), 992, 973);
+            SystemSetupDialog.SetColumnHeaderText(this.olvColLastHK, StaticMethods.DecodeString(1276596281, 5), 992, 973);
             AddEditExtrasDialog.ႣႭ(this.olvColLastHK, 100, 957, 945);
             // 
             // txtUnitType
@@ -429,7 +429,7 @@ namespace HotelMaster
                 ArrayList selectedRows = new ArrayList((ICollection)CalendarKey.Ⴜ(this.olvUnits, 882, 775));
                 for (int i = 0; i < ManageDepartmentsDialog.ႤႥ(selectedRows, 874, 875); i++)
                 {
-                    WalkupUnitRow row = (WalkupUnitRow)ChargeAccountRow.Ⴐ(selectedRows, i, 546, 569);
+                    WalkupUnitRow row = (WalkupUnitRow)ChargeAccountRow.GetItem(selectedRows, i, 546, 569);
                     ReturnObject returnObject = new ReturnObject();
                     returnObject.FirstInteger = row.thisUnit.ID;
                     returnObjects.Add(returnObject);

@@ -18,11 +18,18 @@ namespace HotelMaster
 
 		private System.DateTime _EndDate;
 
+		private string _Code;
+
+		private System.Nullable<int> _RateCardID;
+
 		private EntityRef<Unit> _Unit;
+
+		private EntityRef<RateCard> _RateCard;
 
 		public UnitInactivePeriod()
 		{
 			this._Unit = default(EntityRef<Unit>);
+			this._RateCard = default(EntityRef<RateCard>);
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
@@ -132,6 +139,58 @@ namespace HotelMaster
 					}
 					this.SendPropertyChanged("Unit");
 				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Code", DbType="NVarChar(50)")]
+		public string Code
+		{
+			get
+			{
+				return this._Code;
+			}
+			set
+			{
+				if ((this._Code != value))
+				{
+					this.SendPropertyChanging();
+					this._Code = value;
+					this.SendPropertyChanged("Code");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RateCardID", DbType="Int")]
+		public System.Nullable<int> RateCardID
+		{
+			get
+			{
+				return this._RateCardID;
+			}
+			set
+			{
+				if ((this._RateCardID != value))
+				{
+					this.SendPropertyChanging();
+					this._RateCardID = value;
+					this.SendPropertyChanged("RateCardID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="RateCard_UnitInactivePeriod", Storage="_RateCard", ThisKey="RateCardID", OtherKey="ID", IsForeignKey=true)]
+		public RateCard RateCard
+		{
+			get
+			{
+				return this._RateCard.Entity;
+			}
+			set
+			{
+				this.SendPropertyChanging();
+				this._RateCard.Entity = value;
+				this._RateCardID = value == null ? default(System.Nullable<int>) : value.ID;
+				this.SendPropertyChanged("RateCard");
 			}
 		}
 

@@ -49,7 +49,7 @@ namespace HotelMaster
         {
             return string.Equals(e, m, x);
         }
-        internal static string JoinText(string first, string second, string third, int key1, int key2)
+        internal static string JoinText(object first, string second, string third, int key1, int key2)
         {
             while (true)
             {

@@ -133,7 +133,7 @@ namespace HotelMaster {
         private void CloseForm (object sender, EventArgs e) {
             // The main screen is told the dialog closed without a record to open (false, 0),
             // before the form is disposed.
-            servantFormCallBack(ServantFormTypes.GuestPaymentDialog, false, 0, "", null);
+            servantFormCallBack(ServantFormTypes.GuestAccountPaymentDialog, false, 0, "", null);
             GC.Collect();
             this.Dispose();
         }
@@ -171,7 +171,7 @@ namespace HotelMaster {
             }
             // Passing true with the reservation ID asks the main screen to open that reservation,
             // and the dialog then disposes itself.
-            this.servantFormCallBack(ServantFormTypes.GuestPaymentDialog, true, selectedPayment.ReservationID, "", null); //Passing back the reservation number
+            this.servantFormCallBack(ServantFormTypes.GuestAccountPaymentDialog, true, selectedPayment.ReservationID, "", null); //Passing back the reservation number
             GC.Collect();
             this.Dispose();
         }

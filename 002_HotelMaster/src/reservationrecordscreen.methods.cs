@@ -205,7 +205,7 @@ namespace HotelMaster
 
             // Sorted by room number so the screen and the confirmation list the rooms in the same
             // order.
-            unitAllocs = unitAllocs.OrderBy(g => g.Unit.UnitNo).ToList();
+            unitAllocs = unitAllocs.OrderBy(g => g.Unit.Name).ToList();
         }
 
         //method to generate the path of the merged email file using mailmerge

@@ -19,6 +19,7 @@ namespace BrightIdeasSoftware
         public Color HeaderForeColor { get; set; }
         public HeaderFormatStyle HeaderFormatStyle { get; set; }
         public HorizontalAlignment HeaderTextAlign { get; set; }
+        public string HeaderImageKey { get { return ImageKey; } set { ImageKey = value; } }
 
         /// <summary>The cell text of a model: its aspect, through AspectToStringFormat when set.</summary>
         internal string GetStringValue(object model)

@@ -9,7 +9,7 @@ using System.Xml.Serialization;
 using System.Xml.Linq;
 using HotelMaster;
 
-namespace DallaVel
+namespace HotelMaster
 {
     public partial class GroupBookingScreen : Form
     {
@@ -67,9 +67,9 @@ namespace DallaVel
             ue(ServantFormTypes.GroupBookingScreen, true, 0, "", null);
             // The parent form holds these handlers, so they are detached before Dispose, or the
             // parent would keep calling into a disposed screen.
-            Globals.AppParentForm.Resize -= new EventHandler(Ⴓ);
+            Globals.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
             Globals.AppParentForm.FormClosing -= new FormClosingEventHandler(parentFormClosing);
-            Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(Ⴐ);
+            Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(ReturnToMainScreen_Click);
             base.Dispose();
         }
 
@@ -121,9 +121,9 @@ namespace DallaVel
             ue(ServantFormTypes.GroupBookingScreen, true, 0, "", null);
             // The parent form holds these handlers, so they are detached before Dispose, or the
             // parent would keep calling into a disposed screen.
-            Globals.AppParentForm.Resize -= new EventHandler(Ⴓ);
+            Globals.AppParentForm.Resize -= new EventHandler(AppParentForm_Resize);
             Globals.AppParentForm.FormClosing -= new FormClosingEventHandler(parentFormClosing);
-            Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(Ⴐ);
+            Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new EventHandler(ReturnToMainScreen_Click);
             base.Dispose();
         }
 
@@ -140,7 +140,7 @@ namespace DallaVel
             {
                 ui.AssocGuestID = 0;
                 ႷႠ.Text = "";
-                Ⴄ();
+                EnableWidgets();
                 xp.Enabled = false;
                 xo.Text = "";
                 return;
@@ -166,7 +166,7 @@ namespace DallaVel
                 this.Visible = false;
                 Application.DoEvents();
                 uu = new GuestRecordsListScreen(this,
-                                                new CloseServantFormCallBackDelegate(Ⴀ),
+                                                new CloseServantFormCallBackDelegate(ReloadReservations),
                                                 true);
                 uu.MdiParent = Globals.AppParentForm;
                 // The form is placed off-screen while it is scaled, then moved into view, so it
@@ -182,7 +182,7 @@ namespace DallaVel
             }
             catch (Exception)
             {
-                Ⴍ();
+                RefreshGroupBooking();
             }
         }
 
@@ -217,7 +217,7 @@ namespace DallaVel
                 try
                 {
                     ut = new NewReservationGuestSelectDialog(this,
-                                                             new CloseServantFormCallBackDelegate(Ⴀ),
+                                                             new CloseServantFormCallBackDelegate(ReloadReservations),
                                                              userGuests);
 
                     // scale and size the dialog, then show it
@@ -324,7 +324,7 @@ namespace DallaVel
             {
                 // List.Find returns null when nothing matches instead of throwing, so uo can be
                 // null after this catch is passed.
-                uo = uj.Find(r => r.ID == selectedRow.ResID);
+                uo = uj.Find(r => r.ID == selectedRow.ID);
             }
             catch (Exception)
             {
@@ -341,7 +341,7 @@ namespace DallaVel
 
                 // now we can open the edit reservation screen
                 up = new ReservationRecordScreen(this,
-                                                 new CloseServantFormCallBackDelegate(Ⴀ),
+                                                 new CloseServantFormCallBackDelegate(ReloadReservations),
                                                  0, uo.ID, 0, 0, false, false);
                 up.MdiParent = Globals.AppParentForm;
                 // The form is placed off-screen during Scale and Show, then moved to the child
@@ -355,7 +355,7 @@ namespace DallaVel
             }
             catch (Exception)
             {
-                Ⴍ();
+                RefreshGroupBooking();
             }
         }
     }

@@ -157,6 +157,34 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             this._commandCollection = new SqlCommand[] { this.NewCommand("SELECT " + string.Join(", ", names) + " FROM dbo." + table, new SqlParameter[0]) };
         }
 
+        // Runs the UPDATE with the values in the order of its parameters: a null value goes as DBNull, and an
+        // @IsNull_ flag is 1 when the original value that follows it is null.
+        protected int UpdateValues(params object[] values) {
+            SqlCommand command = this.Adapter.UpdateCommand;
+            int next = 0;
+            foreach (SqlParameter p in command.Parameters) {
+                if (p.ParameterName.StartsWith("@IsNull_")) {
+                    p.Value = ((values[next] == null) ? 1 : 0);
+                }
+                else {
+                    p.Value = (values[next] ?? global::System.DBNull.Value);
+                    next = (next + 1);
+                }
+            }
+            ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & ConnectionState.Open) != ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            try {
+                return command.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+        }
+
         private SqlCommand NewCommand(string text, IEnumerable<SqlParameter> parameters) {
             SqlCommand command = new SqlCommand(text, this.Connection);
             foreach (SqlParameter p in parameters) {

@@ -204,11 +204,11 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
                     allChangedRows.AddRange(updatedRows);
                 }
             }
-            if ((this._titleTableAdapter != null)) {
+            if ((this._titlesTableAdapter != null)) {
                 global::System.Data.DataRow[] updatedRows = dataSet.Titles.Select(null, null, global::System.Data.DataViewRowState.Added);
                 if (((updatedRows != null) 
                             && (0 < updatedRows.Length))) {
-                    result = (result + this._titleTableAdapter.Update(updatedRows));
+                    result = (result + this._titlesTableAdapter.Update(updatedRows));
                     allChangedRows.AddRange(updatedRows);
                 }
             }

@@ -37,7 +37,6 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
         private TasksTableAdapter _tasksTableAdapter;
         private TelTypesTableAdapter _telTypesTableAdapter;
         private TemporaryUnitAllocationTableAdapter _temporaryUnitAllocationTableAdapter;
-        private TitleTableAdapter _titleTableAdapter;
         private TitlesTableAdapter _titlesTableAdapter;
         private UnitAllocationsTableAdapter _unitAllocationsTableAdapter;
         private UnitFeaturesTableAdapter _unitFeaturesTableAdapter;
@@ -81,131 +80,131 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
                 int count = 0;
                 // Each field adds exactly one when it is non-null, independent of every other
                 // field. For example, if only cho, chp and cix are set, the result is 3.
-                if ((this.cho != null)) {
+                if ((this._accomFolioChargeItemsTableAdapter != null)) {
                     count = (count + 1);
                 }
                 // Each check reads the field directly instead of going through a property, so any
                 // getter logic on these members is bypassed.
-                if ((this.Ⴄ != null)) {
+                if ((this._zonesTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.chp != null)) {
+                if ((this._accountTypesTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.chq != null)) {
+                if ((this._chargeAccountPaymentsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.Ⴍ != null)) {
+                if ((this._chargeAccountsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.chr != null)) {
+                if ((this._daySectionsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.Ⴃ != null)) {
+                if ((this._departmentsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.chs != null)) {
+                if ((this._extraItemRecordsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cht != null)) {
+                if ((this._extraItemTaskTypesTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.chu != null)) {
+                if ((this._featuresTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.chv != null)) {
+                if ((this._frequencyTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.chw != null)) {
+                if ((this._genderTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.Ⴐ != null)) {
+                if ((this._globalConstantsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.chx != null)) {
+                if ((this._groupBookingsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.chy != null)) {
+                if ((this._guestAccountPaymentsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.chz != null)) {
+                if ((this._guestDocumentsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cia != null)) {
+                if ((this._guestsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cib != null)) {
+                if ((this._housekeepingRecordsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cic != null)) {
+                if ((this._packageExtraItemsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cid != null)) {
+                if ((this._paymentsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cie != null)) {
+                if ((this._paymentTypesTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cif != null)) {
+                if ((this._rateCardsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.Ⴅ != null)) {
+                if ((this._rateCardSeasonRatesTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cig != null)) {
+                if ((this._rateCodesTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cih != null)) {
+                if ((this._referrerTypesTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cii != null)) {
+                if ((this._reservationsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cij != null)) {
+                if ((this._seasonsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cik != null)) {
+                if ((this._specialDietsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cil != null)) {
+                if ((this._tasksTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cim != null)) {
+                if ((this._telTypesTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cin != null)) {
+                if ((this._temporaryUnitAllocationTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cio != null)) {
+                if ((this._titlesTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cip != null)) {
+                if ((this._unitAllocationsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.ciq != null)) {
+                if ((this._unitFeaturesTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cir != null)) {
+                if ((this._unitInactivePeriodsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cis != null)) {
+                if ((this._unitsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.cit != null)) {
+                if ((this._unitTypesTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.ciu != null)) {
+                if ((this._unitTypeStandardFeaturesTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.civ != null)) {
+                if ((this._userLoginsTableAdapter != null)) {
                     count = (count + 1);
                 }
-                if ((this.ciw != null)) {
+                if ((this._webBookingAPIsTableAdapter != null)) {
                     count = (count + 1);
                 }
                 // When adding a new adapter field, a matching check has to be added here as well,
                 // or the count will miss it.
-                if ((this.cix != null)) {
+                if ((this._webBookingRejectsTableAdapter != null)) {
                     count = (count + 1);
                 }
                 // The value is only a count; it says nothing about which adapters are set or the
@@ -236,8 +235,6 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
     public partial class TelTypesTableAdapter : TableAdapterBase {
     }
     public partial class TemporaryUnitAllocationTableAdapter : TableAdapterBase {
-    }
-    public partial class TitleTableAdapter : TableAdapterBase {
     }
     public partial class UnitTypeStandardFeaturesTableAdapter : TableAdapterBase {
     }

@@ -1,4 +1,4 @@
-// Stands in for the program's strongly typed resources (Properties/Resources.resx), which are not
+// Stands in for the program's strongly typed resources (Properties/Resources.resx, Resources.resx, HotelEnglish), which are not
 // in the first commit: each string is read from that absent resource, so a read fails there as a
 // hidden string does; each image is a blank placeholder.
 namespace HotelMaster.Properties
@@ -97,4 +97,64 @@ namespace HotelMaster.Properties
         internal static string stringUsername { get { return Get("stringUsername"); } }
         internal static string stringXML10 { get { return Get("stringXML10"); } }
     }
+}
+
+namespace HotelMaster
+{
+    internal static class Resources
+    {
+        private static readonly global::System.Resources.ResourceManager resourceMan = new global::System.Resources.ResourceManager("HotelMaster.Resources", typeof(Resources).Assembly);
+
+        private static string Get(string name)
+        {
+            return resourceMan.GetString(name);
+        }
+
+        internal static global::System.Drawing.Bitmap Home { get { return new global::System.Drawing.Bitmap(16, 16); } }
+        internal static global::System.Drawing.Bitmap Logo { get { return new global::System.Drawing.Bitmap(16, 16); } }
+        internal static global::System.Drawing.Bitmap Print { get { return new global::System.Drawing.Bitmap(16, 16); } }
+
+        internal static string AccountRefTextOpen { get { return Get("AccountRefTextOpen"); } }
+        internal static string AccountRefTextSettled { get { return Get("AccountRefTextSettled"); } }
+        internal static string AdminSecEmp { get { return Get("AdminSecEmp"); } }
+        internal static string C2 { get { return Get("C2"); } }
+        internal static string CalendarGraph { get { return Get("CalendarGraph"); } }
+        internal static string Channel { get { return Get("Channel"); } }
+        internal static string CheckIn { get { return Get("CheckIn"); } }
+        internal static string Checkout { get { return Get("Checkout"); } }
+        internal static string ConnectionTimedOut { get { return Get("ConnectionTimedOut"); } }
+        internal static string CreditCard { get { return Get("CreditCard"); } }
+        internal static string Days { get { return Get("Days"); } }
+        internal static string Diet { get { return Get("Diet"); } }
+        internal static string FormName { get { return Get("FormName"); } }
+        internal static string Gender { get { return Get("Gender"); } }
+        internal static string GrossAmount { get { return Get("GrossAmount"); } }
+        internal static string ID { get { return Get("ID"); } }
+        internal static string Language { get { return Get("Language"); } }
+        internal static string Method { get { return Get("Method"); } }
+        internal static string NumberDays { get { return Get("NumberDays"); } }
+        internal static string Payment { get { return Get("Payment"); } }
+        internal static string Refund { get { return Get("Refund"); } }
+        internal static string ReservationDeletionFailed { get { return Get("ReservationDeletionFailed"); } }
+        internal static string Tariff { get { return Get("Tariff"); } }
+        internal static string TaskSchedulerScreenText { get { return Get("TaskSchedulerScreenText"); } }
+        internal static string UnitName { get { return Get("UnitName"); } }
+    }
+}
+
+namespace HotelMaster
+{
+    internal static class HotelEnglish
+    {
+        private static readonly global::System.Resources.ResourceManager resourceMan = new global::System.Resources.ResourceManager("HotelMaster.HotelEnglish", typeof(HotelEnglish).Assembly);
+
+        internal static string rs(string name)
+        {
+            return resourceMan.GetString(name);
+        }
+    }
+}
+
+namespace HotelMaster.Reports
+{
 }

@@ -1,0 +1,199 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Resources;
+using System.Windows.Forms;
+using BrightIdeasSoftware;
+using ListReports;
+
+namespace HotelMaster
+{
+    public partial class ListReportForm : Form
+    {
+        private int asn;
+        private bool _drawCanvas;
+
+        private CloseServantFormCallBackDelegate m_CloseServantForm { get { return _masterFormCallBack; } }
+
+        private HMLinqSQLDataContext m_dataContext { get { return arz; } }
+        private HMLinqSQLDataContext dc { get { return arz; } }
+        private HMLinqSQLDataContext db { get { return arz; } }
+        private HMLinqSQLDataContext dba { get { return arz; } }
+        private HMLinqSQLDataContext hmDB { get { return arz; } }
+        private HMLinqSQLDataContext hmOjbDataContext { get { return arz; } }
+
+        private string m_strCompanyCNPJ { get { return asr; } set { asr = value; } }
+        private string _ReportFooterRow { get { return asr; } set { asr = value; } }
+        private string filterText { get { return asr; } set { asr = value; } }
+        private string dietaryType { get { return asr; } set { asr = value; } }
+        private string reportTitle { get { return asr; } set { asr = value; } }
+
+        private string m_strCompanyName { get { return ass; } set { ass = value; } }
+        private string _ReportHeader { get { return ass; } set { ass = value; } }
+        private string filterText2 { get { return ass; } set { ass = value; } }
+        private string genderType { get { return ass; } set { ass = value; } }
+        private string reportDate { get { return ass; } set { ass = value; } }
+
+        private ReportColumnList m_colsB { get { return ash; } set { ash = value; } }
+        private ReportColumnList _FullDataColumns { get { return ash; } set { ash = value; } }
+        private ReportColumnList sublist { get { return ash; } set { ash = value; } }
+        private ReportColumnList columnList { get { return ash; } set { ash = value; } }
+        private ReportColumnList Columns { get { return ash; } set { ash = value; } }
+
+        private ReportColumnList m_colsH { get { return asi; } set { asi = value; } }
+        private ReportColumnList _PaymentDataColumns { get { return asi; } set { asi = value; } }
+        private ReportColumnList sublist2 { get { return asi; } set { asi = value; } }
+        private ReportColumnList otherSummary { get { return asi; } set { asi = value; } }
+
+        private List<string[]> m_DatB2 { get { return asj; } set { asj = value; } }
+        private List<string[]> _FullDataRowsList { get { return asj; } set { asj = value; } }
+        private List<string[]> datalist { get { return asj; } set { asj = value; } }
+        private List<string[]> dataList { get { return asj; } set { asj = value; } }
+        private List<string[]> rolls { get { return asj; } set { asj = value; } }
+        private List<string[]> headerList { get { return asj; } set { asj = value; } }
+
+        private List<string[]> m_DatH { get { return ask; } set { ask = value; } }
+        private List<string[]> _PaymentDataRowsList { get { return ask; } set { ask = value; } }
+
+        private DateTime _AsAtDate { get { return asg; } }
+        private DateTime selectedDate { get { return asg; } }
+        private DateTime filterDateEnd { get { return asg; } }
+        private DateTime _dateStartReporting { get { return asg; } }
+        private DateTime filterDate { get { return _preSelectedDate; } }
+
+        private int m_Mth { get { return asd; } }
+        private int _AccountType { get { return asd; } }
+        private int month { get { return asd; } }
+        private int m_Yr { get { return ase; } }
+        private int _AccountStatus { get { return ase; } }
+        private int year { get { return ase; } }
+
+        private int departmentSelected { get { return ႣႥ; } }
+        private int intScreenResolutionRatio { get { return ႣႥ; } }
+
+        private int _cubeY { get { return asn; } set { asn = value; } }
+        private int _startLogInVerticalPostion { get { return asm; } }
+
+        private void Ⴜ() => FillGuestComboBox();
+        private void Ⴄ() => FillNextDaysComboBox();
+        private void Ⴀ() => FillPreviousDaysComboBox();
+        private void Ⴃ() => FillMonthComboBox();
+        private void Ⴗ() => FillDepartmentComboBox();
+        private void ႭႥ() => FillChargeAccountComboBox();
+
+        private void Ⴍ() => CurrentStatus();
+        private void ႭႭ() => LoadCurrentReservations();
+        private void ႳႼ() => SetUpList12();
+        private void ႨႥ() => ListGuestsToArrive();
+        private void ႨႭ() => ListDateTasks();
+        private void Ⴓ() => AccountsInformation();
+        private void ႭႠ() => RunHotelChecksReport();
+        private void ႳႤ() => BuildMonthlyPaymentReport();
+        private void ႳႭ() => createPaymentsByCheckInReport();
+        private void Ⴐ() => ChargeAccountsInformation();
+        private void ႭႳ() => BuildGuestAccountPaymentList();
+        private void ႭႰ() => LoadGuestPaymentReport();
+        private void ႳႰ() => PrepareSalesSummary();
+        private void ႳႣ() => PrepareSalesSummaryCredits();
+        private void ႳႳ() => createPaymentsByUserReport();
+        private void ႳႨ() => createPaymentsByMethodReport();
+        private void ႳႠ() => BuildMonthlyAccountPaymentReport();
+        private void ႳႷ() => SetUpList13();
+        private void ႭႷ() => FillList();
+        private void ႭႼ() => showTransactions();
+        private void ႳႥ() => FetchData();
+        private void ႭႣ() => LoadReservationHistory();
+        private void ႭႨ() => LoadChargeAccountReport();
+        private void ႭႤ() => BuildChargeAccountPaymentList();
+        private void Ⴈ() => LoadWriteOffReservations();
+        private void Ⴈ(PrintPageEventArgs e) => PrintTable(e);
+
+        private void Generate_Report() => BuildReport();
+        private void LoadFormData() => BuildReport();
+        private void Print_Room_Page(PrintPageEventArgs e) => PrintReportPage(e);
+        private void Print_Guest_Page(PrintPageEventArgs e) => PrintReportPage(e);
+        private bool Has_Guest_Row(int row) => asj != null && row <= asj.Count;
+        private void drawCubes(Graphics g) => DrawTableLines(g);
+        private void drawRHContiguousPanels(Graphics g) => DrawRows(g);
+        private static string ႠႥ(Department department) => department.DeptName;
+
+        private bool CheckIfDepartmentHasExtras(int deptID) => fetchIncomeData(deptID);
+        private bool CheckIfPaymentTypeIsJournal(int deptID, PaymentType paymentType) => fetchIncomeExpenseData(deptID, paymentType);
+        private bool CheckIfPaymentTypeHasPayments(PaymentType paymentType) => BuildPaymentRows(paymentType);
+        private bool CheckIfPaymentTypeHasAccountBalance(PaymentType paymentType) => BuildGuestAccountPaymentRows(paymentType);
+        private bool CheckIfPaymentTypeIsException(PaymentType paymentType) => BuildChargeAccountPaymentRows(paymentType);
+
+        private void AppParentForm_Resize(object sender, EventArgs e)
+        {
+            asv = Globals.AppParentForm.ChildScaleFactor;
+            RefreshReportView();
+        }
+
+        private sealed class ႤႳ
+        {
+            public int Ⴐ;
+
+            public bool Ⴀ(PaymentType paymentType)
+            {
+                return paymentType.ID == Ⴐ;
+            }
+        }
+
+        private class ListItem : ColumnInfo
+        {
+            public string Text { get { return headerString; } set { headerString = value; } }
+            public int WidthPercentage { get { return width; } set { width = value; } }
+        }
+
+        /// <summary>
+        /// The columns of a report. The report builders of the several versions fill it from lists
+        /// of their own column types; each is copied in as its header text and width.
+        /// </summary>
+        private class ReportColumnList : List<ColumnInfo>
+        {
+            public void Add(OLVColumn column)
+            {
+                Add(new ColumnInfo(column.Text, column.Width));
+            }
+
+            private static ReportColumnList From(IEnumerable<ColumnInfo> columns)
+            {
+                if (columns == null)
+                    return null;
+                ReportColumnList list = new ReportColumnList();
+                list.AddRange(columns);
+                return list;
+            }
+
+            public static implicit operator ReportColumnList(List<Ⴀ.Ⴓ> columns) { return From(columns); }
+            public static implicit operator ReportColumnList(List<FormItem> columns) { return From(columns); }
+            public static implicit operator ReportColumnList(List<Features> columns) { return From(columns); }
+            public static implicit operator ReportColumnList(List<Column> columns) { return From(columns); }
+            public static implicit operator ReportColumnList(List<ColumnData> columns) { return From(columns); }
+            public static implicit operator ReportColumnList(List<HMDataGridViewColumn> columns) { return From(columns); }
+            public static implicit operator ReportColumnList(List<ListItem> columns) { return From(columns); }
+            public static implicit operator ReportColumnList(List<OLVColumn> columns)
+            {
+                return columns == null ? null : From(columns.Select(column => new ColumnInfo(column.Text, column.Width)));
+            }
+        }
+
+        // Stands in for the texts of another version (UITextRes, Constants), absent from the first
+        // commit: each is read from that absent resource, so a read fails there as a hidden string does.
+        private static class UITextRes
+        {
+            private static readonly ResourceManager resourceMan = new ResourceManager("HotelMaster.UITextRes", typeof(UITextRes).Assembly);
+
+            internal static string CommissionText { get { return resourceMan.GetString("CommissionText"); } }
+        }
+
+        private static class Constants
+        {
+            private static readonly ResourceManager resourceMan = new ResourceManager("HotelMaster.Constants", typeof(Constants).Assembly);
+
+            internal static string CODType { get { return resourceMan.GetString("CODType"); } }
+        }
+    }
+}
