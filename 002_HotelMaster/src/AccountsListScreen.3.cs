@@ -19,10 +19,10 @@ namespace HotelMaster
 
 				InitializeComponent ();
 
-				Globals.AppParentForm.HomeButtonClick += new System.EventHandler (HomeButton_Click);
-				Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new System.EventHandler (ReturnToMainScreen_Click);
+				Globals.AppParentForm.Resize += new System.EventHandler (MainForm_Resize);
+				Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += new System.EventHandler (Home_returnToMainScreenToolStripMenuItem_Click);
 
-				parentForm = parentForm;
+				this.parentForm = parentForm;
 				closeServantFormCallBack = masterFormCallBack;
 
 				isTerminatedCheckBox.Checked = Globals.ShowArchivedData;
@@ -95,8 +95,8 @@ namespace HotelMaster
 
 				// The handlers are detached before disposing so the shared parent form stops
 				// raising events into this disposed screen.
-				Globals.AppParentForm.HomeButtonClick -= new System.EventHandler (HomeButton_Click);
-				Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new System.EventHandler (ReturnToMainScreen_Click);
+				Globals.AppParentForm.Resize -= new System.EventHandler (MainForm_Resize);
+				Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= new System.EventHandler (Home_returnToMainScreenToolStripMenuItem_Click);
 
 				base.Dispose ();
 				return;

@@ -44,9 +44,6 @@ namespace HotelMaster
             ServantFormClosedCallBack(formType, accepted, option, message, returnObjects);
         }
 
-        private void HomeButton_Click(object sender, EventArgs e) { Home_returnToMainScreenToolStripMenuItem_Click(sender, e); }
-        private void ReturnToMainScreen_Click(object sender, EventArgs e) { Home_returnToMainScreenToolStripMenuItem_Click(sender, e); }
-
         private void ႤႷ(object sender, EventArgs e) { editGuestFilters_Click(sender, e); }
         private void clearButton_Click(object sender, EventArgs e) { editGuestFilters_Click(sender, e); }
         private void Ⴜ(object sender, EventArgs e) { searchPopUpNameFilterChange(sender, e); }

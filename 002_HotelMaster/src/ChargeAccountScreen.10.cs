@@ -707,7 +707,7 @@ public partial class ChargeAccountScreen : Form
         RateCardDialog.SetHeaderFormatStyle(olvColResNumber, headerFormatStyle3, 320, 260);
         TempUnitAllocationRow.Ⴜ(olvColResNumber, WebBookingAPIsTableAdapter.DecodeString(599101064, 6), 858, 887);
         MainForm.ႭႥ(olvColResNumber, false, 1018, 986);
-        SystemSetupDialog.ႭႰ(olvColResNumber, ManageExtrasTasksDialog.GetString(907533251, 2), 290, 271);
+        SystemSetupDialog.SetColumnHeaderText(olvColResNumber, ManageExtrasTasksDialog.GetString(907533251, 2), 290, 271);
         AddEditExtrasDialog.ႣႭ(olvColResNumber, 55, 756, 760);
 
         // Three header state styles are built for each of headerFormatStyle3, headerFormatStyle2 and headerFormatStyle1. Each one gets a font
@@ -728,7 +728,7 @@ public partial class ChargeAccountScreen : Form
         TaskSchedulerScreen.ႭႤ(olvColStatus, new Font(AccountTypesTableAdapter.DecodeString(372485227, 6), 12F, FontStyle.Bold, GraphicsUnit.Pixel), 127, 46);
         HKRecordRow.Ⴓ(olvColStatus, UnitsTableAdapter.Ⴗ(220, 245), 709, 646);
         RateCardDialog.SetHeaderFormatStyle(olvColStatus, headerFormatStyle2, 313, 381);
-        SystemSetupDialog.ႭႰ(olvColStatus, StaticMethods.DecodeString(1276595226, 7), 504, 469);
+        SystemSetupDialog.SetColumnHeaderText(olvColStatus, StaticMethods.DecodeString(1276595226, 7), 504, 469);
         AddEditExtrasDialog.ႣႭ(olvColStatus, 140, 101, 105);
 
         GroupBookingListScreen.ႰႨ(headerStateStyle4, new Font(AccountTypesTableAdapter.DecodeString(372485230, 3), 12F, FontStyle.Bold, GraphicsUnit.Pixel), 950, 977);
@@ -747,7 +747,7 @@ public partial class ChargeAccountScreen : Form
         HKRecordRow.Ⴓ(olvColArrivalDate, TableAdapterManager.ႰႷ(749, 681), 161, 226);
         RateCardDialog.SetHeaderFormatStyle(olvColArrivalDate, headerFormatStyle1, 771, 839);
         MainForm.ႭႥ(olvColArrivalDate, false, 947, 915);
-        SystemSetupDialog.ႭႰ(olvColArrivalDate, AccountTypesTableAdapter.DecodeString(372482431, 7), 2, 47);
+        SystemSetupDialog.SetColumnHeaderText(olvColArrivalDate, AccountTypesTableAdapter.DecodeString(372482431, 7), 2, 47);
         AddEditExtrasDialog.ႣႭ(olvColArrivalDate, 80, 803, 815);
 
         GroupBookingListScreen.ႰႨ(headerStateStyle7, new Font(AccountTypesTableAdapter.DecodeString(372485227, 6), 12F, FontStyle.Bold, GraphicsUnit.Pixel), 967, 928);
@@ -766,7 +766,7 @@ public partial class ChargeAccountScreen : Form
         HKRecordRow.Ⴓ(olvColDepartureDates, TableAdapterManager.ႰႷ(10, 78), 658, 721);
         RateCardDialog.SetHeaderFormatStyle(olvColDepartureDates, headerFormatStyle1, 370, 310);
         MainForm.ႭႥ(olvColDepartureDates, false, 884, 852);
-        SystemSetupDialog.ႭႰ(olvColDepartureDates, ManageExtrasTasksDialog.GetString(907533263, 5), 179, 158);
+        SystemSetupDialog.SetColumnHeaderText(olvColDepartureDates, ManageExtrasTasksDialog.GetString(907533263, 5), 179, 158);
         AddEditExtrasDialog.ႣႭ(olvColDepartureDates, 80, 601, 597);
 
         AccountTypesTableAdapter.ႨႥ(olvColBalance, ReservationPopUp.DecryptString(96536112, 8), 647, 757);
@@ -774,7 +774,7 @@ public partial class ChargeAccountScreen : Form
         HKRecordRow.Ⴓ(olvColBalance, TableAdapterManager.ႰႷ(489, 429), 112, 51);
         RateCardDialog.SetHeaderFormatStyle(olvColBalance, headerFormatStyle1, 434, 502);
         UnitAllocationsTableAdapter.ႭႤ(olvColBalance, HorizontalAlignment.Right, 35, 36);
-        SystemSetupDialog.ႭႰ(olvColBalance, UnitAllocationDialog.DecodeString(339813192, 4), 887, 858);
+        SystemSetupDialog.SetColumnHeaderText(olvColBalance, UnitAllocationDialog.DecodeString(339813192, 4), 887, 858);
         SplashScreen.Ⴗ(olvColBalance, HorizontalAlignment.Right, 401, 453);
         AddEditExtrasDialog.ႣႭ(olvColBalance, 95, 58, 54);
 
@@ -783,7 +783,7 @@ public partial class ChargeAccountScreen : Form
         HKRecordRow.Ⴓ(olvColRoomRate, TableAdapterManager.ႰႷ(501, 433), 321, 258);
         RateCardDialog.SetHeaderFormatStyle(olvColRoomRate, headerFormatStyle1, 1006, 938);
         UnitAllocationsTableAdapter.ႭႤ(olvColRoomRate, HorizontalAlignment.Right, 783, 776);
-        SystemSetupDialog.ႭႰ(olvColRoomRate, ReservationPopUp.DecryptString(96560078, 0), 755, 734);
+        SystemSetupDialog.SetColumnHeaderText(olvColRoomRate, ReservationPopUp.DecryptString(96560078, 0), 755, 734);
         SplashScreen.Ⴗ(olvColRoomRate, HorizontalAlignment.Right, 86, 2);
         AddEditExtrasDialog.ႣႭ(olvColRoomRate, 95, 174, 162);
 
@@ -792,7 +792,7 @@ public partial class ChargeAccountScreen : Form
         HKRecordRow.Ⴓ(olvColGuarantee, TableAdapterManager.ႰႷ(977, 917), 243, 176);
         RateCardDialog.SetHeaderFormatStyle(olvColGuarantee, headerFormatStyle1, 24, 92);
         UnitAllocationsTableAdapter.ႭႤ(olvColGuarantee, HorizontalAlignment.Right, 928, 935);
-        SystemSetupDialog.ႭႰ(olvColGuarantee, ReservationPopUp.DecryptString(96560069, 6), 988, 1009);
+        SystemSetupDialog.SetColumnHeaderText(olvColGuarantee, ReservationPopUp.DecryptString(96560069, 6), 988, 1009);
         SplashScreen.Ⴗ(olvColGuarantee, HorizontalAlignment.Right, 532, 576);
         AddEditExtrasDialog.ႣႭ(olvColGuarantee, 95, 180, 184);
 

@@ -230,13 +230,13 @@ namespace HotelMaster
                     {
                         try
                         {
-                            Reservation selectedReservation = (Reservation)olvAllReservations.SelectedObject;
+                            ReservationRow selectedReservation = (ReservationRow)olvAllReservations.SelectedObject;
                             switch (selectedReservation != null)
                             {
                                 case true:
                                     {
                                         //Link row selected in datalist to a reservation object variable
-                                        selectedReservationForFormToTaskList = tempResInChargeAccount.Find(thisReservation => thisReservation == selectedReservation);
+                                        selectedReservationForFormToTaskList = tempResInChargeAccount.Find(thisReservation => thisReservation.ID == selectedReservation.ID);
                                         btnDisplayAll.Enabled = true;
 
                                         switch (!Globals.Security
@@ -355,10 +355,10 @@ namespace HotelMaster
             ArrayList selectedBookings = new ArrayList(olvAllReservations.SelectedObjects);
             for (int i = 0; i < selectedBookings.Count; i++)
             {
-                Reservation selectedBooking = (Reservation)selectedBookings[i];
+                ReservationRow selectedBooking = (ReservationRow)selectedBookings[i];
                 try
                 {
-                    Reservation bookingToRemove = tempResInChargeAccount.Find(thisReservation => thisReservation == selectedBooking);
+                    Reservation bookingToRemove = tempResInChargeAccount.Find(thisReservation => thisReservation.ID == selectedBooking.ID);
 
                     //Remove reservation from charge account
                     bookingToRemove.ChargeAcctID = new Nullable<int>(0);

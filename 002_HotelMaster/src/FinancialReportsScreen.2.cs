@@ -25,7 +25,7 @@ namespace HotelMaster
 				awo.Items.Clear();
 				foreach (Guest guest in overdueGuests)
 				{
-					this.awo.Items.Add(new NightChargeItem(guest.ID, " : ", guest.LastName));
+					this.awo.Items.Add(guest.ID + " : " + guest.LastName);
 				}
 			}
 			catch (Exception)

@@ -69,6 +69,14 @@ namespace HotelMaster {
             public global::System.Data.DataColumn GrossChargeColumn { get { return this.Columns["GrossCharge"]; } }
             public global::System.Data.DataColumn IDColumn { get { return this.Columns["ID"]; } }
             public global::System.Data.DataColumn UnitAllocationIDColumn { get { return this.Columns["UnitAllocationID"]; } }
+            public global::System.Data.DataColumn SalesTax1PercColumn { get { return this.Columns["SalesTax1Perc"]; } }
+            public global::System.Data.DataColumn SalesTax1AmountColumn { get { return this.Columns["SalesTax1Amount"]; } }
+            public global::System.Data.DataColumn SalesTax2PercColumn { get { return this.Columns["SalesTax2Perc"]; } }
+            public global::System.Data.DataColumn SalesTax2AmountColumn { get { return this.Columns["SalesTax2Amount"]; } }
+            public global::System.Data.DataColumn SalesTax3PercColumn { get { return this.Columns["SalesTax3Perc"]; } }
+            public global::System.Data.DataColumn SalesTax3AmountColumn { get { return this.Columns["SalesTax3Amount"]; } }
+            public global::System.Data.DataColumn NetChargeColumn { get { return this.Columns["NetCharge"]; } }
+            public global::System.Data.DataColumn DisplayTotalChargeColumn { get { return this.Columns["DisplayTotalCharge"]; } }
             protected override global::System.Data.DataTable CreateInstance() { return new AccomFolioChargeItemsDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new AccomFolioChargeItemsRow(builder); }
         }
@@ -377,7 +385,6 @@ namespace HotelMaster {
             protected override global::System.Data.DataTable CreateInstance() { return new WebBookingAPIsDataTable(); }
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) { return new WebBookingAPIsRow(builder); }
         }
-
         public partial class WebBookingAPIsRow : global::System.Data.DataRow {
             internal WebBookingAPIsRow(global::System.Data.DataRowBuilder rb) : base(rb) { }
         }

@@ -192,8 +192,8 @@ namespace HotelMaster
                 // items must stay in the same order as the table. A missing start or end date
                 // makes Value throw. The catch then stops the handler, and the buttons below are
                 // not enabled.
-                SeasonStartTextBox1.Text = seasonTable1[SeasonListBox1.SelectedIndex].StartDate.Value.ToShortDateString();
-                SeasonEndTextBox1.Text = seasonTable1[SeasonListBox1.SelectedIndex].EndDate.Value.ToShortDateString();
+                SeasonStartTextBox1.Text = seasonTable1[SeasonListBox1.SelectedIndex].StartDate.ToShortDateString();
+                SeasonEndTextBox1.Text = seasonTable1[SeasonListBox1.SelectedIndex].EndDate.ToShortDateString();
 
                 EditSeasonButton1.Enabled = true;
                 DeleteSeasonButton1.Enabled = true;
@@ -219,8 +219,8 @@ namespace HotelMaster
                 }
 
                 // As with list 1, the list order must match seasonTable2 row order.
-                SeasonStartTextBox2.Text = seasonTable2[SeasonListBox2.SelectedIndex].StartDate.Value.ToShortDateString();
-                SeasonEndTextBox2.Text = seasonTable2[SeasonListBox2.SelectedIndex].EndDate.Value.ToShortDateString();
+                SeasonStartTextBox2.Text = seasonTable2[SeasonListBox2.SelectedIndex].StartDate.ToShortDateString();
+                SeasonEndTextBox2.Text = seasonTable2[SeasonListBox2.SelectedIndex].EndDate.ToShortDateString();
 
                 EditSeasonButton2.Enabled = true;
                 DeleteSeasonButton2.Enabled = true;
@@ -246,8 +246,8 @@ namespace HotelMaster
                 }
 
                 // As with list 1, the list order must match seasonTable3 row order.
-                SeasonStartTextBox3.Text = seasonTable3[SeasonListBox3.SelectedIndex].StartDate.Value.ToShortDateString();
-                SeasonEndTextBox3.Text = seasonTable3[SeasonListBox3.SelectedIndex].EndDate.Value.ToShortDateString();
+                SeasonStartTextBox3.Text = seasonTable3[SeasonListBox3.SelectedIndex].StartDate.ToShortDateString();
+                SeasonEndTextBox3.Text = seasonTable3[SeasonListBox3.SelectedIndex].EndDate.ToShortDateString();
 
                 EditSeasonButton3.Enabled = true;
                 DeleteSeasonButton3.Enabled = true;
@@ -273,8 +273,8 @@ namespace HotelMaster
                 }
 
                 // As with list 1, the list order must match seasonTable4 row order.
-                SeasonStartTextBox4.Text = seasonTable4[SeasonListBox4.SelectedIndex].StartDate.Value.ToShortDateString();
-                SeasonEndTextBox4.Text = seasonTable4[SeasonListBox4.SelectedIndex].EndDate.Value.ToShortDateString();
+                SeasonStartTextBox4.Text = seasonTable4[SeasonListBox4.SelectedIndex].StartDate.ToShortDateString();
+                SeasonEndTextBox4.Text = seasonTable4[SeasonListBox4.SelectedIndex].EndDate.ToShortDateString();
 
                 EditSeasonButton4.Enabled = true;
                 DeleteSeasonButton4.Enabled = true;

@@ -469,7 +469,7 @@ namespace HotelMaster
                         // ChildFormXCoord of 20 places the child at X 300.
                         int x = RateCardComparisonRow.Ⴄ(ref parentLocationX, 402, 453) + Globals.AppParentForm.ChildFormXCoord + 180;
                         Point parentLocationY = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 496, 418);
-                        this.unitDialog.Location = new Point(x, ChargeAccountRow.Ⴍ(ref parentLocationY, 921, 910) + Globals.AppParentForm.ChildFormYCoord + 50);
+                        this.unitDialog.Location = new Point(x, ChargeAccountRow.GetY(ref parentLocationY, 921, 910) + Globals.AppParentForm.ChildFormYCoord + 50);
                         this.unitDialog.Show(Globals.AppParentForm);
                         // This dialog hides while the unit dialog is open. UnitDialogCallBack runs
                         // when that dialog closes.
