@@ -147,10 +147,10 @@ namespace HotelMaster
 		internal static class strings
 		{
 			public const string NULL_STRING = "";
-			public const string HMMasterForm_dev_request_failed_ok_button_flag = nameof(HMMasterForm_dev_request_failed_ok_button_flag);
-			public const string cfolIndividual = nameof(cfolIndividual);
+			public static string HMMasterForm_dev_request_failed_ok_button_flag => HotelEnglish.rs(nameof(HMMasterForm_dev_request_failed_ok_button_flag));
+			public static string cfolIndividual => HotelEnglish.rs(nameof(cfolIndividual));
 			public const string dev_invoice_email_body_string = "";
-			public const string CA_missing_booking = nameof(CA_missing_booking);
+			public static string CA_missing_booking => HotelEnglish.rs(nameof(CA_missing_booking));
 		}
 	}
 }

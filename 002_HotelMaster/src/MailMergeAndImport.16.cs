@@ -88,15 +88,15 @@ namespace HotelMaster
 
     internal static class Variables
     {
-        public const string Adjustments = nameof(Adjustments);
-        public const string TasksOn = nameof(TasksOn);
-        public const string Day = nameof(Day);
+        public static string Adjustments => HotelEnglish.rs(nameof(Adjustments));
+        public static string TasksOn => HotelEnglish.rs(nameof(TasksOn));
+        public static string Day => HotelEnglish.rs(nameof(Day));
     }
 
     internal static class TextResources
     {
-        public const string CANNOT_SAVE = nameof(CANNOT_SAVE);
-        public const string CANNOT_SAVE_TITLE = nameof(CANNOT_SAVE_TITLE);
+        public static string CANNOT_SAVE => HotelEnglish.rs(nameof(CANNOT_SAVE));
+        public static string CANNOT_SAVE_TITLE => HotelEnglish.rs(nameof(CANNOT_SAVE_TITLE));
     }
 
     internal static class ReservationDayView

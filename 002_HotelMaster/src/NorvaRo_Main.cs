@@ -215,6 +215,13 @@ namespace HotelMaster
             return first != second;
         }
 
+        // The address and tax lines still holding their setup placeholder (such as "@ADD1") are
+        // left out of the printed documents.
+        internal static bool Contains(string value, string marker, int key1, int key2)
+        {
+            return !value.Contains(marker);
+        }
+
         internal static System.Data.ConnectionState GetState(DbConnection connection, int key1, int key2)
         {
             while ((key2 ^ key1) != 125)

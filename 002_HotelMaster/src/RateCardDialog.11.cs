@@ -139,16 +139,16 @@ namespace HotelMaster
 
     internal static class StringResources
     {
-        public const string FullAccessLevel = nameof(FullAccessLevel);
-        public const string SaveBeforeEdit = nameof(SaveBeforeEdit);
-        public const string SaveBeforeEditRateCode = nameof(SaveBeforeEditRateCode);
-        public const string UnitTypeUnsavedCaption = nameof(UnitTypeUnsavedCaption);
-        public const string RateCodeUnsavedCaption = nameof(RateCodeUnsavedCaption);
-        public const string EditUnitTypeMessage = nameof(EditUnitTypeMessage);
-        public const string EditUnitTypeCaption = nameof(EditUnitTypeCaption);
-        public const string EditRateCodeMessage = nameof(EditRateCodeMessage);
-        public const string EditRateCodeCaption = nameof(EditRateCodeCaption);
-        public const string SeasonRatesKey = nameof(SeasonRatesKey);
-        public const string SeasonRatesAltKey = nameof(SeasonRatesAltKey);
+        public static string FullAccessLevel => HotelEnglish.rs(nameof(FullAccessLevel));
+        public static string SaveBeforeEdit => HotelEnglish.rs(nameof(SaveBeforeEdit));
+        public static string SaveBeforeEditRateCode => HotelEnglish.rs(nameof(SaveBeforeEditRateCode));
+        public static string UnitTypeUnsavedCaption => HotelEnglish.rs(nameof(UnitTypeUnsavedCaption));
+        public static string RateCodeUnsavedCaption => HotelEnglish.rs(nameof(RateCodeUnsavedCaption));
+        public static string EditUnitTypeMessage => HotelEnglish.rs(nameof(EditUnitTypeMessage));
+        public static string EditUnitTypeCaption => HotelEnglish.rs(nameof(EditUnitTypeCaption));
+        public static string EditRateCodeMessage => HotelEnglish.rs(nameof(EditRateCodeMessage));
+        public static string EditRateCodeCaption => HotelEnglish.rs(nameof(EditRateCodeCaption));
+        public static string SeasonRatesKey => HotelEnglish.rs(nameof(SeasonRatesKey));
+        public static string SeasonRatesAltKey => HotelEnglish.rs(nameof(SeasonRatesAltKey));
     }
 }

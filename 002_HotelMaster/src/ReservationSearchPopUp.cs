@@ -22,6 +22,14 @@ namespace HotelMaster
             tabControl.SelectedTab = page;
         }
 
+        internal static void SyncControls(Label label, Panel panel, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 83)
+            {
+            }
+            panel.Controls.Add(label);
+        }
+
         internal static bool ႥႥ(DateTime first, DateTime second, int key1, int key2)
         {
             while ((key2 ^ key1) != 29)

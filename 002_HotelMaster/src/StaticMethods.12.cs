@@ -9,6 +9,24 @@ namespace HotelMaster
     public static partial class StaticMethods 
     {
         /// <summary>
+        /// The total the rate card of this unit type and rate code charges for the stay, for
+        /// quantity units, without extra guests.
+        /// </summary>
+        public static decimal CalculateStayRateTotal(int unitTypeID, DateTime arrivalDate, DateTime departureDate, string rateCode, int quantity, HMLinqSQLDataContext context)
+        {
+            RateCard rc = context.RateCards.Single(p => p.Type == unitTypeID && p.RateCode.Code == rateCode);
+            return CreateBookingRateCardChargeList(rc.ID, arrivalDate, departureDate, 0, 0, context).Sum(n => n.Charge) * quantity;
+        }
+
+        internal static void SetButton(Button button, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 195)
+            {
+            }
+            button.BringToFront();
+        }
+
+        /// <summary>
         /// Builds one NightChargeItem per night from arrival up to departure and prices it from the
         /// rate card. Only one pricing mode runs, checked in this order: fixed, nightly, weekly,
         /// weekly-throughout, monthly. In the fixed, weekly and monthly modes the period price sits

@@ -9,7 +9,7 @@ namespace HotelMaster
 {
     public partial class StayCheckerDialog : Form
     {
-        private void CheckForAvailUnitTypes()
+        private void CheckDates()
         {
             // The selection and rate list are cleared before the date check, so an empty or
             // reversed date range still leaves an empty, consistent dialog.

@@ -197,7 +197,7 @@ namespace HotelMaster
             resetVariables();
         }
 
-        private void closeScreen(object sender, EventArgs eventArgs)
+        private void returnToMainScreenToolStripMenuItem_Click(object sender, EventArgs eventArgs)
         {
             try
             {
@@ -212,8 +212,8 @@ namespace HotelMaster
             dqy(ServantFormTypes.HomeButton, false, 0, "", null);
             // Handlers are detached before Dispose so the parent form does not call back into a
             // disposed screen.
-            Globals.AppParentForm.FormClosing -= AppParentForm_FormClosing;
-            Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= closeScreen;
+            Globals.AppParentForm.FormClosing -= MakeSureServantFormsAreClosed;
+            Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click -= returnToMainScreenToolStripMenuItem_Click;
             Application.DoEvents();
             Dispose();
         }

@@ -110,7 +110,7 @@ namespace HotelMaster
             this.toDatePicker.Name = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547894605, 4);
             this.toDatePicker.Size = new global::System.Drawing.Size(110, 22);
             this.toDatePicker.TabIndex = 1;
-            this.toDatePicker.ValueChanged += new global::System.EventHandler(this.ToDatePicker_ValueChanged);
+            this.toDatePicker.ValueChanged += new global::System.EventHandler(this.tcDateChanged);
             this.toDateLabel.AutoSize = true;
             this.toDateLabel.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485230, 3), 13f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Pixel);
             this.toDateLabel.ForeColor = global::System.Drawing.Color.FromArgb(64, 64, 64);
@@ -126,7 +126,7 @@ namespace HotelMaster
             this.fromDatePicker.Name = ManageExtrasTasksDialog.GetString(907498193, 8);
             this.fromDatePicker.Size = new global::System.Drawing.Size(110, 22);
             this.fromDatePicker.TabIndex = 0;
-            this.fromDatePicker.ValueChanged += new global::System.EventHandler(this.FromDatePicker_ValueChanged);
+            this.fromDatePicker.ValueChanged += new global::System.EventHandler(this.tcDateChanged);
             this.totalsPanel.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
             this.totalsPanel.Controls.Add(this.totalsHeaderLabel);
             this.totalsPanel.Controls.Add(this.totalsRow3ExtraTextBox);
@@ -279,7 +279,7 @@ namespace HotelMaster
             this.filterCheckBox.TabIndex = 2;
             this.filterCheckBox.Text = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324882980, 0);
             this.filterCheckBox.UseVisualStyleBackColor = true;
-            this.filterCheckBox.CheckedChanged += new global::System.EventHandler(this.FilterCheckBox_CheckedChanged);
+            this.filterCheckBox.CheckedChanged += new global::System.EventHandler(this.buttonSpecialDiets_Click);
             this.upperItemsListView.AllColumns.Add(this.upperColumn1);
             this.upperItemsListView.AllColumns.Add(this.upperColumn2);
             this.upperItemsListView.AllColumns.Add(this.upperColumn3);
@@ -443,7 +443,7 @@ namespace HotelMaster
             this.guestListView.TabIndex = 2;
             this.guestListView.UseCompatibleStateImageBehavior = false;
             this.guestListView.View = global::System.Windows.Forms.View.Details;
-            this.guestListView.SelectedIndexChanged += new global::System.EventHandler(this.GuestListView_SelectedIndexChanged);
+            this.guestListView.SelectedIndexChanged += new global::System.EventHandler(this.buttonSearchForURoom_Click);
             this.guestColumn1.AspectName = ManageExtrasTasksDialog.GetString(907532308, 0);
             this.guestColumn1.FillsFreeSpace = true;
             this.guestColumn1.HeaderFont = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485221, 8), 12f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Pixel);
@@ -498,7 +498,7 @@ namespace HotelMaster
             this.imageButton.TabIndex = 5;
             this.imageButton.TextAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
             this.imageButton.UseVisualStyleBackColor = false;
-            this.imageButton.Click += new global::System.EventHandler(this.ImageButton_Click);
+            this.imageButton.Click += new global::System.EventHandler(this.returnToMainScreenToolStripMenuItem_Click);
             this.leftFooterButton.AutoSize = true;
             this.leftFooterButton.BackColor = HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(674, 664);
             this.leftFooterButton.Cursor = GroupSearchPopUp.Ⴗ(760, 661);
@@ -521,7 +521,7 @@ namespace HotelMaster
             this.rightFooterButton.TabIndex = 3;
             this.rightFooterButton.Text = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969510000, 5);
             this.rightFooterButton.UseVisualStyleBackColor = true;
-            this.rightFooterButton.Click += new global::System.EventHandler(this.RightFooterButton_Click);
+            this.rightFooterButton.Click += new global::System.EventHandler(this.buttonAllocateARoom_Click);
             this.guestListButton.Cursor = GroupSearchPopUp.Ⴗ(895, 786);
             this.guestListButton.Enabled = false;
             this.guestListButton.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485230, 3), 11f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Pixel);
@@ -558,8 +558,8 @@ namespace HotelMaster
             this.secondValueUpDown.Name = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547895147, 3);
             this.secondValueUpDown.Size = new global::System.Drawing.Size(49, 22);
             this.secondValueUpDown.TabIndex = 1;
-            this.secondValueUpDown.ValueChanged += new global::System.EventHandler(this.SecondValueUpDown_ValueChanged);
-            this.secondValueUpDown.Leave += new global::System.EventHandler(this.SecondValueUpDown_Leave);
+            this.secondValueUpDown.ValueChanged += new global::System.EventHandler(this.FirstValueUpDown_ValueChanged);
+            this.secondValueUpDown.Leave += new global::System.EventHandler(this.FirstValueUpDown_ValueChanged);
             this.secondValueLabel.AutoSize = true;
             this.secondValueLabel.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485230, 3), 14f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Pixel);
             this.secondValueLabel.ForeColor = global::System.Drawing.Color.FromArgb(64, 64, 64);
@@ -585,7 +585,7 @@ namespace HotelMaster
             this.firstValueUpDown.TabIndex = 0;
             this.firstValueUpDown.Value = new decimal(new int[] { 2, 0, 0, 0 });
             this.firstValueUpDown.ValueChanged += new global::System.EventHandler(this.FirstValueUpDown_ValueChanged);
-            this.firstValueUpDown.Leave += new global::System.EventHandler(this.FirstValueUpDown_Leave);
+            this.firstValueUpDown.Leave += new global::System.EventHandler(this.FirstValueUpDown_ValueChanged);
             this.summaryGroupBox.Controls.Add(this.lowerItemsLabel);
             this.summaryGroupBox.Controls.Add(this.upperItemsLabel);
             this.summaryGroupBox.Controls.Add(this.upperItemsButton);
@@ -739,7 +739,7 @@ namespace HotelMaster
             this.bottomSearchButton.TabIndex = 1;
             this.bottomSearchButton.Text = RateCodeRow.DecodeString(828643525, 3);
             this.bottomSearchButton.UseVisualStyleBackColor = true;
-            this.bottomSearchButton.Click += new global::System.EventHandler(this.BottomSearchButton_Click);
+            this.bottomSearchButton.Click += new global::System.EventHandler(this.buttonDirect_Click);
             this.guestField5Label.AutoSize = true;
             this.guestField5Label.Font = new global::System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485221, 8), 13f, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Pixel);
             this.guestField5Label.Location = new global::System.Drawing.Point(722, 160);
@@ -779,7 +779,8 @@ namespace HotelMaster
             this.ShowInTaskbar = false;
             this.StartPosition = global::System.Windows.Forms.FormStartPosition.Manual;
             this.Text = ReservationPopUp.DecryptString(96564597, 0);
-            this.Load += new global::System.EventHandler(this.StayCheckerDialog_Load);
+            this.Load += new global::System.EventHandler(this.CloseMe);
+            this.FormClosing += new global::System.Windows.Forms.FormClosingEventHandler(this.StayCheckerDialog_FormClosing);
             this.totalsPanel.ResumeLayout(false);
             this.totalsPanel.PerformLayout();
             this.filterGroupBox.ResumeLayout(false);

@@ -37,74 +37,6 @@ namespace HotelMaster
         #endregion
 
         private System.ComponentModel.IContainer components;
-        private Label checkInLBL;
-        private DateTimePicker checkOutDTP;
-        private Label checkOutLBL;
-        private DateTimePicker checkInDTP;
-        private Panel unitTypesPanel;
-        private Label label1;
-        private TextBox monthsNightsLeftOutTextBox;
-        private TextBox nightsLeftOutTextBox;
-        private Label label2;
-        private TextBox noOfNightsTextBox;
-        private TextBox noOfFullWeeksTextBox;
-        private Label label3;
-        private Label label4;
-        private TextBox noOfMonthsTextBox;
-        private GroupBox guestStayDetailsBox;
-        private BrightIdeasSoftware.ObjectListView unitTypesComparison;
-        private BrightIdeasSoftware.OLVColumn olvColumn1;
-        private BrightIdeasSoftware.OLVColumn olvColumn2;
-        private BrightIdeasSoftware.OLVColumn olvColumn3;
-        private BrightIdeasSoftware.OLVColumn olvColumn4;
-        private BrightIdeasSoftware.OLVColumn olvColumn5;
-        private BrightIdeasSoftware.ObjectListView rateCardsComparison;
-        private BrightIdeasSoftware.OLVColumn olvColumn6;
-        private BrightIdeasSoftware.OLVColumn olvColumn7;
-        private BrightIdeasSoftware.OLVColumn olvColumn8;
-        private BrightIdeasSoftware.OLVColumn olvColumn9;
-        private BrightIdeasSoftware.OLVColumn olvColumn10;
-        private BrightIdeasSoftware.OLVColumn olvColumn11;
-        private BrightIdeasSoftware.ObjectListView tempAllocationFLV;
-        private BrightIdeasSoftware.OLVColumn olvColumn12;
-        private BrightIdeasSoftware.OLVColumn olvColumn13;
-        private BrightIdeasSoftware.OLVColumn olvColumn14;
-        private Button button1;
-        private Button button2;
-        private BrightIdeasSoftware.OLVColumn olvColumn15;
-        private Button allocateUnitsButton;
-        private CheckBox archivedCheckBox;
-        private NumericUpDown childrenNUD;
-        private Label label5;
-        private Label label6;
-        private NumericUpDown adultsNUD;
-        private TextBox unitsToAllocateTextBox;
-        private Button clearUnitTypeButton;
-        private BrightIdeasSoftware.OLVColumn olvColumn16;
-        private BrightIdeasSoftware.OLVColumn olvColumn17;
-        private BrightIdeasSoftware.OLVColumn olvColumn18;
-        private GroupBox unitTypesBox;
-        private GroupBox rateCardsBox;
-        private BrightIdeasSoftware.OLVColumn olvColumn19;
-        private Label totalGuestLabel;
-        private Button allocateInListButton;
-        private Button moreOptionsButton;
-        private Button newRateCardButton;
-        private Button allocateWalkupButton;
-        private TextBox guestReferenceField;
-        private Label label7;
-        private Label label8;
-        private TextBox unitTypeCriteriaField;
-        private Label label9;
-        private Label label10;
-        private Label label11;
-        private TextBox textBox4;
-        private Label label12;
-        private TextBox textBox5;
-        private CheckBox enableCheckingWebBookingsCheckbox;
-        private BrightIdeasSoftware.ObjectListView availabilityComparison;
-        private BrightIdeasSoftware.OLVColumn olvColumn20;
-        private BrightIdeasSoftware.OLVColumn olvColumn21;
 
         public StayCheckerDialog(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, 
             bool newRecord, DateTime checkIn, DateTime checkOut, int adults, int children, bool reallocateOrAdd, 
@@ -220,7 +152,7 @@ namespace HotelMaster
             loading = false;
         }
 
-        private void SetMainMenuItems(ServantFormTypes sender, bool success, int dialogResult, 
+        private void childFormIsDone(ServantFormTypes sender, bool success, int dialogResult, 
             string reportWebBookingStatus, List<ReturnObject> roomEvents)
         {
             // Going home or losing the database connection ends this dialog. The parent is told

@@ -14,3 +14,17 @@ namespace Ⴀ
         internal static Bitmap Ⴃ { get { return Blank(); } }
     }
 }
+
+namespace Ⴀ
+{
+    internal static class Ⴍ
+    {
+        internal static void Ⴓ(System.Windows.Forms.TextBox textBox, System.Windows.Forms.ScrollBars scrollBars, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 104)
+            {
+            }
+            textBox.ScrollBars = scrollBars;
+        }
+    }
+}

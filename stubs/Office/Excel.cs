@@ -91,6 +91,12 @@ namespace Microsoft.Office.Interop.Excel
 			set { sheet.Set(Convert.ToInt32(RowIndex), Convert.ToInt32(ColumnIndex), value); }
 		}
 
+		// The cell's value, or null where nothing was put.
+		public object Value2
+		{
+			get { return row <= sheet.Rows.Count && column <= sheet.Rows[row - 1].Count ? sheet.Rows[row - 1][column - 1] : null; }
+		}
+
 		public object EntireRow
 		{
 			get { return new Range(sheet, row, 0); }

@@ -158,3 +158,11 @@ namespace HotelMaster
 namespace HotelMaster.Reports
 {
 }
+
+namespace HotelMaster.ServantScreens
+{
+    internal static class Variables
+    {
+        internal static string AccommFlexNotRelevant => HotelEnglish.rs(nameof(AccommFlexNotRelevant));
+    }
+}
