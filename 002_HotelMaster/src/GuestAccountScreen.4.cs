@@ -309,7 +309,7 @@ namespace HotelMaster
                 // The dialog sits 80 pixels right of and 40 pixels below the parent position plus
                 // the child-form origin; for example, a parent at X 100 with ChildFormXCoord 20
                 // gives X 200.
-                int x = RateCardComparisonRow.GetPointX(ref parentLocation, 13, 90) + Globals.AppParentForm.ChildFormXCoord + 80;
+                int x = RateCardComparisonRow.Ⴄ(ref parentLocation, 13, 90) + Globals.AppParentForm.ChildFormXCoord + 80;
                 parentLocation = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 575, 621);
                 localViewFrm.Location = new Point(x, ChargeAccountRow.GetY(ref parentLocation, 406, 385) + Globals.AppParentForm.ChildFormYCoord + 40);
 
@@ -361,7 +361,7 @@ namespace HotelMaster
 
                 PrintvsEmailDialog localViewFrm = viewFrm;
                 Point parentLocation = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 748, 702);
-                int x = RateCardComparisonRow.GetPointX(ref parentLocation, 380, 299) + Globals.AppParentForm.ChildFormXCoord + 80;
+                int x = RateCardComparisonRow.Ⴄ(ref parentLocation, 380, 299) + Globals.AppParentForm.ChildFormXCoord + 80;
                 parentLocation = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 440, 490);
                 localViewFrm.Location = new Point(x, ChargeAccountRow.GetY(ref parentLocation, 274, 261) + Globals.AppParentForm.ChildFormYCoord + 40);
 

@@ -30,7 +30,7 @@ namespace HotelMaster
                     Point yOrigin = PaymentsTableAdapter.ႤႤ(this, 190, 255);
                     // The dialog is placed relative to the child form origin, offset by 40 pixels
                     // on each axis.
-                    aad.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 853, 770) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 924, 907) + ChildFormYCoord + 40);
+                    aad.Location = new Point(RateCardComparisonRow.Ⴄ(ref xOrigin, 853, 770) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 924, 907) + ChildFormYCoord + 40);
                     
                     aad.Show(Globals.AppParentForm);
                     DisableMenus();
@@ -269,7 +269,7 @@ namespace HotelMaster
                 WebBookingAPIsTableAdapter.ႷႤ(aav, new SizeF(ChildScaleFactor, ChildScaleFactor), 103, 6);
                 Point xOrigin = PaymentsTableAdapter.ႤႤ(this, 718, 655);
                 Point yOrigin = PaymentsTableAdapter.ႤႤ(this, 686, 751);
-                aav.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 223, 136) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 409, 398) + ChildFormYCoord + 40);
+                aav.Location = new Point(RateCardComparisonRow.Ⴄ(ref xOrigin, 223, 136) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 409, 398) + ChildFormYCoord + 40);
                 aav.Show(Globals.AppParentForm);
                 DisableMenus();
                 aac.Enabled = false;
@@ -290,7 +290,7 @@ namespace HotelMaster
                 WebBookingAPIsTableAdapter.ႷႤ(aat, new SizeF(ChildScaleFactor, ChildScaleFactor), 509, 412);
                 Point xOrigin = PaymentsTableAdapter.ႤႤ(this, 941, 1004);
                 Point yOrigin = PaymentsTableAdapter.ႤႤ(this, 110, 47);
-                aat.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 590, 537) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 41, 62) + ChildFormYCoord + 40);
+                aat.Location = new Point(RateCardComparisonRow.Ⴄ(ref xOrigin, 590, 537) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 41, 62) + ChildFormYCoord + 40);
                 aat.Show(Globals.AppParentForm);
 
                 aac.Enabled = false;
@@ -314,7 +314,7 @@ namespace HotelMaster
 
                 Point xOrigin = PaymentsTableAdapter.ႤႤ(this, 610, 547);
                 Point yOrigin = PaymentsTableAdapter.ႤႤ(this, 190, 255);
-                aau.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 407, 448) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 493, 506) + ChildFormYCoord + 40);
+                aau.Location = new Point(RateCardComparisonRow.Ⴄ(ref xOrigin, 407, 448) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 493, 506) + ChildFormYCoord + 40);
                 aau.Show(Globals.AppParentForm);
                 DisableMenus();
                 aac.Enabled = false;
@@ -340,7 +340,7 @@ namespace HotelMaster
                 WebBookingAPIsTableAdapter.ႷႤ(aax, new SizeF(ChildScaleFactor, ChildScaleFactor), 209, 176);
                 Point xOrigin = PaymentsTableAdapter.ႤႤ(this, 392, 457);
                 Point yOrigin = PaymentsTableAdapter.ႤႤ(this, 271, 334);
-                aax.Location = new Point(RateCardComparisonRow.Max(ref xOrigin, 455, 400) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 708, 723) + ChildFormYCoord + 40);
+                aax.Location = new Point(RateCardComparisonRow.Ⴄ(ref xOrigin, 455, 400) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 708, 723) + ChildFormYCoord + 40);
                 aax.Show(Globals.AppParentForm);
                 DisableMenus();
                 aac.Enabled = false;

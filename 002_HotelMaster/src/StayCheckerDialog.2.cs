@@ -245,7 +245,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
-                MessageBox.Show(HotelMaster.Resources.Language.str9, HotelMaster.Resources.Language.str11, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(Resources.Language.str9, Resources.Language.str11, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             return true;

@@ -114,6 +114,22 @@ namespace HotelMaster
             get { return _avail; }
             set { _avail = value; }
         }
+
+        internal static void Ⴅ(Control control, System.Drawing.Font font, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 9)
+            {
+            }
+            control.Font = font;
+        }
+
+        internal static void Ⴄ(Control control, int tabIndex, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 73)
+            {
+            }
+            control.TabIndex = tabIndex;
+        }
     }
 
     //  Put Cols here to populate the SortedDatagridView.
@@ -197,6 +213,22 @@ namespace HotelMaster
             get { return _endDate; }
             set { _endDate = value; }
         }
+
+        internal static void Ⴄ(Microsoft.SqlServer.Management.Smo.Server server, string databaseName, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 120)
+            {
+            }
+            server.KillAllProcesses(databaseName);
+        }
+
+        internal static void Ⴜ(OLVColumn column, string imageAspectName, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 45)
+            {
+            }
+            column.ImageAspectName = imageAspectName;
+        }
     }
 
     public class HKRecordRow
@@ -236,6 +268,14 @@ namespace HotelMaster
         {
             get { return _complete; }
             set { _complete = value; }
+        }
+
+        internal static void Ⴓ(OLVColumn column, System.Drawing.Color color, int key1, int key2)
+        {
+            while ((key2 ^ key1) != 67)
+            {
+            }
+            column.HeaderForeColor = color;
         }
     }
 }

@@ -179,5 +179,61 @@ namespace HotelMaster
         {
             CalculateBookingInformation(checkInDTP.Value.Date, checkOutDTP.Value.Date);
         }
+
+        private void setDirectBooking()
+        {
+            duk.Checked = true;
+        }
+
+        private void openWalkupAllocation()
+        {
+            dro = new UnitAllocationWalkupDialog(this, new CloseServantFormCallBackDelegate(this.childFormIsDone), drc, drq);
+            dro.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+            dro.Location = new Point(Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 80, Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 40);
+            dro.Show(Globals.AppParentForm);
+            this.Visible = false;
+        }
+
+        private void RefreshUnitStatus(Unit unit, bool keepChanges)
+        {
+            dc.Refresh(keepChanges ? System.Data.Linq.RefreshMode.KeepChanges : System.Data.Linq.RefreshMode.OverwriteCurrentValues, unit);
+        }
+
+        private void ClearUnitTypeListFilters(bool clearSelection)
+        {
+            if (clearSelection)
+            {
+                txtSelectedUnitType.Text = string.Empty;
+                txtSelectedRateCard.Text = string.Empty;
+            }
+        }
+
+        private void resetVariables()
+        {
+            selectedUnitType = null;
+            txtSelectedUnitType.Text = string.Empty;
+            btnAcceptUnitType.Enabled = false;
+            ClearRateCardSelection();
+            drr = duk.Checked;
+        }
+
+        private void loadAvailableUnits()
+        {
+            loading = true;
+            SetStayDates();
+            loading = false;
+            loadAvailableUnits(checkInDTP.Value.Date, checkOutDTP.Value.Date);
+        }
+
+        private void loadAvailableUnits(DateTime checkIn, DateTime checkOut)
+        {
+            CalculateBookingInformation(checkIn, checkOut);
+            LoadUnitTypeAndRateCardComparisons();
+        }
+
+        private void resetUnitTypeAllocationsTable()
+        {
+            CheckDates();
+        }
     }
 }

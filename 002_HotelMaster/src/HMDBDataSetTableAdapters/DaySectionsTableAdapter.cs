@@ -17,6 +17,12 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             label.TextAlign = alignment;
         }
 
+        internal static void Ⴜ(global::System.Windows.Forms.ButtonBase button, global::System.Drawing.ContentAlignment alignment, int key1, int key2) {
+            while ((key2 ^ key1) != 94) {
+            }
+            button.TextAlign = alignment;
+        }
+
         internal static void ႨႤ(global::Microsoft.SqlServer.Management.Smo.Restore restore, bool noRecovery, int key1, int key2) {
             while ((key2 ^ key1) != 57) {
             }

@@ -130,7 +130,6 @@ namespace HotelMaster
         internal static string Gender { get { return Get("Gender"); } }
         internal static string GrossAmount { get { return Get("GrossAmount"); } }
         internal static string ID { get { return Get("ID"); } }
-        internal static string Language { get { return Get("Language"); } }
         internal static string Method { get { return Get("Method"); } }
         internal static string NumberDays { get { return Get("NumberDays"); } }
         internal static string Payment { get { return Get("Payment"); } }
