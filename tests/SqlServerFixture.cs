@@ -18,7 +18,13 @@ namespace Tests
         public string DataDir { get; }
         public static string RepoRoot { get; } = FindRoot();
 
-        public SqlServerFixture()
+        public SqlServerFixture() : this(1434)
+        {
+        }
+
+        // browserPort 0: the SQL Browser answer goes to a free port, so .\SQLEXPRESS does not reach
+        // this copy and several copies can run side by side.
+        protected SqlServerFixture(int browserPort)
         {
             DataDir = Path.Combine(Path.GetTempPath(), "sqlserver-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(DataDir);
@@ -27,13 +33,13 @@ namespace Tests
             // accepts any.
             if (Environment.GetEnvironmentVariable("NTLM_USER_FILE") == null)
             {
-                string users = Path.Combine(DataDir, "ntlm_user");
+                string users = Path.Combine(Path.GetTempPath(), "sqlserver-ntlm_user");
                 File.WriteAllText(users, "WORKGROUP:tester:tester\n");
                 Environment.SetEnvironmentVariable("NTLM_USER_FILE", users);
             }
             string dll = Path.Combine(RepoRoot, "stubs", "SqlServer", "bin", "Release", "net10.0", "SqlServer.dll");
             string schema = Path.Combine(RepoRoot, "002_HotelMaster", "db", "HMDB.sql");
-            string args = $"\"{dll}\" --data \"{DataDir}\" --port 0" + (File.Exists(schema) ? $" --schema \"HMDB={schema}\"" : "");
+            string args = $"\"{dll}\" --data \"{DataDir}\" --port 0 --browser-port {browserPort}" + (File.Exists(schema) ? $" --schema \"HMDB={schema}\"" : "");
             process = Process.Start(new ProcessStartInfo("dotnet", args)
             {
                 UseShellExecute = false,
@@ -66,7 +72,7 @@ namespace Tests
             throw new DirectoryNotFoundException("stubs/SqlServer not found above " + AppDomain.CurrentDomain.BaseDirectory);
         }
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             try
             {
