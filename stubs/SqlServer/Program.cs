@@ -135,6 +135,7 @@ namespace SqlServer
             c.CreateFunction("datepart", (string part, object d) => Null(d) ?? (object)(long)Part(part, Date(d)));
             c.CreateFunction("convert", (string type, object v) => Cast(type, v));
             c.CreateFunction("convert", (string type, object v, object style) => Cast(type, v));
+            c.CreateFunction("serverproperty", (string name) => name.Equals("InstanceDefaultDataPath", StringComparison.OrdinalIgnoreCase) ? Path.GetFullPath(Dir) + Path.DirectorySeparatorChar : null);
             return c;
         }
 
