@@ -700,7 +700,7 @@ CREATE TABLE [dbo].[Zones] (
 GO
 
 INSERT INTO [dbo].[GlobalConstants] ([KennelName], [Add1], [Add2], [Town], [CityRegion], [PostcodeZIP], [Country], [TelNo], [FaxNo], [Email], [Website], [BkngConfNotes], [InvoiceNotes], [AutoBackup], [AmountsInclSalesTax], [DepositReqdToConfirm], [SalesTax1Name], [SalesTax1Perc], [SalesTax2Name], [SalesTax2Perc], [SalesTax3Name], [SalesTax3Perc], [LetterHead], [MaintainPerf], [PasswordLogin], [LogoFileName], [MonthChargingByDate], [MonthChargingByNumNightsValue], [FridayWkndCharging], [SaturdayWkndCharging], [SundayWkndCharging], [HKEndStay], [HKDuringStay], [HKFreq], [HKFreqValue], [HKFixedDays], [HKMon], [HKTue], [HKWed], [HKThu], [HKFri], [HKSat], [HKSun], [StandardArrivalTime], [SMTPEmail], [SMTPServer], [SMTPPort], [SMTPUserName], [SMTPPassword], [confStartNum], [invStartNum], [SecSettingSetupMenu], [SecSettingFinancialScreen], [SecSettingDBFunctions], [SecSettingPaymentRefunds], [SecSettingViewCard], [SecSettingEditCard], [SecSettingAccScreen], [WebBookEnabled], [WebBookAutoSync], [WebBookEngineID], [WebBookUserName], [WebBookPassword], [WebBookDBUpdateSync], [WebBookSyncRecur])
-VALUES (N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', 0, 0, 0, N'', 0, N'', 0, N'', 0, 0, 0, 0, N'', 0, 28, 0, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, '2000-01-01T14:00:00', 0, N'', 25, N'', N'', 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, N'', N'', 0, 0)
+VALUES (N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', 0, 0, 0, N'', 0, N'', 0, N'', 0, 0, 0, 0, N'', 0, 28, 0, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0, 0, 0, 0, 0, '2000-01-01 14:00:00.000', 0, N'', 25, N'', N'', 1, 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, N'', N'', 0, 0)
 GO
 
 INSERT INTO [dbo].[Frequency] ([FrequencyName]) VALUES (N'Days')
