@@ -103,8 +103,8 @@ namespace Tests
             throw new MissingMemberException(target.GetType().Name, name);
         }
 
-        // The last open window of this type.
-        public T Open<T>() where T : Form => Ui(() => Application.OpenForms.OfType<T>().LastOrDefault());
+        // The last open window of this type (under Mono, MDI children are not in OpenForms).
+        public T Open<T>() where T : Form => Ui(() => Application.OpenForms.OfType<T>().Concat(Parent.MdiChildren.OfType<T>()).LastOrDefault());
 
         // The texts of the message boxes shown since the last call, each "caption: text".
         public List<string> Messages()
@@ -119,7 +119,8 @@ namespace Tests
                 string text = (string)box.GetType().GetField("msgbox_text", All).GetValue(box);
                 lock (messages) messages.Add(box.Text + ": " + text);
                 var buttons = (Button[])box.GetType().GetField("buttons", All).GetValue(box);
-                Button button = buttons.FirstOrDefault(b => b != null && b.DialogResult == Answer) ?? buttons.First(b => b != null);
+                // Mono's box sets no DialogResult on some buttons, so they are matched by their text too.
+                Button button = buttons.FirstOrDefault(b => b != null && (b.DialogResult == Answer || b.Text.Replace("&", "") == Answer.ToString())) ?? buttons.First(b => b != null);
                 button.PerformClick();
             }
         }
