@@ -402,6 +402,7 @@ namespace HotelMaster
             this.cvz = new ComboBox { Name = "cvz" };
             this.cwc = new GroupBox { Name = "cwc" };
             this.cwd = new ListView { Name = "cwd", View = View.Details };
+            this.cwd.Columns.AddRange(new[] { new ColumnHeader(), new ColumnHeader(), new ColumnHeader() });
             this.cwh = new GroupBox { Name = "cwh" };
             this.cwi = new BrightIdeasSoftware.ObjectListView { Name = "cwi" };
             this.cwq = new Label { Name = "cwq" };
