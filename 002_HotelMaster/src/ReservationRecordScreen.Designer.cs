@@ -412,12 +412,12 @@ namespace HotelMaster
             this.cww = new DateTimePicker { Name = "cww" };
             this.cwy = new Label { Name = "cwy" };
             this.cwz = new NumericUpDown { Name = "cwz" };
-            this.cxa = new Button { Name = "cxa" };
+            this.cxa = new Button { Name = "cxa", Text = "Payment" };
             this.cxc = new Button { Name = "cxc" };
             this.cxf = new Label { Name = "cxf" };
             this.cxi = new TextBox { Name = "cxi" };
             this.cxj = new Label { Name = "cxj" };
-            this.cxk = new Button { Name = "cxk" };
+            this.cxk = new Button { Name = "cxk", Text = "Refund" };
             this.cxl = new Label { Name = "cxl" };
             this.cxm = new Label { Name = "cxm" };
             this.cxn = new Label { Name = "cxn" };
@@ -437,10 +437,10 @@ namespace HotelMaster
             this.cyl = new ComboBox { Name = "cyl" };
             this.cym = new Label { Name = "cym" };
             this.cyo = new GroupBox { Name = "cyo" };
-            this.cyp = new Button { Name = "cyp" };
+            this.cyp = new Button { Name = "cyp", Text = "Payment" };
             this.cyr = new Label { Name = "cyr" };
             this.cys = new Label { Name = "cys" };
-            this.cyt = new Button { Name = "cyt" };
+            this.cyt = new Button { Name = "cyt", Text = "Refund" };
             this.cyu = new Label { Name = "cyu" };
             this.cyv = new BrightIdeasSoftware.ObjectListView { Name = "cyv" };
             this.czb = new Label { Name = "czb" };
@@ -574,6 +574,16 @@ namespace HotelMaster
             this.tabControl1.TabPages.Add(this.extrasTabPage);
             this.tabControl1.TabPages.Add(this.paymentsTabPage);
             this.tabControl1.TabPages.Add(this.tasksTabPage);
+            this.UnitsForAllocationView.CellEditStarting += this.TheGrid_CellEditStarting;
+            this.UnitsForAllocationView.CellEditFinishing += this.TheGrid_CellEditFinishing;
+            this.btnGroupBooking.Click += this.btn_Action_Click;
+            this.cxa.Click += this.paymentButton_Click;
+            this.cyp.Click += this.paymentButton_Click;
+            this.cxk.Click += this.refundButton_Click;
+            this.cyt.Click += this.refundButton_Click;
+            this.dge.ValueChanged += this.paymentDetails_Changed;
+            this.dgf.ValueChanged += this.paymentDetails_Changed;
+            this.dgg.ValueChanged += this.paymentDetails_Changed;
             FormLayout.Flow(this, allocationCancelButton, allocationEditButton, allocationSaveButton, arrivalDatePicker, arrivalDayTextBox, bookingAgentCmb, bookingRefTb, boxSalesTaxEdit1, boxSalesTaxEdit2, boxSalesTaxEdit3, btnChangeGrp, btnDelete, btnEditCharge, btnGroupBooking, btnGrpAccount, btnNewGrp, btnPrint, cbInhouse, cbInSafe, cbInSafeRtn, cbLAPUnit, cmbAcctName, cmbDiet, cmbRS, cmbType, ctr, ctu, ctv, ctz, cua, cub, cur, cuv, cuw, cux, cuy, cuz, cva, cvb, cvc, cvd, cvh, cvi, cvj, cvp, cvq, cvr, cvs, cvt, cvw, cvz, cwc, cwd, cwh, cwi, cwq, cws, cwt, cwu, cww, cwy, cwz, cxa, cxc, cxf, cxi, cxj, cxk, cxl, cxm, cxn, cxp, cxq, cxs, cxt, cxv, cxw, cxy, cxz, cya, cyb, cyc, cyd, cyk, cyl, cym, cyo, cyp, cyr, cys, cyt, cyu, cyv, czb, czk, czm, czo, czp, czq, czs, czt, czu, czv, czw, czx, czy, czz, daa, dai, daj, dam, dan, dao, dap, daq, dar, das, dau, dav, daw, dax, daz, dbb, dbc, dbe, dbf, dbg, dbh, dbi, dbj, dbr, dbs, dbt, dcb, dcc, dce, dcf, dcg, dch, dci, dcj, dck, dcl, dcm, dcp, dcq, dcy, dcz, dda, ddc, ddd, ddn, ddo, ddq, ddw, ddx, ddz, dea, ded, departureDatePicker, departureDayTextBox, deq, dew, dez, dfb, dfy, dgd, dge, dgf, dgg, dgh, dgj, dgk, dgm, dgo, dtpArrivalTime, dtpInSafeDate, dtpInSafeRtnDate, extrasListView, llChargeAccount, llGroupBookings, lvwRooms, ObjectListView2, objlvAccomCharges, objlvAccTasks, pnlNoAccount, rbAcctAccomm, rbAcctDep, rbAcctFull, rbGrpAccomm, rbGrpDep, rbGrpFull, rbGrpMRBED, rbMRBED, tabControl1, tasksListView, tbAcctName, tbAllergies, tbComments, tbGrpCode, tbGrpName, tbInSafe, tbMisc, tbResNotes, tbxChildren, tbxPax, txtArrivalDate, txtDepartureDate, UnitAllocationsListView, UnitsForAllocationView, zoneDepositReqd, zoneSubTotal, zoneTotCharges, ႤႥ, ႤႼ);
             this.Name = "ReservationRecordScreen";
         }
