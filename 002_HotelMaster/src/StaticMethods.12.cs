@@ -378,19 +378,19 @@ namespace HotelMaster
                 int count = numNights - weekRemainder;
                 while (count > 0)
                 {
-                    seasonalCharges = CalculateSeasonalCharges(context, rc, chargeList[numNights - count].Night);
+                    seasonalCharges = CalculateSeasonalCharges(context, rc, chargeList[numNights - weekRemainder - count].Night);
 
                     if (numAdults + numChildren == 1) //if there's only one guest
                     {
                         // This weekly price adjusts a single guest by SingleOccNightAdj, while the
                         // WeeklyCharging branch uses SingleOccExtAdj. Changing one does not change
                         // the other.
-                        chargeList[numNights - count].Charge = Math.Round(seasonalCharges.WeeklyCharge + (seasonalCharges.SingleOccNightAdj / 100) *
+                        chargeList[numNights - weekRemainder - count].Charge = Math.Round(seasonalCharges.WeeklyCharge + (seasonalCharges.SingleOccNightAdj / 100) *
                           seasonalCharges.WeeklyCharge, 4);
                     }
                     else //if there's more than one guest
                     {
-                        chargeList[numNights - count].Charge = Math.Round(seasonalCharges.WeeklyCharge +
+                        chargeList[numNights - weekRemainder - count].Charge = Math.Round(seasonalCharges.WeeklyCharge +
                                 (decimal)numExtraAdults * seasonalCharges.ExtraAdultExtCharge +
                                 (decimal)numExtraChildren * seasonalCharges.ExtraChildExtCharge, 4);
                     }
@@ -399,8 +399,8 @@ namespace HotelMaster
                     {
                         if (rc.RateCode.discountAllNightsThroughout == true)
                         {
-                            if (rc.discountAmount == true) chargeList[numNights - count].Charge -= (decimal)rc.discountAmountValue;
-                            else chargeList[numNights - count].Charge -= Math.Round(chargeList[numNights - count].Charge * ((decimal)rc.discountPercValue / 100), 4);
+                            if (rc.discountAmount == true) chargeList[numNights - weekRemainder - count].Charge -= (decimal)rc.discountAmountValue;
+                            else chargeList[numNights - weekRemainder - count].Charge -= Math.Round(chargeList[numNights - weekRemainder - count].Charge * ((decimal)rc.discountPercValue / 100), 4);
                         }
                     }
 
@@ -495,54 +495,20 @@ namespace HotelMaster
                 } //end dates per month == false
                 else //this uses the dates in a calendar month to calculate the cost
                 {
-                    // When months are charged by date, this loop goes forward one night at a time
-                    // while the next day does not pass arrival plus numMonths+1 calendar months.
-                    // Because numMonths goes up each time through the loop, the limit moves
-                    // forward with it.
-                    bool isMonthlyTest = false;
-                    NightChargeItem night = chargeList[0];
-                    int numMonths = 0;
-                    int count = 0;
-                    int remainder;
-                    DateTime nextMonth;
-                    DateTime currMonth;
-
-                    while (count < numNights)
-                    {
-                        currMonth = chargeList[count].Night;
-                        nextMonth = currMonth.AddDays(1.0);
-                        // AddMonths clamps to the end of the month. An arrival on 31 January plus
-                        // one month gives the last day of February.
-                        if (nextMonth <= arrivalDate.AddMonths(numMonths + 1))
-                        {
-                            night = chargeList[count];
-                            numMonths++;
-                            count++;
-                        }
-                        else
-                        {
-                            isMonthlyTest = true;
-                            break;
-                        }
-                    }
-
-                    if (isMonthlyTest == false) 
-                    {
-                        remainder = 0;
-                    }
-                    else
-                    {
-                        // If the loop stopped early, remainder is the first index the monthly pass
-                        // did not cover, and the nightly pass starts from there.
-                        remainder = count; // note that the nightlycharee was not calculated for the remainder, so we do it following the month calcs
-                    }
+                    // Months and the nights after the last full one are counted as the stay checker
+                    // counts them: a month ends on each monthly anniversary of arrival.
+                    ReturnObject months = CalculateNumFullMonths(arrivalDate, departureDate);
+                    int numMonths = months.FirstInteger;
+                    int remainder = numNights - months.SecondInteger;
+                    int count;
+                    NightChargeItem night;
 
                     #region Monthly Charged
-                    // Each pass uses the rates in force on night.Night and writes to that same
-                    // item. night then moves to chargeList[x+1], so the month prices go on the
-                    // first numMonths nights one after another.
+                    // Each month's price goes on the first night of that month, at the rates in
+                    // force on that night.
                     for (int x = 0; x < numMonths; x++)
                     {
+                        night = chargeList[(arrivalDate.AddMonths(x).Date - arrivalDate.Date).Days];
                         seasonalCharges = CalculateSeasonalCharges(context, rc, night.Night);
 
                         if (numAdults + numChildren == 1) //if there's only one guest
@@ -558,20 +524,11 @@ namespace HotelMaster
                                     (decimal)numExtraChildren * seasonalCharges.ExtraChildExtCharge, 4);
                         }
 
-                        // The last item that takes a month price is chargeList[count-1], or the
-                        // last counted night.
-                        if (x < (count - 1)) // the last one is a full month only if the stop isn't at the next charged month
-                        {
-                            night = chargeList[x+1];
-                        }
-
                     }
                     #endregion
                     #region Remainder Calculations
-                    // count has moved on to the next month if the test was true; otherwise, count = numNights
+                    // The nights after the last full month are priced night by night.
                     count = remainder;
-                    // When the loop ran to the end of the stay, remainder is zero. The nightly
-                    // pass then starts from index 0 and writes over the month prices set above.
                     while (count < numNights)
                     {
                         seasonalCharges = CalculateSeasonalCharges(context, rc, chargeList[count].Night);
