@@ -98,13 +98,7 @@ namespace HotelMaster {
                 base.Columns.Add(this.columnBookingAgent);
                 this.columnBookingAgentRef = new DataColumn("BookingAgentRef", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnBookingAgentRef);
-                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnID }, true));
-                this.columnID.AutoIncrement = true;
-                this.columnID.AutoIncrementSeed = -1;
-                this.columnID.AutoIncrementStep = -1;
-                this.columnID.AllowDBNull = false;
-                this.columnID.ReadOnly = true;
-                this.columnID.Unique = true;
+                SetIdentityKey(this, this.columnID);
                 this.columnGroupName.AllowDBNull = false;
                 this.columnGroupName.MaxLength = 50;
                 this.columnContactName.MaxLength = 50;

@@ -22,18 +22,7 @@ namespace HotelMaster {
             }
 
             internal AccountTypesDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
+                CopyTableSettings(this, table);
             }
 
             public DataColumn IDColumn { get { return this.Ⴄ; } }
@@ -79,18 +68,7 @@ namespace HotelMaster {
             }
 
             internal FeaturesDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
+                CopyTableSettings(this, table);
             }
 
             public DataColumn IDColumn { get { return this.Ⴈ; } }
@@ -109,13 +87,7 @@ namespace HotelMaster {
                 base.Columns.Add(this.columnID);
                 this.columnFrequencyName = new DataColumn("FrequencyName", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnFrequencyName);
-                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnID }, true));
-                this.columnID.AutoIncrement = true;
-                this.columnID.AutoIncrementSeed = -1;
-                this.columnID.AutoIncrementStep = -1;
-                this.columnID.AllowDBNull = false;
-                this.columnID.ReadOnly = true;
-                this.columnID.Unique = true;
+                SetIdentityKey(this, this.columnID);
                 this.columnFrequencyName.AllowDBNull = false;
                 this.columnFrequencyName.MaxLength = 50;
             }
@@ -140,18 +112,7 @@ namespace HotelMaster {
             }
 
             internal GenderDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
+                CopyTableSettings(this, table);
             }
 
             public DataColumn IDColumn { get { return this.columnID; } }
@@ -167,13 +128,7 @@ namespace HotelMaster {
                 base.Columns.Add(this.columnID);
                 this.columnSex = new DataColumn("Sex", typeof(string), null, MappingType.Element);
                 base.Columns.Add(this.columnSex);
-                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] { this.columnID }, true));
-                this.columnID.AutoIncrement = true;
-                this.columnID.AutoIncrementSeed = -1;
-                this.columnID.AutoIncrementStep = -1;
-                this.columnID.AllowDBNull = false;
-                this.columnID.ReadOnly = true;
-                this.columnID.Unique = true;
+                SetIdentityKey(this, this.columnID);
                 this.columnSex.MaxLength = 50;
             }
 
@@ -200,18 +155,7 @@ namespace HotelMaster {
             }
 
             internal GuestDocumentsDataTable(DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
+                CopyTableSettings(this, table);
             }
 
             public DataColumn IDColumn { get { return this.columnID; } }

@@ -12,6 +12,33 @@ namespace HotelMaster {
             }
         }
 
+        // What a typed table built from another table of this DataSet takes from it.
+        internal static void CopyTableSettings(global::System.Data.DataTable target, global::System.Data.DataTable table) {
+            target.TableName = table.TableName;
+            if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                target.CaseSensitive = table.CaseSensitive;
+            }
+            if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                target.Locale = table.Locale;
+            }
+            if ((table.Namespace != table.DataSet.Namespace)) {
+                target.Namespace = table.Namespace;
+            }
+            target.Prefix = table.Prefix;
+            target.MinimumCapacity = table.MinimumCapacity;
+        }
+
+        // The identity key of a typed table: unique, read-only, new rows numbered down from -1.
+        internal static void SetIdentityKey(global::System.Data.DataTable table, global::System.Data.DataColumn key) {
+            table.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] { key }, true));
+            key.AutoIncrement = true;
+            key.AutoIncrementSeed = -1;
+            key.AutoIncrementStep = -1;
+            key.AllowDBNull = false;
+            key.ReadOnly = true;
+            key.Unique = true;
+        }
+
         // columns: "Name:t" items, the identity key first; t is a type letter of TypeLetters, '?' after it marks
         // a column that allows nulls.
         public abstract class DS3Table<TRow> : global::System.Data.TypedTableBase<TRow> where TRow : global::System.Data.DataRow {
@@ -27,28 +54,12 @@ namespace HotelMaster {
                     c.AllowDBNull = item.EndsWith("?");
                     this.Columns.Add(c);
                 }
-                global::System.Data.DataColumn key = this.Columns[0];
-                this.Constraints.Add(new global::System.Data.UniqueConstraint(key, true));
-                key.AutoIncrement = true;
-                key.AutoIncrementSeed = -1;
-                key.AutoIncrementStep = -1;
-                key.ReadOnly = true;
+                SetIdentityKey(this, this.Columns[0]);
                 this.EndInit();
             }
 
             protected DS3Table(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
+                CopyTableSettings(this, table);
             }
 
             // The column properties look their columns up by name, so there is nothing to rebind here.
