@@ -7,6 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using BrightIdeasSoftware;
 using HotelMaster;
 using Xunit;
 
@@ -103,8 +104,17 @@ namespace Tests
             throw new MissingMemberException(target.GetType().Name, name);
         }
 
-        // The last open window of this type (under Mono, MDI children are not in OpenForms).
-        public T Open<T>() where T : Form => Ui(() => Application.OpenForms.OfType<T>().Concat(Parent.MdiChildren.OfType<T>()).LastOrDefault());
+        // The last open window of this type: a child of ParentForm (under Mono, MDI children are
+        // not in OpenForms) or a window of its own.
+        public T Open<T>() where T : Form => Ui(() => Parent.MdiChildren.OfType<T>().LastOrDefault(f => !f.IsDisposed) ?? Application.OpenForms.OfType<T>().LastOrDefault());
+
+        // Selects the list's row whose model matches; Mono's list view keeps a selection only once
+        // its window handle exists, which the never-shown ParentForm does not make for its children.
+        public static void Select(ObjectListView list, Func<object, bool> row)
+        {
+            list.Handle.ToString();
+            list.SelectedIndex = list.Items.Cast<OLVListItem>().ToList().FindIndex(i => row(i.RowObject));
+        }
 
         // The texts of the message boxes shown since the last call, each "caption: text".
         public List<string> Messages()

@@ -36,14 +36,6 @@ namespace Tests
         // For the same reason their buttons are pressed through their handlers.
         static void Press(Form screen, string handler) => HotelMasterFixture.Call(screen, handler, screen, EventArgs.Empty);
 
-        // Mono's list view selects rows only once its window handle exists, which a hidden
-        // parent does not make.
-        static void Select(ObjectListView list, int index)
-        {
-            list.Handle.ToString();
-            list.SelectedIndex = index;
-        }
-
         static Reservation Book(HMLinqSQLDataContext db, string lastName, DateTime checkIn)
         {
             var guest = new Guest { LastName = lastName, FirstName = "Ann", Archived = false };
@@ -155,7 +147,7 @@ namespace Tests
                 Press(screen, "filterButton_Click");
                 HotelMasterFixture.Get<TextBox>(HotelMasterFixture.Get<Form>(screen, "searchPopUpForm"), "nameFilterTextBox").Text = "mfleav";
                 Assert.Equal(new[] { "Mfleaving" }, list.Objects.Cast<GuestRecordRow>().Select(r => r.LastName));
-                Select(list, 0);
+                HotelMasterFixture.Select(list, r => true);
                 Press(screen, "deleteButton_Click");
                 Press(screen, "returnButton_Click");
             });

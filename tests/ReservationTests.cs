@@ -23,11 +23,8 @@ namespace Tests
         T FromMainForm<T>(string handler) where T : Form
         {
             hm.Ui(() => HotelMasterFixture.Call(Get<MainForm>(hm.Parent, "aac"), handler, hm.Parent, EventArgs.Empty));
-            return Open<T>();
+            return hm.Open<T>();
         }
-
-        // The open window of this type, a child of ParentForm or a window of its own.
-        T Open<T>() where T : Form => hm.Ui(() => hm.Parent.MdiChildren.OfType<T>().LastOrDefault(f => !f.IsDisposed)) ?? hm.Open<T>();
 
         // Raises the button's Click event; the screens are children of a ParentForm that is never
         // shown, so PerformClick, which needs a visible button, does nothing there.
@@ -64,26 +61,19 @@ namespace Tests
             }
         }
 
-        // Selects the row; Mono's list keeps a selection only once its window exists.
-        static void Select(ObjectListView list, Func<object, bool> row)
-        {
-            list.Handle.ToString();
-            list.SelectedIndex = list.Items.Cast<OLVListItem>().ToList().FindIndex(i => row(i.RowObject));
-        }
-
         [Fact]
         public void GuestListAddsAGuest()
         {
             var list = FromMainForm<GuestRecordsListScreen>("guestListButton_Click");
             hm.Ui(() => Click(list, "newGuestButton"));
-            var screen = Open<GuestRecordScreen>();
+            var screen = hm.Open<GuestRecordScreen>();
             hm.Ui(() =>
             {
                 Get<TextBox[]>(screen, "textBoxes")[1].Text = "Bea";
                 Click(screen, "saveButton");
             });
             // Without a last name nothing is saved and the screen stays.
-            Assert.Same(screen, Open<GuestRecordScreen>());
+            Assert.Same(screen, hm.Open<GuestRecordScreen>());
             hm.Ui(() =>
             {
                 Get<TextBox[]>(screen, "textBoxes")[0].Text = "Addley";
@@ -91,7 +81,7 @@ namespace Tests
             });
             using (var db = new HMLinqSQLDataContext())
                 Assert.Equal("Bea", db.Guests.Single(g => g.LastName == "Addley").FirstName);
-            Assert.Null(Open<GuestRecordScreen>());
+            Assert.Null(hm.Open<GuestRecordScreen>());
             Assert.Contains(Get<ObjectListView>(list, "olvGuestsList").Objects.Cast<GuestRecordRow>(), r => r.LastName == "Addley");
             hm.Ui(() => Click(list, "returnButton"));
         }
@@ -103,10 +93,10 @@ namespace Tests
             var list = FromMainForm<GuestRecordsListScreen>("guestListButton_Click");
             hm.Ui(() =>
             {
-                Select(Get<ObjectListView>(list, "olvGuestsList"), r => ((GuestRecordRow)r).ID == guest.ID);
+                HotelMasterFixture.Select(Get<ObjectListView>(list, "olvGuestsList"), r => ((GuestRecordRow)r).ID == guest.ID);
                 Click(list, "guestRecordButton");
             });
-            var screen = Open<GuestRecordScreen>();
+            var screen = hm.Open<GuestRecordScreen>();
             hm.Ui(() =>
             {
                 Assert.Equal("Edwards", Get<TextBox[]>(screen, "textBoxes")[0].Text);
@@ -125,11 +115,11 @@ namespace Tests
             NewGuest("Otherby");
             var list = FromMainForm<GuestRecordsListScreen>("guestListButton_Click");
             hm.Ui(() => Click(list, "filterButton"));
-            var search = Open<GuestSearchPopUp>();
+            var search = hm.Open<GuestSearchPopUp>();
             hm.Ui(() => Get<TextBox>(search, "nameFilterTextBox").Text = "searchw");
             Assert.Equal(new[] { guest.ID }, Get<ObjectListView>(list, "olvGuestsList").Objects.Cast<GuestRecordRow>().Select(r => r.ID));
             hm.Ui(() => Click(search, "closeButton"));
-            Assert.Null(Open<GuestSearchPopUp>());
+            Assert.Null(hm.Open<GuestSearchPopUp>());
             hm.Ui(() => Click(list, "returnButton"));
         }
 
@@ -140,7 +130,7 @@ namespace Tests
             Booking("Elsewhere");
             var list = FromMainForm<ReservationsListScreen>("reservationsScreenButton_Click");
             hm.Ui(() => Click(list, "filterButton"));
-            var search = Open<ReservationSearchPopUp>();
+            var search = hm.Open<ReservationSearchPopUp>();
             hm.Ui(() => Get<TextBox>(search, "nameFilterTextBox").Text = "findl");
             var rows = Get<ObjectListView>(list, "reservationsList").Objects.Cast<ReservationRow>().ToList();
             Assert.Equal(new[] { booking.ID }, rows.Select(r => r.ID));
@@ -165,16 +155,16 @@ namespace Tests
             hm.Messages();
             hm.Ui(() =>
             {
-                Select(Get<ObjectListView>(list, "olvGuestsList"), r => ((GuestRecordRow)r).ID == gone.ID);
+                HotelMasterFixture.Select(Get<ObjectListView>(list, "olvGuestsList"), r => ((GuestRecordRow)r).ID == gone.ID);
                 Click(list, "reservationsButton");
             });
             Assert.Equal(new[] { "Guest Account List Error: Cannot find the selected guest. The guest may have been deleted." }, hm.Messages());
             hm.Ui(() =>
             {
-                Select(Get<ObjectListView>(list, "olvGuestsList"), r => ((GuestRecordRow)r).ID == booking.GuestID);
+                HotelMasterFixture.Select(Get<ObjectListView>(list, "olvGuestsList"), r => ((GuestRecordRow)r).ID == booking.GuestID);
                 Click(list, "reservationsButton");
             });
-            var screen = Open<GuestReservationListScreen>();
+            var screen = hm.Open<GuestReservationListScreen>();
             Assert.Equal("Resby", Get<TextBox>(screen, "lastName").Text);
             Assert.Equal(new[] { booking.ID }, Get<ObjectListView>(screen, "guestAccountsGridView").Objects.Cast<ReservationRow>().Select(r => r.ID));
         }

@@ -26,17 +26,7 @@ namespace Tests
         // Clicks the button whose handler this is, on the form given.
         void Click(object form, string handler) => hm.Ui(() => HotelMasterFixture.Call(form, handler, form, EventArgs.Empty));
 
-        // The open screen of this type; the screens are MDI children of the ParentForm.
-        T Screen<T>() where T : Form => hm.Ui(() => hm.Parent.MdiChildren.OfType<T>().LastOrDefault());
-
-        // Selects the row whose model matches; Mono's list view selects only once its window
-        // handle exists, which the hidden parent does not make.
-        void Select(object form, string list, Func<object, bool> row) => hm.Ui(() =>
-        {
-            var view = HotelMasterFixture.Get<ObjectListView>(form, list);
-            view.Handle.ToString();
-            view.Items.Cast<OLVListItem>().First(i => row(i.RowObject)).Selected = true;
-        });
+        void Select(object form, string list, Func<object, bool> row) => hm.Ui(() => HotelMasterFixture.Select(HotelMasterFixture.Get<ObjectListView>(form, list), row));
 
         static int AddUnit(HMLinqSQLDataContext db, string name)
         {
@@ -58,7 +48,7 @@ namespace Tests
                 id = record.ID;
             }
             Click(main, "housekeepingButton_Click");
-            var screen = Screen<HousekeepingListScreen>();
+            var screen = hm.Open<HousekeepingListScreen>();
             Select(screen, "olvHousekeeping", r => ((HKRecordRow)r).thisHKRecord.ID == id);
             Click(screen, "completeButton_Click");
             using (var db = new HMLinqSQLDataContext())
@@ -68,7 +58,7 @@ namespace Tests
             using (var db = new HMLinqSQLDataContext())
                 Assert.False(db.HousekeepingRecords.Any(r => r.ID == id));
             Click(screen, "returnButton_Click");
-            Assert.Null(Screen<HousekeepingListScreen>());
+            Assert.Null(hm.Open<HousekeepingListScreen>());
         }
 
         [Fact]
@@ -89,7 +79,7 @@ namespace Tests
                 db.SubmitChanges();
             }
             Click(main, "taskSchedulerButton_Click");
-            var screen = Screen<TaskSchedulerScreen>();
+            var screen = hm.Open<TaskSchedulerScreen>();
             var list = HotelMasterFixture.Get<ObjectListView>(screen, "objectListView1");
             TaskRow Row() => hm.Ui(() => list.Objects.Cast<TaskRow>().SingleOrDefault(r => r.Type == "Fresh flowers"));
             Assert.Equal("09:05", Row().Time);
@@ -104,16 +94,16 @@ namespace Tests
         public void ReportingButtonOpensTheChosenListReport()
         {
             Click(main, "reportingButton_Click");
-            var reports = Screen<ReportsForm>();
+            var reports = hm.Open<ReportsForm>();
             hm.Ui(() => HotelMasterFixture.Get<ComboBox>(reports, "listReportComboBox").SelectedItem = 2);
             Click(reports, "listReportButton_Click");
-            var report = Screen<ListReportForm>();
+            var report = hm.Open<ListReportForm>();
             Assert.Equal(2, HotelMasterFixture.Get<int>(report, "asa"));
             Assert.False(hm.Ui(() => reports.Enabled));
             Click(report, "exitButton_Click");
             Assert.True(hm.Ui(() => reports.Enabled));
             Click(reports, "closeButton_Click");
-            Assert.Null(Screen<ReportsForm>());
+            Assert.Null(hm.Open<ReportsForm>());
         }
 
         [Fact]
@@ -128,7 +118,7 @@ namespace Tests
                 id = reject.ID;
             }
             Click(main, "webBookingsButton_Click");
-            var screen = Screen<WebBookingsScreen>();
+            var screen = hm.Open<WebBookingsScreen>();
             Select(screen, "olvWebBookings", r => ((WebBookingReject)r).ID == id);
             Click(screen, "deleteButton_Click");
             using (var db = new HMLinqSQLDataContext())
@@ -190,7 +180,7 @@ namespace Tests
             var box = HotelMasterFixture.Get<CheckBox>(main, "showArchivedDataCheckBox");
             hm.Ui(() => box.Checked = true);
             Click(main, "webBookingsButton_Click");
-            Click(Screen<WebBookingsScreen>(), "returnButton_Click");
+            Click(hm.Open<WebBookingsScreen>(), "returnButton_Click");
             Assert.True(Globals.ShowArchivedData);
             Assert.True(hm.Ui(() => box.Checked));
             hm.Ui(() => box.Checked = false);
