@@ -1,7 +1,7 @@
 // Stands in for what ListReportForm's pieces of other versions read from Ⴀ.Ⴓ, ListReports,
 // HotelMaster.ManagementReports and HotelMaster.Custom: report columns, and string resources that are
-// not in the first commit; each string is read from that absent resource, so a read fails there as a
-// hidden string does.
+// not shipped, because no job reaches them: they are read only by report builders that BuildReport and
+// PrintReportPage call after a hidden string.
 using System.Resources;
 
 namespace Ⴀ

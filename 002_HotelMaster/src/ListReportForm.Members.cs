@@ -180,8 +180,8 @@ namespace HotelMaster
             }
         }
 
-        // Stands in for the texts of another version (UITextRes, Constants), absent from the first
-        // commit: each is read from that absent resource, so a read fails there as a hidden string does.
+        // Stands in for the texts of another version (UITextRes, Constants), not shipped as no job reaches
+        // them: only report builders read them, after BuildReport's or PrintReportPage's hidden string.
         private static class UITextRes
         {
             private static readonly ResourceManager resourceMan = new ResourceManager("HotelMaster.UITextRes", typeof(UITextRes).Assembly);
