@@ -139,8 +139,6 @@ namespace Tests
             hm.Ui(() => Click(list, "CloseButton"));
         }
 
-        // Leaving the guest's reservation list (either button) reads a text from a resource that is
-        // not in the source, so the screen is left open.
         [Fact]
         public void GuestListShowsAGuestsReservations()
         {
@@ -167,6 +165,8 @@ namespace Tests
             var screen = hm.Open<GuestReservationListScreen>();
             Assert.Equal("Resby", Get<TextBox>(screen, "lastName").Text);
             Assert.Equal(new[] { booking.ID }, Get<ObjectListView>(screen, "guestAccountsGridView").Objects.Cast<ReservationRow>().Select(r => r.ID));
+            hm.Ui(() => Click(screen, "button2"));
+            Assert.True(hm.Ui(() => screen.IsDisposed));
         }
     }
 }

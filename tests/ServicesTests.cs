@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using BrightIdeasSoftware;
 using HotelMaster;
 using Xunit;
@@ -86,8 +90,8 @@ namespace Tests
             Assert.Equal("Task Unit", Row().Unit.Name);
             hm.Ui(() => HotelMasterFixture.Get<DateTimePicker>(screen, "datePicker").Value = DateTime.Today.AddDays(2));
             Assert.Null(Row());
-            // Its back and home buttons read a hidden resource text (Resources.TaskSchedulerScreenText).
-            hm.Ui(() => { screen.Dispose(); HotelMasterFixture.Call(main, "returnToMainForm", ServantFormTypes.HomeButton, false, 0, "", null); });
+            Click(screen, "backButton_Click");
+            Assert.True(hm.Ui(() => screen.IsDisposed));
         }
 
         [Fact]
@@ -124,6 +128,121 @@ namespace Tests
             using (var db = new HMLinqSQLDataContext())
                 Assert.False(db.WebBookingRejects.Any(r => r.ID == id));
             Click(screen, "returnButton_Click");
+        }
+
+        // A booking as a guest leaves it with the online booking engine.
+        static string Booking(string id, int unit, DateTime arrival, string lastName) =>
+            $"<reservation><id>{id}</id><details><arrival_date>{arrival.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture)}</arrival_date>" +
+            "<arrival_time>15:00</arrival_time><nights>2</nights><adults>2</adults><children>0</children><comments>Late</comments>" +
+            $"<referring_association>web</referring_association><room_choice_one>{unit}</room_choice_one><room_choice_one_rates>80,80</room_choice_one_rates></details>" +
+            $"<purchaser><first_name>Ann</first_name><last_name>{lastName}</last_name><mailing_address>1 Quay</mailing_address><city>Oban</city><state /><zip>PA34</zip>" +
+            "<country>UK</country><phone>01631</phone><cell_phone /><fax /><email>ann@example.org</email></purchaser>" +
+            "<billing><cc_type>Visa</cc_type><cc_number>4111</cc_number><exact_name_on_card>A Guest</exact_name_on_card><card_security_code>123</card_security_code><expiration>12/29</expiration></billing></reservation>";
+
+        // Web Bookings > Synchronise, then waits for the sync's thread: its last request is the
+        // rooms upload, and it holds syncRoot until it has read that reply.
+        void Sync(BlockingCollection<string> engine)
+        {
+            hm.Ui(() => HotelMasterFixture.Call(hm.Parent, "TrySyncRates", hm.Parent, EventArgs.Empty));
+            while (engine.TryTake(out string line, TimeSpan.FromSeconds(120)) ? !line.StartsWith("load: ") : throw new TimeoutException("no upload")) { }
+            lock (HotelMasterFixture.Get<object>(hm.Parent, "syncRoot")) { }
+        }
+
+        [Fact]
+        public void WebBookingsSynchroniseStoresFreeBookingsRejectsClashesAndShowsTheEnginesError()
+        {
+            DateTime arrival = DateTime.Today.AddDays(40);
+            int free, taken;
+            using (var db = new HMLinqSQLDataContext())
+            {
+                if (!db.AccountTypes.Any(a => a.ID == 1))
+                {
+                    db.AccountTypes.InsertOnSubmit(new AccountType { AccountTypeName = "Web", SalesTax1Eligible = false, SalesTax2Eligible = false, SalesTax3Eligible = false, Archived = false });
+                    db.SubmitChanges();
+                }
+                var type = new UnitType { TypeName = "Web Type", Sleeps = 2, MinGuestChrg = 1, SingleOccAllowed = true, ChildTempBedAllowed = false, Archived = false };
+                var zone = new Zone { Name = "Web Zone", Archived = false };
+                var units = new[] { "Web Free", "Web Taken" }.Select(n => new Unit { Name = n, UnitType = type, Zone = zone, Archived = false, Occupied = false, HKReqd = false }).ToArray();
+                var code = new RateCode
+                {
+                    Code = "WEB", NightlyCharging = true, WeeklyCharging = false, MonthlyCharging = false, FixedCharge = false, seasonalRate = false, permanentRate = true, packageRate = false, Archived = false,
+                    IncludesBreakfast = false, IncludesLunch = false, IncludesDinner = false, percDepReqd = false, fixedDepReqd = false, advPaymentReqd = false, MinNumNights = 1, MinNumWkndNights = 2
+                };
+                var card = new RateCard
+                {
+                    UnitType = type, RateCode = code, WeekNightCharge = 80, WkndNightCharge = 90, ExtraAdultNightCharge = 10, ExtraChildNightCharge = 5, SingleOccNightAdj = 0, WeeklyCharge = 500,
+                    MonthlyCharge = 2000, FixedCharge = 0, ExtraAdultExtCharge = 0, ExtraChildExtCharge = 0, SingleOccExtAdj = 0, discountPerc = false, discountAmount = false, Archived = false
+                };
+                var stay = new Reservation { Guest = new Guest { LastName = "Walkin", Archived = false }, CheckInDate = arrival, CheckOutDate = arrival.AddDays(2), Status = ReservationStatus.Confirmed.ToString() };
+                db.UnitAllocations.InsertOnSubmit(new UnitAllocation { Reservation = stay, RateCard = card, Unit = units[1], Adults = 1, Children = 0, StartDate = arrival, EndDate = arrival.AddDays(2) });
+                db.Units.InsertOnSubmit(units[0]);
+                db.SubmitChanges();
+                free = units[0].ID;
+                taken = units[1].ID;
+                // A booking waits for its deposit to be confirmed; this rate asks for none.
+                db.ExecuteCommand("UPDATE GlobalConstants SET WebBookEnabled = {0}, WebBookEngineID = {1}, WebBookUserName = {2}, WebBookPassword = {3}, DepositReqdToConfirm = {0}", true, 3, "hotel", "secret");
+            }
+            string dir = Path.Combine(Path.GetTempPath(), "webbookings-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "wb1.xml"), Booking("wb1", free, arrival, "Online"));
+            File.WriteAllText(Path.Combine(dir, "wb2.xml"), Booking("wb2", taken, arrival, "Clash"));
+            // The booking engine stand-in, on the port of the program's READ address.
+            var read = new Uri(new System.Resources.ResourceManager("HotelMaster.Properties.Resources", typeof(ParentForm).Assembly).GetString("READ"));
+            string dll = Path.Combine(HotelMasterFixture.RepoRoot, "stubs", "WebBookings", "bin", "Debug", "net10.0", "WebBookings.dll");
+            var engine = Process.Start(new ProcessStartInfo("dotnet", $"\"{dll}\" --data \"{dir}\" --user hotel --password secret --port {read.Port}") { UseShellExecute = false, RedirectStandardOutput = true });
+            var lines = new BlockingCollection<string>();
+            engine.OutputDataReceived += (s, e) => { if (e.Data != null) lines.Add(e.Data); };
+            engine.BeginOutputReadLine();
+            try
+            {
+                Assert.StartsWith("listening on", lines.Take());
+                hm.Ui(() => hm.Parent.LoadGlobalData());
+                hm.Messages();
+                Sync(lines);
+                using (var db = new HMLinqSQLDataContext())
+                {
+                    var stored = db.Reservations.Single(r => r.Guest.LastName == "Online");
+                    Assert.Equal(ReservationStatus.Unconfirmed.ToString(), stored.Status);
+                    Assert.Equal(free, stored.MainUnit);
+                    Assert.Equal(160, stored.GrossTotal);
+                }
+                Assert.Contains("Error: One or more web reservations could not be added and were rejected.", hm.Messages());
+                Click(main, "webBookingsButton_Click");
+                var screen = hm.Open<WebBookingsScreen>();
+                Assert.Equal("wb2", hm.Ui(() => HotelMasterFixture.Get<ObjectListView>(screen, "olvWebBookings").Objects.Cast<WebBookingReject>().Single(r => r.LastName == "Clash").ResDetail));
+                Click(screen, "returnButton_Click");
+                // Both are confirmed; the upload closes the night each unit is now booked.
+                Assert.Equal(2, Directory.GetFiles(Path.Combine(dir, "confirmed")).Length);
+                var rooms = XDocument.Load(Path.Combine(dir, "rooms.xml")).Descendants("offering");
+                foreach (int unit in new[] { free, taken })
+                {
+                    string[] closed = rooms.Single(o => o.Element("id").Value == unit.ToString()).Element("closed").Value.Split(',');
+                    Assert.Equal(new[] { "0", "1", "1", "0" }, closed.Skip(39).Take(4));
+                }
+
+                Sync(lines);
+                using (var db = new HMLinqSQLDataContext())
+                {
+                    Assert.Equal(1, db.Reservations.Count(r => r.Guest.LastName == "Online"));
+                    Assert.Equal(1, db.WebBookingRejects.Count(r => r.LastName == "Clash"));
+                }
+
+                using (var db = new HMLinqSQLDataContext())
+                    db.ExecuteCommand("UPDATE GlobalConstants SET WebBookPassword = {0}", "wrong");
+                hm.Ui(() => hm.Parent.LoadGlobalData());
+                hm.Messages();
+                Sync(lines);
+                Assert.Contains("Error: Error: Wrong login or password.", hm.Messages());
+                Assert.False(hm.Ui(() => hm.Parent.IsDisposed));
+            }
+            finally
+            {
+                engine.Kill();
+                using (var db = new HMLinqSQLDataContext())
+                    db.ExecuteCommand("UPDATE GlobalConstants SET WebBookEnabled = {0}, WebBookEngineID = {1}, DepositReqdToConfirm = {0}", false, 0);
+                hm.Ui(() => hm.Parent.LoadGlobalData());
+                Directory.Delete(dir, true);
+            }
         }
 
         // The wizard's file paths are set by its Browse and Open File buttons from a file dialog.

@@ -145,7 +145,7 @@ namespace HotelMaster
                     try
                     {
                         ao_response response = StaticWebCommMethods.SendAOXMLbyHTTPPOST(URL, Properties.Resources.READ);
-                        if (response.response_code == Properties.Resources.AO_SUCCESS)
+                        if (response.response_code != Properties.Resources.AO_SUCCESS)
                         {
                             ao_responseErrorsError[] error = response.errors;
                             if (error[0].code == Properties.Resources.AO_MISSINGPARAMCODE)
@@ -248,7 +248,7 @@ namespace HotelMaster
                         try
                         {
                             ao_response confirmResponse = StaticWebCommMethods.SendAOXMLbyHTTPPOST(URL, Properties.Resources.CONFIRM);
-                            if (confirmResponse.response_code == Properties.Resources.AO_SUCCESS)
+                            if (confirmResponse.response_code != Properties.Resources.AO_SUCCESS)
                             {
                                 ao_responseErrorsError[] error = confirmResponse.errors;
                                 if (error[0].code == Properties.Resources.AO_MISSINGPARAMCODE)

@@ -128,6 +128,7 @@ namespace HotelMaster
                     thisRes2.ItemsInSafeReturned = false; //no date in web booking method
                     thisRes2.ItemsInSafeRtnDate = null;  //no date in web booking method
                     thisRes2.CreationDate = System.DateTime.Now.Date;
+                    thisRes2.ChargeAcctID = 0;
                     thisRes2.WebBooking = true;
                     thisRes2.FullAccountDiscTypePerc = true;
                     thisRes2.FullAccountDiscountPerc = 0;
@@ -200,6 +201,7 @@ namespace HotelMaster
                     newUnitAlloc.ReservationID = thisRes2.ID;
                     newUnitAlloc.AccomDiscountAmount = 0;
                     newUnitAlloc.AccomDiscountPerc = 0;
+                    newUnitAlloc.GrossDepositReqd = 0;
                     newUnitAlloc.DiscTypePerc = true;
                     newUnitAlloc.IncludesBreakfast = usedRateCard.RateCode.IncludesBreakfast;
                     newUnitAlloc.IncludesLunch = usedRateCard.RateCode.IncludesLunch;

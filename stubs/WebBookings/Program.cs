@@ -80,6 +80,8 @@ namespace WebBookings
                 case "/confirm": reply = Confirm(Form(body)); break;
                 default: reply = Load(body); break;
             }
+            // One line a request, such as "load: SUCCESS", for whoever started the server.
+            Console.WriteLine(page.Substring(1) + ": " + reply.Root.Element("response_code").Value);
 
             // Failures are answered with 200 too: the program reads the document whatever it says.
             var res = ctx.Response;

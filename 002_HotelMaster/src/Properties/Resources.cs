@@ -1,6 +1,6 @@
-// Stands in for the program's strongly typed resources (Properties/Resources.resx, Resources.resx, HotelEnglish), which are not
-// in the first commit: each string is read from that absent resource, so a read fails there as a
-// hidden string does; each image is a blank placeholder.
+// The program's strongly typed resources, whose files are not in the first commit: each string is
+// read from its resource file (Properties/Resources.resx, Resources.resx, HotelEnglish.resx), which
+// holds the strings that the jobs reach; each image is a blank placeholder.
 namespace HotelMaster.Properties
 {
     internal static class Resources
