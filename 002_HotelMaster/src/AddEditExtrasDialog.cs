@@ -183,7 +183,7 @@ namespace HotelMaster
             }
             else
             {
-                for (int i = 1; i < allAcctTypesCurrentlyInDatabase.Count(); i++)
+                for (int i = 0; i < allAcctTypesCurrentlyInDatabase.Count(); i++)
                 {
                     if (!allAcctTypesCurrentlyInDatabase[i].Archived)
                     {
