@@ -155,14 +155,14 @@ namespace HotelMaster
                 // Find returns null when the record is no longer listed, so IndexOf gives -1 and
                 // the selection is cleared rather than kept; the empty catch covers anything else
                 // going wrong so a missing match never aborts the refresh.
-                arrivalsOLV.SelectedIndex = arrivalResv.IndexOf(arrivalResv.Find(aR => aR.ID == recID));
+                arrivalsOLV.SelectedIndex = arrivalsOLV.IndexOf(arrivalRows.Find(aR => aR.ID == recID));
             }
             catch (Exception)
             {}
             
             try
             {
-                departuresOLV.SelectedIndex = departureResv.IndexOf(departureResv.Find(dR => dR.ID == recID));
+                departuresOLV.SelectedIndex = departuresOLV.IndexOf(departureRows.Find(dR => dR.ID == recID));
             }
             catch (Exception)
             {}
@@ -266,8 +266,8 @@ namespace HotelMaster
             }
 
             arrivalRows = new List<ReservationRow>();
-            // Sorted by last name so arrivalResv shares the order of arrivalRows in the grid;
-            // refreshScreen relies on that when it turns a list index into SelectedIndex.
+            // Sorted by last name so arrivalResv shares the initial order of arrivalRows in the grid;
+            // refreshScreen looks up the displayed row index in the grid itself.
             arrivalResv = dayArrivals.OrderBy(aR => aR.Guest.LastName).ToList();
 
             for (int i = 0; i < arrivalResv.Count; i++)

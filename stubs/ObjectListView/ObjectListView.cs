@@ -128,6 +128,20 @@ namespace BrightIdeasSoftware
             }
         }
 
+        /// <summary>The index of the row showing this model, or -1.</summary>
+        public int IndexOf(object modelObject)
+        {
+            foreach (OLVListItem item in Items)
+                if (Equals(item.RowObject, modelObject)) return item.Index;
+            return -1;
+        }
+
+        /// <summary>The model shown in this row, or null.</summary>
+        public object GetModelObject(int index)
+        {
+            return index >= 0 && index < Items.Count ? ((OLVListItem)Items[index]).RowObject : null;
+        }
+
         /// <summary>Redraws the rows of these models from their current values.</summary>
         public void RefreshObjects(IList models)
         {
@@ -324,7 +338,8 @@ namespace BrightIdeasSoftware
             e.Effect = source != null && (source == this || dropSink != null && dropSink.AcceptExternal) ? DragDropEffects.Move : DragDropEffects.None;
         }
 
-        /// <summary>Raises ModelDropped with the index of the row the drop point goes before.</summary>
+        /// <summary>Raises ModelDropped with the index of the row the drop point goes before; then the
+        /// RearrangingDropSink moves the dropped models there unless a handler set Handled.</summary>
         protected override void OnDragDrop(DragEventArgs e)
         {
             base.OnDragDrop(e);
@@ -336,7 +351,26 @@ namespace BrightIdeasSoftware
                 Rectangle bounds = item.GetBounds(ItemBoundsPortion.Entire);
                 if (point.Y < bounds.Y + bounds.Height / 2) { index = item.Index; break; }
             }
-            ModelDropped?.Invoke(this, new ModelDropEventArgs { DropTargetIndex = index });
+            ObjectListView source = (ObjectListView)e.Data.GetData(typeof(ObjectListView).FullName);
+            ModelDropEventArgs args = new ModelDropEventArgs { DropTargetIndex = index, TargetModel = GetModelObject(index), SourceModels = source.SelectedObjects };
+            ModelDropped?.Invoke(this, args);
+            if (!args.Handled) MoveObjects(index, args.SourceModels);
+        }
+
+        /// <summary>Moves these models to go before the row at index, in a copy of the shown models, as
+        /// ObjectListView does: each of them shown at or before that row lowers index by one.</summary>
+        void MoveObjects(int index, IList models)
+        {
+            ArrayList ours = new ArrayList(objects.Cast<object>().ToArray());
+            foreach (object model in models)
+            {
+                int i = IndexOf(model);
+                if (i < 0) continue;
+                ours.Remove(model);
+                if (i <= index) index--;
+            }
+            ours.InsertRange(Math.Max(0, Math.Min(index, ours.Count)), models);
+            SetObjects(ours);
         }
 
         void ISupportInitialize.BeginInit()

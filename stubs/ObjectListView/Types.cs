@@ -1,6 +1,7 @@
 // Stands in for ObjectListView (BrightIdeasSoftware): the column, header style, event argument
 // and drag-and-drop types the ObjectListView control works with.
 using System;
+using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -72,10 +73,14 @@ namespace BrightIdeasSoftware
         public object NewValue { get; set; }
     }
 
-    /// <summary>Models dropped on a list; DropTargetIndex is the row index they go before.</summary>
+    /// <summary>Models dropped on a list; DropTargetIndex is the row index they go before, TargetModel
+    /// that row's model, SourceModels the dragged models. A handler that moves them itself sets Handled.</summary>
     public class ModelDropEventArgs : EventArgs
     {
         public int DropTargetIndex { get; internal set; }
+        public object TargetModel { get; internal set; }
+        public IList SourceModels { get; internal set; }
+        public bool Handled { get; set; }
     }
 
     /// <summary>Lets the rows of a list be dragged.</summary>
@@ -87,7 +92,8 @@ namespace BrightIdeasSoftware
     {
     }
 
-    /// <summary>Lets rows be dropped on a list, raising its ModelDropped event.</summary>
+    /// <summary>Lets rows be dropped on a list, raising its ModelDropped event; unless a handler set
+    /// Handled, the list then moves the dropped models to the drop point itself.</summary>
     public class RearrangingDropSink
     {
         public RearrangingDropSink(bool acceptExternal)
