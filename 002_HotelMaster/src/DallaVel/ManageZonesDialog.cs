@@ -178,15 +178,24 @@ namespace HotelMaster
                     }
                 }
 
-                dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("The changes could not be saved, please try again", "DallaVel", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
             catch (Exception)
             {
                 MessageBox.Show("The changes could not be saved, please try again", "DallaVel", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
 
-            // The callback and Dispose also run after the error message in the catch below. Only
-            // the return above skips them.
+            // The callback and Dispose run only after a successful save; every error path above
+            // returns before them.
             masterFormCallBack(ServantFormTypes.ZoneListDialog, false, 0, string.Empty, null);
             Dispose();
         }
@@ -381,8 +390,8 @@ namespace HotelMaster
             int targetIndex = default(int);
             try
             {
-                // This uses the zone remembered by the last single-row click, not the dragged rows
-                // themselves.
+                // This uses the first of the dragged rows.
+                selectedZone = e.SourceModels[0] as Zone;
                 zoneIndex = allZones.IndexOf(selectedZone);
                 targetIndex = e.DropTargetIndex;
 
