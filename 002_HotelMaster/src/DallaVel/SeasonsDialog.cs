@@ -217,6 +217,7 @@ namespace HotelMaster
             {
                 MessageBox.Show("Update Failed because of an unanticipated error.", "Add",
                     MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                db.Seasons.DeleteOnSubmit(inputSeason);
                 return;
             }
 
