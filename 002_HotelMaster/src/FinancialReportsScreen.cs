@@ -261,7 +261,7 @@ namespace HotelMaster
 
 							// The first return object is the print choice and the second is the
 							// e-mail choice. Both must be present, or the indexer throws and the
-							// outer catch swallows it.
+							// outer catch reports it.
 							if ( returnObjects[ 0 ].Boolean )
 							{
 								//Print this report
@@ -434,15 +434,17 @@ namespace HotelMaster
 						}
 					}
 					// The form is re-enabled once handling ends, whatever the dialog result. An
-					// exception in the try jumps past this line, so it is skipped in that case.
+					// exception in the try jumps past this line to the catch, which re-enables it.
 					this.Enabled = true;
 				} else
 				{
 					RefreshScreen();
 				}
 			}
-			catch ( Exception )
+			catch ( Exception ex )
 			{
+				this.Enabled = true;
+				MessageBox.Show( ex.Message );
 			}
 		}
 		#endregion
