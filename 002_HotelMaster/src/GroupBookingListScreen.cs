@@ -401,6 +401,18 @@ namespace HotelMaster
             // too. The master is notified before handlers are detached and the form is disposed.
             if ((screenType == ServantFormTypes.HomeButton) || !StaticMethods.CheckDatabaseConnection(false))
             {
+                if (groupSearchPopUp != null)
+                {
+                    groupSearchPopUp.clearButton.Click -= ClearFilterButton_Click;
+                    groupSearchPopUp.idFilterTextBox.TextChanged -= GroupSearchPopUp_IDFilterTextBox_TextChanged;
+                    groupSearchPopUp.nameFilterTextBox.TextChanged -= GroupSearchPopUp_NameFilterTextBox_TextChanged;
+                    groupSearchPopUp.checkInFilterTextBox.TextChanged -= GroupSearchPopUp_CheckInFilterTextBox_TextChanged;
+                    groupSearchPopUp.closeButton.Click -= GroupSearchPopUp_CloseButton_CLick;
+
+                    groupSearchPopUp.Dispose();
+                    groupSearchPopUp = null;
+                }
+
                 backToMasterFormCallBack(ServantFormTypes.HomeButton, false, 0, string.Empty, null);
 
                 Globals.AppParentForm.Resize -= AppParentForm_Resize;
@@ -463,6 +475,7 @@ namespace HotelMaster
                             catch (Exception) { }
 
                             this.Enabled = true;
+                            ResetForm();
                             return;
                         }
                     }
@@ -764,7 +777,7 @@ namespace HotelMaster
                     tempRow.GroupName = tempRecords[i].GroupName;
 
                     int? guestId = tempRecords[i].AssocGuestID;
-                    if (guestId.Value != 0)
+                    if (guestId.HasValue && guestId.Value != 0)
                     {
                         try
                         {
