@@ -195,13 +195,24 @@ namespace HotelMaster
                 }
 
                 //now try again
-                un.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    un.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    System.Windows.Forms.MessageBox.Show("An unexpected error occurred while updating group details, " +
+                    "resave the details, if the problem persists please contact HotelMaster support.", "Application Error",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                    return false;
+                }
 
             }
             catch (Exception)
             {
                 // This handler covers only the first submit. If the retry inside the conflict
-                // handler fails, that exception goes to the caller.
+                // handler fails, it is caught there and reported the same way.
                 System.Windows.Forms.MessageBox.Show("An unexpected error occurred while updating group details, " +
                 "resave the details, if the problem persists please contact HotelMaster support.", "Application Error",
                 MessageBoxButtons.OK, MessageBoxIcon.Error);
