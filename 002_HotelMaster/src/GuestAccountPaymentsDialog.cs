@@ -17,6 +17,7 @@ namespace HotelMaster
         private List<PaymentType> iPaymentTypeList;
         private bool iUpdateInProgress = false;
         private bool iUpdate;
+        private bool iSaveSucceeded = false;
 
         protected ServantFormTypes iDialogType = ServantFormTypes.GuestAccountPaymentDialog;
 
@@ -298,9 +299,13 @@ namespace HotelMaster
                     }
                     else
                     {
-                        // The callback and Dispose still run after a failed save, because
-                        // InsertOrUpdateNRefreshDb reports errors itself and returns normally.
+                        // InsertOrUpdateNRefreshDb reports errors itself and returns normally, so the
+                        // dialog stays open unless the save succeeded.
                         InsertOrUpdateNRefreshDb();                           
+                        if (!iSaveSucceeded)
+                        {
+                            return;
+                        }
                         this.iOuterFormCallBack(iDialogType, true, 0, "", null);
                         Application.DoEvents();
                         this.Dispose();
@@ -385,6 +390,7 @@ namespace HotelMaster
             // Cleared only after a successful submit so a later save from the same dialog updates
             // the existing row instead of inserting it a second time.
             iUpdate = false;
+            iSaveSucceeded = true;
             
             return;
         }
