@@ -33,7 +33,7 @@ namespace HotelMaster
                     if (PaymentsList[i].PaymentNotRefund)
                         Row.Type = Resources.Payment;
                     else
-                        Row.Type = Resources.Method;
+                        Row.Type = Resources.Refund;
 
                     // Credit card entries are listed but kept out of the total, and the total uses
                     // PayOffAmount rather than the TotalPayment shown in the row.
@@ -107,7 +107,7 @@ namespace HotelMaster
                 }
 
                 // The rebalance column stays empty unless the stored reservation ID is above zero.
-                if (GuestPaymentsList[i].RebalanceResID.Value > 0)
+                if (GuestPaymentsList[i].RebalanceResID.HasValue && GuestPaymentsList[i].RebalanceResID.Value > 0)
                 {
                     Row.RebalanceResID = GuestPaymentsList[i].RebalanceResID.ToString();
                 }
