@@ -62,8 +62,7 @@ namespace HotelMaster
 
                             // The Re-Issue Refund button is only ever enabled here, and only when
                             // the selected entry is a refund.
-                            if (guestAccPayment.PaymentType.TypeName == "Refund")
-                                btnReissueRefund.Enabled = true;
+                            btnReissueRefund.Enabled = (guestAccPayment.PaymentType.TypeName == "Refund");
                         }
                     }
                     catch (Exception)
@@ -210,7 +209,17 @@ namespace HotelMaster
 
                         // On the second attempt the submit stops at the first conflict rather than
                         // collecting them all again.
-                        db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                        try { db.SubmitChanges(ConflictMode.FailOnFirstConflict); }
+                        catch (Exception)
+                        {
+                            MessageBox.Show("We are sorry but a system error occurred when the system tried to delete the row from the Database.\n" +
+                                "The Changes have not been Saved.\nPlease try again.", "System Error",
+                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                            RefreshGuestAccount();
+
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
@@ -348,7 +357,16 @@ namespace HotelMaster
                             }
                         }
 
-                        db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                        try { db.SubmitChanges(ConflictMode.FailOnFirstConflict); }
+                        catch (Exception)
+                        {
+                            MessageBox.Show("We are sorry but a system error occurred when the system tried to save the updated Reservation.\n" +
+                                "The changes have not been Saved.\nPlease try again.", "System Error",
+                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            CloseServantForm();
+
+                            return;
+                        }
                     }
                     catch (Exception)
                     {
