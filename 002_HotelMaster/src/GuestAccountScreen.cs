@@ -374,8 +374,12 @@ namespace HotelMaster
                             break;
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    this.Enabled = true;
+                    this.Visible = true;
+                    Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
+                    MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
