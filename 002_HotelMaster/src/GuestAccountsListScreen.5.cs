@@ -258,9 +258,11 @@ namespace HotelMaster
 
                         openBookingButton.Enabled = true;
 
-                        // The buttons are only enabled here, never disabled, so after one booking
-                        // turns them on, picking another booking with nothing paid or no balance
-                        // leaves them on.
+                        viewPaymentsButton.Enabled = false;
+                        payBookingBalButton.Enabled = false;
+
+                        // The buttons are turned off first and then enabled only when the selected
+                        // booking has something paid or a balance.
                         if ( selectedReservation.AmountPaid > 0 )
                         {
                             viewPaymentsButton.Enabled = true;
