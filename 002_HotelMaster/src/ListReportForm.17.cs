@@ -131,6 +131,7 @@ namespace HotelMaster
                             continue;
 
                         PrintDocument doc = new PrintDocument();
+                        doc.PrinterSettings = printDialog1.PrinterSettings;
 
                         if (Landscape)
                             doc.DefaultPageSettings.Landscape = true;
