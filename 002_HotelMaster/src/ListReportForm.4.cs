@@ -31,10 +31,7 @@ namespace HotelMaster
             for (int i = 0; i < allReservations.Count; i++)
             {
                 if (allReservations[i].Guest.ID == asp.ID)
-                    if (allReservations[i].CheckInDate.Date > DateTime.Now.Date.AddDays(-1) &&
-                        (allReservations[i].Status == ReservationStatus.CheckedOut.ToString() ||
-                         allReservations[i].Status == ReservationStatus.CheckedIn.ToString())
-                        )
+                    if (allReservations[i].Status == ReservationStatus.CheckedIn.ToString())
                         guestReservations.Add(allReservations[i]);
             }
 
@@ -100,16 +97,16 @@ namespace HotelMaster
 
             ash = new List<FormItem>();
             ash.Add(new FormItem(res.ID, 70));
-            ash.Add(new FormItem(col.UnitName, 100));
-            ash.Add(new FormItem(Resources.Gender, 100));
-            ash.Add(new FormItem(Resources.Diet, 70));
-            ash.Add(new FormItem(Resources.CheckIn, 70));
+            ash.Add(new FormItem(Resources.CheckIn, 100));
             ash.Add(new FormItem(Resources.Checkout, 100));
-            ash.Add(new FormItem(Resources.Channel, 100));
-            ash.Add(new FormItem(Resources.NumberDays, 80));
-            ash.Add(new FormItem(col.Rooms, 110));
+            ash.Add(new FormItem(col.Rooms, 70));
+            ash.Add(new FormItem(Resources.NumberDays, 70));
+            ash.Add(new FormItem("Status", 100));
+            ash.Add(new FormItem("Payment Status", 100));
+            ash.Add(new FormItem("Invoice", 80));
+            ash.Add(new FormItem("Invoice Date", 110));
             ash.Add(new FormItem(Resources.GrossAmount + " (" + Globals.CurrencySymbol + ")", 80));
-            ash.Add(new FormItem(Resources.Tariff + " (" + Globals.CurrencySymbol + ")", 90));
+            ash.Add(new FormItem("Balance (" + Globals.CurrencySymbol + ")", 90));
 
             asj = new List<string[]>();
             // Both totals start at zero, so a guest with no reservations shows 0 and 0.
