@@ -81,13 +81,13 @@ namespace HotelMaster
                                ReservationPopUp.FormatShortDate(ref checkOut, 199, 155),
                                HMReservationsList[i].NumRooms.ToString(),
                                RateCardDialog.GetDays(ref stay, 836, 833).ToString(),
-                               HMReservationsList[i].Status, HMReservationsList[i].GrossTotal.Value.ToString(),
-                               HMReservationsList[i].AssignedGrossTotal.Value.ToString(),
+                               HMReservationsList[i].Status, HMReservationsList[i].GrossTotal.GetValueOrDefault().ToString(),
+                               HMReservationsList[i].AssignedGrossTotal.GetValueOrDefault().ToString(),
                                null};
-                // GrossTotal and AssignedGrossTotal are nullable, and .Value throws
-                // InvalidOperationException when either is null.
-                sellAmount = sellAmount + HMReservationsList[i].GrossTotal.Value;
-                assignAmount = assignAmount + HMReservationsList[i].AssignedGrossTotal.Value;
+                // GrossTotal and AssignedGrossTotal are nullable, and a null value counts
+                // as zero.
+                sellAmount = sellAmount + HMReservationsList[i].GrossTotal.GetValueOrDefault();
+                assignAmount = assignAmount + HMReservationsList[i].AssignedGrossTotal.GetValueOrDefault();
                 
                 // This picks the payments whose type name and POS receipt match this account's ID.
                 // The result does not depend on the current reservation; line 100 narrows it to
@@ -104,7 +104,7 @@ namespace HotelMaster
                     }
                 }
                 
-                decimal remaining = HMReservationsList[i].AssignedGrossTotal.Value;
+                decimal remaining = HMReservationsList[i].AssignedGrossTotal.GetValueOrDefault();
                 for (int y = 0; y < Paid.Count; y++)
                 {
                     // This is a reference comparison. It works because one LINQ to SQL DataContext
@@ -112,8 +112,8 @@ namespace HotelMaster
                     // same object as the one in the list.
                     if (Paid[y].Reservation == HMReservationsList[i])
                     {
-                        // A null PayOffAmount throws here.
-                        remaining = remaining - Paid[y].PayOffAmount.Value;  
+                        // A null PayOffAmount counts as zero.
+                        remaining = remaining - Paid[y].PayOffAmount.GetValueOrDefault();  
                     }
                 }
                 
