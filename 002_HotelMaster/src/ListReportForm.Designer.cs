@@ -136,7 +136,7 @@ namespace HotelMaster {
                 }
             }
             this.asj = rows.OrderBy<string[], decimal>(delegate (string[] str) {
-                        return decimal.Parse(str[3]);
+                        return string.IsNullOrEmpty(str[3]) ? 0M : decimal.Parse(str[3]);
                     }).ToList<string[]>();
         }
         
