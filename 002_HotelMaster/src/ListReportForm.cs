@@ -393,6 +393,39 @@ namespace HotelMaster
 			case 17:
 				ႳႣ();
 				break;
+			case 18:
+				ႳႳ();
+				break;
+			case 19:
+				ႳႨ();
+				break;
+			case 20:
+				ႳႠ();
+				break;
+			case 21:
+				ႳႷ();
+				break;
+			case 22:
+				ႭႷ();
+				break;
+			case 23:
+				ႭႼ();
+				break;
+			case 24:
+				ႳႥ();
+				break;
+			case 25:
+				ႭႣ();
+				break;
+			case 26:
+				ႭႨ();
+				break;
+			case 27:
+				ႭႤ();
+				break;
+			case 28:
+				Ⴈ();
+				break;
 			default:
 				// Versions with no print case return before drawing, so no page output is made for
 				// them.
