@@ -172,9 +172,9 @@ namespace HotelMaster
                         // reference equality matches on identity.
                         if (paymentsList[i2].PaymentType == PTList[i])
                         {
-                            // The payment's department must equal departmentSelected exactly, so
-                            // with 0 selected only payments whose DepartmentID is 0 are counted.
-                            if (paymentsList[i2].DepartmentID == departmentSelected)
+                            // With 0 selected every payment is counted; otherwise the payment's
+                            // department must equal departmentSelected exactly.
+                            if (departmentSelected == 0 || paymentsList[i2].DepartmentID == departmentSelected)
                             {
                                 if (paymentsList[i2].PaymentNotRefund)
                                 {
