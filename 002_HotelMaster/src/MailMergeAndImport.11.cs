@@ -143,10 +143,10 @@ namespace HotelMaster
             dic.Add(Globals.AccAccountNameMergeXLT, chargeAccount.AccountName);
             int? groupId = chargeAccount.GroupID;
 
-            // GroupID 0 means the account's own contact details are used. A null or negative
+            // GroupID 0 or null means the account's own contact details are used. A negative
             // GroupID matches neither branch, so addr still holds the hotel lines built above, and
             // those fill the contact address fields.
-            if (groupId == 0)
+            if (groupId == null || groupId == 0)
             {
                 // Only the empty string gets the default name. A null ContactName is passed
                 // through as null.
@@ -307,9 +307,8 @@ namespace HotelMaster
             }
             if (addr.Count > 5)
             {
-                // Whatever value sits sixth gets the currency symbol in front of it, whatever
-                // field it came from.
-                dic.Add(Globals.AccReservationContactAddress6MergeXLT, Globals.CurrencySymbol + addr[5]);
+                // Whatever value sits sixth goes in as it is, whatever field it came from.
+                dic.Add(Globals.AccReservationContactAddress6MergeXLT, addr[5]);
             }
 
             // The balance is negated before formatting, so a stored balance of -150.00 prints as
