@@ -92,7 +92,7 @@ namespace HotelMaster {
                         // The field code starts with " MERGEFIELD" (eleven characters), so the
                         // name follows index 11; any text from the first '#' on, such as a format
                         // switch, is cut off first.
-                        string text = tempString.Substring(11).TrimStart();
+                        string text = tempString.Substring(11).Trim();
 
                         // Selecting the field and typing over it removes the field; if no key
                         // matches, the field is left empty.
