@@ -38,7 +38,7 @@ namespace HotelMaster
                     // From version 12 on, Documents.Add is given its visible argument and the logo
                     // is anchored at the start of the first paragraph. Older versions get
                     // defaults.
-                    if (double.Parse(application.Version) >= 12)
+                    if (double.Parse(application.Version, System.Globalization.CultureInfo.InvariantCulture) >= 12)
                     {
                         document = application.Documents.Add(ref templatePathObj, ref newTemplate, ref missing, ref FalseObject);
 
