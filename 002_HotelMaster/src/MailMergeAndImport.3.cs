@@ -181,7 +181,7 @@ namespace HotelMaster
                 if (reservations[resCount].ChargeAcctID == chargeAcctID)
                 {
                     //calculate payments
-                    decimal internalTotalPayment = -reservations[resCount].AssignedGrossTotal.Value;
+                    decimal internalTotalPayment = -reservations[resCount].AssignedGrossTotal.GetValueOrDefault();
                     // The balance starts at minus the booking's gross total and each matching
                     // payment is added, so a negative result is the amount still owed. For
                     // example, a gross total of 250.00 with payments of 100.00 leaves -150.00 and
