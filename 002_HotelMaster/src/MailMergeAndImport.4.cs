@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace HotelMaster
 {
@@ -13,8 +14,8 @@ namespace HotelMaster
         {
             decimal mmExpectFolioTotal = 0;
             // The day count includes both ends, so a stay from the 1st to the 3rd gives 2 + 1 = 3
-            // days. The cast drops any part day left by the times of day.
-            int dayNum = (int)(thisAllocation.EndDate - thisAllocation.StartDate).TotalDays + 1;
+            // days. Only the calendar dates count, so the times of day do not change it.
+            int dayNum = (int)(thisAllocation.EndDate.Date - thisAllocation.StartDate.Date).TotalDays + 1;
             DateTime currentDay;
             for (int unitCount = 0; unitCount < dayNum; unitCount++)
             {
@@ -75,7 +76,7 @@ namespace HotelMaster
             {
                 string[] currentTran = new string[2];
                 currentTran[0] = totalRowList[x].Type;
-                currentTran[1] = totalRowList[x].NetCharge.ToString("en-us");
+                currentTran[1] = totalRowList[x].NetCharge.ToString(CultureInfo.GetCultureInfo("en-us"));
                 currentTranList.Add(currentTran);
             }
             return currentTranList;
