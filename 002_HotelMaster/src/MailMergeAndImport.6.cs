@@ -153,24 +153,24 @@ namespace HotelMaster {
                 }
             }
             // Field names are assigned by position in the collected list, not by source field. For
-            // example, a guest with no Address3 has their CityRegion written to ADDRESS2.
+            // example, a guest with no Address3 has their CityRegion written to ADDRESS3.
             if (tempAddresses.Count > 0) {
                 vlist.Add("ADDRESS1", tempAddresses[0]);
             }
             if (tempAddresses.Count > 1) {
-                vlist.Add("BILLTOADD2", tempAddresses[1]);
+                vlist.Add("ADDRESS2", tempAddresses[1]);
             }
             if (tempAddresses.Count > 2) {
-                vlist.Add("BILLTOADD3", tempAddresses[2]);
+                vlist.Add("ADDRESS3", tempAddresses[2]);
             }
             if (tempAddresses.Count > 3) {
-                vlist.Add("ADDRESS2", tempAddresses[3]);
+                vlist.Add("CITYREGION", tempAddresses[3]);
             }
             if (tempAddresses.Count > 4) {
-                vlist.Add("CITYREGION", tempAddresses[4]);
+                vlist.Add("POSTCODEZIP", tempAddresses[4]);
             }
             if (tempAddresses.Count > 5) {
-                vlist.Add("POSTCODEZIP", tempAddresses[5]);
+                vlist.Add("COUNTRY", tempAddresses[5]);
             }
  
             // Collect the confirmed reservations of this group booking
