@@ -46,9 +46,9 @@ namespace HotelMaster
             // positive sum. For example, a balance of -125.50 becomes 125.50. A positive balance
             // would print as a negative amount.
             decimal bln = Convert.ToDecimal(-1) * Convert.ToDecimal(selectedAccount.AccountBalance);
-            // "{0:C}" formats with the current culture's currency symbol, which follows the
-            // literal pound entity. For example, 125.50 under a UK culture prints as "££125.50".
-            add += "We shal be grateful to receive your cheque for the sum of &#163;" + String.Format("{0:C}", bln) + " so that this matter can be  closed.<br />"; //letter 5
+            // "{0:C}" formats with the current culture's currency symbol, the one the program keeps
+            // as its currency. For example, 125.50 under a UK culture prints as "£125.50".
+            add += "We shal be grateful to receive your cheque for the sum of " + String.Format("{0:C}", bln) + " so that this matter can be  closed.<br />"; //letter 5
             add += "If you have any reason for not paying this account would you please contact me urgently so that we may discuss the matter before further steps have to be taken.<br />"; //letter 6
             add += "Please send your cheque to:-<br />"; //letter 7
 
@@ -184,7 +184,7 @@ namespace HotelMaster
             // The same sign flip as for charge accounts applies: a negative stored balance prints
             // as the positive sum owed.
             decimal bln = Convert.ToDecimal(-1) * Convert.ToDecimal(selectedGuest.AccountBalance);
-            add += "The balance on your account of &#163;" + String.Format("{0:C}", bln) + " with us having been ignored, we now find it to be very urgent that it should receive your immediate attention.<br />"; //letter 6
+            add += "The balance on your account of " + String.Format("{0:C}", bln) + " with us having been ignored, we now find it to be very urgent that it should receive your immediate attention.<br />"; //letter 6
             add += "It is very important that you maintain a good credit record both for your own purposes and for the benefit of other businesses like ours with whom you may wish to do business in the future.<br />"; //letter 7
             add += "Any trade reference we may be asked to supply in the future will have to disclose this overdue debt.<br />"; //letter 8
             add += "We shal be grateful to receive your cheque for the above sum so that this matter can be  closed.<br />"; //letter 9
