@@ -448,8 +448,9 @@ public class MailoutWizard : System.Windows.Forms.Form
                     if (txtPatWiz1File.Text != "")
                     {
                         // Mode 1 means post. The list always holds exactly one item, the
-                        // inactive-units flag, added just above. Only the text box is checked for
-                        // emptiness; the path sent on is the one stored by the Browse handler.
+                        // inactive-units flag, added just above. The path sent on is the text in
+                        // the box, whether typed or filled by the Browse handler.
+                        sPatWiz1FileName = txtPatWiz1File.Text;
                         CloseServantCallBack(ServantFormTypes.MailoutWizard, true, 1, sPatWiz1FileName, returnObject);
                         Application.DoEvents();
                         this.Dispose();
