@@ -192,6 +192,7 @@ namespace HotelMaster
                     // limits the mailout to guests who allow mailings.
                     if (origin == ServantFormTypes.MailoutWizard && isChecked)
                     {
+                        MailoutWizard previousWizard = mailoutWizard;
                         bool mailingsPermittedOnly = ReturnedDataList[0].Boolean;
 
                         // menuPresence picks the output. 1 builds a mail merge with
@@ -211,6 +212,9 @@ namespace HotelMaster
                                 ExportGuestEmails(mailingsPermittedOnly, menuChangeMessage);
                         }
                         Application.DoEvents();
+                        // A reopened wizard keeps the menu hidden and the parent menus disabled.
+                        if (mailoutWizard != previousWizard)
+                            return;
                     }
                 }
                 // Menus are re-enabled on every path, home button included, before the form is
@@ -222,6 +226,8 @@ namespace HotelMaster
             }
             catch (Exception ex)
             {
+                Globals.AppParentForm.EnableMenus();
+                RestoreMainFormProps();
             }
         }
 
