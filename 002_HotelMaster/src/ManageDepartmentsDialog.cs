@@ -151,9 +151,16 @@ namespace HotelMaster
                     }
                 }
 
-                // A conflict that comes back here goes to the general handler, and the dialog
+                // A conflict that comes back here is reported as a failed update, and the dialog
                 // closes anyway.
-                this.dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    this.dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Could Not Update Data", "Update Data", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
             }
             catch (Exception)
             {
@@ -245,6 +252,7 @@ namespace HotelMaster
 
                     this.AssignSortOrder();
                     this.olvDepartments.SetObjects(this.depts);
+                    e.Handled = true;
                     sourceDept = null;
                     this.btnSave2.Focus();
                 }
