@@ -58,6 +58,7 @@ namespace HotelMaster
             {
                 this.closeButton.Text = Globals.BackButtonText;
             }
+            this.objectListView.CellEditFinishing += this.objectListView_CellEditFinishing;
             this.PrepareWhileLoading();
         }
 
@@ -87,9 +88,8 @@ namespace HotelMaster
             tempList.AddRange(this.EditsDataContext.AccountTypes);
             if (!Globals.ShowArchivedData)
             {
-                // The loop starts at index 1, so when archived rows are hidden the first account
-                // type loaded is never added, even if it is not archived.
-                for (int index = 1; index < tempList.Count; index++)
+                // When archived rows are hidden, only account types that are not archived are added.
+                for (int index = 0; index < tempList.Count; index++)
                 {
                     if (!tempList[index].Archived)
                     {
@@ -183,7 +183,7 @@ namespace HotelMaster
                     {
                         // KeepChanges keeps this dialog's pending values and takes database values
                         // for the other members, then the second submit retries. That retry stops
-                        // at its first conflict, and its exception is not caught here.
+                        // at its first conflict, and its failure is reported below.
                         c.Resolve(RefreshMode.KeepChanges);
                     }
                     catch (InvalidOperationException)
@@ -192,7 +192,14 @@ namespace HotelMaster
                         return;
                     }
                 }
-                this.EditsDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    this.EditsDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Assignment failed! Please retry", Globals.HotelName, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
             }
             catch (Exception)
             {
@@ -319,13 +326,27 @@ namespace HotelMaster
                 // is swallowed by the catch below.
                 if (e.Column.Text == this.objectListView.Columns[2].Text)
                 {
-                    // A negative charge typed into the price column cancels the edit. The column
-                    // is matched by its header text, which includes the currency symbol added in
-                    // the constructor.
+                    // A negative charge in the price column cancels the edit; typed values are
+                    // checked in CellEditFinishing. The column is matched by its header text,
+                    // which includes the currency symbol added in the constructor.
                     if ((double) e.NewValue < 0d)
                     {
                         e.Cancel = true;
                     }
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        private void objectListView_CellEditFinishing(object sender, BrightIdeasSoftware.CellEditEventArgs e)
+        {
+            try
+            {
+                if (!this.LoadingRecord && e.Column.Text == this.objectListView.Columns[2].Text && Convert.ToDouble(e.NewValue) < 0d)
+                {
+                    e.Cancel = true;
                 }
             }
             catch (Exception)
