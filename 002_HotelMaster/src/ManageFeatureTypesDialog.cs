@@ -148,7 +148,14 @@ namespace HotelMaster
                         return;
                     }
                 }
-                this.dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    this.dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Sorry, but there was a system malfunction in saving the data", "Attention:", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
             }
             catch (Exception)
             {
@@ -395,7 +402,7 @@ namespace HotelMaster
             this.deleteButton.Name = "AcceptBTN";
             this.deleteButton.Size = new Size(0x55, 0x2b);
             this.deleteButton.TabIndex = 1;
-            this.deleteButton.Text = "&Add";
+            this.deleteButton.Text = "&Delete";
             this.deleteButton.UseVisualStyleBackColor = true;
             this.deleteButton.Click += new EventHandler(this.DeleteButton_Click);
             this.addButton.Enabled = false;
