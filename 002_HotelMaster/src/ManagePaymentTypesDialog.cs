@@ -163,7 +163,14 @@ namespace HotelMaster
                         return;
                     }
                 }
-                dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Please choose a different option to that you have tried to delete \nand try again.", "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
             }
             catch (Exception)
             {
