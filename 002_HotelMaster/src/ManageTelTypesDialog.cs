@@ -164,7 +164,14 @@ namespace HotelMaster
                     }
                 }
                 // try re-submitting changes to the database.
-                hmDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    hmDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Concurrency error fixing failed.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
             catch (Exception)
             {
@@ -311,7 +318,7 @@ namespace HotelMaster
 
                 // A drop index past the last remaining slot means the end of the list, so the item
                 // is appended instead of inserted.
-                if (droppedIndex > (telTypesList.Count - 1))
+                if (droppedIndex > telTypesList.Count)
                 {
                     telTypesList.Add(modelDropped);
                 }
