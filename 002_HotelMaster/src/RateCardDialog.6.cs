@@ -278,6 +278,7 @@ namespace HotelMaster
 					MessageBoxButtons.OK,
 					MessageBoxIcon.Error
 				);
+				throw;
 			}
 		}
 	}
