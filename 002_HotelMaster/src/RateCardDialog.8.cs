@@ -336,7 +336,9 @@ namespace HotelMaster
                 ReservationRateConfirmationTextBox.Text = StaticMethods.CalculateStayRateTotal(reservationUnitTypeRow.ID, ReservationArrivalDateTimePicker.Value.Date, ReservationDepartureDateTimePicker.Value.Date, ReservationRateConfirmationRateCodeTextBox.Text.Trim(), (int)ReservationQuantityNumericUpDown.Value, reservationPostingList).ToString();
             }
             catch (Exception ex)
-            { }
+            {
+                ReservationRateConfirmationTextBox.Text = string.Empty;
+            }
         }
 
         private void ReservationDepartureDateTimePicker_ValueChanged(object sender, EventArgs e)
@@ -389,7 +391,9 @@ namespace HotelMaster
                 }
             }
             catch (Exception ex)
-            { }
+            {
+                MessageBox.Show(ex.Message, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void ManualRateRadioButton_CheckedChanged(object sender, EventArgs e)
