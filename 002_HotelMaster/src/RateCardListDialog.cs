@@ -206,7 +206,7 @@ namespace HotelMaster
             {
                 try
                 {
-                    var removeratecards = new ArrayList(rateCardListView.CheckedObjects);
+                    var removeratecards = new ArrayList(rateCardListView.SelectedObjects);
                     for (int i = 0; i < removeratecards.Count; i++) //remove ratecard
                     {
                         RateCardRow rateremove = (RateCardRow)removeratecards[i];
