@@ -385,7 +385,7 @@ namespace HotelMaster {
 			// When archived data is hidden, only accounts whose Archived flag is false are kept.
 			// Otherwise the full list from the database is used.
 			if (!Globals.ShowArchivedData) {
-				for (int x = 1; x < All.Count(); x++) {
+				for (int x = 0; x < All.Count(); x++) {
 					if (All[x].Archived == false) {
 						AllAccountTypes.Add(All[x]);
 					}
