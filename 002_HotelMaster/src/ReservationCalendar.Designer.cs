@@ -141,7 +141,7 @@ namespace HotelMaster
 
                     }
 
-                    DateTime checkOutDate = allocation.Reservation.CheckOutDate;
+                    DateTime checkOutDate = endDate;
                     if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref checkOutDate, 141, 199), this.mh[6], 705, 732))
                     {
                         blockEnd = ((int)((this.ng * 834)));
