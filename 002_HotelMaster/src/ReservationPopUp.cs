@@ -83,7 +83,7 @@ namespace HotelMaster
                 int numNights = (int)(existingReservation.CheckOutDate - existingReservation.CheckInDate).TotalDays;
                 textBoxNumNights.Text = numNights.ToString();
 
-                textBoxArrivalTime.Text = existingReservation.ArrivalTime.Value.ToShortTimeString()        ;
+                textBoxArrivalTime.Text = existingReservation.ArrivalTime.HasValue ? existingReservation.ArrivalTime.Value.ToShortTimeString() : "";
 
                 textBoxAdults.Text = existingReservation.Adults.ToString();
                 textBoxChildren.Text = existingReservation.Children.ToString();
