@@ -87,7 +87,15 @@ namespace HotelMaster
                         return false;
                     }
                 }
-                cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Reservation couldn't be saved - unclear why, please try again", "unexpected change in data", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
             }
             catch (Exception ex)
             {
@@ -107,6 +115,7 @@ namespace HotelMaster
             // guest has.
             AccountType at = cre.AccountTypes.Single(w => w.ID == 1); //if it changes, code will need changing not to use this fixed value
 
+            List<UnitAllocation> insertedUA = new List<UnitAllocation>();
             foreach (TemporaryUnitAllocation tua in cri)
             {
                 UnitAllocation ua = new UnitAllocation();
@@ -181,6 +190,7 @@ namespace HotelMaster
                 }
 
                 cre.UnitAllocations.InsertOnSubmit(ua);
+                insertedUA.Add(ua);
                 // The pending row is deleted in the same submit that inserts its booked copy.
                 cre.TemporaryUnitAllocations.DeleteOnSubmit(tua);
             }
@@ -203,14 +213,25 @@ namespace HotelMaster
                     catch (System.InvalidOperationException er)
                     {
                         MessageBox.Show("Another user has deleted your inactive period, process will abort now. Please check changes saved", "unexpected change in data", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        cre.UnitAllocations.DeleteAllOnSubmit(insertedUA);
                         return false;
                     }
                 }
-                cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Reservation couldn't be saved - unclear why, please try again", "unexpected change in data", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    cre.UnitAllocations.DeleteAllOnSubmit(insertedUA);
+                    return false;
+                }
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Reservation couldn't be saved - unclear why, please try again", "unexpected change in data", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                cre.UnitAllocations.DeleteAllOnSubmit(insertedUA);
                 return false;
             }
 
@@ -273,6 +294,7 @@ namespace HotelMaster
                     {
                         MessageBox.Show("Another user has deleted your inactive period, process will abort now. Please check changes saved", "unexpected change in data", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         this.Dispose();
+                        return false;
                     }
                 }
                 cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
