@@ -154,8 +154,16 @@ namespace HotelMaster
                     }
 
                     // The second submit uses FailOnFirstConflict, so a conflict that appears again
-                    // goes to the general catch.
-                    db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    // is handled in the same way as the general catch.
+                    try
+                    {
+                        db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show(ManageExtrasTasksDialog.SaveError(), UnitAllocationDialog.UnitChangeError(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        TransferFromDB();
+                    }
                 }
                 catch (Exception)
                 {
@@ -198,7 +206,15 @@ namespace HotelMaster
                     }
                 }
 
-                db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show(RateCodeType.SaveError(), UnitAllocationDialog.UnitChangeError(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return false;
+                }
             }
             catch (Exception)
             {
