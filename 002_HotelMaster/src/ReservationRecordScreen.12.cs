@@ -19,7 +19,7 @@ namespace HotelMaster
            // The divisor turns a tax-inclusive gross back into per-percent tax shares. With
            // percentages 10, 5 and 0 it is 115, so a gross of 115.00 yields tax amounts of 10.00,
            // 5.00 and 0.00.
-           decimal divisor = 100 + Globals.SalesTax1Perc + Globals.SalesTax2Perc + Globals.SalesTax3Perc;
+           decimal divisor = 100 + crm.SalesTax1Perc.Value + crm.SalesTax2Perc.Value + crm.SalesTax3Perc.Value;
 
            crr[i].SalesTax1Perc = crm.SalesTax1Perc;
            crr[i].SalesTax2Perc = crm.SalesTax2Perc;
