@@ -29,9 +29,8 @@ namespace HotelMaster
             {
                 dav.Text = "";
 
-                // PayMethSurPerc is read with .Value, so a payment with no surcharge percentage
-                // throws here.
-                daq.Value = payment.PayMethSurPerc.Value;
+                // A payment with no surcharge percentage shows zero.
+                daq.Value = payment.PayMethSurPerc.GetValueOrDefault();
 
                 dbc.Text = payment.PayMethSurAmount.ToString();
             }
@@ -141,9 +140,16 @@ namespace HotelMaster
                     }
                 }
 
-                // A conflict on this second attempt is not a ChangeConflictException caught above,
-                // so it propagates out of this method.
-                cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                // A failure on this second attempt shows an error and returns false.
+                try
+                {
+                    cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
             }
             catch (Exception)
             {
