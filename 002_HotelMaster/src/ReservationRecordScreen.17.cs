@@ -35,7 +35,8 @@ namespace HotelMaster
 				    // thisUnit ends up as the saved allocation's unit.
 				    foreach (var alloc in UnitAllocations.Where(u => u.ID == CURRREC.ID)) {
 				        CURRREC.thisUnit = alloc.Unit;
-				        UAArray.Add (CURRREC);
+				        if (UAArray.Count == 0 || !ReferenceEquals (UAArray[UAArray.Count - 1], CURRREC))
+				            UAArray.Add (CURRREC);
 				        break;
 				    }
 				}
