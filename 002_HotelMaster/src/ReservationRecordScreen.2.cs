@@ -41,8 +41,7 @@ namespace HotelMaster
             }
 
             // The whole dispatch is wrapped so a failure in any branch never escapes into the
-            // calling dialog. The form can then stay disabled, because the final re-enable is
-            // skipped.
+            // calling dialog. The error is shown and the form is re-enabled.
             try
             {
                 if (servantType == ServantFormTypes.GuestRecordScreen)
@@ -182,8 +181,7 @@ namespace HotelMaster
                                     return;
                                 }
                             }
-                            else
-                                UpdateStayDetails();
+                            UpdateStayDetails();
                         }
 
                         // Dates are re-read from the pickers with the time part stripped. The day
@@ -384,7 +382,11 @@ namespace HotelMaster
                 // themselves.
                 Enabled = true;
             }
-            catch (System.Exception) { }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                Enabled = true;
+            }
 
             return;
         }
