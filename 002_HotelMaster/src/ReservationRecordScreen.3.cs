@@ -221,7 +221,8 @@ namespace HotelMaster
 
 			if (!WalkupUnitRow.CompareStrings(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.CheckedIn, 399, 388), 698, 681))
 			{
-				cvz.Items.Add(ReservationStatus.CheckedOut);
+				if (cqz.Status == ReservationStatus.CheckedOut.ToString())
+					cvz.Items.Add(ReservationStatus.CheckedOut);
 				return;
 			}
 
