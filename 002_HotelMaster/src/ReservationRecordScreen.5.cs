@@ -93,8 +93,13 @@ namespace HotelMaster {
                     }
                 }
                 // The retry stops at the first new conflict; a second conflict throws and is
-                // reported by the general handler below.
-                cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                // reported here.
+                try {
+                    cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                } catch (Exception) {
+                    MessageBox.Show("Something went wrong. Try again later.", "Payment", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             } catch (Exception) {
                 MessageBox.Show("Something went wrong. Try again later.", "Payment", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -121,7 +126,11 @@ namespace HotelMaster {
                         return;
                     }
                 }
-                cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try {
+                    cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                } catch (Exception) {
+                    MessageBox.Show("Something went wrong. Try again later.", "Payment", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             } catch (Exception) {
                 MessageBox.Show("Something went wrong. Try again later.", "Payment", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
