@@ -179,11 +179,13 @@ namespace HotelMaster
             {
                 for (int counter = 0; counter < tempUnitAllocationROList.Count; counter++)
                 {
-                    // Single throws if no hold has this ID, which ends the loop early; no deletion
-                    // in this call is submitted in that case.
-                    context.TemporaryUnitAllocations.DeleteOnSubmit(
-                        context.TemporaryUnitAllocations.Where(r => r.ID == tempUnitAllocationROList[counter].FirstInteger).Single()
-                        );
+                    // A hold ID that no longer exists is skipped, so the remaining holds are still
+                    // deleted and submitted.
+                    TemporaryUnitAllocation tempAllocation = context.TemporaryUnitAllocations.Where(r => r.ID == tempUnitAllocationROList[counter].FirstInteger).SingleOrDefault();
+                    if (tempAllocation != null)
+                    {
+                        context.TemporaryUnitAllocations.DeleteOnSubmit(tempAllocation);
+                    }
                 }
                 context.SubmitChanges();
             }
