@@ -140,6 +140,7 @@ namespace HotelMaster
                 }
                 catch (Exception ex)
                 {
+                    throw;
                 }
 
                 return guestAccountBalance;
@@ -303,6 +304,7 @@ namespace HotelMaster
             }
             catch (Exception ex)
             {
+                throw;
             }
 
             return chargeAccountBalance;
