@@ -16,6 +16,7 @@ namespace HotelMaster
 			List<AccountType> AccountTypes = q.ToList();
 			// The passed-in list is discarded; a new list is always built and returned.
 			totalRowList = new List<TotalRow>();
+			myReservation.NetAccommCharges = 0;
 
 			decimal GrossTotalAtTime = 0;
 			decimal SalesTax1AtTime = 0;
@@ -54,9 +55,11 @@ namespace HotelMaster
 				// extras and tasks matched by account type.
 				if (AccountTypes[Index].ID == 1)
 				{
+					Dictionary<UnitAllocation, decimal> allocCharges = new Dictionary<UnitAllocation, decimal>();
 					for (int excount = 0; excount < reservationAccommFolioChargeList.Count; excount++)
 					{
 						Count = Count + 1;
+						decimal chargeBefore = ChargeTotal;
 
 						if ((bool)reservationAccommFolioChargeList[excount].UnitAllocation.DiscTypePerc)
 						{
@@ -115,6 +118,10 @@ namespace HotelMaster
 							SalesTax3Total = SalesTax3Total + (decimal)reservationAccommFolioChargeList[excount].SalesTax3Amount;
 							ChargeTotal = ChargeTotal + (decimal)reservationAccommFolioChargeList[excount].GrossCharge;
 						}
+
+						decimal allocPrev;
+						allocCharges.TryGetValue(reservationAccommFolioChargeList[excount].UnitAllocation, out allocPrev);
+						allocCharges[reservationAccommFolioChargeList[excount].UnitAllocation] = allocPrev + (ChargeTotal - chargeBefore);
 					}
 
 					// Fixed discounts and deposits apply only when at least one accommodation
@@ -123,6 +130,7 @@ namespace HotelMaster
 					{
 						for (int excount = 0; excount < unitAllocationList.Count; excount++)
 						{
+							decimal allocBefore = ChargeTotal;
 
 							if ((bool)unitAllocationList[excount].DiscTypePerc == false)
 							{
@@ -171,11 +179,11 @@ namespace HotelMaster
 
 							if ((bool)unitAllocationList[excount].advPaymentReqd)
 							{
-								// ChargeTotal here is the running accommodation total after the
-								// fixed discounts of every allocation processed so far, not just
-								// this allocation's share, so order in unitAllocationList affects
-								// the deposit.
-								unitAllocationList[excount].GrossDepositReqd = ChargeTotal;
+								// The deposit is this allocation's own accommodation charges after
+								// its discounts.
+								decimal allocShare;
+								allocCharges.TryGetValue(unitAllocationList[excount], out allocShare);
+								unitAllocationList[excount].GrossDepositReqd = allocShare + (ChargeTotal - allocBefore);
 							}
 							else
 							{
@@ -375,7 +383,7 @@ namespace HotelMaster
 				if (AccountTypes[Index].ID == 1)
 				{
 					// NetAccommCharges is only set when an accommodation row exists; otherwise it
-					// keeps its previous value and NetNonAccommCharges is derived from that.
+					// stays at zero and NetNonAccommCharges is derived from that.
 					myReservation.NetAccommCharges = totRow.NetCharge;
 
 				}
