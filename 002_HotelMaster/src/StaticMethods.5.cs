@@ -212,7 +212,7 @@ namespace HotelMaster
          }
          catch (Exception)
          {
-            return true;
+            return false;
          }         
       }
 
