@@ -39,17 +39,17 @@ namespace HotelMaster
                             // renaming the enum member changes the match.
                             if (allAllocations[i].Reservation.Status != ReservationStatus.Cancelled.ToString())
                             {
-                                // The overlap is judged on the owning reservation's check-in and
-                                // check-out, not on this allocation's own dates.
-                                if (allAllocations[i].Reservation.CheckInDate.Date >= checkInDate.Date &&
-                                    allAllocations[i].Reservation.CheckInDate.Date < checkOutDate.Date)
+                                // The overlap is judged on this allocation's own start and end
+                                // dates, not on the owning reservation's check-in and check-out.
+                                if (allAllocations[i].StartDate.Date >= checkInDate.Date &&
+                                    allAllocations[i].StartDate.Date < checkOutDate.Date)
                                 {
                                     return false;
                                 }
                                 else
                                 {
-                                    if (allAllocations[i].Reservation.CheckOutDate.Date > checkInDate.Date &&
-                                        allAllocations[i].Reservation.CheckOutDate.Date <= checkOutDate.Date)
+                                    if (allAllocations[i].EndDate.Date > checkInDate.Date &&
+                                        allAllocations[i].EndDate.Date <= checkOutDate.Date)
                                     {
                                         return false;
                                     }
@@ -59,8 +59,8 @@ namespace HotelMaster
                                         // or ends inside the request. This one catches a stay that
                                         // encloses it, for example 1st–10th around a 3rd–5th
                                         // request. Together they cover every overlap.
-                                        if (allAllocations[i].Reservation.CheckInDate.Date <= checkInDate.Date &&
-                                            allAllocations[i].Reservation.CheckOutDate.Date >= checkOutDate.Date)
+                                        if (allAllocations[i].StartDate.Date <= checkInDate.Date &&
+                                            allAllocations[i].EndDate.Date >= checkOutDate.Date)
                                         {
                                             return false;
                                         }
