@@ -47,7 +47,7 @@ namespace HotelMaster
                     // party of 5.
                     if (totalGuests == (uT.Sleeps + 1))
                     {
-                        if (uT.ChildTempBedAllowed == true)
+                        if (uT.ChildTempBedAllowed == true && children > 0)
                         {
                             returnObject.Boolean = true;
                             returnObject.FirstInteger = 1;
