@@ -69,6 +69,11 @@ namespace HotelMaster
             // Counts are worked out from the date parts only, so the time of day in the pickers
             // never changes the number of nights.
             CalculateBookingInformation(comparedCheckIn.Date, comparedCheckOut.Date);
+            // The allocations passed in are stored before the availability is worked out. Units
+            // held by the stay being changed are then left out of the occupancy test, so they
+            // still count as free to that stay.
+            this.unitAllocationsToBeDisregarded = unitAllocationsToBeDisregarded;
+            this.tempAllocationsToBeDisregarded = tempAllocationsToBeDisregarded;
             LoadUnitTypeAndRateCardComparisons();
             adultsNUD.Value = Convert.ToDecimal(adults);
             childrenNUD.Value = Convert.ToDecimal(children);
@@ -85,11 +90,6 @@ namespace HotelMaster
                 adultsNUD.Value = Convert.ToDecimal(adults);
                 childrenNUD.Value = Convert.ToDecimal(children);
             }
-            // The allocations passed in are stored here and used by the availability check. Units
-            // held by the stay being changed are then left out of the occupancy test, so they
-            // still count as free to that stay.
-            this.unitAllocationsToBeDisregarded = unitAllocationsToBeDisregarded;
-            this.tempAllocationsToBeDisregarded = tempAllocationsToBeDisregarded;
             this.loading = false;
             CheckDates();
         }
