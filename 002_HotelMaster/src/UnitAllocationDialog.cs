@@ -80,14 +80,14 @@ namespace HotelMaster
 
         /// <summary>
         /// This Method is called when the user clicks on the Export button. It passes the IDs
-        /// of the listed units back to the calling form and closes this dialog.
+        /// of the selected units back to the calling form and closes this dialog.
         /// </summary>
         /// <param name="sender">Object passing this Event</param>
         /// <param name="e">Event Arguments</param>
 		private void onExport_Click(Object sender, EventArgs e)
 		{
-			// Export does nothing unless at least one row is selected, yet the IDs of all listed
-			// units are sent, not just the selected ones.
+			// Export does nothing unless at least one row is selected; only the IDs of the
+			// selected units are sent.
 			if (ckh.SelectedIndices.Count > 0)
 			{
 				Unit itm;
@@ -96,9 +96,9 @@ namespace HotelMaster
 
 				try
 				{
-					// Any listed object that is not a Unit makes the cast throw; the message box
+					// Any selected object that is not a Unit makes the cast throw; the message box
 					// is shown and nothing is sent.
-					stuff = new ArrayList((ICollection)ckh.Objects);
+					stuff = new ArrayList((ICollection)ckh.SelectedObjects);
 					for (int i = 0; i < stuff.Count; i++)
 					{
 						itm = (Unit)stuff[i];
