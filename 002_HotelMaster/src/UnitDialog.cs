@@ -123,6 +123,7 @@ namespace HotelMaster
             isAtLoad = true;
             dc = new HMLinqSQLDataContext();
             LoadSelectedUnit();
+            if (selectedUnit == null) return;
             this.Text = "" + selectedUnit.Name;
 
             if (parentForm is RoomRegisterScreen ||
@@ -350,8 +351,8 @@ namespace HotelMaster
                 }
 
                 UnitFeature unitFeature = new UnitFeature();
-                unitFeature.Unit = selectedUnit;
-                unitFeature.Feature = standardFeatureList[i].Feature;
+                unitFeature.UnitID = selectedUnit.ID;
+                unitFeature.FeatureID = standardFeatureList[i].FeatureID;
                 unitFeature.FeatureCount = standardFeatureList[i].FeatureCount;
                 selectedUnitFeaturesList.Add(unitFeature);
 
@@ -416,6 +417,7 @@ namespace HotelMaster
             PopulateUnitTypesList();
             PopulateZonesList();
             FindSelectedUnit();
+            if (selectedUnit == null) return;
 
             nameTextBox.Text = selectedUnit.Name;
             descriptionTextBox.Text = selectedUnit.Description;
@@ -538,7 +540,7 @@ namespace HotelMaster
             catch (Exception)
             {
                 MessageBox.Show("", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                throw;
             }
 
 
@@ -596,6 +598,7 @@ namespace HotelMaster
             // After a successful first save, a second save from this dialog runs
             // PerformUnitModifications instead of inserting the unit again.
             isNewUnit = false;
+            unitID = selectedUnit.ID;
         }
 
         #endregion
@@ -687,6 +690,7 @@ namespace HotelMaster
             {
                 System.Windows.Forms.MessageBox.Show("", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 addFeatureButton.Focus();
+                throw;
             }
 
         }
@@ -755,8 +759,8 @@ namespace HotelMaster
         }
 
         /// <summary>
-        /// Returns false only when validation fails. Exceptions thrown while saving are caught
-        /// here, so the caller still gets true and goes on to close or navigate.
+        /// Returns false when validation or saving fails. Exceptions thrown while saving are caught
+        /// here, so the caller gets false and does not go on to close or navigate.
         /// </summary>
         private bool SaveUnit()
         {
@@ -779,6 +783,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
+                return false;
             }
 
             return true;
