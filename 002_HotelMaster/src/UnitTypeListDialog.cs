@@ -336,11 +336,15 @@ namespace HotelMaster
         {
             try
             {
-                // The drop index comes from the list view, but it is applied to the full model
-                // list, which is also what gets saved. Any rows hidden by CollateEnabledUsers are
-                // counted here but not on screen.
+                // The drop index comes from the list view, so it is mapped to the target's position
+                // in the full model list, which is also what gets saved. Any rows hidden by
+                // CollateEnabledUsers are counted there but not on screen.
                 int oldIndex = modelUnitTypes.IndexOf(draggedUnitType);
                 int newIndex = e.DropTargetIndex;
+                if (e.TargetModel != null)
+                    newIndex = modelUnitTypes.IndexOf((UnitType)e.TargetModel);
+                else if (newIndex >= unitTypes.Count)
+                    newIndex = modelUnitTypes.Count;
                 // Removing first shifts every later item down by one, which the decrement below
                 // makes up for. For example, in six items, dragging index 1 onto index 4 removes
                 // it, and it then goes in at 3.
@@ -377,10 +381,10 @@ namespace HotelMaster
         {
             try
             {
-                // The checked row's index refers to the filtered list, so it is mapped back to its
-                // position in the model list before moving it.
+                // The checked row's index refers to the displayed list, so its object is mapped back
+                // to its position in the model list before moving it.
                 int modelIndex = e.Item.Index;
-                UnitType draggedItem = unitTypes[modelIndex];
+                UnitType draggedItem = (UnitType)unitTypeObjectListView.GetModelObject(modelIndex);
                 int modelItemIndex = modelUnitTypes.IndexOf(draggedItem);
 
                 modelUnitTypes.RemoveAt(modelItemIndex);
