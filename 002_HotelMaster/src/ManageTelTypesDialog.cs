@@ -338,6 +338,7 @@ namespace HotelMaster
                 // update everything to reflect new sort order
                 UpdateTelTypeListSorting();
                 allowedAmenityOLV.SetObjects(telTypesList);
+                e.Handled = true;
                 modelDropped = null;
                 backToReservationsScreenButton.Focus();
             }
