@@ -288,6 +288,7 @@ namespace HotelMaster
                     }
                     this.RenumberSortOrder();
                     this.featuresListView.SetObjects(this.features);
+                    e.Handled = true;
                     // Setting focus back to OK lets Enter confirm right after a drag.
                     entity = null;
                     this.okButton.Focus();
