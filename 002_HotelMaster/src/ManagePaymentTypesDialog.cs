@@ -404,6 +404,7 @@ namespace HotelMaster
                 UpdateSortOrder();
                 FilterPaymentTypes();
                 paymentTypesListView.SetObjects(displayedPaymentTypes);
+                e.Handled = true;
                 doneButton.Focus();
             }
             catch (Exception)
