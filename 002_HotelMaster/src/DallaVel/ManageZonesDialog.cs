@@ -423,6 +423,7 @@ namespace HotelMaster
                 FilterZones();
 
                 olvZones.SetObjects(visibleZones);
+                e.Handled = true;
 
                 selectedZone = null;
                 btnSaveAndExit.Focus();
