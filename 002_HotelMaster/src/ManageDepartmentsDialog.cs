@@ -231,9 +231,9 @@ namespace HotelMaster
 
                     newDropDept = e.DropTargetIndex;
 
-                    // A target past the last remaining row, such as a drop below the list, appends
-                    // the item to the end.
-                    if (newDropDept > this.depts.Count - 1)
+                    // A target past the end of the shortened list, such as a drop below the list,
+                    // appends the item to the end.
+                    if (newDropDept > this.depts.Count)
                     {
                         this.depts.Add(sourceDept);
                     }
