@@ -271,7 +271,7 @@ namespace HotelMaster
                     this.features.RemoveAt(item);
                     // A target past the end of the shortened list means the row was dropped after
                     // the last one, so it is appended.
-                    if (targetIndex > (this.features.Count - 1))
+                    if (targetIndex > this.features.Count)
                     {
                         this.features.Add(entity);
                     }
