@@ -385,7 +385,7 @@ namespace HotelMaster
                 // Removing the row first shifts every later index down by one.
                 allPaymentTypes.RemoveAt(from);
                 int to = e.DropTargetIndex;
-                if (to > allPaymentTypes.Count - 1)
+                if (to > allPaymentTypes.Count)
                 {
                     allPaymentTypes.Add(paymentTypes);
                 }
