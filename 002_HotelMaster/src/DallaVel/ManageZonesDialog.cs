@@ -397,8 +397,8 @@ namespace HotelMaster
 
                 allZones.RemoveAt(zoneIndex);
 
-                // A target past the last position appends the zone.
-                if (targetIndex > allZones.Count - 1)
+                // A target past the end of the shortened list appends the zone.
+                if (targetIndex > allZones.Count)
                 {
                     allZones.Add(selectedZone);
                 }
