@@ -349,9 +349,9 @@ namespace HotelMaster
                 // makes up for. For example, in six items, dragging index 1 onto index 4 removes
                 // it, and it then goes in at 3.
                 modelUnitTypes.RemoveAt(oldIndex);
-                // A drop past the last remaining item appends it rather than inserting, which
+                // A drop past the end of the shortened list appends it rather than inserting, which
                 // avoids an out-of-range Insert.
-                if (newIndex > (modelUnitTypes.Count - 1))
+                if (newIndex > modelUnitTypes.Count)
                 {
                     modelUnitTypes.Add(draggedUnitType);                    
                 }
