@@ -393,7 +393,8 @@ namespace HotelMaster
                 // This uses the first of the dragged rows.
                 selectedZone = e.SourceModels[0] as Zone;
                 zoneIndex = allZones.IndexOf(selectedZone);
-                targetIndex = e.DropTargetIndex;
+                // The drop row is found in allZones, which also holds the hidden archived zones.
+                targetIndex = e.TargetModel == null ? allZones.Count : allZones.IndexOf((Zone)e.TargetModel);
 
                 allZones.RemoveAt(zoneIndex);
 
