@@ -382,9 +382,10 @@ namespace HotelMaster
                 if (paymentTypesListView.SelectedIndex < 0) return;
                 PaymentType paymentTypes = (PaymentType)paymentTypesListView.SelectedObject;
                 int from = allPaymentTypes.IndexOf(paymentTypes);
+                // The drop row is found in allPaymentTypes, which also holds the hidden archived rows.
+                int to = e.TargetModel == null ? allPaymentTypes.Count : allPaymentTypes.IndexOf((PaymentType)e.TargetModel);
                 // Removing the row first shifts every later index down by one.
                 allPaymentTypes.RemoveAt(from);
-                int to = e.DropTargetIndex;
                 if (to > allPaymentTypes.Count)
                 {
                     allPaymentTypes.Add(paymentTypes);
