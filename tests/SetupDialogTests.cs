@@ -36,6 +36,23 @@ namespace Tests
 
         void Click(Form f, string button) => hm.Ui(() => HotelMasterFixture.Get<Button>(f, button).PerformClick());
 
+        // Drops the list's selected rows as a drag does: before the row whose model matches, or
+        // below the last row.
+        void Drop<M>(Form f, string list, Func<M, bool> before = null) => hm.Ui(() =>
+        {
+            var olv = HotelMasterFixture.Get<BrightIdeasSoftware.ObjectListView>(f, list);
+            olv.Handle.ToString();
+            var rows = olv.Items.Cast<BrightIdeasSoftware.OLVListItem>().ToList();
+            var bounds = (before == null ? rows.Last() : rows.First(r => before((M)r.RowObject))).GetBounds(ItemBoundsPortion.Entire);
+            var at = olv.PointToScreen(new System.Drawing.Point(bounds.X + 1, before == null ? bounds.Bottom + 1 : bounds.Y + 1));
+            var data = new DataObject(typeof(BrightIdeasSoftware.ObjectListView).FullName, olv);
+            HotelMasterFixture.Call(olv, "OnDragDrop", new DragEventArgs(data, 0, at.X, at.Y, DragDropEffects.Move, DragDropEffects.Move));
+        });
+
+        // The models of the list's rows, in the order shown.
+        System.Collections.Generic.List<M> Rows<M>(Form f, string list) => hm.Ui(() =>
+            HotelMasterFixture.Get<ListView>(f, list).Items.Cast<BrightIdeasSoftware.OLVListItem>().Select(i => (M)i.RowObject).ToList());
+
         void Pick(Form f, string combo, string item) => hm.Ui(() =>
         {
             var box = HotelMasterFixture.Get<ComboBox>(f, combo);
@@ -135,6 +152,24 @@ namespace Tests
             Click(dialog, "btnSave2");
             using (var db = new HMLinqSQLDataContext())
                 Assert.Contains(db.Departments.ToList(), d => d.DeptName == "Kitchen");
+        }
+
+        [Fact]
+        public void DepartmentsAreReorderedByDragging()
+        {
+            var names = new[] { "Bar", "Spa", "Gym" };
+            using (var db = new HMLinqSQLDataContext())
+            {
+                db.Departments.InsertAllOnSubmit(names.Select((n, i) => new Department { DeptName = n, SortOrder = 1000 + i }));
+                db.SubmitChanges();
+            }
+            var dialog = Menu<ManageDepartmentsDialog>("Departments_Click");
+            Select<Department>(dialog, "olvDepartments", d => d.DeptName == "Gym");
+            Drop<Department>(dialog, "olvDepartments", d => d.DeptName == "Spa");
+            Assert.Equal(new[] { "Bar", "Gym", "Spa" }, Rows<Department>(dialog, "olvDepartments").Select(d => d.DeptName).Where(names.Contains));
+            Click(dialog, "btnSave2");
+            using (var db = new HMLinqSQLDataContext())
+                Assert.Equal(new[] { "Bar", "Gym", "Spa" }, db.Departments.ToList().Where(d => names.Contains(d.DeptName)).OrderBy(d => d.SortOrder).Select(d => d.DeptName));
         }
 
         [Fact]
