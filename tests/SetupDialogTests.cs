@@ -144,6 +144,24 @@ namespace Tests
         }
 
         [Fact]
+        public void TelTypeDraggedOntoTheLastRowGoesBeforeIt()
+        {
+            var names = new[] { "Home", "Work", "Pager" };
+            using (var db = new HMLinqSQLDataContext())
+            {
+                db.TelTypes.InsertAllOnSubmit(names.Select((n, i) => new TelType { TypeName = n, SortOrder = 1000 + i }));
+                db.SubmitChanges();
+            }
+            var dialog = Menu<ManageTelTypesDialog>("TelephoneTypes_Click");
+            Select<TelType>(dialog, "allowedAmenityOLV", t => t.TypeName == "Home");
+            Drop<TelType>(dialog, "allowedAmenityOLV", t => t.TypeName == "Pager");
+            Assert.Equal(new[] { "Work", "Home", "Pager" }, Rows<TelType>(dialog, "allowedAmenityOLV").Select(t => t.TypeName).Where(names.Contains));
+            Click(dialog, "backToReservationsScreenButton");
+            using (var db = new HMLinqSQLDataContext())
+                Assert.Equal(new[] { "Work", "Home", "Pager" }, db.TelTypes.ToList().Where(t => names.Contains(t.TypeName)).OrderBy(t => t.SortOrder).Select(t => t.TypeName));
+        }
+
+        [Fact]
         public void DepartmentsMenuAddsADepartment()
         {
             var dialog = Menu<ManageDepartmentsDialog>("Departments_Click");
