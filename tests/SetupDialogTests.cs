@@ -314,6 +314,31 @@ namespace Tests
         }
 
         [Fact]
+        public void UnitTypeDraggedPastAHiddenTypeIsSavedWhereDropped()
+        {
+            var names = new[] { "Loft", "Attic", "Studio", "Annex", "Chalet" };
+            using (var db = new HMLinqSQLDataContext())
+            {
+                // The list never shows the type with ID 1, "Any Room" in a hotel's data.
+                if (!db.UnitTypes.Any())
+                {
+                    db.UnitTypes.InsertOnSubmit(new UnitType { TypeName = "Any Room", Archived = false });
+                    db.SubmitChanges();
+                }
+                db.UnitTypes.InsertAllOnSubmit(names.Select((n, i) => new UnitType { TypeName = n, Sleeps = 2, Archived = n == "Attic", SortIndex = 1000 + i }));
+                db.SubmitChanges();
+            }
+            var list = Menu<UnitTypeListDialog>("editUnitTypesToolStripMenuItem_Click");
+            hm.Ui(() => HotelMasterFixture.Get<CheckBox>(list, "showArchivedCheckBox").Checked = false);
+            Select<UnitType>(list, "unitTypeObjectListView", t => t.TypeName == "Loft");
+            Drop<UnitType>(list, "unitTypeObjectListView", t => t.TypeName == "Annex");
+            Assert.Equal(new[] { "Studio", "Loft", "Annex", "Chalet" }, Rows<UnitType>(list, "unitTypeObjectListView").Select(t => t.TypeName).Where(names.Contains));
+            Click(list, "homeButton");
+            using (var db = new HMLinqSQLDataContext())
+                Assert.Equal(new[] { "Attic", "Studio", "Loft", "Annex", "Chalet" }, db.UnitTypes.ToList().Where(t => names.Contains(t.TypeName)).OrderBy(t => t.SortIndex).Select(t => t.TypeName));
+        }
+
+        [Fact]
         public void ZonesMenuAddsAZone()
         {
             var dialog = Menu<ManageZonesDialog>("editZonesToolStripMenuItem_Click");
