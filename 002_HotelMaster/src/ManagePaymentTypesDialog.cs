@@ -136,7 +136,7 @@ namespace HotelMaster
             }
         }
 
-        private void SaveChanges()
+        private bool SaveChanges()
         {
             try
             {
@@ -160,7 +160,7 @@ namespace HotelMaster
                         // such as a row deleted elsewhere. The save is abandoned with nothing
                         // retried.
                         MessageBox.Show("No master data table entries to delete. Cancel your changes or \nadd an entry to delete this/these entry/entries.", "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                        return;
+                        return false;
                     }
                 }
                 try
@@ -170,12 +170,15 @@ namespace HotelMaster
                 catch (Exception)
                 {
                     MessageBox.Show("Please choose a different option to that you have tried to delete \nand try again.", "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return false;
                 }
             }
             catch (Exception)
             {
                 MessageBox.Show("Please choose a different option to that you have tried to delete \nand try again.", "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return false;
             }
+            return true;
         }
 
         private void HomeButton_Click(object sender, System.EventArgs e)
@@ -190,8 +193,9 @@ namespace HotelMaster
 
         private void DoneButton_Click(object sender, System.EventArgs e)
         {
-            // The save runs before the callback, so the owner sees committed data.
-            SaveChanges();
+            // The save runs before the callback, so the owner sees committed data; a failed save
+            // leaves the dialog open for another try.
+            if (!SaveChanges()) return;
             closeCallBack(ServantFormTypes.PaymentTypeListDialog, false, 0, "PaymentTypeListDialog", null);
             base.Dispose();
         }
@@ -415,7 +419,7 @@ namespace HotelMaster
 
         private void WizardNextButton_Click(object sender, System.EventArgs e)
         {
-            SaveChanges();
+            if (!SaveChanges()) return;
             // The flag true plus step 1 tells the owner to move the wizard forward.
             // WizardBackButton_Click sends step 2.
             closeCallBack(ServantFormTypes.PaymentTypeListDialog, true, 1, "PaymentTypeListDialog", null);
@@ -424,7 +428,7 @@ namespace HotelMaster
 
         private void WizardBackButton_Click(object sender, System.EventArgs e)
         {
-            SaveChanges();
+            if (!SaveChanges()) return;
             closeCallBack(ServantFormTypes.PaymentTypeListDialog, true, 2, "PaymentTypeListDialog", null);
             base.Dispose();
         }
