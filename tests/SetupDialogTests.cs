@@ -371,6 +371,27 @@ namespace Tests
         }
 
         [Fact]
+        public void UnitGetsItsNewTypesStandardFeaturesOnce()
+        {
+            UnitTypesAndZone("Studio", true);
+            using (var db = new HMLinqSQLDataContext())
+            {
+                db.UnitTypeStandardFeatures.InsertOnSubmit(new UnitTypeStandardFeature { UnitType = db.UnitTypes.Single(t => t.TypeName == "Studio double"), Feature = new Feature { FeatureName = "Studio hob" }, FeatureCount = 2 });
+                db.SubmitChanges();
+            }
+            var list = Menu<UnitListDialog>("editUnitsToolStripMenuItem_Click");
+            hm.Ui(() => HotelMasterFixture.Select(HotelMasterFixture.Get<BrightIdeasSoftware.ObjectListView>(list, "unitListView"), u => ((Unit)u).Name == "Studio 1"));
+            hm.Ui(() => HotelMasterFixture.Call(list, "ModifyButton_Click", list, EventArgs.Empty));
+            var dialog = hm.Open<UnitDialog>();
+            Pick(dialog, "unittypeComboBox", "Studio double");
+            Click(dialog, "okButton");
+            Assert.True(hm.Ui(() => list.Visible));
+            Click(list, "cancelBtn");
+            using (var db = new HMLinqSQLDataContext())
+                Assert.Equal(new int?[] { 2 }, db.UnitFeatures.Where(f => f.Unit.Name == "Studio 1").Select(f => f.FeatureCount).ToList());
+        }
+
+        [Fact]
         public void AZoneWithUnitsIsNotDeleted()
         {
             UnitTypesAndZone("Busy zone", true);
