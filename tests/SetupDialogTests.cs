@@ -392,6 +392,30 @@ namespace Tests
         }
 
         [Fact]
+        public void NewUnitCanBeSavedAgainAfterManagingFeatureTypes()
+        {
+            UnitTypesAndZone("Loft");
+            var list = Menu<UnitListDialog>("editUnitsToolStripMenuItem_Click");
+            Click(list, "newButton");
+            var dialog = hm.Open<UnitDialog>();
+            Set(dialog, "nameTextBox", "Loft 1");
+            Pick(dialog, "unittypeComboBox", "Loft double");
+            Pick(dialog, "zoneComboBox", "Loft");
+            hm.Ui(() => HotelMasterFixture.Call(dialog, "manageFeatureTypesButton_Click", dialog, EventArgs.Empty));
+            Click(hm.Open<ManageFeatureTypesDialog>(), "cancelButton");
+            Set(dialog, "telXtnTextBox", "204");
+            Click(dialog, "okButton");
+            Assert.True(hm.Ui(() => list.Visible));
+            Click(list, "cancelBtn");
+            using (var db = new HMLinqSQLDataContext())
+            {
+                var unit = db.Units.Single(u => u.Name == "Loft 1");
+                Assert.Equal("204", unit.TelXtn);
+                Assert.Equal("Loft double", unit.UnitType.TypeName);
+            }
+        }
+
+        [Fact]
         public void AZoneWithUnitsIsNotDeleted()
         {
             UnitTypesAndZone("Busy zone", true);
