@@ -297,7 +297,15 @@ namespace HotelMaster
                         return false;
                     }
                 }
-                cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Reservation couldn't be saved - unclear why, please try again", "unexpected change in data", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
             }
             catch (Exception ex)
             {
