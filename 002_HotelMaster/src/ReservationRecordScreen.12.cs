@@ -129,7 +129,14 @@ namespace HotelMaster
             return;
           }
 		}
+       try
+       {
        cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+       }
+       catch (Exception)
+       {
+          MessageBox.Show(HotelMaster.Properties.Resources.UnTySOErrMessageStr, HotelMaster.Properties.Resources.UnTySOErrCaption, 				MessageBoxButtons.OK, MessageBoxIcon.Stop);
+       }
 
        }
        catch (Exception)
