@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BrightIdeasSoftware;
@@ -167,6 +168,20 @@ namespace Tests
             Assert.Equal(new[] { booking.ID }, Get<ObjectListView>(screen, "guestAccountsGridView").Objects.Cast<ReservationRow>().Select(r => r.ID));
             hm.Ui(() => Click(screen, "button2"));
             Assert.True(hm.Ui(() => screen.IsDisposed));
+        }
+
+        [Fact]
+        public void UnitAllocationDialogSendsOnlyTheSelectedUnits()
+        {
+            var units = new[] { "Alder", "Birch", "Cedar" }.Select((n, i) => new Unit { ID = 9001 + i, Name = n, UnitType = new UnitType { TypeName = n }, Zone = new Zone { Name = n } }).ToList();
+            List<ReturnObject> sent = null;
+            var dialog = hm.Ui(() => new UnitAllocationDialog(hm.Parent, (type, ok, code, text, list) => sent = list, units, false));
+            hm.Ui(() =>
+            {
+                HotelMasterFixture.Select(Get<ObjectListView>(dialog, "ckh"), u => ((Unit)u).Name == "Birch");
+                Click(dialog, "Ⴓ");
+            });
+            Assert.Equal(new[] { 9002 }, sent.Select(r => r.FirstInteger));
         }
     }
 }
