@@ -31,9 +31,10 @@ namespace HotelMaster
                     if (rslt == null) continue;
 
                     var tuaRec =
-                        drp.TemporaryUnitAllocations.Single(unt => unt.ID == rslt.TempUnitAllocationID);
-                    drp.TemporaryUnitAllocations.DeleteOnSubmit(tuaRec);
-                    drl.Remove(tuaRec.ID);
+                        drp.TemporaryUnitAllocations.SingleOrDefault(unt => unt.ID == rslt.TempUnitAllocationID);
+                    if (tuaRec != null)
+                        drp.TemporaryUnitAllocations.DeleteOnSubmit(tuaRec);
+                    drl.Remove(rslt.TempUnitAllocationID);
                 }
 
                 // ContinueOnConflict gathers every conflict instead of stopping at the first, so
@@ -82,10 +83,11 @@ namespace HotelMaster
                 for (var i = drl.Count - 1; i >= 0; i--)
                 {
                     var tuaRec =
-                        drp.TemporaryUnitAllocations.Single(unt =>
+                        drp.TemporaryUnitAllocations.SingleOrDefault(unt =>
                             unt.ID == drl[i]);
-                    drp.TemporaryUnitAllocations.DeleteOnSubmit(tuaRec);
-                    drl.Remove(tuaRec.ID);
+                    if (tuaRec != null)
+                        drp.TemporaryUnitAllocations.DeleteOnSubmit(tuaRec);
+                    drl.RemoveAt(i);
                 }
 
                 drp.SubmitChanges();
