@@ -98,12 +98,12 @@ namespace HotelMaster
 
                 // keep those that check in or out within the viewed week, or span it
                 if (
-                    (allocations2[i].Reservation.CheckInDate.Date >= this.mh[0].Date &&
-                     allocations2[i].Reservation.CheckInDate.Date <= this.mh[6].Date) ||
-                    (allocations2[i].Reservation.CheckOutDate.Date >= this.mh[0].Date &&
-                     allocations2[i].Reservation.CheckOutDate.Date <= this.mh[6].Date) ||
-                    (allocations2[i].Reservation.CheckInDate.Date < this.mh[0].Date &&
-                     allocations2[i].Reservation.CheckOutDate.Date > this.mh[6].Date)
+                    (allocations2[i].StartDate.Date >= this.mh[0].Date &&
+                     allocations2[i].StartDate.Date <= this.mh[6].Date) ||
+                    (allocations2[i].EndDate.Date >= this.mh[0].Date &&
+                     allocations2[i].EndDate.Date <= this.mh[6].Date) ||
+                    (allocations2[i].StartDate.Date < this.mh[0].Date &&
+                     allocations2[i].EndDate.Date > this.mh[6].Date)
                     )
                     mk.Add(allocations2[i]);
             }
@@ -161,12 +161,12 @@ namespace HotelMaster
                 // keep those that check in or out in the viewed month, or span the time frame
                 if
                 (
-                    (allocations2[i].Reservation.CheckInDate.Year == this.ViewedYear &&
-                     allocations2[i].Reservation.CheckInDate.Month == this.ViewedMonth) ||
-                    (allocations2[i].Reservation.CheckOutDate.Year == this.ViewedYear &&
-                     allocations2[i].Reservation.CheckOutDate.Month == this.ViewedMonth) ||
-                    (allocations2[i].Reservation.CheckInDate.Date < this.mb &&
-                     allocations2[i].Reservation.CheckOutDate.Date > this.mc)
+                    (allocations2[i].StartDate.Year == this.ViewedYear &&
+                     allocations2[i].StartDate.Month == this.ViewedMonth) ||
+                    (allocations2[i].EndDate.Year == this.ViewedYear &&
+                     allocations2[i].EndDate.Month == this.ViewedMonth) ||
+                    (allocations2[i].StartDate.Date < this.mb &&
+                     allocations2[i].EndDate.Date > this.mc)
                 )
                     mi.Add(allocations2[i]);
                 
