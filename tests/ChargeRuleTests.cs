@@ -221,6 +221,68 @@ namespace Tests
         }
 
         [Fact]
+        public void AUnitIsFreeOnTheNightsASplitStayLeavesIt()
+        {
+            int card = Card("split", c => c.NightlyCharging = true);
+            using (var db = new HMLinqSQLDataContext())
+            {
+                var rc = db.RateCards.Single(r => r.ID == card);
+                var zone = new Zone { Name = "CR split", Archived = false };
+                // Monday to Friday, in the first unit until Wednesday and in the second from then on.
+                var stay = new Reservation { Guest = Guest(), CheckInDate = Monday, CheckOutDate = Monday.AddDays(4), Status = "Confirmed", PaymentStatus = "Due" };
+                UnitAllocation Part(string unit, int from, int to) => new UnitAllocation
+                {
+                    Reservation = stay, RateCard = rc, Unit = new Unit { Name = unit, UnitType = rc.UnitType, Zone = zone, Archived = false, Occupied = false, HKReqd = false },
+                    Adults = 2, Children = 0, StartDate = Monday.AddDays(from), EndDate = Monday.AddDays(to),
+                };
+                UnitAllocation first = Part("CR split 1", 0, 2), second = Part("CR split 2", 2, 4);
+                db.UnitAllocations.InsertAllOnSubmit(new[] { first, second });
+                db.SubmitChanges();
+                Assert.Equal(new[] { true, false, true, false }, new[]
+                {
+                    StaticMethods.CheckSlotFree(first.UnitID, Monday.AddDays(2), Monday.AddDays(4), db, 0, 0),
+                    StaticMethods.CheckSlotFree(first.UnitID, Monday.AddDays(1), Monday.AddDays(3), db, 0, 0),
+                    StaticMethods.CheckSlotFree(second.UnitID, Monday, Monday.AddDays(2), db, 0, 0),
+                    StaticMethods.CheckSlotFree(second.UnitID, Monday.AddDays(3), Monday.AddDays(5), db, 0, 0),
+                });
+            }
+        }
+
+        [Fact]
+        public void AFullDepositIsEachAllocationsOwnCharges()
+        {
+            int card = Card("deposit", c => c.NightlyCharging = true);
+            using (var db = new HMLinqSQLDataContext())
+            {
+                if (!db.AccountTypes.Any(a => a.ID == 1))
+                {
+                    db.AccountTypes.InsertOnSubmit(new AccountType { AccountTypeName = "Accommodation", SalesTax1Eligible = false, SalesTax2Eligible = false, SalesTax3Eligible = false, Archived = false });
+                    db.SubmitChanges();
+                }
+                var rc = db.RateCards.Single(r => r.ID == card);
+                var zone = new Zone { Name = "CR deposit", Archived = false };
+                var stay = new Reservation { Guest = Guest(), CheckInDate = Monday, CheckOutDate = Monday.AddDays(2), Status = "Confirmed", PaymentStatus = "Due", ChargeAcctID = 0, FullAccountDiscTypePerc = false };
+                UnitAllocation Room(string unit) => new UnitAllocation
+                {
+                    Reservation = stay, RateCard = rc, Unit = new Unit { Name = unit, UnitType = rc.UnitType, Zone = zone, Archived = false, Occupied = false, HKReqd = false },
+                    Adults = 2, Children = 0, StartDate = Monday, EndDate = Monday.AddDays(2), SalesTax1Perc = 0, SalesTax2Perc = 0, SalesTax3Perc = 0,
+                    DiscTypePerc = false, AccomDiscountAmount = 0, advPaymentReqd = true, fixedDepReqd = false, percDepReqd = false,
+                };
+                var rooms = new List<UnitAllocation> { Room("CR deposit 1"), Room("CR deposit 2") };
+                db.UnitAllocations.InsertAllOnSubmit(rooms);
+                db.SubmitChanges();
+                // Monday and Tuesday at 100 in each room.
+                foreach (var room in rooms)
+                    foreach (var night in StaticMethods.CreateBookingRateCardChargeList(card, Monday, Monday.AddDays(2), 2, 0, db))
+                        StaticMethods.AddAccomFolioChargeItem(db, room, night);
+                db.SubmitChanges();
+                StaticMethods.RecalcResTotals(db, stay, StaticMethods.FillReservationFolioChargesList(db, stay), rooms, null, null, null, null);
+                Assert.Equal(new[] { 200m, 200m }, rooms.Select(r => r.GrossDepositReqd.Value));
+                Assert.Equal(400m, stay.GrossDepositReqd);
+            }
+        }
+
+        [Fact]
         public void ChargeAccountOwesItsDueReservationsLessTheirPayments()
         {
             int account;
