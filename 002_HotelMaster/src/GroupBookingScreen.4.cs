@@ -267,7 +267,18 @@ namespace HotelMaster
                     }
 
                     //now try again
-                    un.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    try
+                    {
+                        un.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (Exception)
+                    {
+                        System.Windows.Forms.MessageBox.Show("An unexpected error occurred while updating group details, " +
+                        "resave the details, if the problem persists please contact HotelMaster support.", "Application Error",
+                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+
+                        return false;
+                    }
 
                 }
                 catch (Exception)
