@@ -376,7 +376,15 @@ namespace HotelMaster
                 }
 
                 // Some concurrency conflicts have been resolved. Try submit again.
-                iContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    iContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("An unknown error occurred.", "HotelMaster", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
             }
             catch (Exception)
             {
