@@ -180,7 +180,11 @@ namespace HotelMaster
                     }
                 }
                 // Submit succeeds on second try.
-                guestAccountScreenDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try { guestAccountScreenDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict); }
+                catch (Exception)
+                {
+                    System.Windows.Forms.MessageBox.Show(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482172, 6), UnitAllocationDialog.DecodeString(339819009, 7), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                }
             }
             catch (Exception ex)
             {
@@ -248,7 +252,12 @@ namespace HotelMaster
                     }
                 }
                 // Submit succeeds on second try.
-                guestAccountScreenDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try { guestAccountScreenDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict); }
+                catch (Exception)
+                {
+                    System.Windows.Forms.MessageBox.Show(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482173, 7), UnitAllocationDialog.DecodeString(339819012, 2), System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                    return false;
+                }
             }
             catch (Exception ex)
             {
