@@ -339,7 +339,9 @@ namespace HotelMaster
 
             catch (Exception ex)
             {
+                this.Enabled = true;
 
+                MessageBox.Show(ex.Message);
             }
         }
 
