@@ -116,6 +116,8 @@ namespace Tests
             {
                 foreach (string name in new[] { "Mf Choir Tour", "Mf Chess Club" })
                     db.GroupBookings.InsertOnSubmit(new GroupBooking { GroupName = name, Archived = false, FirstCheckInDate = DateTime.Today, AssocGuestID = 0, NumUnits = 2, Adults = 4, Children = 0 });
+                // A group with no lead guest at all is listed too, its guest column left empty.
+                db.GroupBookings.InsertOnSubmit(new GroupBooking { GroupName = "Mf Walking Club", Archived = false, FirstCheckInDate = DateTime.Today, AssocGuestID = null, NumUnits = 1, Adults = 2, Children = 0 });
                 db.SubmitChanges();
             }
             var screen = Click<GroupBookingListScreen>("groupBookingListButton_Click");
@@ -123,6 +125,7 @@ namespace Tests
             {
                 var list = HotelMasterFixture.Get<ObjectListView>(screen, "groupBookingListScreenObjectListView");
                 Assert.Contains(list.Objects.Cast<GroupBookingRow>(), r => r.GroupName == "Mf Chess Club" && r.NumUnits == 2);
+                Assert.Contains(list.Objects.Cast<GroupBookingRow>(), r => r.GroupName == "Mf Walking Club" && r.AssocGuest == null);
                 Press(screen, "filterButton_Click");
                 HotelMasterFixture.Get<TextBox>(HotelMasterFixture.Get<Form>(screen, "groupSearchPopUp"), "nameFilterTextBox").Text = "mf choir";
                 Assert.Equal(new[] { "Mf Choir Tour" }, list.Objects.Cast<GroupBookingRow>().Select(r => r.GroupName));
