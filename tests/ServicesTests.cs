@@ -291,6 +291,24 @@ namespace Tests
             Assert.Equal(2, hm.Messages().Count(m => m == "Cold Dates Mailout: Please select a file destination for the mailout."));
             Assert.NotNull(hm.Open<MailoutWizard>());
             Click(wizard, "cmdCancel_Click");
+
+            // A file destination that cannot be written brings the menu back.
+            string marker = (string)typeof(MainForm).GetField("EmailAddressMarker", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            using (var db = new HMLinqSQLDataContext())
+            {
+                db.Guests.InsertOnSubmit(new Guest { LastName = "Unwritten", Email = "unwritten" + marker + "guest", MailingsPermitted = true, Archived = false });
+                db.SubmitChanges();
+            }
+            Click(main, "emailButton_Click");
+            wizard = hm.Open<MailoutWizard>();
+            hm.Ui(() =>
+            {
+                HotelMasterFixture.Get<RadioButton>(wizard, "radEmail").Checked = true;
+                HotelMasterFixture.Get<RadioButton>(wizard, "radWeeklyPattern").Checked = true;
+            });
+            Browse(wizard, "sPatWiz2FileName", Path.Combine(Path.GetTempPath(), "mailout-" + Guid.NewGuid().ToString("N"), "unwritten.txt"));
+            Click(wizard, "cmdContinue_Click");
+            Assert.True(hm.Ui(() => HotelMasterFixture.Get<ToolStripMenuItem>(hm.Parent, "yx").Enabled));
         }
 
         [Fact]
