@@ -33,7 +33,7 @@ namespace HotelMaster
                 {
                     if (ndPayments[i].PaymentType.ID == NotRefund.ID)
                     {
-                        if (ndPayments[i].DepartmentID == deptID)
+                        if (deptID == 0 || ndPayments[i].DepartmentID == deptID)
                         {
                             // The type name is compared exactly, so any other casing of "refund"
                             // still passes this filter.
