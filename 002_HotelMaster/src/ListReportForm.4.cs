@@ -43,7 +43,7 @@ namespace HotelMaster
             ash.Add(new FormItem(Resources.CheckIn, 110));
             ash.Add(new FormItem(Resources.Checkout, 110));
             ash.Add(new FormItem(Resources.UnitName, 130));
-            ash.Add(new FormItem(Resources.Gender, 130));
+            ash.Add(new FormItem(col.Rooms, 130));
             ash.Add(new FormItem(Resources.Days, 80));
 
             asj = new List<string[]>();
