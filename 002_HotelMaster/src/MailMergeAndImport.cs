@@ -65,12 +65,11 @@ namespace HotelMaster
 
             
             List<string[]> resList = new List<string[]>();
-            TimeSpan ts = thisAllocation.EndDate - thisAllocation.StartDate;
+            TimeSpan ts = thisAllocation.EndDate.Date - thisAllocation.StartDate.Date;
 
 
             // Both ends of the stay count, so a 1st-to-3rd allocation gives ts.Days = 2 and three
-            // folio days. ts.Days drops any part-day, so the times of day on the dates can shift
-            // the count.
+            // folio days. Only the calendar dates count, so the times of day do not change it.
             int daysTotal = ts.Days + 1;
             DateTime currDate;
             // Only the first row written for a day shows the date. Later rows that day get
