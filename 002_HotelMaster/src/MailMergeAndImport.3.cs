@@ -74,7 +74,7 @@ namespace HotelMaster
             var chargeAcct = db.ChargeAccounts.Single(p => p.ID == chargeAcctID);
 
             //the address list is reused for the account holder's address
-            if (chargeAcct.GroupID == 0)
+            if (chargeAcct.GroupID == null || chargeAcct.GroupID == 0)
             {//not a group account...
                 // Each merge key is added once on any path, because Dictionary.Add throws on a
                 // duplicate key.
