@@ -131,8 +131,8 @@ namespace HotelMaster
         }
 
         /// <summary>
-        /// Builds the charge account statement header. A GroupID of zero uses the account's own
-        /// name and contact. Any other value uses the linked group booking's name and contact.
+        /// Builds the charge account statement header. A GroupID of zero or null uses the account's
+        /// own name and contact. Any other value uses the linked group booking's name and contact.
         /// </summary>
         public static string CreateHTMLChargeAccountStatement(ChargeAccount selectedAccount)
         {
@@ -140,7 +140,7 @@ namespace HotelMaster
             // The contact keeps this decoded default unless the chosen contact name differs from
             // the compared decoded string.
             var contact = UnitAllocationsTableAdapter.GetString(1324915441, 6);
-            if (selectedAccount.GroupID == 0)
+            if (selectedAccount.GroupID == null || selectedAccount.GroupID == 0)
             {
                 // This replaces the initial statement value rather than appending to it, so only
                 // the value set here or in the group branch is carried forward.
