@@ -153,11 +153,12 @@ namespace HotelMaster
 			cvz.Text = cqz.Status;
 			ShowGuestDetails();
 			ctv.Text = cqz.ID.ToString();
-			// CreationDate and ArrivalTime are read with .Value, so a reservation with either
-			// unset throws here.
+			// CreationDate is read with .Value, so a reservation with it unset throws here; an
+			// unset ArrivalTime leaves the picker as it is.
 			dew.Text = cqz.CreationDate.Value.ToShortDateString();
 			dch.Text = cqz.ResNotes;
-			ddn.Value = cqz.ArrivalTime.Value;
+			if (cqz.ArrivalTime.HasValue)
+				ddn.Value = cqz.ArrivalTime.Value;
 			csm = cqz.CheckInDate.Date;
 			csn = cqz.CheckOutDate.Date;
 			cvj.Text = csm.Date.DayOfWeek + RateCodeRow.DecodeString(828697416, 1) + csm.Date.ToShortDateString();
