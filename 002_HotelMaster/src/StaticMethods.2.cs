@@ -192,8 +192,8 @@ namespace HotelMaster
                 payments.Add(duePayments[i]);
             }
 
-            // A group account gathers due reservations by group booking. A GroupID of zero uses
-            // line 179 instead, and a negative GroupID matches neither branch.
+            // A group account gathers due reservations by group booking. A GroupID of zero or null
+            // uses the account's own reservations instead, and a negative GroupID matches neither branch.
             if (cAccount.GroupID > 0)
             {
                 for (int i = 0; i < dueReservations.Count; i++)
@@ -208,7 +208,7 @@ namespace HotelMaster
                 }
             }
 
-            if (cAccount.GroupID == 0)
+            if (cAccount.GroupID == null || cAccount.GroupID == 0)
             {
                 for (int i = 0; i < dueReservations.Count; i++)
                 {
