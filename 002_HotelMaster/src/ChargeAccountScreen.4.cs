@@ -15,7 +15,7 @@ namespace HotelMaster
         /// <summary>
         /// Rebuilds the reservation rows for the selected account from database.Reservations. It keeps
         /// only reservations whose GroupBookingID matches chargeAccount.GroupID, or whose ChargeAcctID
-        /// matches chargeAccount.ID when GroupID is 0. If chargeAccount is null, the list is emptied and both payment
+        /// matches chargeAccount.ID when GroupID is 0 or null. If chargeAccount is null, the list is emptied and both payment
         /// actions are disabled.
         /// </summary>
         private void FillDueReservationsTable()
@@ -36,8 +36,8 @@ namespace HotelMaster
                     for (var f = 0; f < resInChargeAccount.Count; f++)
                     {
                         // A positive GroupID makes this a group account, so matching is by group
-                        // booking. A null or negative GroupID matches neither branch, and no
-                        // reservation is added.
+                        // booking. A null GroupID, like 0, means no group. A negative GroupID
+                        // matches neither branch, and no reservation is added.
                         if (chargeAccount.GroupID != null && chargeAccount.GroupID > 0)
                         {
                             if (resInChargeAccount[f].GroupBookingID != null && resInChargeAccount[f].GroupBookingID > 0)
@@ -46,7 +46,7 @@ namespace HotelMaster
                                     chargeAccount.GroupID) tempResInChargeAccount.Add(resInChargeAccount[f]);
                             }
                         }
-                        else if (chargeAccount.GroupID == 0)
+                        else if (chargeAccount.GroupID == null || chargeAccount.GroupID == 0)
                         {
                             if (resInChargeAccount[f].ChargeAcctID != null && resInChargeAccount[f].ChargeAcctID > 0)
                             {
