@@ -178,8 +178,16 @@ namespace HotelMaster
                     }
                 }
                 // The second attempt stops at the first remaining conflict instead of gathering
-                // them again.
-                dataContext.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                // them again; its failure is reported like any other database error.
+                try
+                {
+                    dataContext.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show(ManageExtrasTasksDialog.SubmitFail, ManageAdHocCharges.NoChanges, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
             }
             catch (Exception)
             {
