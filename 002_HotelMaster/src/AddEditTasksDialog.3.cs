@@ -308,7 +308,17 @@ namespace HotelMaster
                         return;
                     }
                 }
-                dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("There was an error accomodating the changes. There may be hotel bookings on the selected dates.", 
+                        "Hotel Master", 
+                    MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    return;
+                }
             }
             catch (Exception ee)
             {
