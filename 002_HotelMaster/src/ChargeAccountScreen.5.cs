@@ -249,7 +249,12 @@ public partial class ChargeAccountScreen : Form
                     }
                 }
 
-                database.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try {
+                    database.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception) {
+                    MessageBox.Show(AccountTypesTableAdapter.DecodeString(372482171, 1), UnitAllocationDialog.DecodeString(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
             catch (Exception) {
                 MessageBox.Show(AccountTypesTableAdapter.DecodeString(372482171, 1), UnitAllocationDialog.DecodeString(339819009, 7), MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -295,7 +300,12 @@ public partial class ChargeAccountScreen : Form
                     }
                 }
 
-                database.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try {
+                    database.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception) {
+                    MessageBox.Show(AccountTypesTableAdapter.DecodeString(372482170, 0), UnitAllocationDialog.DecodeString(339819008, 6), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
             catch (Exception) {
                 MessageBox.Show(AccountTypesTableAdapter.DecodeString(372482170, 0), UnitAllocationDialog.DecodeString(339819008, 6), MessageBoxButtons.OK, MessageBoxIcon.Error);
