@@ -75,8 +75,16 @@ namespace HotelMaster
                         return false;
                     }
                 }
-                // Submit succeeds on second try.
-                database.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                // A failed second try is reported like any other error.
+                try
+                {
+                    database.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("There was an error performing this operation.  Your data has not been saved." + Environment.NewLine + "Charge Account could not be created for this reservation." + Environment.NewLine, "Charge Account Update Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
             }
             catch (Exception)
             {
@@ -145,8 +153,16 @@ namespace HotelMaster
                         return false;
                     }
                 }
-                // Submit succeeds on second try.
-                database.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                // A failed second try is reported like any other error.
+                try
+                {
+                    database.SubmitChanges(System.Data.Linq.ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("There was an error performing this operation.  Your data has not been saved." + Environment.NewLine + "Charge Acccount details could not be saved." + Environment.NewLine, "Charge Account Update Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return false;
+                }
             }
             catch (Exception)
             {
