@@ -173,12 +173,25 @@ namespace HotelMaster
                 }
 
                 //Update database
-                database.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    database.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show(
+                        HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372476979, 8), //Messagebox text
+                        UnitAllocationDialog.DecodeString(339819009, 7),
+                        MessageBoxButtons.OK, MessageBoxIcon.Hand);
+
+                    ReturnToServantForm(); //Return to servant form (with action required)
+                    return;
+                }
             }
             catch (Exception)
             {
-                // Any other failure, including the second submit, shows an error and returns to
-                // the servant form, so the reservation totals are not updated.
+                // Any other failure, like a failed second submit above, shows an error and returns
+                // to the servant form, so the reservation totals are not updated.
                 MessageBox.Show(
                     HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372476979, 8), //Messagebox text
                     UnitAllocationDialog.DecodeString(339819009, 7),
