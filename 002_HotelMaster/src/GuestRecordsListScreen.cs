@@ -304,7 +304,15 @@ namespace HotelMaster
                         }
                     }
 
-                    db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    try
+                    {
+                        db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show("The selected guest records could not be deleted.", "Delete Guest Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        PopulateGuestsObjectListView();
+                    }
                 }
                 catch (Exception)
                 {
