@@ -132,8 +132,16 @@ namespace HotelMaster
                 }
                 catch (ChangeConflictException)
                 {
-                    hmDataContext.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
-                    hmDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    try
+                    {
+                        hmDataContext.ChangeConflicts.ResolveAll(RefreshMode.KeepChanges);
+                        hmDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show(ex.Message, Globals.HotelName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
                 }
                 catch (Exception ex)
                 {
