@@ -486,7 +486,15 @@ namespace HotelMaster
                         }
                     }
 
-                    dc.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    try
+                    {
+                        dc.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show("Some of the data you have entered is invalid! Please re-check your entries and try again.", "Manage Inactive Periods", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        PopulateLists();
+                    }
                 }
                 catch (Exception)
                 {
@@ -519,7 +527,14 @@ namespace HotelMaster
                     }
                 }
 
-                dc.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                try
+                {
+                    dc.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    MessageBox.Show("Some of the data you have entered is invalid! Please re-check your entries and try again.", "Manage Inactive Periods", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
             }
             catch (Exception)
             {
