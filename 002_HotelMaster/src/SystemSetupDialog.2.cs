@@ -14,8 +14,8 @@ namespace HotelMaster
     {
         /// <summary>
         /// Copies every dialog setting into both the single GlobalConstants row and the matching
-        /// Globals field, then submits once. Returns false only when the save fails for a reason
-        /// other than a change conflict.
+        /// Globals field, then submits once, and once more after a change conflict. Returns false
+        /// when the save fails.
         /// </summary>
         private Boolean SaveSettings()
         {
@@ -125,11 +125,19 @@ namespace HotelMaster
                 if (ex is ChangeConflictException)
                 {
                     // KeepChanges keeps this dialog's values over the database values where they
-                    // conflict, and takes other database changes for unchanged fields. Exceptions
-                    // from this retry are not caught here.
-                    foreach (ObjectChangeConflict m in dataContext.ChangeConflicts)
-                        m.Resolve(RefreshMode.KeepChanges);
-                    dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    // conflict, and takes other database changes for unchanged fields. A failed
+                    // retry is reported like any other failure.
+                    try
+                    {
+                        foreach (ObjectChangeConflict m in dataContext.ChangeConflicts)
+                            m.Resolve(RefreshMode.KeepChanges);
+                        dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show("Settings Save Failed", "Save Settings", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return false;
+                    }
                 }
                 else
                 {
