@@ -66,9 +66,9 @@ namespace HotelMaster
             list.AddRange((IEnumerable<ChargeAccount>)crrContext.ChargeAccounts);
             for (int i = 0; i < list.Count; i++)
             {
-                // Only accounts with GroupID 0 are listed, so the list excludes accounts that
-                // belong to a group.
-                if (list[i].GroupID == 0)
+                // Only accounts with GroupID 0 or null are listed, so the list excludes accounts
+                // that belong to a group.
+                if (list[i].GroupID == null || list[i].GroupID == 0)
                 {
                     lstChargeAccounts.Add(list[i]);
                 }
