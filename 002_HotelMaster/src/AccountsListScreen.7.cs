@@ -19,35 +19,35 @@ namespace HotelMaster
                             // Dispose, so the disposed pop-up's controls keep no delegates
                             // pointing at this screen. This list must match the subscriptions one
                             // for one.
-                            this.ctaListSortSearch.clearButton.Click -= new System.EventHandler(this.ႤႷ);
-                            this.ctaListSortSearch.nameFilterTextBox.TextChanged -= new System.EventHandler(this.Ⴜ);
-                            this.ctaListSortSearch.idFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႣ);
-                            this.ctaListSortSearch.invRcptNumTextBox.TextChanged -= new System.EventHandler(this.Ⴅ);
-                            this.ctaListSortSearch.telFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႤ);
-                            this.ctaListSortSearch.postcodeZIPFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႨ);
-                            this.ctaListSortSearch.closeButton.Click -= new System.EventHandler(this.ႤႰ);
+                            this.ctaListSortSearch.clearButton.Click -= new System.EventHandler(this.guestSearchPopUpClearButton_Click);
+                            this.ctaListSortSearch.nameFilterTextBox.TextChanged -= new System.EventHandler(this.searchPopUpNameFilter_TextChanged);
+                            this.ctaListSortSearch.idFilterTextBox.TextChanged -= new System.EventHandler(this.accountNumFilter_TextChanged);
+                            this.ctaListSortSearch.invRcptNumTextBox.TextChanged -= new System.EventHandler(this.searchPopUpInvRcptNumFilter_TextChanged);
+                            this.ctaListSortSearch.telFilterTextBox.TextChanged -= new System.EventHandler(this.phoneFilterTextBox_TextChanged);
+                            this.ctaListSortSearch.postcodeZIPFilterTextBox.TextChanged -= new System.EventHandler(this.postCodeZIPFilterTextBox_TextChanged);
+                            this.ctaListSortSearch.closeButton.Click -= new System.EventHandler(this.guestSearchPopUpCloseButton_Click);
                             this.ctaListSortSearch.Dispose();
                             this.ctaListSortSearch = null;
                         }
                         if (this.ctaListSortSearchTool != null)
                         {
-                            this.ctaListSortSearchTool.clearButton.Click -= new System.EventHandler(this.ႤႼ);
-                            this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႳ);
-                            this.ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႥ);
-                            this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႭ);
-                            this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.ႨႣ);
+                            this.ctaListSortSearchTool.clearButton.Click -= new System.EventHandler(this.chargeAccSearchPopUpClearButton_Click);
+                            this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.chargeAccGroupIDFilter_TextChanged);
+                            this.ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new System.EventHandler(this.chargeAccNameFilter_TextChanged);
+                            this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.chargeAccIDFilter_TextChanged);
+                            this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.chargeAccSearchPopUpCloseButton_Click);
                             this.ctaListSortSearchTool.Dispose();
                             this.ctaListSortSearchTool = null;
                             WalkupUnitRow.DoEvents(394, 464);
                         }
                         Globals.AppParentForm.DisableMenus();
-                        HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 810, 821);
+                        HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 810, 821);
                         // Lets pending window messages run so the menu change is processed before
                         // the new screen is built.
                         System.Windows.Forms.Application.DoEvents();
-                        // The new screen gets a callback to this screen's Ⴈ and the selected
+                        // The new screen gets a callback to this screen's CloseServantFormCallBack and the selected
                         // account's ID; selectedGuest must be non-null, which the outer check ensures.
-                        guestAccountCreationScreen = new GuestAccountScreen(this, new CloseServantFormCallBackDelegate(this.Ⴈ), this.selectedGuest.ID);
+                        guestAccountCreationScreen = new GuestAccountScreen(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), this.selectedGuest.ID);
 
                         guestAccountCreationScreen.MdiParent = Globals.AppParentForm;
                         // The screen is placed at Y -1000 while it is scaled and shown, then moved
@@ -115,19 +115,19 @@ namespace HotelMaster
                 if (this.ctaListSortSearchTool == null)
                 {
                     this.ctaListSortSearchTool = new ChargeAccountSearchPopUp();
-                    this.ctaListSortSearchTool.clearButton.Click += new System.EventHandler(this.ႤႼ);
-                    this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged += new System.EventHandler(this.ႤႳ);
-                    this.ctaListSortSearchTool.nameFilterTextBox.TextChanged += new System.EventHandler(this.ႤႥ);
-                    this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged += new System.EventHandler(this.ႤႭ);
-                    this.ctaListSortSearchTool.closeButton.Click += new System.EventHandler(this.ႨႣ);
+                    this.ctaListSortSearchTool.clearButton.Click += new System.EventHandler(this.chargeAccSearchPopUpClearButton_Click);
+                    this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged += new System.EventHandler(this.chargeAccGroupIDFilter_TextChanged);
+                    this.ctaListSortSearchTool.nameFilterTextBox.TextChanged += new System.EventHandler(this.chargeAccNameFilter_TextChanged);
+                    this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged += new System.EventHandler(this.chargeAccIDFilter_TextChanged);
+                    this.ctaListSortSearchTool.closeButton.Click += new System.EventHandler(this.chargeAccSearchPopUpCloseButton_Click);
                     this.ctaListSortSearchTool.Scale(new System.Drawing.SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                    System.Drawing.Point parentXPoint = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 972, 926);
+                    System.Drawing.Point parentXPoint = GuestRecordScreen.GetLocation(Globals.AppParentForm, 972, 926);
                     // The pop-up's X is offset 100 from the child form's X coordinate and its Y
                     // below is offset 350 from the child form's Y coordinate.
-                    int popUpX = RateCardComparisonRow.Ⴄ(ref parentXPoint, 675, 756) + Globals.AppParentForm.ChildFormXCoord + 100;
-                    System.Drawing.Point parentYPoint = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 115, 33);
+                    int popUpX = RateCardComparisonRow.GetX(ref parentXPoint, 675, 756) + Globals.AppParentForm.ChildFormXCoord + 100;
+                    System.Drawing.Point parentYPoint = GuestRecordScreen.GetLocation(Globals.AppParentForm, 115, 33);
                     RateCodeDialog.SetFormLocation(this.ctaListSortSearchTool, new System.Drawing.Point(popUpX, ChargeAccountRow.GetY(ref parentYPoint, 220, 203) + Globals.AppParentForm.ChildFormYCoord + 350), 178, 242);
-                    RateCardComparisonRow.Ⴈ(this.ctaListSortSearchTool, Globals.AppParentForm, 67, 12);
+                    RateCardComparisonRow.ShowForm(this.ctaListSortSearchTool, Globals.AppParentForm, 67, 12);
                     // guestSearchButton stays disabled while this pop-up is open.
                     this.guestSearchButton.Enabled = false;
                 }
@@ -143,11 +143,11 @@ namespace HotelMaster
                     {
                         this.ctaListSortSearchTool.Enabled = true;
                     }
-                    this.ctaListSortSearchTool.clearButton.Click -= new System.EventHandler(this.ႤႼ);
-                    this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႳ);
-                    this.ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႥ);
-                    this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႭ);
-                    this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.ႨႣ);
+                    this.ctaListSortSearchTool.clearButton.Click -= new System.EventHandler(this.chargeAccSearchPopUpClearButton_Click);
+                    this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.chargeAccGroupIDFilter_TextChanged);
+                    this.ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new System.EventHandler(this.chargeAccNameFilter_TextChanged);
+                    this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.chargeAccIDFilter_TextChanged);
+                    this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.chargeAccSearchPopUpCloseButton_Click);
                     this.ctaListSortSearchTool.Dispose();
                     this.ctaListSortSearchTool = null;
                 }
@@ -167,23 +167,23 @@ namespace HotelMaster
                     // left filtering this list behind the new screen.
                     if (this.ctaListSortSearch != null)
                     {
-                        this.ctaListSortSearch.clearButton.Click -= new System.EventHandler(this.ႤႷ);
-                        this.ctaListSortSearch.nameFilterTextBox.TextChanged -= new System.EventHandler(this.Ⴜ);
-                        this.ctaListSortSearch.idFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႣ);
-                        this.ctaListSortSearch.invRcptNumTextBox.TextChanged -= new System.EventHandler(this.Ⴅ);
-                        this.ctaListSortSearch.telFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႤ);
-                        this.ctaListSortSearch.postcodeZIPFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႨ);
-                        this.ctaListSortSearch.closeButton.Click -= new System.EventHandler(this.ႤႰ);
+                        this.ctaListSortSearch.clearButton.Click -= new System.EventHandler(this.guestSearchPopUpClearButton_Click);
+                        this.ctaListSortSearch.nameFilterTextBox.TextChanged -= new System.EventHandler(this.searchPopUpNameFilter_TextChanged);
+                        this.ctaListSortSearch.idFilterTextBox.TextChanged -= new System.EventHandler(this.accountNumFilter_TextChanged);
+                        this.ctaListSortSearch.invRcptNumTextBox.TextChanged -= new System.EventHandler(this.searchPopUpInvRcptNumFilter_TextChanged);
+                        this.ctaListSortSearch.telFilterTextBox.TextChanged -= new System.EventHandler(this.phoneFilterTextBox_TextChanged);
+                        this.ctaListSortSearch.postcodeZIPFilterTextBox.TextChanged -= new System.EventHandler(this.postCodeZIPFilterTextBox_TextChanged);
+                        this.ctaListSortSearch.closeButton.Click -= new System.EventHandler(this.guestSearchPopUpCloseButton_Click);
                         this.ctaListSortSearch.Dispose();
                         this.ctaListSortSearch = null;
                     }
                     if (this.ctaListSortSearchTool != null)
                     {
-                        this.ctaListSortSearchTool.clearButton.Click -= new System.EventHandler(this.ႤႼ);
-                        this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႳ);
-                        this.ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႥ);
-                        this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႭ);
-                        this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.ႨႣ);
+                        this.ctaListSortSearchTool.clearButton.Click -= new System.EventHandler(this.chargeAccSearchPopUpClearButton_Click);
+                        this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.chargeAccGroupIDFilter_TextChanged);
+                        this.ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new System.EventHandler(this.chargeAccNameFilter_TextChanged);
+                        this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.chargeAccIDFilter_TextChanged);
+                        this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.chargeAccSearchPopUpCloseButton_Click);
                         this.ctaListSortSearchTool.Dispose();
                         this.ctaListSortSearchTool = null;
                         WalkupUnitRow.DoEvents(244, 174);
@@ -194,8 +194,8 @@ namespace HotelMaster
                     this.Visible = false;
                     System.Windows.Forms.Application.DoEvents();
 
-                    // The callback to Ⴈ is how the new screen reports back when it closes.
-                    chargeAccountScreen = new ChargeAccountScreen((System.Windows.Forms.Form)this, new CloseServantFormCallBackDelegate(this.Ⴈ));
+                    // The callback to CloseServantFormCallBack is how the new screen reports back when it closes.
+                    chargeAccountScreen = new ChargeAccountScreen((System.Windows.Forms.Form)this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
 
                     chargeAccountScreen.MdiParent = Globals.AppParentForm;
                     // Built off screen at Y -1000 and moved into place only after Show, as in the
@@ -224,34 +224,34 @@ namespace HotelMaster
                     {
                         if (this.ctaListSortSearch != null)
                         {
-                            this.ctaListSortSearch.clearButton.Click -= new System.EventHandler(this.ႤႷ);
-                            this.ctaListSortSearch.nameFilterTextBox.TextChanged -= new System.EventHandler(this.Ⴜ);
-                            this.ctaListSortSearch.idFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႣ);
-                            this.ctaListSortSearch.invRcptNumTextBox.TextChanged -= new System.EventHandler(this.Ⴅ);
-                            this.ctaListSortSearch.telFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႤ);
-                            this.ctaListSortSearch.postcodeZIPFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႨ);
-                            this.ctaListSortSearch.closeButton.Click -= new System.EventHandler(this.ႤႰ);
+                            this.ctaListSortSearch.clearButton.Click -= new System.EventHandler(this.guestSearchPopUpClearButton_Click);
+                            this.ctaListSortSearch.nameFilterTextBox.TextChanged -= new System.EventHandler(this.searchPopUpNameFilter_TextChanged);
+                            this.ctaListSortSearch.idFilterTextBox.TextChanged -= new System.EventHandler(this.accountNumFilter_TextChanged);
+                            this.ctaListSortSearch.invRcptNumTextBox.TextChanged -= new System.EventHandler(this.searchPopUpInvRcptNumFilter_TextChanged);
+                            this.ctaListSortSearch.telFilterTextBox.TextChanged -= new System.EventHandler(this.phoneFilterTextBox_TextChanged);
+                            this.ctaListSortSearch.postcodeZIPFilterTextBox.TextChanged -= new System.EventHandler(this.postCodeZIPFilterTextBox_TextChanged);
+                            this.ctaListSortSearch.closeButton.Click -= new System.EventHandler(this.guestSearchPopUpCloseButton_Click);
                             this.ctaListSortSearch.Dispose();
                             this.ctaListSortSearch = null;
                         }
                         if (this.ctaListSortSearchTool != null)
                         {
-                            this.ctaListSortSearchTool.clearButton.Click -= new System.EventHandler(this.ႤႼ);
-                            this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႳ);
-                            this.ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႥ);
-                            this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႭ);
-                            this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.ႨႣ);
+                            this.ctaListSortSearchTool.clearButton.Click -= new System.EventHandler(this.chargeAccSearchPopUpClearButton_Click);
+                            this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.chargeAccGroupIDFilter_TextChanged);
+                            this.ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new System.EventHandler(this.chargeAccNameFilter_TextChanged);
+                            this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.chargeAccIDFilter_TextChanged);
+                            this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.chargeAccSearchPopUpCloseButton_Click);
                             this.ctaListSortSearchTool.Dispose();
                             this.ctaListSortSearchTool = null;
                             WalkupUnitRow.DoEvents(394, 464);
                         }
                         Globals.AppParentForm.DisableMenus();
-                        HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 863, 832);
+                        HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 863, 832);
                         System.Windows.Forms.Application.DoEvents();
 
                         // The selected account's ID is read here; selectedChargeAccount was checked non-null above
                         // and is not changed between the check and this line.
-                        chargeAccountScreen = new ChargeAccountScreen((System.Windows.Forms.Form)this, new CloseServantFormCallBackDelegate(this.Ⴈ), this.selectedChargeAccount.ID);
+                        chargeAccountScreen = new ChargeAccountScreen((System.Windows.Forms.Form)this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), this.selectedChargeAccount.ID);
 
                         chargeAccountScreen.MdiParent = Globals.AppParentForm;
                         chargeAccountScreen.Location = new System.Drawing.Point(0, -1000);
@@ -275,13 +275,13 @@ namespace HotelMaster
         {
             if (this.ctaListSortSearch != null)
             {
-                this.ctaListSortSearch.clearButton.Click -= new System.EventHandler(this.ႤႷ);
-                this.ctaListSortSearch.nameFilterTextBox.TextChanged -= new System.EventHandler(this.Ⴜ);
-                this.ctaListSortSearch.idFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႣ);
-                this.ctaListSortSearch.invRcptNumTextBox.TextChanged -= new System.EventHandler(this.Ⴅ);
-                this.ctaListSortSearch.telFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႤ);
-                this.ctaListSortSearch.postcodeZIPFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႨ);
-                this.ctaListSortSearch.closeButton.Click -= new System.EventHandler(this.ႤႰ);
+                this.ctaListSortSearch.clearButton.Click -= new System.EventHandler(this.guestSearchPopUpClearButton_Click);
+                this.ctaListSortSearch.nameFilterTextBox.TextChanged -= new System.EventHandler(this.searchPopUpNameFilter_TextChanged);
+                this.ctaListSortSearch.idFilterTextBox.TextChanged -= new System.EventHandler(this.accountNumFilter_TextChanged);
+                this.ctaListSortSearch.invRcptNumTextBox.TextChanged -= new System.EventHandler(this.searchPopUpInvRcptNumFilter_TextChanged);
+                this.ctaListSortSearch.telFilterTextBox.TextChanged -= new System.EventHandler(this.phoneFilterTextBox_TextChanged);
+                this.ctaListSortSearch.postcodeZIPFilterTextBox.TextChanged -= new System.EventHandler(this.postCodeZIPFilterTextBox_TextChanged);
+                this.ctaListSortSearch.closeButton.Click -= new System.EventHandler(this.guestSearchPopUpCloseButton_Click);
                 this.ctaListSortSearch.Dispose();
                 this.ctaListSortSearch = null;
                 // Ⴅ is called once for each pop-up closed, so with both open it runs twice.
@@ -289,11 +289,11 @@ namespace HotelMaster
             }
             if (this.ctaListSortSearchTool != null)
             {
-                this.ctaListSortSearchTool.clearButton.Click -= new System.EventHandler(this.ႤႼ);
-                this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႳ);
-                this.ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႥ);
-                this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.ႤႭ);
-                this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.ႨႣ);
+                this.ctaListSortSearchTool.clearButton.Click -= new System.EventHandler(this.chargeAccSearchPopUpClearButton_Click);
+                this.ctaListSortSearchTool.groupIDFilterTextBox.TextChanged -= new System.EventHandler(this.chargeAccGroupIDFilter_TextChanged);
+                this.ctaListSortSearchTool.nameFilterTextBox.TextChanged -= new System.EventHandler(this.chargeAccNameFilter_TextChanged);
+                this.ctaListSortSearchTool.acctIDFilterTextBox.TextChanged -= new System.EventHandler(this.chargeAccIDFilter_TextChanged);
+                this.ctaListSortSearchTool.closeButton.Click -= new System.EventHandler(this.chargeAccSearchPopUpCloseButton_Click);
                 this.ctaListSortSearchTool.Dispose();
                 this.ctaListSortSearchTool = null;
                 this.Ⴅ();

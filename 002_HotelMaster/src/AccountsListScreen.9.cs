@@ -34,7 +34,7 @@ namespace HotelMaster
             AccountsListView_SelectedIndexChanged(sender, e);
         }
 
-        private void Ⴈ(ServantFormTypes formType, bool accepted, int option, string message, List<ReturnObject> returnObjects)
+        private void CloseServantFormCallBack(ServantFormTypes formType, bool accepted, int option, string message, List<ReturnObject> returnObjects)
         {
             ServantFormClosedCallBack(formType, accepted, option, message, returnObjects);
         }
@@ -44,30 +44,30 @@ namespace HotelMaster
             ServantFormClosedCallBack(formType, accepted, option, message, returnObjects);
         }
 
-        private void ႤႷ(object sender, EventArgs e) { editGuestFilters_Click(sender, e); }
+        private void guestSearchPopUpClearButton_Click(object sender, EventArgs e) { editGuestFilters_Click(sender, e); }
         private void clearButton_Click(object sender, EventArgs e) { editGuestFilters_Click(sender, e); }
-        private void Ⴜ(object sender, EventArgs e) { searchPopUpNameFilterChange(sender, e); }
+        private void searchPopUpNameFilter_TextChanged(object sender, EventArgs e) { searchPopUpNameFilterChange(sender, e); }
         private void toggleNameFilterTextBox(object sender, EventArgs e) { searchPopUpNameFilterChange(sender, e); }
-        private void ႤႣ(object sender, EventArgs e) { accountNumFilterChange(sender, e); }
+        private void accountNumFilter_TextChanged(object sender, EventArgs e) { accountNumFilterChange(sender, e); }
         private void toggleIdFilterTextBox(object sender, EventArgs e) { accountNumFilterChange(sender, e); }
-        private void Ⴅ(object sender, EventArgs e) { searchPopUpInvRcptNumFilterChange(sender, e); }
+        private void searchPopUpInvRcptNumFilter_TextChanged(object sender, EventArgs e) { searchPopUpInvRcptNumFilterChange(sender, e); }
         private void toggleInvRcptNumFilterTextBox(object sender, EventArgs e) { searchPopUpInvRcptNumFilterChange(sender, e); }
-        private void ႤႤ(object sender, EventArgs e) { togglePhoneFilterTextBox(sender, e); }
+        private void phoneFilterTextBox_TextChanged(object sender, EventArgs e) { togglePhoneFilterTextBox(sender, e); }
         private void searchPopUpTelFilterChange(object sender, EventArgs e) { togglePhoneFilterTextBox(sender, e); }
-        private void ႤႨ(object sender, EventArgs e) { togglePostCodeZIPFilterTextBox(sender, e); }
+        private void postCodeZIPFilterTextBox_TextChanged(object sender, EventArgs e) { togglePostCodeZIPFilterTextBox(sender, e); }
         private void searchPopUpPostcodeZIPFilterChange(object sender, EventArgs e) { togglePostCodeZIPFilterTextBox(sender, e); }
-        private void ႤႰ(object sender, EventArgs e) { closeGuestButton_Click(sender, e); }
+        private void guestSearchPopUpCloseButton_Click(object sender, EventArgs e) { closeGuestButton_Click(sender, e); }
         private void btnCloseSearchPopUp_Click(object sender, EventArgs e) { closeGuestButton_Click(sender, e); }
 
-        private void ႤႼ(object sender, EventArgs e) { editChargeAccFilters_Click(sender, e); }
+        private void chargeAccSearchPopUpClearButton_Click(object sender, EventArgs e) { editChargeAccFilters_Click(sender, e); }
         private void chrgClearButton_Click(object sender, EventArgs e) { editChargeAccFilters_Click(sender, e); }
-        private void ႤႳ(object sender, EventArgs e) { filterChargeAccFiltersTextBoxes(sender, e); }
+        private void chargeAccGroupIDFilter_TextChanged(object sender, EventArgs e) { filterChargeAccFiltersTextBoxes(sender, e); }
         private void searchPopUpGroupIDFilterChange(object sender, EventArgs e) { filterChargeAccFiltersTextBoxes(sender, e); }
-        private void ႤႥ(object sender, EventArgs e) { filterChargeAccNameFilterTextBoxes(sender, e); }
+        private void chargeAccNameFilter_TextChanged(object sender, EventArgs e) { filterChargeAccNameFilterTextBoxes(sender, e); }
         private void chrgSearchPopUpNameFilterChange(object sender, EventArgs e) { filterChargeAccNameFilterTextBoxes(sender, e); }
-        private void ႤႭ(object sender, EventArgs e) { filterChargeAccIDFilterTextBoxes(sender, e); }
+        private void chargeAccIDFilter_TextChanged(object sender, EventArgs e) { filterChargeAccIDFilterTextBoxes(sender, e); }
         private void chrgAccountNumFilterChange(object sender, EventArgs e) { filterChargeAccIDFilterTextBoxes(sender, e); }
-        private void ႨႣ(object sender, EventArgs e) { closeChargeAccButton_Click(sender, e); }
+        private void chargeAccSearchPopUpCloseButton_Click(object sender, EventArgs e) { closeChargeAccButton_Click(sender, e); }
         private void chrgBtnCloseSearchPopUp_Click(object sender, EventArgs e) { closeChargeAccButton_Click(sender, e); }
     }
 }

@@ -1599,7 +1599,7 @@ namespace HotelMaster
             this.PerformLayout();
         }
 
-        internal static void ႣႭ(BrightIdeasSoftware.OLVColumn column, int width, int key1, int key2)
+        internal static void SetWidth(BrightIdeasSoftware.OLVColumn column, int width, int key1, int key2)
         {
             while ((key2 ^ key1) != 12)
             {
@@ -1607,7 +1607,7 @@ namespace HotelMaster
             column.Width = width;
         }
 
-        internal static Screen ႣႼ(int key1, int key2)
+        internal static Screen GetPrimaryScreen(int key1, int key2)
         {
             while ((key2 ^ key1) != 27)
             {

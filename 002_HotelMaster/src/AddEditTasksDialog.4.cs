@@ -81,7 +81,7 @@ public partial class AddEditTasksDialog : Form
 
     private void tasksListView_AfterSorting(object sender, AfterSortingEventArgs e)
     {
-        ManageTitlesDialog.ႣႨ(olvTasks, 516, 626);
+        ManageTitlesDialog.FocusControl(olvTasks, 516, 626);
     }
 
     private void specificTimeCheckBox_CheckedChanged(object sender, EventArgs e)
@@ -150,7 +150,7 @@ public partial class AddEditTasksDialog : Form
 
     private void occurrencesNumericUpDown_Leave(object sender, EventArgs e)
     {
-        if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(nudPeriod, 281, 317), 232, 244))
+        if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(nudPeriod, 281, 317), 232, 244))
             nudPeriod.Value = 0m;
     }
 

@@ -351,7 +351,7 @@ namespace HotelMaster
 
 #endregion Functions and Methods
 
-        internal static void ႰႤ(System.Data.SqlClient.SqlConnection connection, string connectionString, int key1, int key2)
+        internal static void SetConnectionString(System.Data.SqlClient.SqlConnection connection, string connectionString, int key1, int key2)
         {
             while ((key2 ^ key1) != 48)
             {
@@ -359,7 +359,7 @@ namespace HotelMaster
             connection.ConnectionString = connectionString;
         }
 
-        internal static void ႰႭ(System.Xml.Schema.XmlSchemaComplexType type, System.Xml.Schema.XmlSchemaSequence sequence, int key1, int key2)
+        internal static void SetParticle(System.Xml.Schema.XmlSchemaComplexType type, System.Xml.Schema.XmlSchemaSequence sequence, int key1, int key2)
         {
             while ((key2 ^ key1) != 104)
             {

@@ -35,7 +35,7 @@ namespace HotelMaster
             this.Name = "CalendarKey";
         }
 
-        internal static DataTableMappingCollection ႠႨ(SqlDataAdapter adapter, int key1, int key2)
+        internal static DataTableMappingCollection GetTableMappings(SqlDataAdapter adapter, int key1, int key2)
         {
             while ((key2 ^ key1) != 50)
             {
@@ -43,7 +43,7 @@ namespace HotelMaster
             return adapter.TableMappings;
         }
 
-        internal static void ႠႰ(OLVColumn column, bool fillsFreeSpace, int key1, int key2)
+        internal static void SetFillsFreeSpace(OLVColumn column, bool fillsFreeSpace, int key1, int key2)
         {
             while ((key2 ^ key1) != 92)
             {
@@ -51,7 +51,7 @@ namespace HotelMaster
             column.FillsFreeSpace = fillsFreeSpace;
         }
 
-        internal static bool ႠႷ(ref Rectangle rectangle, Point point, int key1, int key2)
+        internal static bool ContainsPoint(ref Rectangle rectangle, Point point, int key1, int key2)
         {
             while ((key2 ^ key1) != 114)
             {
@@ -59,7 +59,7 @@ namespace HotelMaster
             return rectangle.Contains(point);
         }
 
-        internal static IList Ⴜ(ObjectListView listView, int key1, int key2)
+        internal static IList GetSelectedObjects(ObjectListView listView, int key1, int key2)
         {
             while ((key2 ^ key1) != 117)
             {

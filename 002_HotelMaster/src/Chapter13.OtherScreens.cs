@@ -92,9 +92,9 @@ namespace HotelMaster
         {
             if (this.wizardMode)
             {
-                ChargeAccountPaymentsTableAdapter.Ⴗ(this.wizardBackButton, true, 884, 874);
+                ChargeAccountPaymentsTableAdapter.SetVisible(this.wizardBackButton, true, 884, 874);
 
-                ChargeAccountPaymentsTableAdapter.Ⴗ(this.wizardNextButton, true, 867, 893);
+                ChargeAccountPaymentsTableAdapter.SetVisible(this.wizardNextButton, true, 867, 893);
 
                 this.wizardLabel.Visible = true;
 
@@ -132,19 +132,19 @@ namespace HotelMaster
                     {
                         // The full path is joined from the folder, a separator and the file name
                         // as typed.
-                        string filePath = UnitDialog.ႤႣ(
+                        string filePath = UnitDialog.Concat(
                             this.outputFolderTextBox.Text,
                             WebBookingAPIsTableAdapter.DecodeString(599100885, 5),
                             this.logoFileTextBox.Text,
                             85,
                             122);
 
-                        image = MainForm.ႭႭ(filePath, 201, 144);
+                        image = MainForm.ImageFromFile(filePath, 201, 144);
 
                         // The image is scaled to the picture box size before it is shown centred.
                         image = StaticMethods.SizeImageForContainer(
                             image,
-                            GuestReservationListScreen.Ⴜ(this.logoPictureBox, 751, 714),
+                            GuestReservationListScreen.GetWidth(this.logoPictureBox, 751, 714),
                             this.logoPictureBox.Height);
 
                         this.logoPictureBox.BackgroundImage = image;
@@ -195,7 +195,7 @@ namespace HotelMaster
                     ReservationPopUp.DecryptString(96537361, 5),
                     this.outputFolderTextBox.Text);
 
-                RateCardsTableAdapter.Ⴜ(Properties.Settings.Default, 27, 47);
+                RateCardsTableAdapter.ReloadSettings(Properties.Settings.Default, 27, 47);
 
                 HMLinqSQLDataContext dc = new HMLinqSQLDataContext();
 
@@ -292,13 +292,13 @@ namespace HotelMaster
         {
             try
             {
-                UnitFeaturesTableAdapter.ႭႰ(
+                UnitFeaturesTableAdapter.SetInitialDirectory(
                     this.logoOpenFileDialog,
                     this.outputFolderTextBox.Text,
                     791,
                     787);
 
-                PaymentsTableAdapter.ႤႥ(
+                PaymentsTableAdapter.SetDefaultExt(
                     this.logoOpenFileDialog,
                     UnitAllocationDialog.DecodeString(339817078, 8),
                     594,

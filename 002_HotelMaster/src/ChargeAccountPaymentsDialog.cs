@@ -75,7 +75,7 @@ namespace HotelMaster
             }
         }
 
-        internal static void ႨႤ(Microsoft.SqlServer.Management.Smo.Restore restore, Microsoft.SqlServer.Management.Smo.Server server, int first, int second)
+        internal static void SqlRestore(Microsoft.SqlServer.Management.Smo.Restore restore, Microsoft.SqlServer.Management.Smo.Server server, int first, int second)
         {
             while ((second ^ first) != 111)
             {

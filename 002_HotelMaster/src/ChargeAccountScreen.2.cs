@@ -70,7 +70,7 @@ namespace HotelMaster
                             }
                             else
                             {
-                                contactEmail = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(this.tbDescription, 665, 701);
+                                contactEmail = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(this.tbDescription, 665, 701);
                             }
                             // A new letter is made for email when the printed copy used the
                             // letterhead or nothing was printed yet.

@@ -21,7 +21,7 @@ namespace HotelMaster
         private void FillDueReservationsTable()
         {
             selectedReservationForFormToTaskList = null;
-            UnitTypeListDialog.ႭႭ(nudDiscountsPercentage, new decimal(0), 283, 316);
+            UnitTypeListDialog.SetValue(nudDiscountsPercentage, new decimal(0), 283, 316);
             HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(btnAddNewFolioCharges, false, 990, 963);
             resInChargeAccount = new List<Reservation>();
             resInChargeAccount.AddRange(database.Reservations);
@@ -71,7 +71,7 @@ namespace HotelMaster
                             newRow.CheckOutDate = tempResInChargeAccount[f].CheckOutDate;
                             var checkOutDate = tempResInChargeAccount[f].CheckOutDate;
                             var checkInDate = tempResInChargeAccount[f].CheckInDate;
-                            var stayLength = HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴜ(SetupWizard.Ⴍ(ref checkOutDate, 990, 916), SetupWizard.Ⴍ(ref checkInDate, 881, 827), 267, 377);
+                            var stayLength = HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Subtract(SetupWizard.GetDate(ref checkOutDate, 990, 916), SetupWizard.GetDate(ref checkInDate, 881, 827), 267, 377);
                             newRow.NumNights = RateCardDialog.GetDays(ref stayLength, 729, 732);
                             // .Value throws when NumRooms, GrossTotal or AssignedGrossTotal is
                             // null. The catch below then drops the whole row.
@@ -87,7 +87,7 @@ namespace HotelMaster
                             }
 
                             newRow.Status = tempResInChargeAccount[f].Status;
-                            newRow.AssignedBalance = HotelMaster.HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.ႣႣ(newRow.AssignedGrossTotal, 605, 560);
+                            newRow.AssignedBalance = HotelMaster.HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.RoundToTwoPlaces(newRow.AssignedGrossTotal, 605, 560);
 
                             var paid = new decimal(0);
                             // Only payments in cardByWhichPaymentWasMade_PolicyCancelation whose ReservationID matches this reservation
@@ -99,18 +99,18 @@ namespace HotelMaster
                                 {
                                     if (cardByWhichPaymentWasMade_PolicyCancelation[g].ReservationID == tempResInChargeAccount[f].ID)
                                     {
-                                        if (HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.ႨႠ(cardByWhichPaymentWasMade_PolicyCancelation[g].POSReceipt, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915561, 1), 748, 702))
+                                        if (HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.AreEqual(cardByWhichPaymentWasMade_PolicyCancelation[g].POSReceipt, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915561, 1), 748, 702))
                                         {
-                                            paid = UnitAllocationWalkupDialog.Ⴜ(paid, cardByWhichPaymentWasMade_PolicyCancelation[g].TotalPayment, 332, 259);
+                                            paid = UnitAllocationWalkupDialog.AddDecimals(paid, cardByWhichPaymentWasMade_PolicyCancelation[g].TotalPayment, 332, 259);
                                         }
                                     }
                                 }
                             }
-                            newRow.AssignedBalance = UnitAllocationWalkupDialog.Ⴜ(newRow.AssignedBalance, paid, 70, 9);
-                            amountBeingProcessed_PolicyCancelation = UnitAllocationWalkupDialog.Ⴜ(amountBeingProcessed_PolicyCancelation, newRow.AssignedBalance, 750, 673);
+                            newRow.AssignedBalance = UnitAllocationWalkupDialog.AddDecimals(newRow.AssignedBalance, paid, 70, 9);
+                            amountBeingProcessed_PolicyCancelation = UnitAllocationWalkupDialog.AddDecimals(amountBeingProcessed_PolicyCancelation, newRow.AssignedBalance, 750, 673);
                             // The balance is tested before the due check, so a row that passes it
                             // is Paid even if the reservation would otherwise be due.
-                            if (ManageFeatureTypesDialog.ႷႣ(newRow.AssignedBalance, new decimal(0), 268, 302))
+                            if (ManageFeatureTypesDialog.IsLessOrEqual(newRow.AssignedBalance, new decimal(0), 268, 302))
                             {
                                 newRow.PaymentStatus = AccountsListScreen.ObjectToString(PaymentStatus.Paid, 708, 719);
                             }
@@ -177,7 +177,7 @@ namespace HotelMaster
             // chargeAccount must not be null here, since its ID is read unconditionally.
             StaticMethods.UpdateChargeAccountBalanceAndChargesTotal(database, chargeAccount.ID);
             var accountBalance = chargeAccount.AccountBalance;
-            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(tbAutocomplete, PictureBoxZone.Ⴅ(ref accountBalance, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915362, 2), 503, 498), 841, 809);
+            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(tbAutocomplete, PictureBoxZone.FormatValue(ref accountBalance, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915362, 2), 503, 498), 841, 809);
             if (RateCardDialog.IsLessThan(chargeAccount.AccountBalance, new decimal(0), 167, 131))
             {
                 HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(btnEmail, true, 349, 320);
@@ -201,9 +201,9 @@ namespace HotelMaster
                     {
                         if (cardByWhichPaymentWasMade_PolicyCancelation[g].ReservationID == tempResInChargeAccount[f].ID)
                         {
-                            if (HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.ႨႠ(cardByWhichPaymentWasMade_PolicyCancelation[g].POSReceipt, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915552, 8), 405, 455))
+                            if (HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.AreEqual(cardByWhichPaymentWasMade_PolicyCancelation[g].POSReceipt, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915552, 8), 405, 455))
                             {
-                                paid = UnitAllocationWalkupDialog.Ⴜ(paid, cardByWhichPaymentWasMade_PolicyCancelation[g].TotalPayment, 796, 851);
+                                paid = UnitAllocationWalkupDialog.AddDecimals(paid, cardByWhichPaymentWasMade_PolicyCancelation[g].TotalPayment, 796, 851);
                             }
                         }
                     }

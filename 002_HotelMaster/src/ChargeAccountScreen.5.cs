@@ -88,7 +88,7 @@ public partial class ChargeAccountScreen : Form
 							// Only payments whose POSReceipt passes this check count toward what
 							// the reservation has already received from the account; other
 							// re-balance payments on the same reservation are ignored.
-							if (GuestAccountPaymentsTableAdapter.ႨႠ(depositResPayList[y].POSReceipt, UnitAllocationsTableAdapter.GetString(1324915560, 0), 975, 925))
+							if (GuestAccountPaymentsTableAdapter.AreEqual(depositResPayList[y].POSReceipt, UnitAllocationsTableAdapter.GetString(1324915560, 0), 975, 925))
 							{
 								resChargePayments = resChargePayments + depositResPayList[y].TotalPayment;
 							}
@@ -169,7 +169,7 @@ public partial class ChargeAccountScreen : Form
 					{
 						if (newResPayList[y].ReservationID == allResList[x].ID)
 						{
-							if (GuestAccountPaymentsTableAdapter.ႨႠ(newResPayList[y].POSReceipt, UnitAllocationsTableAdapter.GetString(1324915563, 3), 737, 691))
+							if (GuestAccountPaymentsTableAdapter.AreEqual(newResPayList[y].POSReceipt, UnitAllocationsTableAdapter.GetString(1324915563, 3), 737, 691))
 							{
 								resChargePayments = resChargePayments + newResPayList[y].TotalPayment;
 							}

@@ -328,7 +328,7 @@ namespace HotelMaster
 
             // The form is hidden and the servant form is notified before the event handlers are
             // detached and the form is disposed; Dispose must come last.
-            HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 659, 652);
+            HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 659, 652);
             WalkupUnitRow.DoEvents(29, 71);
 
             //Return to servant form
@@ -415,16 +415,16 @@ namespace HotelMaster
                 //Switch screens
                 HideScreen();
                 Globals.AppParentForm.DisableMenus();
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 940, 947);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 940, 947);
                 WalkupUnitRow.DoEvents(69, 31);
 
                 //Child form
                 reservationsListScreen = new ReservationsListScreen(this, new CloseServantFormCallBackDelegate(ChildScreenClosed), 0, chargeAccount.ID);
-                StayCheckerDialog.ႭႳ(reservationsListScreen, Globals.AppParentForm, 314, 320);
+                StayCheckerDialog.SetMdiParent(reservationsListScreen, Globals.AppParentForm, 314, 320);
                 // The child starts off-screen and is moved to the child coordinates only after
                 // Show, so it is never drawn at a default position.
                 RateCodeDialog.SetFormLocation(reservationsListScreen, new Point(0, -1000), 706, 642);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reservationsListScreen,
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(reservationsListScreen,
                     new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 584, 553);
 
                 reservationsListScreen.Show();

@@ -25,7 +25,7 @@ namespace HotelMaster
             this.LineShape1.X1 = scaledX;
         }
 
-        internal static void ႠႷ(BrightIdeasSoftware.HeaderFormatStyle style, BrightIdeasSoftware.HeaderStateStyle state, int first, int second)
+        internal static void SetNormal(BrightIdeasSoftware.HeaderFormatStyle style, BrightIdeasSoftware.HeaderStateStyle state, int first, int second)
         {
             while ((second ^ first) != 69)
             {
@@ -41,7 +41,7 @@ namespace HotelMaster
             Environment.Exit(exitCode);
         }
 
-        internal static string ႠႭ(System.Xml.Schema.XmlSchema schema, int first, int second)
+        internal static string GetTargetNamespace(System.Xml.Schema.XmlSchema schema, int first, int second)
         {
             while ((second ^ first) != 16)
             {
@@ -49,7 +49,7 @@ namespace HotelMaster
             return schema.TargetNamespace;
         }
 
-        internal static void ႠႰ(System.Data.DataRow row, object[] values, int first, int second)
+        internal static void SetItemArray(System.Data.DataRow row, object[] values, int first, int second)
         {
             while ((second ^ first) != 99)
             {

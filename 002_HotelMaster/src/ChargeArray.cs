@@ -113,7 +113,7 @@ namespace HotelMaster
        {
            doc.Declaration = xDeclaration;
        }
-        internal static void ႠႣ(Control control, Size size, int key1, int key2)
+        internal static void SetSize(Control control, Size size, int key1, int key2)
         {
             while (true)
             {
@@ -127,7 +127,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static void ႠႥ(System.Data.Linq.DataContext context, int key1, int key2)
+        internal static void DisposeContext(System.Data.Linq.DataContext context, int key1, int key2)
         {
             while (true)
             {

@@ -848,7 +848,7 @@ namespace HotelMaster
 
         #endregion
 
-        internal static void ႷႠ(System.Xml.Schema.XmlSchemaAny any, System.Xml.Schema.XmlSchemaContentProcessing processing, int key1, int key2)
+        internal static void SetProcessContents(System.Xml.Schema.XmlSchemaAny any, System.Xml.Schema.XmlSchemaContentProcessing processing, int key1, int key2)
         {
             while ((key2 ^ key1) != 50)
             {

@@ -132,7 +132,7 @@ namespace HotelMaster
             Dispose();
         }
 
-        internal static Microsoft.SqlServer.Management.Smo.DatabaseCollection ႭႤ(Microsoft.SqlServer.Management.Smo.Server server, int key1, int key2)
+        internal static Microsoft.SqlServer.Management.Smo.DatabaseCollection GetDatabases(Microsoft.SqlServer.Management.Smo.Server server, int key1, int key2)
         {
             while (true)
             {

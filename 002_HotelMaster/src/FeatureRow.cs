@@ -18,7 +18,7 @@ namespace HotelMaster
             return first + second;
         }
 
-        internal static void Ⴐ(TextBox textBox, bool acceptsReturn, int key1, int key2)
+        internal static void SetAcceptsReturn(TextBox textBox, bool acceptsReturn, int key1, int key2)
         {
             while ((key2 ^ key1) != 50)
             {
@@ -26,7 +26,7 @@ namespace HotelMaster
             textBox.AcceptsReturn = acceptsReturn;
         }
 
-        internal static bool Ⴗ(ServerConnection connection, int key1, int key2)
+        internal static bool IsOpen(ServerConnection connection, int key1, int key2)
         {
             while ((key2 ^ key1) != 82)
             {

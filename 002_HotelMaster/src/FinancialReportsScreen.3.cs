@@ -250,7 +250,7 @@ namespace HotelMaster
         /// </summary>
         private void closeButton_Click(object sender, EventArgs e)
         {
-            ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 222, 193);
+            ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 222, 193);
             WalkupUnitRow.DoEvents(1003, 945);
             this.masterFormCallBack.Invoke(ServantFormTypes.FinancialReportsForm, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101068, 2), null);
             ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(ResizeParentForm), 872, 787);
@@ -332,15 +332,15 @@ namespace HotelMaster
             }
             try
             {
-                ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 648, 663);
+                ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 648, 663);
                 WalkupUnitRow.DoEvents(429, 503);
 
                 // The new window is kept in reportsGraphForm, replacing any earlier one, and gets a callback
                 // for when it closes.
                 this.reportsGraphForm = new GraphForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 4);
-                StayCheckerDialog.ႭႳ(this.reportsGraphForm, Globals.AppParentForm, 521, 627);
+                StayCheckerDialog.SetMdiParent(this.reportsGraphForm, Globals.AppParentForm, 521, 627);
                 RateCodeDialog.SetFormLocation(this.reportsGraphForm, new Point(0, -1000), 49, 113);
-                WebBookingAPIsTableAdapter.ႷႤ(this.reportsGraphForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 345, 312);
+                WebBookingAPIsTableAdapter.ScaleControl(this.reportsGraphForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 345, 312);
                 this.reportsGraphForm.Show();
                 // The location is set after Show, so it overrides whatever position was in effect
                 // at the moment of showing.
@@ -360,7 +360,7 @@ namespace HotelMaster
         /// </summary>
         private void returnToMainScreenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 195, 220);
+            ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 195, 220);
             WalkupUnitRow.DoEvents(90, 0);
             this.masterFormCallBack.Invoke(ServantFormTypes.HomeButton, false, 0, WebBookingAPIsTableAdapter.DecodeString(599101062, 8), null);
             ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(ResizeParentForm), 735, 676);
@@ -379,13 +379,13 @@ namespace HotelMaster
             }
             try
             {
-                ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 561, 558);
+                ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 561, 558);
                 WalkupUnitRow.DoEvents(442, 480);
 
                 this.reportsGraphForm = new GraphForm(this, new CloseServantFormCallBackDelegate(this.MasterFormCallBackDelegate), 5);
-                StayCheckerDialog.ႭႳ(this.reportsGraphForm, Globals.AppParentForm, 351, 293);
+                StayCheckerDialog.SetMdiParent(this.reportsGraphForm, Globals.AppParentForm, 351, 293);
                 RateCodeDialog.SetFormLocation(this.reportsGraphForm, new Point(0, -1000), 759, 695);
-                WebBookingAPIsTableAdapter.ႷႤ(this.reportsGraphForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 408, 505);
+                WebBookingAPIsTableAdapter.ScaleControl(this.reportsGraphForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 408, 505);
                 this.reportsGraphForm.Show();
                 this.reportsGraphForm.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
             }

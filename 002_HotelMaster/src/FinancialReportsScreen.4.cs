@@ -30,7 +30,7 @@ namespace HotelMaster
 
             try
             {
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 880, 879);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 880, 879);
 
                 WalkupUnitRow.DoEvents(96, 58);
 
@@ -38,14 +38,14 @@ namespace HotelMaster
                 // screen when it is closed.
                 reportsGraphForm = new GraphForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 6);
 
-                StayCheckerDialog.ႭႳ(reportsGraphForm, Globals.AppParentForm, 652, 758);
+                StayCheckerDialog.SetMdiParent(reportsGraphForm, Globals.AppParentForm, 652, 758);
                 // The form is first placed at y = -1000, far above the visible area, so it is not
                 // seen before it has been scaled and shown. It is only moved to the child-form
                 // coordinates after Show, because showing the form can change its location.
                 RateCodeDialog.SetFormLocation(reportsGraphForm, new Point(0, -1000), 604, 540);
                 // The same scale factor is applied on both axes, so the report keeps its
                 // proportions inside the main window.
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsGraphForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 824, 857);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(reportsGraphForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 824, 857);
 
                 reportsGraphForm.Show();
 
@@ -71,15 +71,15 @@ namespace HotelMaster
 
             try
             {
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 297, 310);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 297, 310);
 
                 WalkupUnitRow.DoEvents(678, 764);
 
                 reportsGraphForm = new GraphForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 7);
 
-                StayCheckerDialog.ႭႳ(reportsGraphForm, Globals.AppParentForm, 412, 486);
+                StayCheckerDialog.SetMdiParent(reportsGraphForm, Globals.AppParentForm, 412, 486);
                 RateCodeDialog.SetFormLocation(reportsGraphForm, new Point(0, -1000), 846, 782);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsGraphForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 742, 647);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(reportsGraphForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 742, 647);
 
                 reportsGraphForm.Show();
 
@@ -103,18 +103,18 @@ namespace HotelMaster
 
             try
             {
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 712, 727);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 712, 727);
 
                 WalkupUnitRow.DoEvents(666, 704);
 
                 // The report number passed here, 8, selects which list report the form shows. The
                 // later list handlers differ only in this number and in the arguments to the
                 // helper calls.
-                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 8, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(356, 279), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 8, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(356, 279), 0);
 
-                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 858, 800);
+                StayCheckerDialog.SetMdiParent(reportsListForm, Globals.AppParentForm, 858, 800);
                 RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 115, 51);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 946, 979);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 946, 979);
 
                 reportsListForm.Show();
 
@@ -165,7 +165,7 @@ namespace HotelMaster
 
             try
             {
-                DialogResult = HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906648, 2), HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969482927, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 544, 585);
+                DialogResult = HMDBDataSetTableAdapters.UnitTypesTableAdapter.ShowMessageBox(HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906648, 2), HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969482927, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 544, 585);
 
                 // Only an explicit Yes sets multipleLetters; any other result, including closing the box,
                 // stores false, so multipleLetters never carries over the answer from an earlier click.
@@ -177,14 +177,14 @@ namespace HotelMaster
                 // The dialog is created only after the yes/no answer has been stored in multipleLetters.
                 printvsEmailDialog = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 1, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104075, 5));
 
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(printvsEmailDialog, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 888, 793);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(printvsEmailDialog, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 888, 793);
 
-                Point parentLocation = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 870, 820);
+                Point parentLocation = GuestRecordScreen.GetLocation(Globals.AppParentForm, 870, 820);
                 // The dialog's left edge is offset from the value read from the parent location by
                 // the child-form X coordinate plus 80 pixels. For example, with a value of 100 and
                 // ChildFormXCoord of 20, the dialog is placed at x = 200.
-                int left = RateCardComparisonRow.Ⴄ(ref parentLocation, 794, 845) + Globals.AppParentForm.ChildFormXCoord + 80;
-                Point parentLocationForTop = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 905, 987);
+                int left = RateCardComparisonRow.GetX(ref parentLocation, 794, 845) + Globals.AppParentForm.ChildFormXCoord + 80;
+                Point parentLocationForTop = GuestRecordScreen.GetLocation(Globals.AppParentForm, 905, 987);
                 // The top edge follows the same rule with a 40 pixel offset. For example, with a
                 // value of 50 and ChildFormYCoord of 30, the dialog is placed at y = 120. A fresh
                 // copy of the parent location is read here because the earlier value is passed by
@@ -217,11 +217,11 @@ namespace HotelMaster
 
             // This form is moved to the child-form coordinates before the size check, so it is
             // repositioned even when the main window is not resized.
-            FolioChargeRow.Ⴐ(this, new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord), 954, 940);
+            FolioChargeRow.SetLocation(this, new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord), 954, 940);
 
             // Any nonzero result from this call on the main window skips the resize, so the bounds
             // are only set when that result is zero.
-            if (HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.Ⴈ(Globals.AppParentForm, 526, 600) != 0)
+            if (HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.GetFormWindowState(Globals.AppParentForm, 526, 600) != 0)
                 return;
 
             // The main window is sized to the child area plus fixed margins: 9 pixels wide and 70
@@ -245,15 +245,15 @@ namespace HotelMaster
 
             try
             {
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 1007, 1008);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 1007, 1008);
 
                 WalkupUnitRow.DoEvents(606, 516);
 
-                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 10, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(345, 298), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 10, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(345, 298), 0);
 
-                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 945, 971);
+                StayCheckerDialog.SetMdiParent(reportsListForm, Globals.AppParentForm, 945, 971);
                 RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 960, 896);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 332, 301);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 332, 301);
 
                 reportsListForm.Show();
 
@@ -277,15 +277,15 @@ namespace HotelMaster
 
             try
             {
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 146, 141);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 146, 141);
 
                 WalkupUnitRow.DoEvents(438, 492);
 
-                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 12, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(933, 982), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 12, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(933, 982), 0);
 
-                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 647, 765);
+                StayCheckerDialog.SetMdiParent(reportsListForm, Globals.AppParentForm, 647, 765);
                 RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 75, 11);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 928, 961);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 928, 961);
 
                 reportsListForm.Show();
 
@@ -309,15 +309,15 @@ namespace HotelMaster
 
             try
             {
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 182, 169);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 182, 169);
 
                 WalkupUnitRow.DoEvents(915, 969);
 
-                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 11, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(434, 449), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 11, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(434, 449), 0);
 
-                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 700, 710);
+                StayCheckerDialog.SetMdiParent(reportsListForm, Globals.AppParentForm, 700, 710);
                 RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 825, 889);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 710, 679);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 710, 679);
 
                 reportsListForm.Show();
 
@@ -341,15 +341,15 @@ namespace HotelMaster
 
             try
             {
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 832, 863);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 832, 863);
 
                 WalkupUnitRow.DoEvents(406, 460);
 
-                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 13, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(1013, 902), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 13, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(1013, 902), 0);
 
-                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 360, 274);
+                StayCheckerDialog.SetMdiParent(reportsListForm, Globals.AppParentForm, 360, 274);
                 RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 998, 934);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 812, 845);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 812, 845);
 
                 reportsListForm.Show();
 
@@ -373,15 +373,15 @@ namespace HotelMaster
 
             try
             {
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 380, 355);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 380, 355);
 
                 WalkupUnitRow.DoEvents(766, 676);
 
-                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 14, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(830, 845), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 14, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(830, 845), 0);
 
-                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 895, 773);
+                StayCheckerDialog.SetMdiParent(reportsListForm, Globals.AppParentForm, 895, 773);
                 RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 562, 626);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 85, 52);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 85, 52);
 
                 reportsListForm.Show();
 
@@ -405,15 +405,15 @@ namespace HotelMaster
 
             try
             {
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 214, 201);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 214, 201);
 
                 WalkupUnitRow.DoEvents(951, 1005);
 
-                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 15, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(673, 722), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 15, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(673, 722), 0);
 
-                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 297, 339);
+                StayCheckerDialog.SetMdiParent(reportsListForm, Globals.AppParentForm, 297, 339);
                 RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 313, 377);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 71, 38);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 71, 38);
 
                 reportsListForm.Show();
 
@@ -437,15 +437,15 @@ namespace HotelMaster
 
             try
             {
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 66, 93);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 66, 93);
 
                 WalkupUnitRow.DoEvents(924, 966);
 
-                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 16, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(806, 853), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 16, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(806, 853), 0);
 
-                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 379, 257);
+                StayCheckerDialog.SetMdiParent(reportsListForm, Globals.AppParentForm, 379, 257);
                 RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 520, 584);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 941, 972);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 941, 972);
 
                 reportsListForm.Show();
 
@@ -469,15 +469,15 @@ namespace HotelMaster
 
             try
             {
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 949, 938);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 949, 938);
 
                 WalkupUnitRow.DoEvents(492, 438);
 
-                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 17, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(871, 788), 0);
+                reportsListForm = new ListReportForm(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 17, false, HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(871, 788), 0);
 
-                StayCheckerDialog.ႭႳ(reportsListForm, Globals.AppParentForm, 275, 361);
+                StayCheckerDialog.SetMdiParent(reportsListForm, Globals.AppParentForm, 275, 361);
                 RateCodeDialog.SetFormLocation(reportsListForm, new Point(0, -1000), 516, 580);
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 653, 748);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(reportsListForm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 653, 748);
 
                 reportsListForm.Show();
 

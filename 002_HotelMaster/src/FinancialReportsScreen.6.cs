@@ -35,7 +35,7 @@ namespace HotelMaster
 			}
 			try
 			{
-				DialogResult dialogResult = UnitTypesTableAdapter.Ⴜ(GenderTableAdapter.DecryptString(547906652, 6), RateCodeRow.DecodeString(828702217, 2), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 447, 470);
+				DialogResult dialogResult = UnitTypesTableAdapter.ShowMessageBox(GenderTableAdapter.DecryptString(547906652, 6), RateCodeRow.DecodeString(828702217, 2), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 447, 470);
 				if (dialogResult == DialogResult.Yes)
 				{
 					multipleLetters = true;
@@ -47,11 +47,11 @@ namespace HotelMaster
 				// The dialog receives a close callback; this screen stays disabled until that
 				// callback runs.
 				printvsEmailDialog = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(MasterFormCallBackDelegate), 2, GenderTableAdapter.DecryptString(547907464, 6));
-				WebBookingAPIsTableAdapter.ႷႤ(printvsEmailDialog, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 243, 146);
+				WebBookingAPIsTableAdapter.ScaleControl(printvsEmailDialog, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 243, 146);
 				PrintvsEmailDialog obj = printvsEmailDialog;
-				Point point = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 84, 6);
-				int x = RateCardComparisonRow.Ⴄ(ref point, 642, 725) + Globals.AppParentForm.ChildFormXCoord + 80;
-				Point point2 = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 124, 46);
+				Point point = GuestRecordScreen.GetLocation(Globals.AppParentForm, 84, 6);
+				int x = RateCardComparisonRow.GetX(ref point, 642, 725) + Globals.AppParentForm.ChildFormXCoord + 80;
+				Point point2 = GuestRecordScreen.GetLocation(Globals.AppParentForm, 124, 46);
 				obj.Location = new Point(x, ChargeAccountRow.GetY(ref point2, 352, 375) + Globals.AppParentForm.ChildFormYCoord + 40);
 				printvsEmailDialog.Show(Globals.AppParentForm);
 				// Disabled only after Show succeeds. If any step above throws, the catch
@@ -73,7 +73,7 @@ namespace HotelMaster
 			base.Dispose(disposing);
 		}
 	
-        internal static void ႰႠ(Control control, Color color, int first, int second)
+        internal static void SetForeColor(Control control, Color color, int first, int second)
         {
             while ((second ^ first) != 37)
             {

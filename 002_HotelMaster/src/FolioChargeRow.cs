@@ -73,7 +73,7 @@ namespace HotelMaster
             get { return tmpFolioCharge; }
             set { tmpFolioCharge = value; }
         }
-        internal static void Ⴐ(System.Windows.Forms.Control control, System.Drawing.Point location, int key1, int key2)
+        internal static void SetLocation(System.Windows.Forms.Control control, System.Drawing.Point location, int key1, int key2)
         {
             while (true)
             {

@@ -1183,7 +1183,7 @@ namespace HotelMaster
             return a > b;
         }
 
-        internal static void ႭႠ(System.Diagnostics.ProcessStartInfo startInfo, int first, int second)
+        internal static void StartProcess(System.Diagnostics.ProcessStartInfo startInfo, int first, int second)
         {
             while ((second ^ first) != 80)
             {
@@ -1191,7 +1191,7 @@ namespace HotelMaster
             System.Diagnostics.Process.Start(startInfo);
         }
 
-        internal static System.Globalization.CultureInfo ႭႳ(System.Data.DataTable table, int first, int second)
+        internal static System.Globalization.CultureInfo GetLocale(System.Data.DataTable table, int first, int second)
         {
             while ((second ^ first) != 111)
             {

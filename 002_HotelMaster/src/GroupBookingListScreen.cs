@@ -835,7 +835,7 @@ namespace HotelMaster
         #endregion
         #endregion
 
-        internal static void ႰႨ(HeaderStateStyle style, Font font, int key1, int key2)
+        internal static void SetFont(HeaderStateStyle style, Font font, int key1, int key2)
         {
             while ((key2 ^ key1) != 103)
             {

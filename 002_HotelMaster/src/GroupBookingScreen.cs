@@ -255,7 +255,7 @@ namespace HotelMaster
 							}
 
 							HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.
-								Ⴗ(this, false, 1010, 1005);
+								SetVisible(this, false, 1010, 1005);
 
 							WalkupUnitRow.DoEvents(661, 719);
 
@@ -268,7 +268,7 @@ namespace HotelMaster
 									groupBooking.ID);
 
 
-							StayCheckerDialog.ႭႳ(
+							StayCheckerDialog.SetMdiParent(
 								loopBackScreenGuestRecordsList,
 								Globals.AppParentForm, 109, 23);
 
@@ -279,7 +279,7 @@ namespace HotelMaster
 								new Point(0, -1000), 658, 722);
 
 							HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.
-								ႷႤ(loopBackScreenGuestRecordsList,
+								ScaleControl(loopBackScreenGuestRecordsList,
 									new SizeF(Globals.AppParentForm.ChildScaleFactor,
 										Globals.AppParentForm.ChildScaleFactor),
 									762, 667);
@@ -290,7 +290,7 @@ namespace HotelMaster
 									Globals.AppParentForm.ChildFormYCoord),
 								969, 905);
 
-							ImagePopUp.Ⴈ(
+							ImagePopUp.ShowForm(
 								loopBackScreenGuestRecordsList, 157, 181);
 
 							// Runs the list filter immediately so the list opens populated.
@@ -312,7 +312,7 @@ namespace HotelMaster
 						try
 						{
 							HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.
-								Ⴗ(this, false, 245, 234);
+								SetVisible(this, false, 245, 234);
 
 							WalkupUnitRow.DoEvents(220, 134);
 
@@ -324,7 +324,7 @@ namespace HotelMaster
 									reservationMadeOK,
 									groupBooking.ID);
 
-							StayCheckerDialog.ႭႳ(
+							StayCheckerDialog.SetMdiParent(
 								loopBackScreenGuestRecordScreen,
 								Globals.AppParentForm, 97, 27);
 
@@ -333,11 +333,11 @@ namespace HotelMaster
 								new Point(0, -1000), 989, 925);
 
 							HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter
-								.ႷႤ(loopBackScreenGuestRecordScreen,
+								.ScaleControl(loopBackScreenGuestRecordScreen,
 									new SizeF(Globals.AppParentForm.ChildScaleFactor,
 										Globals.AppParentForm.ChildScaleFactor), 196, 165);
 
-							ImagePopUp.Ⴈ(
+							ImagePopUp.ShowForm(
 								loopBackScreenGuestRecordScreen, 103, 79);
 
 							RateCodeDialog.SetFormLocation(

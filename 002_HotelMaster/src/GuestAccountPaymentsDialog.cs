@@ -423,7 +423,7 @@ namespace HotelMaster
             return comboBox.Items;
         }
 
-        internal static int ႳႠ(System.Data.SqlClient.SqlDataAdapter adapter, System.Data.DataTable table, int first, int second)
+        internal static int UpdateTable(System.Data.SqlClient.SqlDataAdapter adapter, System.Data.DataTable table, int first, int second)
         {
             while ((second ^ first) != 0)
             {
@@ -431,7 +431,7 @@ namespace HotelMaster
             return adapter.Update(table);
         }
 
-        internal static void ႳႳ(Microsoft.SqlServer.Management.Smo.Restore restore, bool replace, int first, int second)
+        internal static void SetReplaceDatabase(Microsoft.SqlServer.Management.Smo.Restore restore, bool replace, int first, int second)
         {
             while ((second ^ first) != 92)
             {

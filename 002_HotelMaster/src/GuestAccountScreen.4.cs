@@ -13,7 +13,7 @@ namespace HotelMaster
         {
             // The same call and refresh also run before each record screen is opened from this
             // form.
-            HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 290, 317);
+            HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 290, 317);
 
             WalkupUnitRow.DoEvents(654, 724);
 
@@ -137,7 +137,7 @@ namespace HotelMaster
             try
             {
                 Globals.AppParentForm.DisableMenus();
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 515, 540);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 515, 540);
 
                 WalkupUnitRow.DoEvents(568, 610);
 
@@ -146,13 +146,13 @@ namespace HotelMaster
                 // the action called afterwards differs.
                 ApprovalCase = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 0, browC.ID, 0, 0, false, false);
 
-                StayCheckerDialog.ႭႳ(ApprovalCase, Globals.AppParentForm, 871, 797);
+                StayCheckerDialog.SetMdiParent(ApprovalCase, Globals.AppParentForm, 871, 797);
 
                 // The screen is placed at (0, -1000) first and moved to the child-form coordinates
                 // only after Show.
                 RateCodeDialog.SetFormLocation(ApprovalCase, new Point(0, -1000), 378, 314);
 
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(ApprovalCase, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 69, 36);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(ApprovalCase, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 69, 36);
 
                 ApprovalCase.Show();
 
@@ -183,19 +183,19 @@ namespace HotelMaster
             try
             {
                 Globals.AppParentForm.DisableMenus();
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 242, 237);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 242, 237);
 
                 WalkupUnitRow.DoEvents(556, 630);
 
                 ApprovalCase = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 0, browC.ID, 0, 0, false, false);
 
-                StayCheckerDialog.ႭႳ(ApprovalCase, Globals.AppParentForm, 776, 882);
+                StayCheckerDialog.SetMdiParent(ApprovalCase, Globals.AppParentForm, 776, 882);
 
                 RateCodeDialog.SetFormLocation(ApprovalCase, new Point(0, -1000), 588, 524);
 
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(ApprovalCase, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 89, 56);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(ApprovalCase, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 89, 56);
 
-                ImagePopUp.Ⴈ(ApprovalCase, 515, 555);
+                ImagePopUp.ShowForm(ApprovalCase, 515, 555);
 
                 // The refund handler of the new screen is called directly, as if its refund button
                 // had been clicked, before the screen is moved into place.
@@ -227,18 +227,18 @@ namespace HotelMaster
             try
             {
                 Globals.AppParentForm.DisableMenus();
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 759, 744);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 759, 744);
                 WalkupUnitRow.DoEvents(175, 245);
 
                 ApprovalCase = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 0, browC.ID, 0, 0, false, false);
 
-                StayCheckerDialog.ႭႳ(ApprovalCase, Globals.AppParentForm, 922, 992);
+                StayCheckerDialog.SetMdiParent(ApprovalCase, Globals.AppParentForm, 922, 992);
 
                 RateCodeDialog.SetFormLocation(ApprovalCase, new Point(0, -1000), 369, 305);
 
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(ApprovalCase, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 668, 765);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(ApprovalCase, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 668, 765);
 
-                ImagePopUp.Ⴈ(ApprovalCase, 852, 892);
+                ImagePopUp.ShowForm(ApprovalCase, 852, 892);
 
                 // As with refunds, the new screen's payment handler is called directly before it
                 // is moved into place.
@@ -287,7 +287,7 @@ namespace HotelMaster
             // none, the dialog opens on the current tables.
             if (reservationList.Count > 1)
             {
-                isNow = HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101800, 3),
+                isNow = HMDBDataSetTableAdapters.UnitTypesTableAdapter.ShowMessageBox(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101800, 3),
                     HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324923302, 4),
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question, 609, 520);
 
@@ -302,15 +302,15 @@ namespace HotelMaster
             {
                 viewFrm = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 4, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599109282, 4));
 
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(viewFrm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 210, 179);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(viewFrm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 210, 179);
 
                 PrintvsEmailDialog localViewFrm = viewFrm;
-                Point parentLocation = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 941, 1023);
+                Point parentLocation = GuestRecordScreen.GetLocation(Globals.AppParentForm, 941, 1023);
                 // The dialog sits 80 pixels right of and 40 pixels below the parent position plus
                 // the child-form origin; for example, a parent at X 100 with ChildFormXCoord 20
                 // gives X 200.
-                int x = RateCardComparisonRow.Ⴄ(ref parentLocation, 13, 90) + Globals.AppParentForm.ChildFormXCoord + 80;
-                parentLocation = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 575, 621);
+                int x = RateCardComparisonRow.GetX(ref parentLocation, 13, 90) + Globals.AppParentForm.ChildFormXCoord + 80;
+                parentLocation = GuestRecordScreen.GetLocation(Globals.AppParentForm, 575, 621);
                 localViewFrm.Location = new Point(x, ChargeAccountRow.GetY(ref parentLocation, 406, 385) + Globals.AppParentForm.ChildFormYCoord + 40);
 
                 viewFrm.Show(Globals.AppParentForm);
@@ -339,7 +339,7 @@ namespace HotelMaster
 
             try
             {
-                isNow = HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906652, 6),
+                isNow = HMDBDataSetTableAdapters.UnitTypesTableAdapter.ShowMessageBox(HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906652, 6),
                     HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969482922, 4),
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question, 265, 352);
 
@@ -357,12 +357,12 @@ namespace HotelMaster
 
                 viewFrm = new PrintvsEmailDialog(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 3, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104070, 8));
 
-                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(viewFrm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 616, 521);
+                HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(viewFrm, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 616, 521);
 
                 PrintvsEmailDialog localViewFrm = viewFrm;
-                Point parentLocation = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 748, 702);
-                int x = RateCardComparisonRow.Ⴄ(ref parentLocation, 380, 299) + Globals.AppParentForm.ChildFormXCoord + 80;
-                parentLocation = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 440, 490);
+                Point parentLocation = GuestRecordScreen.GetLocation(Globals.AppParentForm, 748, 702);
+                int x = RateCardComparisonRow.GetX(ref parentLocation, 380, 299) + Globals.AppParentForm.ChildFormXCoord + 80;
+                parentLocation = GuestRecordScreen.GetLocation(Globals.AppParentForm, 440, 490);
                 localViewFrm.Location = new Point(x, ChargeAccountRow.GetY(ref parentLocation, 274, 261) + Globals.AppParentForm.ChildFormYCoord + 40);
 
                 viewFrm.Show(Globals.AppParentForm);
@@ -385,7 +385,7 @@ namespace HotelMaster
 
             try
             {
-                ReportSetup = new ListReportForm(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 14, true, HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(580, 567), 0);
+                ReportSetup = new ListReportForm(this, new CloseServantFormCallBackDelegate(SecondaryServantFormCloseCallBack), 14, true, HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(580, 567), 0);
 
                 // The report is printed right away and the form is closed, so the report form is
                 // never shown to the user here.
@@ -403,17 +403,17 @@ namespace HotelMaster
         private void reservationList_AfterSorting(object sender, AfterSortingEventArgs e)
         {
             // Every list sort ends by passing one of this form's buttons to ResetButton.
-            ManageTitlesDialog.ႣႨ(editButton, 482, 404);
+            ManageTitlesDialog.FocusControl(editButton, 482, 404);
         }
 
         private void chargeList_AfterSorting(object sender, AfterSortingEventArgs e)
         {
-            ManageTitlesDialog.ႣႨ(chargeButton, 354, 276);
+            ManageTitlesDialog.FocusControl(chargeButton, 354, 276);
         }
 
         private void accountList_AfterSorting(object sender, AfterSortingEventArgs e)
         {
-            ManageTitlesDialog.ႣႨ(accountButton, 923, 1005);
+            ManageTitlesDialog.FocusControl(accountButton, 923, 1005);
         }
 
         private void paymentObjectListView_SelectionChanged(object sender, EventArgs e)

@@ -132,8 +132,8 @@ namespace HotelMaster
 
                 if (Globals.MaintainPerf)
                 {
-                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this.perfLabel2, true, 80, 78);
-                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this.perfLabel1, true, 79, 81);
+                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this.perfLabel2, true, 80, 78);
+                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this.perfLabel1, true, 79, 81);
                 }
 
                 // The refund button is enabled when security is off, or when a user is logged in
@@ -216,7 +216,7 @@ namespace HotelMaster
                     // If the reservation no longer appears, Find returns null and IndexOf returns
                     // -1. A failure while selecting is ignored, and the screen still becomes
                     // visible.
-                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.Ⴐ(reservationsListView, reservationRows.IndexOf(reservationRows.Find(row => row.ID == selectedReservationID)), 720, 672);
+                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.EnsureVisible(reservationsListView, reservationRows.IndexOf(reservationRows.Find(row => row.ID == selectedReservationID)), 720, 672);
                 }
                 catch (Exception)
                 {

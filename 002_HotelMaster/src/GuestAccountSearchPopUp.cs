@@ -84,7 +84,7 @@ namespace HotelMaster
             Text = "Advanced Search";
             ResumeLayout(false);
         }
-        internal static System.Configuration.KeyValueConfigurationCollection ႨႣ(System.Configuration.AppSettingsSection section, int first, int second)
+        internal static System.Configuration.KeyValueConfigurationCollection GetSettings(System.Configuration.AppSettingsSection section, int first, int second)
         {
             while ((second ^ first) != 97)
             {

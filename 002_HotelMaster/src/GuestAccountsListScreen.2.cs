@@ -206,7 +206,7 @@ namespace HotelMaster
 
                             letterPrinted = true;
 
-                            HMDBDataSet.TitlesRow.Ⴀ(402, 490);
+                            HMDBDataSet.TitlesRow.DoEvents(402, 490);
                         }
 
                         if (formReturnValues[1].Boolean)
@@ -259,7 +259,7 @@ namespace HotelMaster
 
                             statementPrinted = true;
 
-                            HMDBDataSet.TitlesRow.Ⴀ(451, 443);
+                            HMDBDataSet.TitlesRow.DoEvents(451, 443);
                         }
 
                         if (formReturnValues[1].Boolean)

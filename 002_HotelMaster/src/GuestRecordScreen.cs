@@ -149,7 +149,7 @@ namespace HotelMaster
             this.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
         }
 
-        internal static Point ႳႰ(Form form, int key1, int key2)
+        internal static Point GetLocation(Form form, int key1, int key2)
         {
             while ((key2 ^ key1) != 82)
             {

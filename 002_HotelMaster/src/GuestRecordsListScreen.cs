@@ -1445,7 +1445,7 @@ namespace HotelMaster
 
         }
 
-        internal static void ႰႭ(ListView listView, bool value, int key1, int key2)
+        internal static void SetUseCompatibleStateImageBehavior(ListView listView, bool value, int key1, int key2)
         {
             while ((key2 ^ key1) != 41)
             {

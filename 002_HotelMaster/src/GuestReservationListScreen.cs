@@ -701,7 +701,7 @@ namespace HotelMaster
         #endregion
 
 
-        internal static void ႭႭ(System.Collections.ArrayList list, object item, int key1, int key2)
+        internal static void AddItem(System.Collections.ArrayList list, object item, int key1, int key2)
         {
             while ((key2 ^ key1) != 6)
             {
@@ -709,7 +709,7 @@ namespace HotelMaster
             list.Add(item);
         }
 
-        internal static int Ⴜ(Control control, int key1, int key2)
+        internal static int GetWidth(Control control, int key1, int key2)
         {
             while ((key2 ^ key1) != 37)
             {

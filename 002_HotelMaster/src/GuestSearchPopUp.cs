@@ -14,7 +14,7 @@ namespace HotelMaster
             FormLayout.SearchPopUp(this, clearButton, closeButton, "ID", idFilterTextBox, "Name", nameFilterTextBox, "Telephone", telFilterTextBox, "Postcode / ZIP", postcodeZIPFilterTextBox);
         }
 
-        internal static DateTime ႨႨ(ref DateTime value, double days, int key1, int key2)
+        internal static DateTime AddDays(ref DateTime value, double days, int key1, int key2)
         {
             while ((key2 ^ key1) != 115)
             {
@@ -22,7 +22,7 @@ namespace HotelMaster
             return value.AddDays(days);
         }
 
-        internal static int Ⴜ(ref Rectangle rectangle, int key1, int key2)
+        internal static int GetWidth(ref Rectangle rectangle, int key1, int key2)
         {
             while ((key2 ^ key1) != 30)
             {

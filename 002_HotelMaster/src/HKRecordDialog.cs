@@ -21,7 +21,7 @@ namespace HotelMaster
             }
         }
 
-        internal static void ႰႰ(DataTable table, int key1, int key2)
+        internal static void ClearTable(DataTable table, int key1, int key2)
         {
             while ((key2 ^ key1) != 108)
             {

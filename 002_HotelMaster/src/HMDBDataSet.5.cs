@@ -634,7 +634,7 @@ namespace HotelMaster {
                 this[this.tableTitles.SortOrderColumn] = global::System.Convert.DBNull;
             }
 
-            internal static void Ⴀ(int key1, int key2) {
+            internal static void DoEvents(int key1, int key2) {
                 while (true) {
                     switch (key2 ^ key1) {
                         case 120: {

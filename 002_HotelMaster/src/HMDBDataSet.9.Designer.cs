@@ -87,11 +87,11 @@ namespace HotelMaster {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal GroupBookingsDataTable(global::System.Data.DataTable table) {
-                this.TableName = global::HotelMaster.HMDBDataSetTableAdapters.HousekeepingRecordsTableAdapter.ႰႣ(table, 894, 894);
-                if ((table.CaseSensitive != HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.ႥႣ(global::HotelMaster.ReportsForm.ႤႥ(table, 599, 626), 8, 10))) {
-                    global::HotelMaster.MailMergeAndImport.Ⴀ(this, table.CaseSensitive, 576, 619);
+                this.TableName = global::HotelMaster.HMDBDataSetTableAdapters.HousekeepingRecordsTableAdapter.GetTableName(table, 894, 894);
+                if ((table.CaseSensitive != HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.IsCaseSensitive(global::HotelMaster.ReportsForm.GetDataSet(table, 599, 626), 8, 10))) {
+                    global::HotelMaster.MailMergeAndImport.SetCaseSensitive(this, table.CaseSensitive, 576, 619);
                 }
-                if ((global::HotelMaster.AccountsListScreen.ObjectToString(global::HotelMaster.GraphForm.ႭႳ(table, 881, 798), 252, 247) != global::HotelMaster.ReportsForm.ႤႥ(table, 470, 499).Locale.ToString())) {
+                if ((global::HotelMaster.AccountsListScreen.ObjectToString(global::HotelMaster.GraphForm.GetLocale(table, 881, 798), 252, 247) != global::HotelMaster.ReportsForm.GetDataSet(table, 470, 499).Locale.ToString())) {
                     this.Locale = table.Locale;
                 }
                 if ((table.Namespace != table.DataSet.Namespace)) {
@@ -354,7 +354,7 @@ namespace HotelMaster {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GroupBookingsRow AddGroupBookingsRow(bool Archived, string GroupName, System.DateTime DateCreated, string ContactName, string CompanyOrg, string Address1, string Address2, string TownCity, string RegionState, string PostcodeZIP, string Country, string ContactEmail, string ContactTelNumber, string ContactFaxNo, string Notes, int AssocGuestID, System.DateTime FirstCheckInDate, System.DateTime LastCheckOutDate, int Adults, int Children, int NumUnits, decimal NewResFullDiscPerc, decimal NewResAccomDiscPerc, bool NewResDepositToCharge, bool NewResAccomToCharge, bool NewResFullToCharge, int BookingConfID, System.DateTime BookingConfDate, string BookingAgent, string BookingAgentRef) {
-                GroupBookingsRow rowGroupBookingsRow = ((GroupBookingsRow)(HotelMaster.HMDBDataSetTableAdapters.UnitInactivePeriodsTableAdapter.ႠႭ(this, 307, 338)));
+                GroupBookingsRow rowGroupBookingsRow = ((GroupBookingsRow)(HotelMaster.HMDBDataSetTableAdapters.UnitInactivePeriodsTableAdapter.NewRow(this, 307, 338)));
                 object[] columnValuesArray = new object[] {
                         null,
                         Archived,
@@ -387,7 +387,7 @@ namespace HotelMaster {
                         BookingConfDate,
                         BookingAgent,
                         BookingAgentRef};
-                HotelMaster.ChargeAccountSearchPopUp.ႠႰ(rowGroupBookingsRow, columnValuesArray, 86, 53);
+                HotelMaster.ChargeAccountSearchPopUp.SetItemArray(rowGroupBookingsRow, columnValuesArray, 86, 53);
                 this.Rows.Add(rowGroupBookingsRow);
                 return rowGroupBookingsRow;
             }
@@ -407,7 +407,7 @@ namespace HotelMaster {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public GlobalConstantsRow NewGlobalConstantsRow() {
-                return ((GlobalConstantsRow)(HotelMaster.HMDBDataSetTableAdapters.UnitInactivePeriodsTableAdapter.ႠႭ(this, 954, 987)));
+                return ((GlobalConstantsRow)(HotelMaster.HMDBDataSetTableAdapters.UnitInactivePeriodsTableAdapter.NewRow(this, 954, 987)));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -424,7 +424,7 @@ namespace HotelMaster {
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
                 if ((this.bwf != null)) {
-                    this.bwf(this, new GlobalConstantsRowChangeEvent(((GlobalConstantsRow)(HotelMaster.HMDBDataSetTableAdapters.PaymentTypesTableAdapter.ႭႭ(e, 152, 135))), HotelMaster.UnitHouseKeepingRecordListDialog.ႷႣ(e, 260, 349)));
+                    this.bwf(this, new GlobalConstantsRowChangeEvent(((GlobalConstantsRow)(HotelMaster.HMDBDataSetTableAdapters.PaymentTypesTableAdapter.GetRow(e, 152, 135))), HotelMaster.UnitHouseKeepingRecordListDialog.GetAction(e, 260, 349)));
                 }
             }
             
@@ -432,7 +432,7 @@ namespace HotelMaster {
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
                 if ((this.bwe != null)) {
-                    this.bwe(this, new GlobalConstantsRowChangeEvent(((GlobalConstantsRow)(HotelMaster.HMDBDataSetTableAdapters.PaymentTypesTableAdapter.ႭႭ(e, 78, 81))), HotelMaster.UnitHouseKeepingRecordListDialog.ႷႣ(e, 787, 842)));
+                    this.bwe(this, new GlobalConstantsRowChangeEvent(((GlobalConstantsRow)(HotelMaster.HMDBDataSetTableAdapters.PaymentTypesTableAdapter.GetRow(e, 78, 81))), HotelMaster.UnitHouseKeepingRecordListDialog.GetAction(e, 787, 842)));
                 }
             }
             
@@ -440,7 +440,7 @@ namespace HotelMaster {
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
                 if ((this.bwh != null)) {
-                    this.bwh(this, new GlobalConstantsRowChangeEvent(((GlobalConstantsRow)(HotelMaster.HMDBDataSetTableAdapters.PaymentTypesTableAdapter.ႭႭ(e, 535, 520))), HotelMaster.UnitHouseKeepingRecordListDialog.ႷႣ(e, 138, 211)));
+                    this.bwh(this, new GlobalConstantsRowChangeEvent(((GlobalConstantsRow)(HotelMaster.HMDBDataSetTableAdapters.PaymentTypesTableAdapter.GetRow(e, 535, 520))), HotelMaster.UnitHouseKeepingRecordListDialog.GetAction(e, 138, 211)));
                 }
             }
             
@@ -448,7 +448,7 @@ namespace HotelMaster {
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
                 if ((this.bwg != null)) {
-                    this.bwg(this, new GlobalConstantsRowChangeEvent(((GlobalConstantsRow)(HotelMaster.HMDBDataSetTableAdapters.PaymentTypesTableAdapter.ႭႭ(e, 864, 895))), HotelMaster.UnitHouseKeepingRecordListDialog.ႷႣ(e, 1002, 947)));
+                    this.bwg(this, new GlobalConstantsRowChangeEvent(((GlobalConstantsRow)(HotelMaster.HMDBDataSetTableAdapters.PaymentTypesTableAdapter.GetRow(e, 864, 895))), HotelMaster.UnitHouseKeepingRecordListDialog.GetAction(e, 1002, 947)));
                 }
             }
             
@@ -463,27 +463,27 @@ namespace HotelMaster {
                 global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
                 HMDBDataSet ds = new HMDBDataSet();
                 global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
-                HotelMaster.UnitAllocationWalkupDialog.ႥႣ(any1, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969480411, 0), 310, 292);
-                HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.ႥႷ(any1, new decimal(0), 413, 472);
-                HotelMaster.ReservationRow.ႣႷ(any1, new decimal(-1, -1, -1, false, ((byte)(0))), 443, 392);
-                HotelMaster.CheckInCheckOutScreen.ႷႠ(any1, global::System.Xml.Schema.XmlSchemaContentProcessing.Lax, 654, 700);
-                HotelMaster.UnitAllocationDialog.ႣႭ(HotelMaster.ReservationSearchPopUp.ႥႨ(sequence, 1002, 1023), any1, 740, 670);
+                HotelMaster.UnitAllocationWalkupDialog.SetNamespace(any1, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969480411, 0), 310, 292);
+                HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetMinOccurs(any1, new decimal(0), 413, 472);
+                HotelMaster.ReservationRow.SetMaxOccurs(any1, new decimal(-1, -1, -1, false, ((byte)(0))), 443, 392);
+                HotelMaster.CheckInCheckOutScreen.SetProcessContents(any1, global::System.Xml.Schema.XmlSchemaContentProcessing.Lax, 654, 700);
+                HotelMaster.UnitAllocationDialog.AddItem(HotelMaster.ReservationSearchPopUp.GetItems(sequence, 1002, 1023), any1, 740, 670);
                 global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
-                HotelMaster.UnitAllocationWalkupDialog.ႥႣ(any2, HotelMaster.ReservationPopUp.DecryptString(96539171, 7), 696, 682);
-                HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.ႥႷ(any2, new decimal(1), 246, 179);
-                HotelMaster.CheckInCheckOutScreen.ႷႠ(any2, global::System.Xml.Schema.XmlSchemaContentProcessing.Lax, 783, 829);
-                HotelMaster.UnitAllocationDialog.ႣႭ(HotelMaster.ReservationSearchPopUp.ႥႨ(sequence, 4, 17), any2, 23, 109);
+                HotelMaster.UnitAllocationWalkupDialog.SetNamespace(any2, HotelMaster.ReservationPopUp.DecryptString(96539171, 7), 696, 682);
+                HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetMinOccurs(any2, new decimal(1), 246, 179);
+                HotelMaster.CheckInCheckOutScreen.SetProcessContents(any2, global::System.Xml.Schema.XmlSchemaContentProcessing.Lax, 783, 829);
+                HotelMaster.UnitAllocationDialog.AddItem(HotelMaster.ReservationSearchPopUp.GetItems(sequence, 4, 17), any2, 23, 109);
                 global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
                 HotelMaster.AccountsListScreen.SetAttributeName(attribute1, HotelMaster.StaticMethods.DecodeString(1276594117, 1), 852, 856);
-                HotelMaster.LoginDialog.ႣႣ(attribute1, ds.Namespace, 173, 210);
-                HotelMaster.UnitAllocationDialog.ႣႭ(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetAttributes(type, 81, 54), attribute1, 910, 1012);
+                HotelMaster.LoginDialog.SetFixedValue(attribute1, ds.Namespace, 173, 210);
+                HotelMaster.UnitAllocationDialog.AddItem(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetAttributes(type, 81, 54), attribute1, 910, 1012);
                 global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
                 HotelMaster.AccountsListScreen.SetAttributeName(attribute2, HotelMaster.ReservationPopUp.DecryptString(96539152, 8), 914, 926);
-                HotelMaster.LoginDialog.ႣႣ(attribute2, HotelMaster.StaticMethods.DecodeString(1276607400, 0), 526, 625);
-                HotelMaster.UnitAllocationDialog.ႣႭ(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetAttributes(type, 418, 453), attribute2, 903, 1021);
-                HotelMaster.AddEditTasksDialog.ႰႭ(type, sequence, 441, 465);
+                HotelMaster.LoginDialog.SetFixedValue(attribute2, HotelMaster.StaticMethods.DecodeString(1276607400, 0), 526, 625);
+                HotelMaster.UnitAllocationDialog.AddItem(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetAttributes(type, 418, 453), attribute2, 903, 1021);
+                HotelMaster.AddEditTasksDialog.SetParticle(type, sequence, 441, 465);
                 global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
-                if (HotelMaster.RateCodeRow.SchemaSetContains(xs, HotelMaster.ChargeAccountSearchPopUp.ႠႭ(dsSchema, 139, 155), 405, 478)) {
+                if (HotelMaster.RateCodeRow.SchemaSetContains(xs, HotelMaster.ChargeAccountSearchPopUp.GetTargetNamespace(dsSchema, 139, 155), 405, 478)) {
                     global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
                     global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
                     try {

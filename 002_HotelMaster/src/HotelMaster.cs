@@ -154,7 +154,7 @@ namespace HotelMaster
         {
             // Open the link in a browser window.
             ProcessStartInfo startInfo = new ProcessStartInfo(GenderTableAdapter.DecryptString(547913171, 2));
-            GraphForm.ႭႠ(startInfo, 51, 99);
+            GraphForm.StartProcess(startInfo, 51, 99);
         }
 
         
@@ -183,65 +183,65 @@ namespace HotelMaster
             label5 = new System.Windows.Forms.Label();
             button1 = new System.Windows.Forms.Button();
             linkLabel1 = new System.Windows.Forms.LinkLabel();
-            ManageFeatureTypesDialog.ႷႭ(this, 846, 774);
+            ManageFeatureTypesDialog.SuspendControlLayout(this, 846, 774);
 
             // Label1
             ChargeAccountPaymentsDialog.ႨႭ(label1, true, 34, 111);
-            UnitTypesComparisonRow.Ⴅ(label1, new Font(AccountTypesTableAdapter.DecodeString(372485229, 0), 12f, FontStyle.Bold, GraphicsUnit.Pixel, (byte)0), 584, 577);
-            FinancialReportsScreen.ႰႠ(label1, AccomFolioChargeItemsTableAdapter.Ⴜ(138, 176), 287, 314);
-            RateCodeListDialog.ႨႠ(label1, new System.Drawing.Point(28, 72), 792, 774);
+            UnitTypesComparisonRow.SetFont(label1, new Font(AccountTypesTableAdapter.DecodeString(372485229, 0), 12f, FontStyle.Bold, GraphicsUnit.Pixel, (byte)0), 584, 577);
+            FinancialReportsScreen.SetForeColor(label1, AccomFolioChargeItemsTableAdapter.Ⴜ(138, 176), 287, 314);
+            RateCodeListDialog.SetLocation(label1, new System.Drawing.Point(28, 72), 792, 774);
             ZonesTableAdapter.Ⴀ(label1, GenderTableAdapter.DecryptString(547912102, 4), 689, 750);
-            ChargeArray.ႠႣ(label1, new System.Drawing.Size(53, 15), 876, 817);
-            UnitTypesComparisonRow.Ⴄ(label1, 48, 652, 709);
+            ChargeArray.SetSize(label1, new System.Drawing.Size(53, 15), 876, 817);
+            UnitTypesComparisonRow.SetTabIndex(label1, 48, 652, 709);
             ZonesTableAdapter.Ⴀ(label1, ManageExtrasTasksDialog.GetString(907533082, 5), 183, 215);
 
             // label2
             ChargeAccountPaymentsDialog.ႨႭ(label2, true, 552, 613);
-            UnitTypesComparisonRow.Ⴅ(label2, new Font(AccountTypesTableAdapter.DecodeString(372485224, 5), 12f, FontStyle.Bold, GraphicsUnit.Pixel, (byte)0), 918, 927);
-            FinancialReportsScreen.ႰႠ(label2, AccomFolioChargeItemsTableAdapter.Ⴜ(940, 918), 399, 426);
-            RateCodeListDialog.ႨႠ(label2, new System.Drawing.Point(28, 48), 719, 721);
+            UnitTypesComparisonRow.SetFont(label2, new Font(AccountTypesTableAdapter.DecodeString(372485224, 5), 12f, FontStyle.Bold, GraphicsUnit.Pixel, (byte)0), 918, 927);
+            FinancialReportsScreen.SetForeColor(label2, AccomFolioChargeItemsTableAdapter.Ⴜ(940, 918), 399, 426);
+            RateCodeListDialog.SetLocation(label2, new System.Drawing.Point(28, 48), 719, 721);
             ZonesTableAdapter.Ⴀ(label2, ReservationPopUp.DecryptString(96538566, 3), 938, 1013);
-            ChargeArray.ႠႣ(label2, new System.Drawing.Size(48, 15), 577, 540);
-            UnitTypesComparisonRow.Ⴄ(label2, 49, 850, 795);
+            ChargeArray.SetSize(label2, new System.Drawing.Size(48, 15), 577, 540);
+            UnitTypesComparisonRow.SetTabIndex(label2, 49, 850, 795);
             ZonesTableAdapter.Ⴀ(label2, UnitAllocationsTableAdapter.GetString(1324913849, 7), 350, 318);
 
             // label3
             ChargeAccountPaymentsDialog.ႨႭ(label3, true, 72, 5);
-            UnitTypesComparisonRow.Ⴅ(label3, new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 12f, FontStyle.Bold, GraphicsUnit.Pixel, (byte)0), 5, 12);
-            FinancialReportsScreen.ႰႠ(label3, AccomFolioChargeItemsTableAdapter.Ⴜ(5, 63), 742, 707);
-            RateCodeListDialog.ႨႠ(label3, new System.Drawing.Point(28, 22), 1019, 997);
+            UnitTypesComparisonRow.SetFont(label3, new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 12f, FontStyle.Bold, GraphicsUnit.Pixel, (byte)0), 5, 12);
+            FinancialReportsScreen.SetForeColor(label3, AccomFolioChargeItemsTableAdapter.Ⴜ(5, 63), 742, 707);
+            RateCodeListDialog.SetLocation(label3, new System.Drawing.Point(28, 22), 1019, 997);
             ZonesTableAdapter.Ⴀ(label3, UnitAllocationsTableAdapter.GetString(1324916635, 8), 677, 762);
-            ChargeArray.ႠႣ(label3, new System.Drawing.Size(62, 15), 978, 911);
-            UnitTypesComparisonRow.Ⴄ(label3, 50, 348, 277);
+            ChargeArray.SetSize(label3, new System.Drawing.Size(62, 15), 978, 911);
+            UnitTypesComparisonRow.SetTabIndex(label3, 50, 348, 277);
             ZonesTableAdapter.Ⴀ(label3, RateCodeRow.DecodeString(828696034, 2), 66, 34);
 
             // label4
             ChargeAccountPaymentsDialog.ႨႭ(label4, true, 246, 187);
-            UnitTypesComparisonRow.Ⴅ(label4, new Font(AccountTypesTableAdapter.DecodeString(372485228, 1), 12f, FontStyle.Regular, GraphicsUnit.Pixel, (byte)0), 942, 935);
-            FinancialReportsScreen.ႰႠ(label4, UnitsTableAdapter.Ⴗ(631, 606), 860, 889);
-            RateCodeListDialog.ႨႠ(label4, new System.Drawing.Point(132, 22), 178, 172);
+            UnitTypesComparisonRow.SetFont(label4, new Font(AccountTypesTableAdapter.DecodeString(372485228, 1), 12f, FontStyle.Regular, GraphicsUnit.Pixel, (byte)0), 942, 935);
+            FinancialReportsScreen.SetForeColor(label4, UnitsTableAdapter.Ⴗ(631, 606), 860, 889);
+            RateCodeListDialog.SetLocation(label4, new System.Drawing.Point(132, 22), 178, 172);
             ZonesTableAdapter.Ⴀ(label4, ManageExtrasTasksDialog.GetString(907533065, 3), 923, 964);
-            ChargeArray.ႠႣ(label4, new System.Drawing.Size(41, 15), 406, 459);
-            UnitTypesComparisonRow.Ⴄ(label4, 51, 174, 231);
+            ChargeArray.SetSize(label4, new System.Drawing.Size(41, 15), 406, 459);
+            UnitTypesComparisonRow.SetTabIndex(label4, 51, 174, 231);
             ZonesTableAdapter.Ⴀ(label4, ManageExtrasTasksDialog.GetString(907530588, 7), 798, 894);
 
             // label5
             ChargeAccountPaymentsDialog.ႨႭ(label5, true, 755, 702);
-            UnitTypesComparisonRow.Ⴅ(label5, new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 12f, FontStyle.Regular, GraphicsUnit.Pixel, (byte)0), 603, 594);
-            FinancialReportsScreen.ႰႠ(label5, UnitsTableAdapter.Ⴗ(406, 447), 541, 568);
-            RateCodeListDialog.ႨႠ(label5, new System.Drawing.Point(132, 71), 573, 547);
+            UnitTypesComparisonRow.SetFont(label5, new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 12f, FontStyle.Regular, GraphicsUnit.Pixel, (byte)0), 603, 594);
+            FinancialReportsScreen.SetForeColor(label5, UnitsTableAdapter.Ⴗ(406, 447), 541, 568);
+            RateCodeListDialog.SetLocation(label5, new System.Drawing.Point(132, 71), 573, 547);
             ZonesTableAdapter.Ⴀ(label5, ReservationPopUp.DecryptString(96534655, 1), 727, 648);
-            ChargeArray.ႠႣ(label5, new System.Drawing.Size(67, 15), 81, 12);
-            UnitTypesComparisonRow.Ⴄ(label5, 53, 123, 50);
+            ChargeArray.SetSize(label5, new System.Drawing.Size(67, 15), 81, 12);
+            UnitTypesComparisonRow.SetTabIndex(label5, 53, 123, 50);
             ZonesTableAdapter.Ⴀ(label5, RateCodeRow.DecodeString(828696030, 1), 804, 836);
 
             // button1
             GraphForm.ႭႤ(button1, TableAdapterManager.ႰႷ(377, 316), 329, 277);
-            SecurityCentreDialog.Ⴜ(button1, GroupSearchPopUp.Ⴗ(788, 889), 467, 398);
-            UnitTypesComparisonRow.Ⴅ(button1, new Font(AccountTypesTableAdapter.DecodeString(372485230, 3), 12f, FontStyle.Bold, GraphicsUnit.Pixel), 74, 67);
-            FinancialReportsScreen.ႰႠ(button1, AccomFolioChargeItemsTableAdapter.Ⴜ(938, 912), 664, 701);
-            RateCodeListDialog.ႨႠ(button1, new System.Drawing.Point(258, 128), 567, 553);
-            UnitAllocationWalkupDialog.ႥႭ(button1, new System.Windows.Forms.Padding(1, 2, 1, 2), 45, 57);
+            SecurityCentreDialog.SetCursor(button1, GroupSearchPopUp.Ⴗ(788, 889), 467, 398);
+            UnitTypesComparisonRow.SetFont(button1, new Font(AccountTypesTableAdapter.DecodeString(372485230, 3), 12f, FontStyle.Bold, GraphicsUnit.Pixel), 74, 67);
+            FinancialReportsScreen.SetForeColor(button1, AccomFolioChargeItemsTableAdapter.Ⴜ(938, 912), 664, 701);
+            RateCodeListDialog.SetLocation(button1, new System.Drawing.Point(258, 128), 567, 553);
+            UnitAllocationWalkupDialog.SetMargin(button1, new System.Windows.Forms.Padding(1, 2, 1, 2), 45, 57);
             ZonesTableAdapter.Ⴀ(button1, AccountTypesTableAdapter.DecodeString(372484176, 3), 840, 791);
             button1.Size = new System.Drawing.Size(90, 25);
             button1.TabIndex = 0;

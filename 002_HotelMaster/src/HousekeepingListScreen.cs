@@ -97,7 +97,7 @@ namespace HotelMaster
             return Path.GetDirectoryName(path);
         }
 
-        internal static void ႥႥ(Panel panel, BorderStyle style, int key1, int key2)
+        internal static void SetBorderStyle(Panel panel, BorderStyle style, int key1, int key2)
         {
             while ((key2 ^ key1) != 119)
             {
@@ -105,7 +105,7 @@ namespace HotelMaster
             panel.BorderStyle = style;
         }
 
-        internal static bool ႥႨ(string text, int key1, int key2)
+        internal static bool IsNullOrEmpty(string text, int key1, int key2)
         {
             while ((key2 ^ key1) != 28)
             {
@@ -113,7 +113,7 @@ namespace HotelMaster
             return string.IsNullOrEmpty(text);
         }
 
-        internal static void ႥႷ(Graphics graphics, Brush brush, Rectangle rectangle, int key1, int key2)
+        internal static void FillRectangle(Graphics graphics, Brush brush, Rectangle rectangle, int key1, int key2)
         {
             while ((key2 ^ key1) != 26)
             {

@@ -5,7 +5,7 @@ namespace HotelMaster
     /// </summary>
     internal static class ImagePopUp
     {
-        internal static void Ⴈ(System.Windows.Forms.Form form, int key1, int key2)
+        internal static void ShowForm(System.Windows.Forms.Form form, int key1, int key2)
         {
             while (true)
             {
@@ -19,7 +19,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static void Ⴃ(string message, int key1, int key2)
+        internal static void ShowMessage(string message, int key1, int key2)
         {
             while (true)
             {

@@ -20,8 +20,8 @@ namespace HotelMaster
             // below, so the ID must name an existing payment type.
             PaymentType paymentType = paymentTypes.Find(typeMatcher.Ⴀ);
 
-            asr = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702531, 4), ManagePaymentTypesDialog.ႠႰ(paymentType.TypeName, 520, 551), 121, 122);
-            ass = UnitTypeDialog.ႰႣ(ref asg, 329, 309);
+            asr = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702531, 4), ManagePaymentTypesDialog.ToUpper(paymentType.TypeName, 520, 551), 121, 122);
+            ass = UnitTypeDialog.ToShortDateString(ref asg, 329, 309);
 
             List<Payment> allPayments = new List<Payment>();
             allPayments.AddRange(arz.Payments);
@@ -29,7 +29,7 @@ namespace HotelMaster
             for (int i = 0; i < allPayments.Count; i++)
             {
                 DateTime paymentDate = allPayments[i].PaymentDate;
-                if (!ReservationRow.Ⴜ(SetupWizard.Ⴍ(ref paymentDate, 822, 892), SetupWizard.Ⴍ(ref asg, 162, 232), 742, 750))
+                if (!ReservationRow.AreEqual(SetupWizard.GetDate(ref paymentDate, 822, 892), SetupWizard.GetDate(ref asg, 162, 232), 742, 750))
                 {
                     continue;
                 }
@@ -83,11 +83,11 @@ namespace HotelMaster
 
                 if (payments[i].PaymentNotRefund)
                 {
-                    total = UnitAllocationWalkupDialog.Ⴜ(total, payments[i].TotalPayment, 768, 847);
+                    total = UnitAllocationWalkupDialog.AddDecimals(total, payments[i].TotalPayment, 768, 847);
                 }
                 else
                 {
-                    total = HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.Ⴃ(total, payments[i].TotalPayment, 776, 816);
+                    total = HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.AddDecimals(total, payments[i].TotalPayment, 776, 816);
                 }
 
                 // Every row shares the chosen type, so the type name comes from paymentType and
@@ -114,7 +114,7 @@ namespace HotelMaster
         private void BuildMonthlyPaymentReport()
         {
             asr = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104238, 1);
-            ass = UnitDialog.ႤႣ(AccountsListScreen.ObjectToString((MonthTypes)asd, 288, 299), HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910017, 3), ase.ToString(), 914, 957);
+            ass = UnitDialog.Concat(AccountsListScreen.ObjectToString((MonthTypes)asd, 288, 299), HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910017, 3), ase.ToString(), 914, 957);
 
             List<Payment> allPayments = new List<Payment>();
             allPayments.AddRange(arz.Payments);
@@ -132,7 +132,7 @@ namespace HotelMaster
                 // paymentDate is reloaded because the previous call took it by ref and may have
                 // changed it.
                 paymentDate = allPayments[i].PaymentDate;
-                if (StayCheckerDialog.ႭႤ(ref paymentDate, 844, 775) != asd)
+                if (StayCheckerDialog.GetMonth(ref paymentDate, 844, 775) != asd)
                 {
                     continue;
                 }
@@ -187,7 +187,7 @@ namespace HotelMaster
                 if (payments[i].PaymentNotRefund)
                 {
                     row[8] = payments[i].TotalPayment.ToString();
-                    total = UnitAllocationWalkupDialog.Ⴜ(total, payments[i].TotalPayment, 270, 321);
+                    total = UnitAllocationWalkupDialog.AddDecimals(total, payments[i].TotalPayment, 270, 321);
                 }
                 else
                 {
@@ -195,7 +195,7 @@ namespace HotelMaster
                     // of 30 appears as -30, which makes the amount column add up to the footer
                     // total.
                     row[8] = OutputFolderSetupDialog.Calculate(new decimal(-1), payments[i].TotalPayment, 42, 52).ToString();
-                    total = HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.Ⴃ(total, payments[i].TotalPayment, 812, 788);
+                    total = HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.AddDecimals(total, payments[i].TotalPayment, 812, 788);
                 }
 
                 asj.Add(row);
@@ -215,7 +215,7 @@ namespace HotelMaster
         private void BuildMonthlyAccountPaymentReport()
         {
             asr = HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969485769, 6);
-            ass = UnitDialog.ႤႣ(AccountsListScreen.ObjectToString((MonthTypes)asd, 418, 425), HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910019, 1), ase.ToString(), 907, 932);
+            ass = UnitDialog.Concat(AccountsListScreen.ObjectToString((MonthTypes)asd, 418, 425), HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910019, 1), ase.ToString(), 907, 932);
 
             List<GuestAccountPayment> allPayments = new List<GuestAccountPayment>();
             allPayments.AddRange(arz.GuestAccountPayments);
@@ -231,7 +231,7 @@ namespace HotelMaster
                 // paymentDate is reloaded for the same reason as in the guest report, since the
                 // previous call took it by ref.
                 paymentDate = allPayments[i].PaymentDate;
-                if (StayCheckerDialog.ႭႤ(ref paymentDate, 169, 226) != asd)
+                if (StayCheckerDialog.GetMonth(ref paymentDate, 169, 226) != asd)
                 {
                     continue;
                 }
@@ -279,14 +279,14 @@ namespace HotelMaster
                 if (payments[i].PaymentNotRefund)
                 {
                     row[7] = payments[i].TotalPayment.ToString();
-                    total = UnitAllocationWalkupDialog.Ⴜ(total, payments[i].TotalPayment, 4, 75);
+                    total = UnitAllocationWalkupDialog.AddDecimals(total, payments[i].TotalPayment, 4, 75);
                 }
                 else
                 {
                     // The refund is shown negated so the column matches the net total in the
                     // footer.
                     row[7] = OutputFolderSetupDialog.Calculate(new decimal(-1), payments[i].TotalPayment, 504, 486).ToString();
-                    total = HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.Ⴃ(total, payments[i].TotalPayment, 1009, 969);
+                    total = HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.AddDecimals(total, payments[i].TotalPayment, 1009, 969);
                 }
 
                 asj.Add(row);

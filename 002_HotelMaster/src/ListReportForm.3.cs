@@ -15,9 +15,9 @@ namespace HotelMaster
         private void LoadWriteOffReservations()
         {
             asr = RateCodeRow.DecodeString(828702599, 5);
-            DateTime today = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(407, 484);
-            DateTime reportDate = SetupWizard.Ⴍ(ref today, 534, 604);
-            ass = UnitTypeDialog.ႰႣ(ref reportDate, 637, 513);
+            DateTime today = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(407, 484);
+            DateTime reportDate = SetupWizard.GetDate(ref today, 534, 604);
+            ass = UnitTypeDialog.ToShortDateString(ref reportDate, 637, 513);
 
             ash = new List<Ⴀ.Ⴓ>();
             ash.Add(new Ⴀ.Ⴓ() { Ⴐ = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482193, 2), aup = 175 });
@@ -121,9 +121,9 @@ namespace HotelMaster
             // pass, so a run across midnight can shift later entries.
             for (int i = 0; i < 31; i++)
             {
-                DateTime today = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(348, 303);
+                DateTime today = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(348, 303);
                 DateTime day = HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref today, i, 651, 729);
-                atk.Items.Add(UnitTypeDialog.ႰႣ(ref day, 222, 162));
+                atk.Items.Add(UnitTypeDialog.ToShortDateString(ref day, 222, 162));
             }
 
             asw = false;
@@ -138,10 +138,10 @@ namespace HotelMaster
 
             for (int i = 0; i < 31; i++)
             {
-                DateTime today = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(904, 1019);
+                DateTime today = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(904, 1019);
                 // The negative offset lists today and the previous 30 days, newest first.
                 DateTime day = HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref today, -i, 252, 174);
-                atk.Items.Add(UnitTypeDialog.ႰႣ(ref day, 648, 756));
+                atk.Items.Add(UnitTypeDialog.ToShortDateString(ref day, 648, 756));
             }
 
             asw = false;
@@ -161,7 +161,7 @@ namespace HotelMaster
             var departments = new List<Department>();
             departments.AddRange(arz.Departments);
 
-            asy = departments.OrderBy(ႠႥ).ToList();
+            asy = departments.OrderBy(GetDeptName).ToList();
 
             // A fixed first entry precedes the departments, so the combo index is one greater than
             // the index into asy.

@@ -72,7 +72,7 @@ namespace HotelMaster
             {
                 DateTime checkIn = HMReservationsList[i].CheckInDate;
                 DateTime checkOut = HMReservationsList[i].CheckOutDate;
-                TimeSpan stay = SetupWizard.Ⴍ(ref checkOut, 705, 651) - SetupWizard.Ⴍ(ref checkIn, 576, 522);
+                TimeSpan stay = SetupWizard.GetDate(ref checkOut, 705, 651) - SetupWizard.GetDate(ref checkIn, 576, 522);
             
                 // Cell 8 is left null and filled with the outstanding amount once the payments
                 // have been applied.
@@ -213,7 +213,7 @@ namespace HotelMaster
                     totalpayment = totalpayment - HMPaymentList[i].TotalPayment;
                     // The refund amount is shown through this helper, while the total above
                     // subtracts the raw TotalPayment.
-                    lis[5] = AccomFolioChargeItemsTableAdapter.ႣႣ(HMPaymentList[i].TotalPayment, 418, 463).ToString();
+                    lis[5] = AccomFolioChargeItemsTableAdapter.RoundToTwoPlaces(HMPaymentList[i].TotalPayment, 418, 463).ToString();
                 }
                 asj.Add(lis);
             

@@ -100,12 +100,12 @@ namespace HotelMaster
                 if (list3[j].PaymentNotRefund)
                 {
                     array[2] = ManageExtrasTasksDialog.GetString(907527146, 4);
-                    num = UnitAllocationWalkupDialog.Ⴜ(num, list3[j].TotalPayment, 414, 465);
+                    num = UnitAllocationWalkupDialog.AddDecimals(num, list3[j].TotalPayment, 414, 465);
                 }
                 else
                 {
                     array[2] = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547907042, 2);
-                    num = HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.Ⴃ(num, list3[j].TotalPayment, 793, 801);
+                    num = HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.AddDecimals(num, list3[j].TotalPayment, 793, 801);
                 }
                 // decimal.ToString() with no format uses the current culture.
                 array[3] = list3[j].PayMethSurAmount.ToString();
@@ -115,7 +115,7 @@ namespace HotelMaster
                 }
                 else
                 {
-                    array[4] = HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.ႣႣ(list3[j].TotalPayment, 963, 942).ToString();
+                    array[4] = HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.RoundToTwoPlaces(list3[j].TotalPayment, 963, 942).ToString();
                 }
                 array[5] = list3[j].PaymentType.TypeName;
                 // A null POSReceipt stays null in the row.
@@ -221,12 +221,12 @@ namespace HotelMaster
                 if (list3[j].PaymentNotRefund)
                 {
                     array[2] = ManageExtrasTasksDialog.GetString(907527149, 3);
-                    num = UnitAllocationWalkupDialog.Ⴜ(num, list3[j].TotalPayment, 169, 230);
+                    num = UnitAllocationWalkupDialog.AddDecimals(num, list3[j].TotalPayment, 169, 230);
                 }
                 else
                 {
                     array[2] = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547907042, 2);
-                    num = HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.Ⴃ(num, list3[j].TotalPayment, 974, 1014);
+                    num = HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.AddDecimals(num, list3[j].TotalPayment, 974, 1014);
                 }
                 array[3] = list3[j].PayMethSurAmount.ToString();
                 if (list3[j].PaymentNotRefund)
@@ -235,7 +235,7 @@ namespace HotelMaster
                 }
                 else
                 {
-                    array[4] = HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.ႣႣ(list3[j].TotalPayment, 386, 495).ToString();
+                    array[4] = HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.RoundToTwoPlaces(list3[j].TotalPayment, 386, 495).ToString();
                 }
                 array[5] = list3[j].PaymentType.TypeName;
                 array[6] = list3[j].POSReceipt;

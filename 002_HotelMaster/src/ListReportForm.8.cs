@@ -17,7 +17,7 @@ namespace HotelMaster
         {
             asr = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969485576, 5);
             // asg must be set here, before the date filter below reads it.
-            ass = UnitTypeDialog.ႰႣ(ref asg, 425, 469);
+            ass = UnitTypeDialog.ToShortDateString(ref asg, 425, 469);
 
             // The query itself has no filter; every reservation is loaded, and the date test then
             // runs in memory on the listed results.
@@ -124,8 +124,8 @@ namespace HotelMaster
                 {
                     row[6] = sList[t].SalesTax1Total.ToString();
                     rowbook[9] = sList[t].SalesTax1Total.ToString();
-                    AddPrice = UnitAllocationWalkupDialog.Ⴜ(AddPrice, sList[t].SalesTax1Total.Value, 993, 942);
-                    col9Total = UnitAllocationWalkupDialog.Ⴜ(col9Total, sList[t].SalesTax1Total.Value, 495, 416);
+                    AddPrice = UnitAllocationWalkupDialog.AddDecimals(AddPrice, sList[t].SalesTax1Total.Value, 993, 942);
+                    col9Total = UnitAllocationWalkupDialog.AddDecimals(col9Total, sList[t].SalesTax1Total.Value, 495, 416);
                 }
                 else
                 {
@@ -136,8 +136,8 @@ namespace HotelMaster
                 {
                     row[7] = sList[t].SalesTax2Total.ToString();
                     rowbook[10] = sList[t].SalesTax2Total.ToString();
-                    AddPrice = UnitAllocationWalkupDialog.Ⴜ(AddPrice, sList[t].SalesTax2Total.Value, 569, 630);
-                    col11 = UnitAllocationWalkupDialog.Ⴜ(col11, sList[t].SalesTax2Total.Value, 493, 418);
+                    AddPrice = UnitAllocationWalkupDialog.AddDecimals(AddPrice, sList[t].SalesTax2Total.Value, 569, 630);
+                    col11 = UnitAllocationWalkupDialog.AddDecimals(col11, sList[t].SalesTax2Total.Value, 493, 418);
                 }
                 else
                 {
@@ -148,8 +148,8 @@ namespace HotelMaster
                 {
                     row[8] = sList[t].Salestax3Total.ToString();
                     rowbook[11] = sList[t].Salestax3Total.ToString();
-                    AddPrice = UnitAllocationWalkupDialog.Ⴜ(AddPrice, sList[t].Salestax3Total.Value, 198, 137);
-                    col6Total = UnitAllocationWalkupDialog.Ⴜ(col6Total, sList[t].Salestax3Total.Value, 962, 909);
+                    AddPrice = UnitAllocationWalkupDialog.AddDecimals(AddPrice, sList[t].Salestax3Total.Value, 198, 137);
+                    col6Total = UnitAllocationWalkupDialog.AddDecimals(col6Total, sList[t].Salestax3Total.Value, 962, 909);
                 }
                 else
                 {
@@ -158,16 +158,16 @@ namespace HotelMaster
                 }
                 row[9] = sList[t].PayMethSurcharge.ToString();
                 rowbook[12] = sList[t].PayMethSurcharge.ToString();
-                col7 = UnitAllocationWalkupDialog.Ⴜ(col7, sList[t].PayMethSurcharge.Value, 898, 973);
-                col8 = UnitAllocationWalkupDialog.Ⴜ(col8, sList[t].GrossTotal.Value, 816, 895);
+                col7 = UnitAllocationWalkupDialog.AddDecimals(col7, sList[t].PayMethSurcharge.Value, 898, 973);
+                col8 = UnitAllocationWalkupDialog.AddDecimals(col8, sList[t].GrossTotal.Value, 816, 895);
                 row[10] = sList[t].GrossTotal.Value.ToString();
                 rowbook[13] = sList[t].GrossTotal.Value.ToString();
                 // Cell 8 is worked out from gross total and AddPrice. For example, a gross total
                 // of 115 with taxes of 10 and 5 passes 115 and 15.
-                rowbook[8] = HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.Ⴃ(sList[t].GrossTotal.Value, AddPrice, 11, 51).ToString();
+                rowbook[8] = HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.AddDecimals(sList[t].GrossTotal.Value, AddPrice, 11, 51).ToString();
                 row[11] = sList[t].Balance.ToString();
                 rowbook[14] = sList[t].Balance.ToString();
-                col12 = UnitAllocationWalkupDialog.Ⴜ(col12, sList[t].Balance.Value, 630, 569);
+                col12 = UnitAllocationWalkupDialog.AddDecimals(col12, sList[t].Balance.Value, 630, 569);
                 asj.Add(row);
                 ask.Add(rowbook);
             }

@@ -9,9 +9,9 @@ namespace HotelMaster {
         
         private void CurrentStatus() {
             this.asr = UnitAllocationDialog.DecodeString(339815533, 4);
-            DateTime now = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(361, 282);
-            DateTime today = SetupWizard.Ⴍ(ref now, 219, 145);
-            this.ass = UnitTypeDialog.ႰႣ(ref today, 237, 145);
+            DateTime now = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(361, 282);
+            DateTime today = SetupWizard.GetDate(ref now, 219, 145);
+            this.ass = UnitTypeDialog.ToShortDateString(ref today, 237, 145);
             this.ash = new List<Ⴀ.Ⴓ>();
             this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907527037, 7), aup = 100 });
             this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599098062, 7), aup = 200 });
@@ -35,23 +35,23 @@ namespace HotelMaster {
                 int c = 0;
                 int charges = 0;
                 decimal a = 0;
-                DateTime start = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(63, 76);
-                DateTime startdate = SetupWizard.Ⴍ(ref start, 273, 347);
-                DateTime indate = GuestSearchPopUp.ႨႨ(ref startdate, -10, 603, 552);
+                DateTime start = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(63, 76);
+                DateTime startdate = SetupWizard.GetDate(ref start, 273, 347);
+                DateTime indate = GuestSearchPopUp.AddDays(ref startdate, -10, 603, 552);
                 for (int l = 0; (l < currentstatus.Count); l = (l + 1)) {
                     if ((currentstatus[l].Guest == guests[k])) {
                         c = (c + 1);
                         DateTime checkout = currentstatus[l].CheckOutDate;
                         DateTime checkin = currentstatus[l].CheckInDate;
-                        TimeSpan stay = HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴜ(SetupWizard.Ⴍ(ref checkout, 434, 504), SetupWizard.Ⴍ(ref checkin, 711, 653), 676, 726);
+                        TimeSpan stay = HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Subtract(SetupWizard.GetDate(ref checkout, 434, 504), SetupWizard.GetDate(ref checkin, 711, 653), 676, 726);
                         charges = (charges + RateCardDialog.GetDays(ref stay, 327, 322));
                         checkin = currentstatus[l].CheckInDate;
-                        if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref checkin, 520, 578), indate, 193, 220)) {
+                        if (ReservationSearchPopUp.IsAfter(SetupWizard.GetDate(ref checkin, 520, 578), indate, 193, 220)) {
                             checkin = currentstatus[l].CheckInDate;
-                            indate = SetupWizard.Ⴍ(ref checkin, 304, 378);
+                            indate = SetupWizard.GetDate(ref checkin, 304, 378);
                         }
                         if (currentstatus[l].InvoiceDate.HasValue) {
-                            a = UnitAllocationWalkupDialog.Ⴜ(a, currentstatus[l].GrossTotal.Value, 284, 339);
+                            a = UnitAllocationWalkupDialog.AddDecimals(a, currentstatus[l].GrossTotal.Value, 284, 339);
                         }
                     }
                 }
@@ -73,9 +73,9 @@ namespace HotelMaster {
         
         private void AccountsInformation() {
             this.asr = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324909039, 1);
-            DateTime now = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(712, 699);
-            DateTime today = SetupWizard.Ⴍ(ref now, 159, 213);
-            this.ass = UnitTypeDialog.ႰႣ(ref today, 535, 619);
+            DateTime now = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(712, 699);
+            DateTime today = SetupWizard.GetDate(ref now, 159, 213);
+            this.ass = UnitTypeDialog.ToShortDateString(ref today, 535, 619);
             this.ash = new List<Ⴀ.Ⴓ>();
             this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104165, 7), aup = 85 });
             this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482198, 5), aup = 175 });
@@ -93,7 +93,7 @@ namespace HotelMaster {
             guests.AddRange(this.arz.Guests);
             for (int i = 0; (i < guests.Count); i = (i + 1)) {
                 decimal? balance = guests[i].AccountBalance;
-                if ((HMDBDataSetTableAdapters.TasksTableAdapter.Ⴗ(balance.GetValueOrDefault(), 0M, 315, 353) 
+                if ((HMDBDataSetTableAdapters.TasksTableAdapter.AreEqual(balance.GetValueOrDefault(), 0M, 315, 353) 
                             || (balance.HasValue == false))) {
                     int c = 0;
                     for (int j = 0; (j < reservations.Count); j = (j + 1)) {
@@ -101,27 +101,27 @@ namespace HotelMaster {
                             c = (c + 1);
                         }
                     }
-                    DateTime start = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(273, 354);
-                    DateTime startdate = SetupWizard.Ⴍ(ref start, 724, 670);
-                    DateTime pdate = GuestSearchPopUp.ႨႨ(ref startdate, -10, 1011, 896);
+                    DateTime start = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(273, 354);
+                    DateTime startdate = SetupWizard.GetDate(ref start, 724, 670);
+                    DateTime pdate = GuestSearchPopUp.AddDays(ref startdate, -10, 1011, 896);
                     decimal pamount = 0;
                     for (int k = 0; (k < payments.Count); k = (k + 1)) {
                         if ((payments[k].Reservation.Guest == guests[i])) {
                             DateTime paid = payments[k].PaymentDate;
-                            if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref paid, 123, 49), pdate, 536, 517)) {
+                            if (ReservationSearchPopUp.IsAfter(SetupWizard.GetDate(ref paid, 123, 49), pdate, 536, 517)) {
                                 pamount = payments[k].TotalPayment;
                                 paid = payments[k].PaymentDate;
-                                pdate = SetupWizard.Ⴍ(ref paid, 796, 854);
+                                pdate = SetupWizard.GetDate(ref paid, 796, 854);
                             }
                         }
                     }
                     for (int h = 0; (h < extractamounts.Count); h = (h + 1)) {
                         if ((extractamounts[h].Guest == guests[i])) {
                             DateTime paid = extractamounts[h].PaymentDate;
-                            if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref paid, 723, 665), pdate, 181, 168)) {
+                            if (ReservationSearchPopUp.IsAfter(SetupWizard.GetDate(ref paid, 723, 665), pdate, 181, 168)) {
                                 pamount = extractamounts[h].TotalPayment;
                                 paid = extractamounts[h].PaymentDate;
-                                pdate = SetupWizard.Ⴍ(ref paid, 62, 116);
+                                pdate = SetupWizard.GetDate(ref paid, 62, 116);
                             }
                         }
                     }
@@ -142,9 +142,9 @@ namespace HotelMaster {
         
         private void ChargeAccountsInformation() {
             this.asr = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906166, 2);
-            DateTime now = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(12, 127);
-            DateTime today = SetupWizard.Ⴍ(ref now, 977, 923);
-            this.ass = UnitTypeDialog.ႰႣ(ref today, 343, 299);
+            DateTime now = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(12, 127);
+            DateTime today = SetupWizard.GetDate(ref now, 977, 923);
+            this.ass = UnitTypeDialog.ToShortDateString(ref today, 343, 299);
             this.ash = new List<Ⴀ.Ⴓ>();
             this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969485622, 7), aup = 85 });
             this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595329, 8), aup = 250 });
@@ -157,19 +157,19 @@ namespace HotelMaster {
             List<ChargeAccount> chargeaccounts = new List<ChargeAccount>();
             chargeaccounts.AddRange(this.arz.ChargeAccounts);
             for (int i = 0; (i < chargeaccounts.Count); i = (i + 1)) {
-                if ((HMDBDataSetTableAdapters.TasksTableAdapter.Ⴗ(chargeaccounts[i].AccountBalance, 0M, 141, 215) 
+                if ((HMDBDataSetTableAdapters.TasksTableAdapter.AreEqual(chargeaccounts[i].AccountBalance, 0M, 141, 215) 
                             && (chargeaccounts[i].Archived == false))) {
-                    DateTime start = HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(370, 257);
-                    DateTime startdate = SetupWizard.Ⴍ(ref start, 885, 831);
-                    DateTime pdate = GuestSearchPopUp.ႨႨ(ref startdate, -10, 578, 561);
+                    DateTime start = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(370, 257);
+                    DateTime startdate = SetupWizard.GetDate(ref start, 885, 831);
+                    DateTime pdate = GuestSearchPopUp.AddDays(ref startdate, -10, 578, 561);
                     decimal pamount = 0;
                     for (int p = 0; (p < payments.Count); p = (p + 1)) {
                         if ((payments[p].ChargeAccount == chargeaccounts[i])) {
                             DateTime paid = payments[p].PaymentDate;
-                            if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref paid, 761, 691), pdate, 68, 89)) {
+                            if (ReservationSearchPopUp.IsAfter(SetupWizard.GetDate(ref paid, 761, 691), pdate, 68, 89)) {
                                 pamount = payments[p].TotalPayment;
                                 paid = payments[p].PaymentDate;
-                                pdate = SetupWizard.Ⴍ(ref paid, 759, 701);
+                                pdate = SetupWizard.GetDate(ref paid, 759, 701);
                             }
                         }
                     }

@@ -117,7 +117,7 @@ namespace HotelMaster
         private bool Has_Guest_Row(int row) => asj != null && row <= asj.Count;
         private void drawCubes(Graphics g) => DrawTableLines(g);
         private void drawRHContiguousPanels(Graphics g) => DrawRows(g);
-        private static string ႠႥ(Department department) => department.DeptName;
+        private static string GetDeptName(Department department) => department.DeptName;
 
         private bool CheckIfDepartmentHasExtras(int deptID) => fetchIncomeData(deptID);
         private bool CheckIfPaymentTypeIsJournal(int deptID, PaymentType paymentType) => fetchIncomeExpenseData(deptID, paymentType);

@@ -92,9 +92,9 @@ namespace HotelMaster
 			_printOnly = printOnly;
 			_preSelectedDate = preSelectedDate;
 			asq = thisGuestID;
-			DateTime monthSource = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(688, 707);
-			asb = StayCheckerDialog.ႭႤ(ref monthSource, 130, 201);
-			DateTime yearSource = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(424, 475);
+			DateTime monthSource = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(688, 707);
+			asb = StayCheckerDialog.GetMonth(ref monthSource, 130, 201);
+			DateTime yearSource = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(424, 475);
 			asc = GroupBookingScreen.GetDatePart(ref yearSource, 334, 350);
 			ast = 0;
 			ႣႷ = 1;
@@ -126,11 +126,11 @@ namespace HotelMaster
 			else if (asa == 3)
 			{
 				Ⴄ();
-				DateTime selectedDay = SetupWizard.Ⴍ(ref preSelectedDate, 209, 155);
-				DateTime now = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.Ⴐ(879, 796);
+				DateTime selectedDay = SetupWizard.GetDate(ref preSelectedDate, 209, 155);
+				DateTime now = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(879, 796);
 				// If the chosen date matches the current one, the first entry is selected;
 				// otherwise the entry matching the date's text is looked up.
-				if (ReservationRow.Ⴜ(selectedDay, SetupWizard.Ⴍ(ref now, 728, 658), 76, 68))
+				if (ReservationRow.AreEqual(selectedDay, SetupWizard.GetDate(ref now, 728, 658), 76, 68))
 				{
 					atk.SelectedIndex = 0;
 					return;
@@ -139,7 +139,7 @@ namespace HotelMaster
 				{
 					// A date missing from the list gives -1, which throws and falls back to the
 					// first entry.
-					atk.SelectedIndex = atk.Items.IndexOf(UnitTypeDialog.ႰႣ(ref preSelectedDate, 835, 831));
+					atk.SelectedIndex = atk.Items.IndexOf(UnitTypeDialog.ToShortDateString(ref preSelectedDate, 835, 831));
 				}
 				catch (Exception)
 				{
@@ -433,7 +433,7 @@ namespace HotelMaster
 			}
 			Ⴈ(e);
 		}
-        internal static string ႤႰ(Exception exception, int first, int second)
+        internal static string GetMessage(Exception exception, int first, int second)
         {
             while ((second ^ first) != 27)
             {

@@ -105,7 +105,7 @@ namespace HotelMaster
             Dispose();
         }
 
-        internal static void ႣႣ(System.Xml.Schema.XmlSchemaAttribute attribute, string value, int key1, int key2)
+        internal static void SetFixedValue(System.Xml.Schema.XmlSchemaAttribute attribute, string value, int key1, int key2)
         {
             while (true)
             {

@@ -214,7 +214,7 @@ namespace HotelMaster
 
     
 
-        internal static void Ⴀ(System.Data.DataTable table, bool caseSensitive, int first, int second)
+        internal static void SetCaseSensitive(System.Data.DataTable table, bool caseSensitive, int first, int second)
         {
             while ((second ^ first) != 43)
             {

@@ -993,7 +993,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static System.Configuration.Configuration ႭႣ(System.Configuration.ConfigurationUserLevel level, int key1, int key2)
+        internal static System.Configuration.Configuration OpenExeConfiguration(System.Configuration.ConfigurationUserLevel level, int key1, int key2)
         {
             while (true)
             {
@@ -1006,7 +1006,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static void ႭႥ(OLVColumn column, bool editable, int key1, int key2)
+        internal static void SetIsEditable(OLVColumn column, bool editable, int key1, int key2)
         {
             while (true)
             {
@@ -1020,7 +1020,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static System.Data.Common.DataColumnMappingCollection ႭႨ(System.Data.Common.DataTableMapping tableMapping, int key1, int key2)
+        internal static System.Data.Common.DataColumnMappingCollection GetColumnMappings(System.Data.Common.DataTableMapping tableMapping, int key1, int key2)
         {
             while (true)
             {
@@ -1033,7 +1033,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static Image ႭႭ(string fileName, int key1, int key2)
+        internal static Image ImageFromFile(string fileName, int key1, int key2)
         {
             while (true)
             {
@@ -1046,7 +1046,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static BackupDeviceList ႭႰ(Restore restore, int key1, int key2)
+        internal static BackupDeviceList GetDevices(Restore restore, int key1, int key2)
         {
             while (true)
             {

@@ -13,7 +13,7 @@ namespace HotelMaster
         {
         }
 
-        internal static Database ႣႣ(DatabaseCollection databases, string name, int key1, int key2)
+        internal static Database GetDatabase(DatabaseCollection databases, string name, int key1, int key2)
         {
             while ((key2 ^ key1) != 9)
             {
@@ -21,7 +21,7 @@ namespace HotelMaster
             return databases[name];
         }
 
-        internal static void ႣႳ(SqlDataAdapter adapter, SqlCommand command, int key1, int key2)
+        internal static void SetUpdateCommand(SqlDataAdapter adapter, SqlCommand command, int key1, int key2)
         {
             while ((key2 ^ key1) != 55)
             {

@@ -291,7 +291,7 @@ namespace HotelMaster
             this.btnAddDept.Focus();
         }
 
-        internal static int ႤႥ(System.Collections.ArrayList list, int key1, int key2)
+        internal static int GetCount(System.Collections.ArrayList list, int key1, int key2)
         {
             while ((key2 ^ key1) != 1)
             {

@@ -474,7 +474,7 @@ namespace HotelMaster
             base.PerformLayout();
         }
 
-        internal static bool ႷႣ(decimal left, decimal right, int key1, int key2)
+        internal static bool IsLessOrEqual(decimal left, decimal right, int key1, int key2)
         {
             while ((key2 ^ key1) != 34)
             {
@@ -482,7 +482,7 @@ namespace HotelMaster
             return left <= right;
         }
 
-        internal static string ႷႥ(Microsoft.SqlServer.Management.Smo.Server server, int key1, int key2)
+        internal static string GetDefaultFile(Microsoft.SqlServer.Management.Smo.Server server, int key1, int key2)
         {
             while ((key2 ^ key1) != 111)
             {
@@ -490,7 +490,7 @@ namespace HotelMaster
             return server.Settings.DefaultFile;
         }
 
-        internal static void ႷႭ(Control control, int key1, int key2)
+        internal static void SuspendControlLayout(Control control, int key1, int key2)
         {
             while ((key2 ^ key1) != 72)
             {

@@ -441,7 +441,7 @@ namespace HotelMaster
             return System.IO.Path.GetFullPath(folder);
         }
 
-        internal static string ႠႰ(string text, int key1, int key2)
+        internal static string ToUpper(string text, int key1, int key2)
         {
             while ((key2 ^ key1) != 47)
             {

@@ -12,7 +12,7 @@ namespace HotelMaster
         {
         }
 
-        internal static DateTime ႤႤ(MonthCalendar calendar, int key1, int key2)
+        internal static DateTime GetSelectionStart(MonthCalendar calendar, int key1, int key2)
         {
             while ((key2 ^ key1) != 5)
             {

@@ -14,7 +14,7 @@ namespace HotelMaster
         /// <summary>Marker a guest record hands back when a group is made from its guest association.</summary>
         internal const string GuestAssocMsg = nameof(GuestAssocMsg);
 
-        internal static void ႣႨ(Control control, int key1, int key2)
+        internal static void FocusControl(Control control, int key1, int key2)
         {
             while ((key2 ^ key1) != 118)
             {

@@ -551,7 +551,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static void ႷႤ(BrightIdeasSoftware.ObjectListView listView, bool value, int key1, int key2)
+        internal static void SetSortGroupItemsByPrimaryColumn(BrightIdeasSoftware.ObjectListView listView, bool value, int key1, int key2)
         {
             while (true)
             {
@@ -565,7 +565,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static void Ⴜ(Control control, int key1, int key2)
+        internal static void SuspendControlLayout(Control control, int key1, int key2)
         {
             while (true)
             {

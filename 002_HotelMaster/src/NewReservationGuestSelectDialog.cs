@@ -69,7 +69,7 @@ namespace HotelMaster
             }
         }
 
-        internal static int ႣႠ(SqlDataAdapter adapter, DataRow[] rows, int key1, int key2)
+        internal static int UpdateRows(SqlDataAdapter adapter, DataRow[] rows, int key1, int key2)
         {
             while ((key2 ^ key1) != 60)
             {
@@ -77,7 +77,7 @@ namespace HotelMaster
             return adapter.Update(rows);
         }
 
-        internal static void Ⴜ(DataTableMappingCollection mappings, DataTableMapping mapping, int key1, int key2)
+        internal static void AddTableMapping(DataTableMappingCollection mappings, DataTableMapping mapping, int key1, int key2)
         {
             while ((key2 ^ key1) != 107)
             {

@@ -16,7 +16,7 @@ namespace HotelMaster
         /// </summary>
         public bool NewDatabase()
         {
-            ChargeArray.ႠႥ(abc, 1003, 897);
+            ChargeArray.DisposeContext(abc, 1003, 897);
             WalkupUnitRow.DoEvents(641, 731);
             Server server = null;
             try
@@ -25,42 +25,42 @@ namespace HotelMaster
                 using (SqlConnection connection = new SqlConnection(connectionString))
                 {
                     server = new Server(new ServerConnection(connection));
-                    Database database = ManageAccountTypesDialog.ႣႣ(CompanyInfoDialog.ႭႤ(server, 181, 158), HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910654, 4), 405, 412);
+                    Database database = ManageAccountTypesDialog.GetDatabase(CompanyInfoDialog.GetDatabases(server, 181, 158), HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910654, 4), 405, 412);
                     string backupFile = FeatureRow.Ⴓ(Globals.TemplateFolderPath, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324912416, 7), 392, 395);
                     // When the template backup file is missing, an error is shown and the method
                     // returns false without restoring anything.
-                    if (!RoomStatusCheckerDialog.ႣႰ(backupFile, 317, 360))
+                    if (!RoomStatusCheckerDialog.FileExists(backupFile, 317, 360))
                     {
-                        HotelMaster.HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547912755, 4), UnitAllocationDialog.DecodeString(339819022, 8), MessageBoxButtons.OK, MessageBoxIcon.Hand, 611, 522);
-                        if (FeatureRow.Ⴗ(HotelMaster.HMDBDataSetTableAdapters.UnitFeaturesTableAdapter.ႭႭ(server, 869, 781), 890, 808))
+                        HotelMaster.HMDBDataSetTableAdapters.UnitTypesTableAdapter.ShowMessageBox(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547912755, 4), UnitAllocationDialog.DecodeString(339819022, 8), MessageBoxButtons.OK, MessageBoxIcon.Hand, 611, 522);
+                        if (FeatureRow.IsOpen(HotelMaster.HMDBDataSetTableAdapters.UnitFeaturesTableAdapter.GetConnectionContext(server, 869, 781), 890, 808))
                         {
-                            HotelMaster.HMDBDataSetTableAdapters.SeasonsTableAdapter.Ⴗ(HotelMaster.HMDBDataSetTableAdapters.UnitFeaturesTableAdapter.ႭႭ(server, 924, 1012), 878, 879);
+                            HotelMaster.HMDBDataSetTableAdapters.SeasonsTableAdapter.Disconnect(HotelMaster.HMDBDataSetTableAdapters.UnitFeaturesTableAdapter.GetConnectionContext(server, 924, 1012), 878, 879);
                         }
                         return false;
                     }
-                    TempUnitAllocationRow.Ⴄ(server, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910655, 5), 97, 25);
+                    TempUnitAllocationRow.KillAllProcesses(server, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910655, 5), 97, 25);
                     Restore restore = new Restore();
-                    GuestAccountPaymentsDialog.ႳႳ(restore, true, 990, 898);
-                    HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.ႷႥ(restore, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910650, 0), 258, 268);
+                    GuestAccountPaymentsDialog.SetReplaceDatabase(restore, true, 990, 898);
+                    HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.SetDatabase(restore, HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910650, 0), 258, 268);
                     RateCodeDialog.SetRestoreAction(restore, RestoreActionType.Database, 699, 642);
-                    TotalRow.Ⴗ(MainForm.ႭႰ(restore, 711, 688), backupFile, DeviceType.File, 162, 213);
+                    TotalRow.AddDevice(MainForm.GetDevices(restore, 711, 688), backupFile, DeviceType.File, 162, 213);
                     // The restore is set up to restore the whole database from one file device.
-                    HotelMaster.HMDBDataSetTableAdapters.DaySectionsTableAdapter.ႨႤ(restore, false, 206, 247);
+                    HotelMaster.HMDBDataSetTableAdapters.DaySectionsTableAdapter.SetNoRecovery(restore, false, 206, 247);
                     try
                     {
                         // If the plain restore fails, the restore is retried below with each file
                         // relocated into a folder reported by the server.
-                        ChargeAccountPaymentsDialog.ႨႤ(restore, server, 345, 310);
+                        ChargeAccountPaymentsDialog.SqlRestore(restore, server, 345, 310);
                     }
                     catch (Exception)
                     {
-                        string text = ManageFeatureTypesDialog.ႷႥ(server, 903, 1000);
+                        string text = ManageFeatureTypesDialog.GetDefaultFile(server, 903, 1000);
                         // The relocation list is filled differently on 64-bit and 32-bit machines.
                         // Both branches add exactly two RelocateFile entries to the restore.
                         if (StaticMethods.is64bit())
                         {
-                            GuestReservationListScreen.ႭႭ(HotelMaster.HMDBDataSetTableAdapters.GroupBookingsTableAdapter.GetRelocateFiles(restore, 236, 135), new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910653, 7), FeatureRow.Ⴓ(text, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969484831, 5), 248, 251)), 147, 149);
-                            GuestReservationListScreen.ႭႭ(HotelMaster.HMDBDataSetTableAdapters.GroupBookingsTableAdapter.GetRelocateFiles(restore, 96, 11), new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482626, 7), FeatureRow.Ⴓ(text, HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547912905, 3), 514, 513)), 903, 897);
+                            GuestReservationListScreen.AddItem(HotelMaster.HMDBDataSetTableAdapters.GroupBookingsTableAdapter.GetRelocateFiles(restore, 236, 135), new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324910653, 7), FeatureRow.Ⴓ(text, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969484831, 5), 248, 251)), 147, 149);
+                            GuestReservationListScreen.AddItem(HotelMaster.HMDBDataSetTableAdapters.GroupBookingsTableAdapter.GetRelocateFiles(restore, 96, 11), new RelocateFile(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482626, 7), FeatureRow.Ⴓ(text, HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547912905, 3), 514, 513)), 903, 897);
                         }
                         else
                         {
@@ -107,11 +107,11 @@ namespace HotelMaster
         /// </summary>
         private void SetChildFormDimensions()
         {
-            Screen screen = AddEditExtrasDialog.ႣႼ(897, 922);
-            Rectangle screenArea = UnitAllocationRow.Ⴈ(screen, 194, 177);
-            aba = GuestSearchPopUp.Ⴜ(ref screenArea, 112, 110);
+            Screen screen = AddEditExtrasDialog.GetPrimaryScreen(897, 922);
+            Rectangle screenArea = UnitAllocationRow.GetWorkingArea(screen, 194, 177);
+            aba = GuestSearchPopUp.GetWidth(ref screenArea, 112, 110);
             Rectangle formBounds = Bounds;
-            abb = ManageZonesDialog.ႰႷ(ref formBounds, 333, 383);
+            abb = ManageZonesDialog.GetHeight(ref formBounds, 333, 383);
             ChildFormWidth = 1015f;
             ChildFormHeight = 677f;
             float num = 1f;
@@ -149,7 +149,7 @@ namespace HotelMaster
             ChildFormHeight = ChildFormHeight * ChildScaleFactor;
             // Child forms are centred horizontally only when the parent is maximized. Otherwise
             // they sit at the left edge.
-            if (HotelMaster.HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.Ⴈ(this, 408, 463) == FormWindowState.Maximized)
+            if (HotelMaster.HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.GetFormWindowState(this, 408, 463) == FormWindowState.Maximized)
             {
                 ChildFormXCoord = (int)((float)(aba - 10) - ChildFormWidth) / 2;
             }
@@ -215,10 +215,10 @@ namespace HotelMaster
             }
             catch (Exception ex)
             {
-                ImagePopUp.Ⴃ(ListReportForm.ႤႰ(ex, 97, 122), 1003, 999);
+                ImagePopUp.ShowMessage(ListReportForm.GetMessage(ex, 97, 122), 1003, 999);
                 return false;
             }
-            if (HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.ႥႤ(abc, 227, 236))
+            if (HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.DatabaseExists(abc, 227, 236))
             {
                 return true;
             }
@@ -229,7 +229,7 @@ namespace HotelMaster
             {
                 ChargeAccountScreen.PauseFor(3000, 683, 765);
                 abc = new HMLinqSQLDataContext();
-                if (HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.ႥႤ(abc, 1008, 1023))
+                if (HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.DatabaseExists(abc, 1008, 1023))
                 {
                     return true;
                 }
@@ -241,13 +241,13 @@ namespace HotelMaster
                 try
                 {
                     aat = new NetworkWizard(new CloseServantFormCallBackDelegate(CloseServantFormCallBack), abe);
-                    HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(aat, new SizeF(ChildScaleFactor, ChildScaleFactor), 282, 379);
+                    HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(aat, new SizeF(ChildScaleFactor, ChildScaleFactor), 282, 379);
                     NetworkWizard wizard = aat;
-                    Point location = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.ႤႤ(this, 182, 247);
+                    Point location = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.GetLocation(this, 182, 247);
                     // The wizard is placed 40 pixels in from the child form origin on each axis,
                     // relative to the parent's location.
-                    int x = RateCardComparisonRow.Ⴄ(ref location, 297, 382) + ChildFormXCoord + 40;
-                    Point location2 = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.ႤႤ(this, 377, 312);
+                    int x = RateCardComparisonRow.GetX(ref location, 297, 382) + ChildFormXCoord + 40;
+                    Point location2 = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.GetLocation(this, 377, 312);
                     RateCodeDialog.SetFormLocation(wizard, new Point(x, ChargeAccountRow.GetY(ref location2, 904, 927) + ChildFormYCoord + 40), 822, 886);
                     aat.Show(Globals.AppParentForm);
                     DisableMenus();
@@ -273,8 +273,8 @@ namespace HotelMaster
         {
             try
             {
-                Configuration config = MainForm.ႭႣ(ConfigurationUserLevel.None, 617, 524);
-                if (ImagePopUp.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.ႰႳ(GuestAccountSearchPopUp.ႨႣ(HotelMaster.HMDBDataSetTableAdapters.DepartmentsTableAdapter.ႠႠ(config, 471, 396), 35, 66), RateCodeRow.DecodeString(828695653, 5), 428, 417), 820, 780) == ProductVersion)
+                Configuration config = MainForm.OpenExeConfiguration(ConfigurationUserLevel.None, 617, 524);
+                if (ImagePopUp.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.GetSetting(GuestAccountSearchPopUp.GetSettings(HotelMaster.HMDBDataSetTableAdapters.DepartmentsTableAdapter.GetAppSettings(config, 471, 396), 35, 66), RateCodeRow.DecodeString(828695653, 5), 428, 417), 820, 780) == ProductVersion)
                 {
                     return false;
                 }

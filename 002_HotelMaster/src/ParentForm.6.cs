@@ -25,12 +25,12 @@ namespace HotelMaster
             if (StaticMethods.CheckDatabaseConnection())  {
                 try {
                     aad = new CompanyInfoDialog(this, CloseServantFormCallBack, false);
-                    WebBookingAPIsTableAdapter.ႷႤ(aad, new SizeF(ChildScaleFactor, ChildScaleFactor), 519, 614);
-                    Point xOrigin = PaymentsTableAdapter.ႤႤ(this, 83, 18);
-                    Point yOrigin = PaymentsTableAdapter.ႤႤ(this, 190, 255);
+                    WebBookingAPIsTableAdapter.ScaleControl(aad, new SizeF(ChildScaleFactor, ChildScaleFactor), 519, 614);
+                    Point xOrigin = PaymentsTableAdapter.GetLocation(this, 83, 18);
+                    Point yOrigin = PaymentsTableAdapter.GetLocation(this, 190, 255);
                     // The dialog is placed relative to the child form origin, offset by 40 pixels
                     // on each axis.
-                    aad.Location = new Point(RateCardComparisonRow.Ⴄ(ref xOrigin, 853, 770) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 924, 907) + ChildFormYCoord + 40);
+                    aad.Location = new Point(RateCardComparisonRow.GetX(ref xOrigin, 853, 770) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 924, 907) + ChildFormYCoord + 40);
                     
                     aad.Show(Globals.AppParentForm);
                     DisableMenus();
@@ -51,12 +51,12 @@ namespace HotelMaster
 
             // The backup runs only if the user confirms and then picks a file with OK. Cancelling
             // either dialog leaves the database untouched.
-            if (UnitTypesTableAdapter.Ⴜ(StaticMethods.DecodeString(1276597831, 5), RateCodeRow.DecodeString(828701367, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 538, 627) == DialogResult.Yes) {
+            if (UnitTypesTableAdapter.ShowMessageBox(StaticMethods.DecodeString(1276597831, 5), RateCodeRow.DecodeString(828701367, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 538, 627) == DialogResult.Yes) {
                 zd = new System.Windows.Forms.SaveFileDialog();
                 ExistingGuestSelectDialog.SetSaveDialogOption(zd, false, 935, 917);
-                UnitFeaturesTableAdapter.ႭႰ(zd, Globals.TemplateFolderPath, 390, 386);
+                UnitFeaturesTableAdapter.SetInitialDirectory(zd, Globals.TemplateFolderPath, 390, 386);
                 RateCardDialog.SetFileName(zd, WebBookingAPIsTableAdapter.DecodeString(599097516, 0), 959, 910);
-                PaymentsTableAdapter.ႤႥ(zd, GenderTableAdapter.DecryptString(547913368, 4), 113, 10);
+                PaymentsTableAdapter.SetDefaultExt(zd, GenderTableAdapter.DecryptString(547913368, 4), 113, 10);
                 DialogResult dlgResult = zd.ShowDialog();
                 if (dlgResult == DialogResult.OK) {
                     BackupDatabase(zd.FileName);
@@ -74,7 +74,7 @@ namespace HotelMaster
 
         private void ParentForm_FormClosing(object sender, FormClosingEventArgs e) {
             // Answering No cancels the close, so none of the cleanup or backup below runs.
-            if (UnitTypesTableAdapter.Ⴜ(UnitAllocationsTableAdapter.GetString(1324912215, 2), WebBookingAPIsTableAdapter.DecodeString(599097483, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 280, 369) == DialogResult.No) {
+            if (UnitTypesTableAdapter.ShowMessageBox(UnitAllocationsTableAdapter.GetString(1324912215, 2), WebBookingAPIsTableAdapter.DecodeString(599097483, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 280, 369) == DialogResult.No) {
                 NetworkWizard.SetCancel(e, true, 59, 21);
                 return;
             }
@@ -116,7 +116,7 @@ namespace HotelMaster
 
             // Global data is reloaded only if the switch to the new database succeeds. The current
             // user is signed out only if that reload succeeds.
-            DialogResult fch = UnitTypesTableAdapter.Ⴜ(UnitAllocationsTableAdapter.GetString(1324912281, 5), WebBookingAPIsTableAdapter.DecodeString(599097502, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 956, 981);
+            DialogResult fch = UnitTypesTableAdapter.ShowMessageBox(UnitAllocationsTableAdapter.GetString(1324912281, 5), WebBookingAPIsTableAdapter.DecodeString(599097502, 1), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 956, 981);
             if (fch == DialogResult.Yes) {
                 if (NewDatabase() == true) {
                     if (LoadGlobalData()) {
@@ -245,7 +245,7 @@ namespace HotelMaster
 
             // After a restore, global data is reloaded from the restored database. The current
             // user is signed out only when the reload succeeds.
-            DialogResult okCancel = UnitTypesTableAdapter.Ⴜ(AccountTypesTableAdapter.DecodeString(372482621, 5), WebBookingAPIsTableAdapter.DecodeString(599098248, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 901, 1004);
+            DialogResult okCancel = UnitTypesTableAdapter.ShowMessageBox(AccountTypesTableAdapter.DecodeString(372482621, 5), WebBookingAPIsTableAdapter.DecodeString(599098248, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 901, 1004);
             if (okCancel == DialogResult.Yes) {
                 RestoreBackup();
                 // Load any global stuff
@@ -266,10 +266,10 @@ namespace HotelMaster
 
             try {
                 aav = new GuestImportDialog(CloseServantFormCallBack);
-                WebBookingAPIsTableAdapter.ႷႤ(aav, new SizeF(ChildScaleFactor, ChildScaleFactor), 103, 6);
-                Point xOrigin = PaymentsTableAdapter.ႤႤ(this, 718, 655);
-                Point yOrigin = PaymentsTableAdapter.ႤႤ(this, 686, 751);
-                aav.Location = new Point(RateCardComparisonRow.Ⴄ(ref xOrigin, 223, 136) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 409, 398) + ChildFormYCoord + 40);
+                WebBookingAPIsTableAdapter.ScaleControl(aav, new SizeF(ChildScaleFactor, ChildScaleFactor), 103, 6);
+                Point xOrigin = PaymentsTableAdapter.GetLocation(this, 718, 655);
+                Point yOrigin = PaymentsTableAdapter.GetLocation(this, 686, 751);
+                aav.Location = new Point(RateCardComparisonRow.GetX(ref xOrigin, 223, 136) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 409, 398) + ChildFormYCoord + 40);
                 aav.Show(Globals.AppParentForm);
                 DisableMenus();
                 aac.Enabled = false;
@@ -287,10 +287,10 @@ namespace HotelMaster
         private void mnuNetworkSupport_Click(object sender, EventArgs e) {
             try {
                 aat = new NetworkWizard(CloseServantFormCallBack, abe);
-                WebBookingAPIsTableAdapter.ႷႤ(aat, new SizeF(ChildScaleFactor, ChildScaleFactor), 509, 412);
-                Point xOrigin = PaymentsTableAdapter.ႤႤ(this, 941, 1004);
-                Point yOrigin = PaymentsTableAdapter.ႤႤ(this, 110, 47);
-                aat.Location = new Point(RateCardComparisonRow.Ⴄ(ref xOrigin, 590, 537) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 41, 62) + ChildFormYCoord + 40);
+                WebBookingAPIsTableAdapter.ScaleControl(aat, new SizeF(ChildScaleFactor, ChildScaleFactor), 509, 412);
+                Point xOrigin = PaymentsTableAdapter.GetLocation(this, 941, 1004);
+                Point yOrigin = PaymentsTableAdapter.GetLocation(this, 110, 47);
+                aat.Location = new Point(RateCardComparisonRow.GetX(ref xOrigin, 590, 537) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 41, 62) + ChildFormYCoord + 40);
                 aat.Show(Globals.AppParentForm);
 
                 aac.Enabled = false;
@@ -310,11 +310,11 @@ namespace HotelMaster
 
             try {
                 aau = new OutputFolderSetupDialog(this, CloseServantFormCallBack, false);
-                WebBookingAPIsTableAdapter.ႷႤ(aau, new SizeF(ChildScaleFactor, ChildScaleFactor), 851, 818);
+                WebBookingAPIsTableAdapter.ScaleControl(aau, new SizeF(ChildScaleFactor, ChildScaleFactor), 851, 818);
 
-                Point xOrigin = PaymentsTableAdapter.ႤႤ(this, 610, 547);
-                Point yOrigin = PaymentsTableAdapter.ႤႤ(this, 190, 255);
-                aau.Location = new Point(RateCardComparisonRow.Ⴄ(ref xOrigin, 407, 448) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 493, 506) + ChildFormYCoord + 40);
+                Point xOrigin = PaymentsTableAdapter.GetLocation(this, 610, 547);
+                Point yOrigin = PaymentsTableAdapter.GetLocation(this, 190, 255);
+                aau.Location = new Point(RateCardComparisonRow.GetX(ref xOrigin, 407, 448) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 493, 506) + ChildFormYCoord + 40);
                 aau.Show(Globals.AppParentForm);
                 DisableMenus();
                 aac.Enabled = false;
@@ -337,10 +337,10 @@ namespace HotelMaster
 
             try {
                 aax = new SetupWizard(this, CloseServantFormCallBack);
-                WebBookingAPIsTableAdapter.ႷႤ(aax, new SizeF(ChildScaleFactor, ChildScaleFactor), 209, 176);
-                Point xOrigin = PaymentsTableAdapter.ႤႤ(this, 392, 457);
-                Point yOrigin = PaymentsTableAdapter.ႤႤ(this, 271, 334);
-                aax.Location = new Point(RateCardComparisonRow.Ⴄ(ref xOrigin, 455, 400) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 708, 723) + ChildFormYCoord + 40);
+                WebBookingAPIsTableAdapter.ScaleControl(aax, new SizeF(ChildScaleFactor, ChildScaleFactor), 209, 176);
+                Point xOrigin = PaymentsTableAdapter.GetLocation(this, 392, 457);
+                Point yOrigin = PaymentsTableAdapter.GetLocation(this, 271, 334);
+                aax.Location = new Point(RateCardComparisonRow.GetX(ref xOrigin, 455, 400) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 708, 723) + ChildFormYCoord + 40);
                 aax.Show(Globals.AppParentForm);
                 DisableMenus();
                 aac.Enabled = false;

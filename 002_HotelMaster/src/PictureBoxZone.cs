@@ -39,7 +39,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static string Ⴅ(ref decimal value, string format, int key1, int key2)
+        internal static string FormatValue(ref decimal value, string format, int key1, int key2)
         {
             while (true)
             {
@@ -52,7 +52,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static void Ⴈ(System.Windows.Forms.Control control, System.Windows.Forms.ImageLayout layout, int key1, int key2)
+        internal static void SetBackgroundImageLayout(System.Windows.Forms.Control control, System.Windows.Forms.ImageLayout layout, int key1, int key2)
         {
             while (true)
             {
@@ -66,7 +66,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static void ႭႨ(System.Data.SqlClient.SqlCommand command, System.Data.SqlClient.SqlConnection connection, int key1, int key2)
+        internal static void SetConnection(System.Data.SqlClient.SqlCommand command, System.Data.SqlClient.SqlConnection connection, int key1, int key2)
         {
             while (true)
             {

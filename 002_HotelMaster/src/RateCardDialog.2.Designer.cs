@@ -7,7 +7,7 @@ namespace HotelMaster
 	{
 		private void ႥႣ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bdq, 487, 451), 838, 858))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bdq, 487, 451), 838, 858))
 			{
 				bdq.Value = new decimal(0);
 			}
@@ -15,7 +15,7 @@ namespace HotelMaster
 
 		private void ႥႤ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bdo, 863, 891), 169, 181))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bdo, 863, 891), 169, 181))
 			{
 				bdo.Value = new decimal(0);
 			}
@@ -23,7 +23,7 @@ namespace HotelMaster
 
 		private void ႥႥ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bdm, 974, 1002), 386, 414))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bdm, 974, 1002), 386, 414))
 			{
 				bdm.Value = new decimal(0);
 			}
@@ -31,7 +31,7 @@ namespace HotelMaster
 
 		private void ႥႭ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(ႠႥ, 438, 402), 280, 260))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(ႠႥ, 438, 402), 280, 260))
 			{
 				ႠႥ.Value = new decimal(0);
 			}
@@ -39,7 +39,7 @@ namespace HotelMaster
 
 		private void ႥႨ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(ႠႣ, 614, 578), 361, 373))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(ႠႣ, 614, 578), 361, 373))
 			{
 				ႠႣ.Value = new decimal(0);
 			}
@@ -47,7 +47,7 @@ namespace HotelMaster
 
 		private void ႥႰ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(ႠႼ, 159, 187), 108, 112))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(ႠႼ, 159, 187), 108, 112))
 			{
 				ႠႼ.Value = new decimal(0);
 			}
@@ -55,7 +55,7 @@ namespace HotelMaster
 
 		private void ႥႷ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(ႠႠ, 338, 374), 206, 210))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(ႠႠ, 338, 374), 206, 210))
 			{
 				ႠႠ.Value = new decimal(0);
 			}
@@ -63,7 +63,7 @@ namespace HotelMaster
 
 		private void ႥႳ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(ႠႨ, 974, 1002), 715, 727))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(ႠႨ, 974, 1002), 715, 727))
 			{
 				ႠႨ.Value = new decimal(0);
 			}
@@ -71,7 +71,7 @@ namespace HotelMaster
 
 		private void ႥႼ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(ႠႤ, 157, 185), 147, 143))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(ႠႤ, 157, 185), 147, 143))
 			{
 				ႠႤ.Value = new decimal(0);
 			}
@@ -79,7 +79,7 @@ namespace HotelMaster
 
 		private void ႭႠ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(ႠႭ, 993, 965), 943, 947))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(ႠႭ, 993, 965), 943, 947))
 			{
 				ႠႭ.Value = new decimal(0);
 			}
@@ -87,7 +87,7 @@ namespace HotelMaster
 
 		private void ႭႣ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(ႠႰ, 298, 270), 1018, 998))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(ႠႰ, 298, 270), 1018, 998))
 			{
 				ႠႰ.Value = new decimal(0);
 			}
@@ -95,7 +95,7 @@ namespace HotelMaster
 
 		private void ႭႤ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bgp, 640, 676), 924, 896))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bgp, 640, 676), 924, 896))
 			{
 				bgp.Value = new decimal(0);
 			}
@@ -103,7 +103,7 @@ namespace HotelMaster
 
 		private void ႭႥ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(ႠႷ, 295, 259), 158, 130))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(ႠႷ, 295, 259), 158, 130))
 			{
 				ႠႷ.Value = new decimal(0);
 			}
@@ -111,7 +111,7 @@ namespace HotelMaster
 
 		private void ႭႭ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bes, 374, 338), 832, 860))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bes, 374, 338), 832, 860))
 			{
 				bes.Value = new decimal(0);
 			}
@@ -119,7 +119,7 @@ namespace HotelMaster
 
 		private void ႭႨ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(beu, 394, 430), 422, 442))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(beu, 394, 430), 422, 442))
 			{
 				beu.Value = new decimal(0);
 			}
@@ -127,7 +127,7 @@ namespace HotelMaster
 
 		private void ႭႰ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(ber, 160, 132), 378, 358))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(ber, 160, 132), 378, 358))
 			{
 				ber.Value = new decimal(0);
 			}
@@ -135,7 +135,7 @@ namespace HotelMaster
 
 		private void ႭႷ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bep, 951, 915), 674, 702))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bep, 951, 915), 674, 702))
 			{
 				bep.Value = new decimal(0);
 			}
@@ -143,7 +143,7 @@ namespace HotelMaster
 
 		private void ႭႳ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bgs, 801, 773), 425, 437))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bgs, 801, 773), 425, 437))
 			{
 				bgs.Value = new decimal(0);
 			}
@@ -151,7 +151,7 @@ namespace HotelMaster
 
 		private void ႭႼ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(big, 819, 791), 295, 315))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(big, 819, 791), 295, 315))
 			{
 				big.Value = new decimal(0);
 			}
@@ -159,7 +159,7 @@ namespace HotelMaster
 
 		private void ႨႠ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bhe, 562, 534), 597, 585))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bhe, 562, 534), 597, 585))
 			{
 				bhe.Value = new decimal(0);
 			}
@@ -167,7 +167,7 @@ namespace HotelMaster
 
 		private void ႨႣ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bhc, 854, 882), 428, 432))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bhc, 854, 882), 428, 432))
 			{
 				bhc.Value = new decimal(0);
 			}
@@ -175,7 +175,7 @@ namespace HotelMaster
 
 		private void ႨႤ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bhf, 489, 461), 130, 158))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bhf, 489, 461), 130, 158))
 			{
 				bhf.Value = new decimal(0);
 			}
@@ -183,7 +183,7 @@ namespace HotelMaster
 
 		private void ႨႥ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bhh, 258, 294), 729, 709))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bhh, 258, 294), 729, 709))
 			{
 				bhh.Value = new decimal(0);
 			}
@@ -191,7 +191,7 @@ namespace HotelMaster
 
 		private void ႨႭ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bgz, 726, 754), 123, 103))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bgz, 726, 754), 123, 103))
 			{
 				bgz.Value = new decimal(0);
 			}
@@ -199,7 +199,7 @@ namespace HotelMaster
 
 		private void ႨႨ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bht, 817, 789), 136, 148))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bht, 817, 789), 136, 148))
 			{
 				bht.Value = new decimal(0);
 			}
@@ -207,7 +207,7 @@ namespace HotelMaster
 
 		private void ႨႰ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bhw, 256, 292), 646, 666))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bhw, 256, 292), 646, 666))
 			{
 				bhw.Value = new decimal(0);
 			}
@@ -215,7 +215,7 @@ namespace HotelMaster
 
 		private void ႨႷ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bhr, 993, 965), 495, 499))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bhr, 993, 965), 495, 499))
 			{
 				bhr.Value = new decimal(0);
 			}
@@ -223,7 +223,7 @@ namespace HotelMaster
 
 		private void ႨႳ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bhx, 569, 541), 493, 497))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bhx, 569, 541), 493, 497))
 			{
 				bhx.Value = new decimal(0);
 			}
@@ -231,7 +231,7 @@ namespace HotelMaster
 
 		private void ႨႼ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bhz, 198, 226), 962, 990))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bhz, 198, 226), 962, 990))
 			{
 				bhz.Value = new decimal(0);
 			}
@@ -239,7 +239,7 @@ namespace HotelMaster
 
 		private void ႰႠ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bhp, 898, 934), 816, 812))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bhp, 898, 934), 816, 812))
 			{
 				bhp.Value = new decimal(0);
 			}
@@ -247,7 +247,7 @@ namespace HotelMaster
 
 		private void ႰႣ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bjz, 11, 47), 630, 618))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bjz, 11, 47), 630, 618))
 			{
 				bjz.Value = new decimal(0);
 			}
@@ -255,7 +255,7 @@ namespace HotelMaster
 
 		private void ႰႤ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bjp, 909, 937), 191, 163))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bjp, 909, 937), 191, 163))
 			{
 				bjp.Value = new decimal(0);
 			}
@@ -263,7 +263,7 @@ namespace HotelMaster
 
 		private void ႰႥ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bjo, 201, 237), 805, 825))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bjo, 201, 237), 805, 825))
 			{
 				bjo.Value = new decimal(0);
 			}
@@ -271,7 +271,7 @@ namespace HotelMaster
 
 		private void ႰႭ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bjq, 181, 145), 687, 691))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bjq, 181, 145), 687, 691))
 			{
 				bjq.Value = new decimal(0);
 			}
@@ -279,7 +279,7 @@ namespace HotelMaster
 
 		private void ႰႨ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bjr, 428, 392), 548, 568))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bjr, 428, 392), 548, 568))
 			{
 				bjr.Value = new decimal(0);
 			}
@@ -287,7 +287,7 @@ namespace HotelMaster
 
 		private void ႰႰ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bjn, 920, 956), 885, 873))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bjn, 920, 956), 885, 873))
 			{
 				bjn.Value = new decimal(0);
 			}
@@ -295,7 +295,7 @@ namespace HotelMaster
 
 		private void ႰႷ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bjv, 609, 581), 396, 400))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bjv, 609, 581), 396, 400))
 			{
 				bjv.Value = new decimal(0);
 			}
@@ -303,7 +303,7 @@ namespace HotelMaster
 
 		private void ႰႳ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bjw, 88, 124), 893, 865))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bjw, 88, 124), 893, 865))
 			{
 				bjw.Value = new decimal(0);
 			}
@@ -311,7 +311,7 @@ namespace HotelMaster
 
 		private void ႰႼ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bju, 528, 564), 509, 481))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bju, 528, 564), 509, 481))
 			{
 				bju.Value = new decimal(0);
 			}
@@ -319,7 +319,7 @@ namespace HotelMaster
 
 		private void ႷႠ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bjx, 666, 702), 589, 593))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bjx, 666, 702), 589, 593))
 			{
 				bjx.Value = new decimal(0);
 			}
@@ -327,7 +327,7 @@ namespace HotelMaster
 
 		private void ႷႣ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bjy, 456, 492), 251, 231))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bjy, 456, 492), 251, 231))
 			{
 				bjy.Value = new decimal(0);
 			}
@@ -335,7 +335,7 @@ namespace HotelMaster
 
 		private void ႷႤ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bjt, 15, 43), 258, 286))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bjt, 15, 43), 258, 286))
 			{
 				bjt.Value = new decimal(0);
 			}
@@ -343,7 +343,7 @@ namespace HotelMaster
 
 		private void ႷႥ(object sender, EventArgs e)
 		{
-			if (HousekeepingListScreen.ႥႨ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႣ(bkt, 165, 129), 537, 517))
+			if (HousekeepingListScreen.IsNullOrEmpty(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.GetText(bkt, 165, 129), 537, 517))
 			{
 				bkt.Value = new decimal(0);
 			}

@@ -78,12 +78,12 @@ namespace HotelMaster
 					string prefix = WebBookingAPIsTableAdapter.DecodeString(599103838, 4);
 					// The summary joins a prefix, the night number and a suffix. For example, a
 					// night number of 3 puts "3" between the two lookup strings.
-					ႭႥႤ.Text = UnitDialog.ႤႣ(prefix, bcb.discountOnceNightNumValue.ToString(), SpecialDietsTableAdapter.DecodeString(969482670, 6), 876, 835);
+					ႭႥႤ.Text = UnitDialog.Concat(prefix, bcb.discountOnceNightNumValue.ToString(), SpecialDietsTableAdapter.DecodeString(969482670, 6), 876, 835);
 				}
 				else
 				{
 					string prefix = RateCodeRow.DecodeString(828701770, 8);
-					ႭႥႤ.Text = UnitDialog.ႤႣ(prefix, bcb.discountThroughoutMultiplesValue.ToString(), ReservationPopUp.DecryptString(96541200, 0), 9, 38);
+					ႭႥႤ.Text = UnitDialog.Concat(prefix, bcb.discountThroughoutMultiplesValue.ToString(), ReservationPopUp.DecryptString(96541200, 0), 9, 38);
 				}
 			}
 			else if (bcb.WeeklyCharging.Value)

@@ -50,7 +50,7 @@ namespace HotelMaster
             if (StaticMethods.CheckDatabaseConnection(false))
             {
                 this.RefreshData();
-                ChargeAccountPaymentsTableAdapter.Ⴗ(this, true, 188, 163);
+                ChargeAccountPaymentsTableAdapter.SetVisible(this, true, 188, 163);
                 return;
             }
             base.Dispose();
@@ -186,9 +186,9 @@ namespace HotelMaster
                 this.season1Options = new List<Season>();
                 for (i = 0; i < this.allSeasons.Count; i++)
                 {
-                    if (SecurityRow.AreDifferent(AccountTypesTableAdapter.ႨႣ(season2ComboBox, 534, 562), this.allSeasons[i].Code, 637, 610)
-                        && SecurityRow.AreDifferent(AccountTypesTableAdapter.ႨႣ(season3ComboBox, 51, 23), this.allSeasons[i].Code, 52, 43)
-                        && SecurityRow.AreDifferent(AccountTypesTableAdapter.ႨႣ(season4ComboBox, 286, 314), this.allSeasons[i].Code, 321, 350))
+                    if (SecurityRow.AreDifferent(AccountTypesTableAdapter.GetText(season2ComboBox, 534, 562), this.allSeasons[i].Code, 637, 610)
+                        && SecurityRow.AreDifferent(AccountTypesTableAdapter.GetText(season3ComboBox, 51, 23), this.allSeasons[i].Code, 52, 43)
+                        && SecurityRow.AreDifferent(AccountTypesTableAdapter.GetText(season4ComboBox, 286, 314), this.allSeasons[i].Code, 321, 350))
                     {
                         GuestAccountPaymentsDialog.GetItems(season1ComboBox, 355, 334).Add(this.allSeasons[i].Code);
                         this.season1Options.Add(this.allSeasons[i]);
@@ -212,9 +212,9 @@ namespace HotelMaster
                 this.season2Options = new List<Season>();
                 for (i = 0; i < this.allSeasons.Count; i++)
                 {
-                    if (SecurityRow.AreDifferent(AccountTypesTableAdapter.ႨႣ(season1ComboBox, 116, 80), this.allSeasons[i].Code, 812, 819)
-                        && SecurityRow.AreDifferent(AccountTypesTableAdapter.ႨႣ(season3ComboBox, 348, 376), this.allSeasons[i].Code, 651, 660)
-                        && SecurityRow.AreDifferent(AccountTypesTableAdapter.ႨႣ(season4ComboBox, 222, 250), this.allSeasons[i].Code, 551, 568))
+                    if (SecurityRow.AreDifferent(AccountTypesTableAdapter.GetText(season1ComboBox, 116, 80), this.allSeasons[i].Code, 812, 819)
+                        && SecurityRow.AreDifferent(AccountTypesTableAdapter.GetText(season3ComboBox, 348, 376), this.allSeasons[i].Code, 651, 660)
+                        && SecurityRow.AreDifferent(AccountTypesTableAdapter.GetText(season4ComboBox, 222, 250), this.allSeasons[i].Code, 551, 568))
                     {
                         GuestAccountPaymentsDialog.GetItems(season2ComboBox, 501, 472).Add(this.allSeasons[i].Code);
                         this.season2Options.Add(this.allSeasons[i]);
@@ -236,9 +236,9 @@ namespace HotelMaster
                 this.season3Options = new List<Season>();
                 for (i = 0; i < this.allSeasons.Count; i++)
                 {
-                    if (SecurityRow.AreDifferent(AccountTypesTableAdapter.ႨႣ(season1ComboBox, 373, 337), this.allSeasons[i].Code, 177, 174)
-                        && SecurityRow.AreDifferent(AccountTypesTableAdapter.ႨႣ(season2ComboBox, 274, 310), this.allSeasons[i].Code, 353, 382)
-                        && SecurityRow.AreDifferent(AccountTypesTableAdapter.ႨႣ(season4ComboBox, 143, 171), this.allSeasons[i].Code, 342, 329))
+                    if (SecurityRow.AreDifferent(AccountTypesTableAdapter.GetText(season1ComboBox, 373, 337), this.allSeasons[i].Code, 177, 174)
+                        && SecurityRow.AreDifferent(AccountTypesTableAdapter.GetText(season2ComboBox, 274, 310), this.allSeasons[i].Code, 353, 382)
+                        && SecurityRow.AreDifferent(AccountTypesTableAdapter.GetText(season4ComboBox, 143, 171), this.allSeasons[i].Code, 342, 329))
                     {
                         GuestAccountPaymentsDialog.GetItems(season3ComboBox, 298, 263).Add(this.allSeasons[i].Code);
                         this.season3Options.Add(this.allSeasons[i]);

@@ -99,7 +99,7 @@ namespace HotelMaster
                     ratecardsList[i].Archived = true;
                 }
 
-            SeasonsDialog.ႠႠ(dataContext, 766, 727);
+            SeasonsDialog.SubmitChanges(dataContext, 766, 727);
             // With the box unchecked only cards whose own flag is still false after inheritance
             // are listed. rateCards is what Edit, Delete and ItemChecked search by ID, so a hidden
             // card cannot be acted on.
@@ -417,7 +417,7 @@ namespace HotelMaster
         }
         private void RateCardListView_AfterSorting(object sender, AfterSortingEventArgs e)
         {
-            ManageTitlesDialog.ႣႨ(addButton, 582, 560);
+            ManageTitlesDialog.FocusControl(addButton, 582, 560);
         }
         /// <summary>
         /// Checking the Archived column changes the row object. Every visible row's flag is copied
@@ -431,9 +431,9 @@ namespace HotelMaster
                 {
                     rateCards.Find(delegate(RateCard a) { return a.ID == rateCardRows[i].ID; }).Archived = rateCardRows[i].Archived;
                 }
-                SeasonsDialog.ႠႠ(dataContext, 495, 454);
+                SeasonsDialog.SubmitChanges(dataContext, 495, 454);
                 LoadListView();
-                ManageTitlesDialog.ႣႨ(addButton, 653, 763);
+                ManageTitlesDialog.FocusControl(addButton, 653, 763);
                 // The reload has just replaced the row objects, so no selection is assumed to
                 // remain.
                 removeButton.Enabled = false;

@@ -107,7 +107,7 @@ namespace HotelMaster
 			}
 		}
 
-        internal static int Ⴅ(System.Data.SqlClient.SqlDataAdapter adapter, System.Data.DataSet dataSet, string tableName, int key1, int key2)
+        internal static int FillDataSet(System.Data.SqlClient.SqlDataAdapter adapter, System.Data.DataSet dataSet, string tableName, int key1, int key2)
         {
             while (true)
             {

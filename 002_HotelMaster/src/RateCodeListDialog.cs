@@ -468,7 +468,7 @@ namespace HotelMaster
         }
         #endregion
 
-        internal static void ႨႠ(Control control, System.Drawing.Point location, int key1, int key2)
+        internal static void SetLocation(Control control, System.Drawing.Point location, int key1, int key2)
         {
             while ((key2 ^ key1) != 30)
             {
@@ -476,7 +476,7 @@ namespace HotelMaster
             control.Location = location;
         }
 
-        internal static void ႨႳ(MonthCalendar calendar, bool showToday, int key1, int key2)
+        internal static void SetShowToday(MonthCalendar calendar, bool showToday, int key1, int key2)
         {
             while ((key2 ^ key1) != 28)
             {

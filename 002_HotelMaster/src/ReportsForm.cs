@@ -130,7 +130,7 @@ namespace HotelMaster
             Close(ServantFormTypes.HomeButton);
         }
 
-        internal static System.Data.DataSet ႤႥ(System.Data.DataTable table, int first, int second)
+        internal static System.Data.DataSet GetDataSet(System.Data.DataTable table, int first, int second)
         {
             while ((second ^ first) != 37)
             {

@@ -31,12 +31,12 @@ namespace HotelMaster
                     // The highlight needs year, month and day to agree with SelectedDate. A day
                     // number that matches in another month or year gets none.
                     if (ViewedYear == GroupBookingScreen.GetDatePart(ref selected, 594, 578)
-                        && ViewedMonth == StayCheckerDialog.ႭႤ(ref selected, 373, 318)
+                        && ViewedMonth == StayCheckerDialog.GetMonth(ref selected, 373, 318)
                         && x == WalkupUnitRow.GetDay(ref selected, 873, 861))
-                        HousekeepingListScreen.ႥႷ(g, AccountsListScreen.SelectBrush(806, 780),
+                        HousekeepingListScreen.FillRectangle(g, AccountsListScreen.SelectBrush(806, 780),
                             new Rectangle((int)(ng * (136 + (x - 1) * 24)), 0, (int)(ng * 24f), nd + 50), 183, 173);
 
-                    HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႭႷ(g, HMDBDataSetTableAdapters.RateCardSeasonRatesTableAdapter.ႠႰ(220, 204),
+                    HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DrawLineBetween(g, HMDBDataSetTableAdapters.RateCardSeasonRatesTableAdapter.GetGrayPen(220, 204),
                         new Point((int)(ng * (135 + x * 24)), 0), new Point((int)(ng * (135 + x * 24)), nd + 50), 547, 537);
                 }
 
@@ -52,11 +52,11 @@ namespace HotelMaster
                 {
                     DateTime selected = SelectedDate;
 
-                    if (ReservationRow.Ⴜ(mh[y], SetupWizard.Ⴍ(ref selected, 95, 21), 541, 533))
-                        HousekeepingListScreen.ႥႷ(g, AccountsListScreen.SelectBrush(1009, 987),
+                    if (ReservationRow.AreEqual(mh[y], SetupWizard.GetDate(ref selected, 95, 21), 541, 533))
+                        HousekeepingListScreen.FillRectangle(g, AccountsListScreen.SelectBrush(1009, 987),
                             new Rectangle((int)(ng * (136 + y * 100)), 0, (int)(ng * 100f), nd + 50), 947, 937);
 
-                    HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႭႷ(g, HMDBDataSetTableAdapters.RateCardSeasonRatesTableAdapter.ႠႰ(616, 632),
+                    HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DrawLineBetween(g, HMDBDataSetTableAdapters.RateCardSeasonRatesTableAdapter.GetGrayPen(616, 632),
                         new Point((int)(ng * (135 + y * 100)), 0), new Point((int)(ng * (135 + y * 100)), nd + 50), 248, 194);
                 }
 
@@ -66,16 +66,16 @@ namespace HotelMaster
 
             // This is the left border of the grid at 135. The room names sit in the strip to its
             // left.
-            HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႭႷ(g, RoomStatusCheckerDialog.Ⴜ(862, 794),
+            HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DrawLineBetween(g, RoomStatusCheckerDialog.Ⴜ(862, 794),
                 new Point((int)(ng * 135f), 0), new Point((int)(ng * 135f), nd + 50), 222, 228);
 
             // This closing border uses the same edge as rightEdge above, so the two views stay
             // aligned.
             if (CurrentView == 1)
-                HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႭႷ(g, RoomStatusCheckerDialog.Ⴜ(175, 235),
+                HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DrawLineBetween(g, RoomStatusCheckerDialog.Ⴜ(175, 235),
                     new Point((int)(ng * (135 + ma * 24)), 0), new Point((int)(ng * (135 + ma * 24)), nd + 50), 376, 322);
             else
-                HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႭႷ(g, RoomStatusCheckerDialog.Ⴜ(258, 326),
+                HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DrawLineBetween(g, RoomStatusCheckerDialog.Ⴜ(258, 326),
                     new Point((int)(ng * 835f), 0), new Point((int)(ng * 835f), nd + 50), 199, 253);
 
             // Font sizes are scaled by nh and truncated to whole pixels. With nh = 1.5 the unit
@@ -118,7 +118,7 @@ namespace HotelMaster
                                         if (!zoneHasUnits)
                                             continue;
 
-                                        ReturnObject.Ⴓ(g, ManagePaymentTypesDialog.ႠႰ(nk[zoneIndex].Name, 544, 527), headingFont, StaticWebCommMethods.Ⴀ(978, 955),
+                                        ReturnObject.Ⴓ(g, ManagePaymentTypesDialog.ToUpper(nk[zoneIndex].Name, 544, 527), headingFont, StaticWebCommMethods.GetBlackBrush(978, 955),
                                             GuestRecordRow.Ⴓ(new Point(0, offsetY), 268, 315), 604, 623);
 
                                         offsetY += 20;
@@ -146,12 +146,12 @@ namespace HotelMaster
 
                                             if (groupUnits.Count > 0)
                                             {
-                                                ReturnObject.Ⴓ(g, nl[typeIndex].TypeName, subHeadingFont, ReservationsListScreen.ႰႠ(227, 146),
+                                                ReturnObject.Ⴓ(g, nl[typeIndex].TypeName, subHeadingFont, ReservationsListScreen.GetDarkSlateGrayBrush(227, 146),
                                                     GuestRecordRow.Ⴓ(new Point((int)(ng * 8f), offsetY), 697, 654), 876, 863);
 
                                                 offsetY += 18;
 
-                                                HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႭႷ(g, separatorPen,
+                                                HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DrawLineBetween(g, separatorPen,
                                                     new Point((int)(ng * 10f), offsetY), new Point(rightEdge, offsetY), 32, 26);
 
                                                 // Each room row is 16 high. Its name and bookings
@@ -160,7 +160,7 @@ namespace HotelMaster
                                                 // there.
                                                 for (int groupIndex = 0; groupIndex < groupUnits.Count; groupIndex++)
                                                 {
-                                                    ReturnObject.Ⴓ(g, groupUnits[groupIndex].Name, unitFont, RoomSearchPopUp.Ⴜ(750, 715),
+                                                    ReturnObject.Ⴓ(g, groupUnits[groupIndex].Name, unitFont, RoomSearchPopUp.GetDarkSlateGrayBrush(750, 715),
                                                         GuestRecordRow.Ⴓ(new Point((int)(ng * 11f), offsetY + 2), 704, 759), 79, 124);
 
                                                     // The view picks which data the row draws from: mm
@@ -171,13 +171,13 @@ namespace HotelMaster
                                                     else
                                                         Ⴅ(g, mn, groupUnits[groupIndex].ID, offsetY + 1);
 
-                                                    HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႭႷ(g, RoomStatusCheckerDialog.Ⴜ(148, 209),
+                                                    HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DrawLineBetween(g, RoomStatusCheckerDialog.Ⴜ(148, 209),
                                                         new Point((int)(ng * 11f), offsetY + 16), new Point(rightEdge, offsetY + 16), 736, 730);
 
                                                     offsetY += 16;
                                                 }
 
-                                                HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႭႷ(g, RoomStatusCheckerDialog.Ⴜ(150, 211),
+                                                HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DrawLineBetween(g, RoomStatusCheckerDialog.Ⴜ(150, 211),
                                                     new Point((int)(ng * 10f), offsetY), new Point(rightEdge, offsetY), 236, 214);
 
                                                 // The 10 gap after the closing line separates this
@@ -211,7 +211,7 @@ namespace HotelMaster
                                         if (!typeHasUnits)
                                             continue;
 
-                                        ReturnObject.Ⴓ(g, ManagePaymentTypesDialog.ႠႰ(nl[typeIndex].TypeName, 295, 264), headingFont, StaticWebCommMethods.Ⴀ(479, 438),
+                                        ReturnObject.Ⴓ(g, ManagePaymentTypesDialog.ToUpper(nl[typeIndex].TypeName, 295, 264), headingFont, StaticWebCommMethods.GetBlackBrush(479, 438),
                                             GuestRecordRow.Ⴓ(new Point((int)(ng * 1f), offsetY), 903, 944), 672, 659);
 
                                         offsetY += 20;
@@ -233,17 +233,17 @@ namespace HotelMaster
 
                                             if (groupUnits.Count > 0)
                                             {
-                                                ReturnObject.Ⴓ(g, nk[zoneIndex].Name, subHeadingFont, RoomSearchPopUp.Ⴜ(520, 557),
+                                                ReturnObject.Ⴓ(g, nk[zoneIndex].Name, subHeadingFont, RoomSearchPopUp.GetDarkSlateGrayBrush(520, 557),
                                                     GuestRecordRow.Ⴓ(new Point((int)(ng * 8f), offsetY), 372, 323), 198, 245);
 
                                                 offsetY += 18;
 
-                                                HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႭႷ(g, separatorPen,
+                                                HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DrawLineBetween(g, separatorPen,
                                                     new Point((int)(ng * 10f), offsetY), new Point(rightEdge, offsetY), 496, 458);
 
                                                 for (int groupIndex = 0; groupIndex < groupUnits.Count; groupIndex++)
                                                 {
-                                                    ReturnObject.Ⴓ(g, groupUnits[groupIndex].Name, unitFont, ReservationsListScreen.ႰႠ(863, 814),
+                                                    ReturnObject.Ⴓ(g, groupUnits[groupIndex].Name, unitFont, ReservationsListScreen.GetDarkSlateGrayBrush(863, 814),
                                                         GuestRecordRow.Ⴓ(new Point((int)(ng * 11f), offsetY + 2), 607, 616), 436, 391);
 
                                                     if (CurrentView == 1)
@@ -251,13 +251,13 @@ namespace HotelMaster
                                                     else
                                                         Ⴅ(g, mn, groupUnits[groupIndex].ID, offsetY + 1);
 
-                                                    HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႭႷ(g, RoomStatusCheckerDialog.Ⴜ(178, 247),
+                                                    HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DrawLineBetween(g, RoomStatusCheckerDialog.Ⴜ(178, 247),
                                                         new Point((int)(ng * 11f), offsetY + 16), new Point(rightEdge, offsetY + 16), 369, 331);
 
                                                     offsetY += 16;
                                                 }
 
-                                                HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႭႷ(g, RoomStatusCheckerDialog.Ⴜ(469, 400),
+                                                HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DrawLineBetween(g, RoomStatusCheckerDialog.Ⴜ(469, 400),
                                                     new Point((int)(ng * 10f), offsetY), new Point(rightEdge, offsetY), 357, 351);
 
                                                 offsetY += 10;
@@ -272,7 +272,7 @@ namespace HotelMaster
                                     // first separator.
                                     offsetY += 15;
 
-                                    HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.ႭႷ(g, separatorPen,
+                                    HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DrawLineBetween(g, separatorPen,
                                         new Point((int)(ng * 10f), offsetY), new Point(rightEdge, offsetY), 511, 453);
 
                                     // Rooms appear in md order with no grouping, 16 per row. The

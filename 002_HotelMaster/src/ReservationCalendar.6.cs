@@ -72,7 +72,7 @@ namespace HotelMaster
                     this.PrepareToOpenServantForm();
                     try
                     {
-                        ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 501, 490);
+                        ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 501, 490);
                         WalkupUnitRow.DoEvents(570, 608);
                         if (selectedAllocation == null)
                         {
@@ -80,25 +80,25 @@ namespace HotelMaster
                             // dialog as it is.
                             this.mz = new ManageUnitInactivePeriodsDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), recordId);
                             this.mz.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                            Point parentLeft = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 203, 153);
+                            Point parentLeft = GuestRecordScreen.GetLocation(Globals.AppParentForm, 203, 153);
                             // The dialog is placed 80 pixels right of and 40 pixels below the
                             // child-form origin, offset from the parent position. For example, a
                             // parent at x = 100 with ChildFormXCoord = 10 gives left = 190.
-                            int left = RateCardComparisonRow.Ⴄ(ref parentLeft, 554, 637) + Globals.AppParentForm.ChildFormXCoord + 80;
-                            Point parentTop = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 624, 546);
+                            int left = RateCardComparisonRow.GetX(ref parentLeft, 554, 637) + Globals.AppParentForm.ChildFormXCoord + 80;
+                            Point parentTop = GuestRecordScreen.GetLocation(Globals.AppParentForm, 624, 546);
                             RateCodeDialog.SetFormLocation(this.mz, new Point(left, ChargeAccountRow.GetY(ref parentTop, 378, 365) + Globals.AppParentForm.ChildFormYCoord + 40), 162, 226);
-                            RateCardComparisonRow.Ⴈ(this.mz, Globals.AppParentForm, 755, 700);
+                            RateCardComparisonRow.ShowForm(this.mz, Globals.AppParentForm, 755, 700);
                         }
                         else
                         {
                             this.mt = new ReservationRecordScreen(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), selectedAllocation.ID, 0, 0, 0, false, false);
-                            StayCheckerDialog.ႭႳ(this.mt, Globals.AppParentForm, 795, 865);
+                            StayCheckerDialog.SetMdiParent(this.mt, Globals.AppParentForm, 795, 865);
                             // The screen is parked off-screen at y = -1000 while it is scaled and
                             // shown. It is then moved to the child-form origin, so the user never
                             // sees it at its unscaled size.
                             this.mt.Location = new Point(0, -1000);
                             this.mt.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
-                            ImagePopUp.Ⴈ(this.mt, 520, 544);
+                            ImagePopUp.ShowForm(this.mt, 520, 544);
                             this.mt.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
                         }
                     }
@@ -128,7 +128,7 @@ namespace HotelMaster
                             this.mw = new NewReservationGuestSelectDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), returnObjects);
                             this.mw.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
                             this.mw.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord + 200);
-                            RateCardComparisonRow.Ⴈ(this.mw, Globals.AppParentForm, 601, 534);
+                            RateCardComparisonRow.ShowForm(this.mw, Globals.AppParentForm, 601, 534);
                             UnitAllocationWalkupDialog.ႥႤ(this, false, 0x31f, 0x32d);
                         }
                         catch (Exception)
@@ -163,14 +163,14 @@ namespace HotelMaster
                                 {
                                     return;
                                 }
-                                ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 934, 953);
+                                ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 934, 953);
                                 WalkupUnitRow.DoEvents(0xd1, 0x8b);
                                 this.mx = new GuestRecordsListScreen(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), returnObjects, this.nn, 0);
-                                StayCheckerDialog.ႭႳ(this.mx, Globals.AppParentForm, 945, 971);
+                                StayCheckerDialog.SetMdiParent(this.mx, Globals.AppParentForm, 945, 971);
                                 this.mx.Location = new Point(0, -1000);
                                 this.mx.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
                                 RateCodeDialog.SetFormLocation(this.mx, new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord), 0x2e5, 0x2a5);
-                                ImagePopUp.Ⴈ(this.mx, 846, 870);
+                                ImagePopUp.ShowForm(this.mx, 846, 870);
                                 // The filter is run straight away so the list opens already
                                 // populated with the returned objects.
                                 this.mx.filterButton_Click(this, new EventArgs());
@@ -262,7 +262,7 @@ namespace HotelMaster
                         Rectangle screenZone = this.mo[index].ScreenZone;
                         // The popup is built for the first block whose screen zone contains the
                         // point. Later blocks are not checked.
-                        if (CalendarKey.ႠႷ(ref screenZone, this.mq, 805, 855))
+                        if (CalendarKey.ContainsPoint(ref screenZone, this.mq, 805, 855))
                         {
                             try
                             {
@@ -277,11 +277,11 @@ namespace HotelMaster
                                 {
                                     this.mp = new ReservationPopUp(this.mo[index].ScreenZone, this.mo[index].Block.UnitAllocation.Reservation, null, this.mo[index].Block.Unit, this.mo[index].Block.StartDate, this.mo[index].Block.EndDate, new CloseServantFormCallBackDelegate(this.ServantFormClosed), this.ni);
                                 }
-                                Point parentLeft = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 703, 749);
+                                Point parentLeft = GuestRecordScreen.GetLocation(Globals.AppParentForm, 703, 749);
                                 // The popup is placed 600 pixels right of and 47 pixels below the
                                 // child-form origin, offset from the parent position.
-                                int left = RateCardComparisonRow.Ⴄ(ref parentLeft, 742, 689) + Globals.AppParentForm.ChildFormXCoord + 600;
-                                Point parentTop = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 409, 459);
+                                int left = RateCardComparisonRow.GetX(ref parentLeft, 742, 689) + Globals.AppParentForm.ChildFormXCoord + 600;
+                                Point parentTop = GuestRecordScreen.GetLocation(Globals.AppParentForm, 409, 459);
                                 RateCodeDialog.SetFormLocation(this.mp, new Point(left, ChargeAccountRow.GetY(ref parentTop, 387, 404) + Globals.AppParentForm.ChildFormYCoord + 47), 938, 1002);
                                 this.mp.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
                                 this.mp.Show(Globals.AppParentForm);
@@ -336,7 +336,7 @@ namespace HotelMaster
                     while (index < this.mo.Count)
                     {
                         Rectangle screenZone = this.mo[index].ScreenZone;
-                        if (CalendarKey.ႠႷ(ref screenZone, this.mr, 0x1b1, 0x1c3))
+                        if (CalendarKey.ContainsPoint(ref screenZone, this.mr, 0x1b1, 0x1c3))
                         {
                             try
                             {
@@ -348,9 +348,9 @@ namespace HotelMaster
                                 {
                                     this.mp = new ReservationPopUp(this.mo[index].ScreenZone, this.mo[index].Block.UnitAllocation.Reservation, null, this.mo[index].Block.Unit, this.mo[index].Block.StartDate, this.mo[index].Block.EndDate, new CloseServantFormCallBackDelegate(this.ServantFormClosed), this.ni);
                                 }
-                                Point parentLeft = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 412, 462);
-                                int left = RateCardComparisonRow.Ⴄ(ref parentLeft, 227, 180) + Globals.AppParentForm.ChildFormXCoord + 600;
-                                Point parentTop = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 590, 540);
+                                Point parentLeft = GuestRecordScreen.GetLocation(Globals.AppParentForm, 412, 462);
+                                int left = RateCardComparisonRow.GetX(ref parentLeft, 227, 180) + Globals.AppParentForm.ChildFormXCoord + 600;
+                                Point parentTop = GuestRecordScreen.GetLocation(Globals.AppParentForm, 590, 540);
                                 RateCodeDialog.SetFormLocation(this.mp, new Point(left, ChargeAccountRow.GetY(ref parentTop, 360, 383) + Globals.AppParentForm.ChildFormYCoord + 47), 403, 467);
                                 this.mp.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
                                 this.mp.Show(Globals.AppParentForm);

@@ -29,7 +29,7 @@ namespace HotelMaster
 
                 if (refreshCalendar)
                 {
-                    RateCodeListDialog.ႨႳ(oc, true, 491, 503);
+                    RateCodeListDialog.SetShowToday(oc, true, 491, 503);
                     // The viewed year and month are taken from the range start, so they must be
                     // set before UpdateCalendar reads them.
                     this.ViewedYear = e.Start.Year;
@@ -57,7 +57,7 @@ namespace HotelMaster
             {
                 // The selected date is read from the calendar control before the week list is
                 // rebuilt, because the week list is derived from it.
-                this.SelectedDate = ManageReferralTypesDialog.ႤႤ(oc, 846, 843);
+                this.SelectedDate = ManageReferralTypesDialog.GetSelectionStart(oc, 846, 843);
                 if (this.CurrentView == CalendarViews.Week)
                 {
                     //Get the selected date's week
@@ -228,7 +228,7 @@ namespace HotelMaster
                 if (this.mp != null)
                 {
                     SplashScreen.CloseForm(mp, 628, 560);
-                    HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.ႣႳ(this, 819, 857);
+                    HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.InvalidateControl(this, 819, 857);
                 }
             }
 
@@ -238,7 +238,7 @@ namespace HotelMaster
 
             // These steps run outside the try block so the parent is told and the handlers are
             // detached even if pop-up cleanup throws.
-            HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 974, 977);
+            HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 974, 977);
             WalkupUnitRow.DoEvents(228, 190);
             //Tell the parent screen that this form is closing
             this.lz.Invoke(ServantFormTypes.ReservationCalendar, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101071, 1), null);
@@ -263,14 +263,14 @@ namespace HotelMaster
                 if (this.mp != null)
                 {
                     SplashScreen.CloseForm(mp, 209, 149);
-                    HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.ႣႳ(this, 358, 268);
+                    HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.InvalidateControl(this, 358, 268);
                 }
                 this.PrepareToOpenServantForm();
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 893, 866);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 893, 866);
                 WalkupUnitRow.DoEvents(891, 801);
                 //Create the reservation list screen
                 this.mu = new ReservationsListScreen(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), 0, 0);
-                StayCheckerDialog.ႭႳ(mu, Globals.AppParentForm, 174, 212);
+                StayCheckerDialog.SetMdiParent(mu, Globals.AppParentForm, 174, 212);
                 // The list screen is placed off-screen while it is scaled and shown, then moved
                 // into the child area, so it does not appear at its unscaled size.
                 RateCodeDialog.SetFormLocation(mu, new Point(0, -1000), 207, 143);
@@ -298,7 +298,7 @@ namespace HotelMaster
             if (this.mp != null)
             {
                 SplashScreen.CloseForm(mp, 426, 494);
-                HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.ႣႳ(this, 355, 265);
+                HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.InvalidateControl(this, 355, 265);
             }
             // Here the pop-up state is reset outside the try block, so a failure there is not sent
             // to the servant form error handler.
@@ -306,7 +306,7 @@ namespace HotelMaster
 
             try
             {
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 265, 278);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 265, 278);
                 WalkupUnitRow.DoEvents(676, 766);
                 //Create the arrival listing dialog
                 this.mv = new StayCheckerDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed), false, false);
@@ -336,13 +336,13 @@ namespace HotelMaster
             if (this.mp != null)
             {
                 SplashScreen.CloseForm(mp, 483, 423);
-                HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.ႣႳ(this, 382, 276);
+                HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.InvalidateControl(this, 382, 276);
             }
             this.PrepareToOpenServantForm();
 
             try
             {
-                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 652, 659);
+                HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 652, 659);
                 WalkupUnitRow.DoEvents(764, 678);
                 //Create the manage inactive unit period dialog
                 this.mz = new ManageUnitInactivePeriodsDialog(this, new CloseServantFormCallBackDelegate(this.ServantFormClosed));
@@ -382,7 +382,7 @@ namespace HotelMaster
                         this.nw.Cursor = UnitNameComparer.GetDefaultCursor(399, 506);
                         SplashScreen.CloseForm(mp, 938, 1006);
                         this.mp = null;
-                        HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.ႣႳ(this, 577, 555);
+                        HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.InvalidateControl(this, 577, 555);
                     }
                 }
 
@@ -435,7 +435,7 @@ namespace HotelMaster
                         this.nz.Cursor = UnitNameComparer.GetDefaultCursor(742, 659);
                         SplashScreen.CloseForm(mp, 677, 737);
                         this.mp = null;
-                        HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.ႣႳ(this, 978, 952);
+                        HMDBDataSetTableAdapters.ExtraItemTaskTypesTableAdapter.InvalidateControl(this, 978, 952);
                     }
                 }
 

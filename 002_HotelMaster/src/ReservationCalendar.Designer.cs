@@ -25,8 +25,8 @@ namespace HotelMaster
                     blockGrid = 0;
                     DateTime endDate = allocation.EndDate;
                     DateTime startDate = allocation.StartDate;
-                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴜ(SetupWizard.Ⴍ(ref endDate, 146, 216), SetupWizard.Ⴍ(ref startDate, 728, 658), 692, 710);
-                    if (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref startDate, 542, 596), this.mb, 533, 604))
+                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Subtract(SetupWizard.GetDate(ref endDate, 146, 216), SetupWizard.GetDate(ref startDate, 728, 658), 692, 710);
+                    if (ReservationPopUp.CompareDates(SetupWizard.GetDate(ref startDate, 542, 596), this.mb, 533, 604))
                     {
                         blockStart = ((int)((this.ng * 135)));
                     }
@@ -35,7 +35,7 @@ namespace HotelMaster
                         blockStart = ((int)((this.ng * (148 + ((WalkupUnitRow.GetDay(ref startDate, 786, 806) - 1) * 24)))));
                     }
 
-                    if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref endDate, 636, 566), this.mc, 246, 235))
+                    if (ReservationSearchPopUp.IsAfter(SetupWizard.GetDate(ref endDate, 636, 566), this.mc, 246, 235))
                     {
                         blockEnd = ((int)((this.ng * (134 + (this.ma * 24)))));
                     }
@@ -54,7 +54,7 @@ namespace HotelMaster
                     {
                     }
 
-                    AllocationBlock allocationBlock = new AllocationBlock(allocation, null, SetupWizard.Ⴍ(ref startDate, 115, 57), SetupWizard.Ⴍ(ref endDate, 344, 274), blockStart, blockEnd, blockGrid, blockHeight, unit, customerName);
+                    AllocationBlock allocationBlock = new AllocationBlock(allocation, null, SetupWizard.GetDate(ref startDate, 115, 57), SetupWizard.GetDate(ref endDate, 344, 274), blockStart, blockEnd, blockGrid, blockHeight, unit, customerName);
                     this.mm.Add(allocationBlock);
                 }
 
@@ -75,8 +75,8 @@ namespace HotelMaster
 
                     DateTime periodEnd = period.EndDate;
                     DateTime periodStart = period.StartDate;
-                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴜ(SetupWizard.Ⴍ(ref periodEnd, 393, 451), SetupWizard.Ⴍ(ref periodStart, 956, 1014), 673, 723);
-                    if (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref periodStart, 621, 551), this.mb, 748, 677))
+                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Subtract(SetupWizard.GetDate(ref periodEnd, 393, 451), SetupWizard.GetDate(ref periodStart, 956, 1014), 673, 723);
+                    if (ReservationPopUp.CompareDates(SetupWizard.GetDate(ref periodStart, 621, 551), this.mb, 748, 677))
                     {
                         inactiveStart = ((int)((this.ng * 135)));
                     }
@@ -85,7 +85,7 @@ namespace HotelMaster
                         inactiveStart = ((int)((this.ng * (148 + ((WalkupUnitRow.GetDay(ref periodStart, 87, 99) - 1) * 24)))));
                     }
 
-                    if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref periodEnd, 729, 659), this.mc, 913, 908))
+                    if (ReservationSearchPopUp.IsAfter(SetupWizard.GetDate(ref periodEnd, 729, 659), this.mc, 913, 908))
                     {
                         inactiveEnd = ((int)((this.ng * (134 + (this.ma * 24)))));
                     }
@@ -123,9 +123,9 @@ namespace HotelMaster
                     blockGrid = 0;
                     DateTime endDate = allocation.EndDate;
                     DateTime startDate = allocation.StartDate;
-                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴜ(SetupWizard.Ⴍ(ref endDate, 252, 182), SetupWizard.Ⴍ(ref startDate, 355, 297), 155, 233);
+                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Subtract(SetupWizard.GetDate(ref endDate, 252, 182), SetupWizard.GetDate(ref startDate, 355, 297), 155, 233);
                     DateTime firstDay = this.mh[0];
-                    if (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref startDate, 603, 529), SetupWizard.Ⴍ(ref firstDay, 999, 941), 838, 783))
+                    if (ReservationPopUp.CompareDates(SetupWizard.GetDate(ref startDate, 603, 529), SetupWizard.GetDate(ref firstDay, 999, 941), 838, 783))
                     {
                         blockStart = ((int)((this.ng * 135)));
                     }
@@ -133,7 +133,7 @@ namespace HotelMaster
                     {
                         for (int day = 0; day < 7; day++)
                         {
-                            if (ReservationRow.Ⴜ(this.mh[day], SetupWizard.Ⴍ(ref startDate, 468, 414), 565, 573))
+                            if (ReservationRow.AreEqual(this.mh[day], SetupWizard.GetDate(ref startDate, 468, 414), 565, 573))
                             {
                                 blockStart = (int)(this.ng * (186 + (day * 100)));
                             }
@@ -142,7 +142,7 @@ namespace HotelMaster
                     }
 
                     DateTime checkOutDate = endDate;
-                    if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref checkOutDate, 141, 199), this.mh[6], 705, 732))
+                    if (ReservationSearchPopUp.IsAfter(SetupWizard.GetDate(ref checkOutDate, 141, 199), this.mh[6], 705, 732))
                     {
                         blockEnd = ((int)((this.ng * 834)));
                     }
@@ -150,7 +150,7 @@ namespace HotelMaster
                     {
                         for (int day = 0; day < 7; day++)
                         {
-                            if (ReservationRow.Ⴜ(this.mh[day], SetupWizard.Ⴍ(ref endDate, 301, 359), 576, 584))
+                            if (ReservationRow.AreEqual(this.mh[day], SetupWizard.GetDate(ref endDate, 301, 359), 576, 584))
                             {
                                 blockEnd = (int)(this.ng * (185 + (day * 100)));
                             }
@@ -167,7 +167,7 @@ namespace HotelMaster
                     {
                     }
 
-                    AllocationBlock alloc = new AllocationBlock(allocation, null, SetupWizard.Ⴍ(ref startDate, 570, 624), SetupWizard.Ⴍ(ref endDate, 685, 743), blockStart, blockEnd, blockGrid, blockHeight, unit, customerName);
+                    AllocationBlock alloc = new AllocationBlock(allocation, null, SetupWizard.GetDate(ref startDate, 570, 624), SetupWizard.GetDate(ref endDate, 685, 743), blockStart, blockEnd, blockGrid, blockHeight, unit, customerName);
                     this.mn.Add(alloc);
                 }
 
@@ -190,9 +190,9 @@ namespace HotelMaster
                     inactiveEnd = 0;
                     DateTime periodEnd = period.EndDate;
                     DateTime periodStart = period.StartDate;
-                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴜ(SetupWizard.Ⴍ(ref periodEnd, 582, 524), SetupWizard.Ⴍ(ref periodStart, 495, 421), 653, 767);
+                    HotelMaster.HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Subtract(SetupWizard.GetDate(ref periodEnd, 582, 524), SetupWizard.GetDate(ref periodStart, 495, 421), 653, 767);
                     DateTime firstDay = this.mh[0];
-                    if (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref periodStart, 14, 68), SetupWizard.Ⴍ(ref firstDay, 23, 93), 22, 95))
+                    if (ReservationPopUp.CompareDates(SetupWizard.GetDate(ref periodStart, 14, 68), SetupWizard.GetDate(ref firstDay, 23, 93), 22, 95))
                     {
                         inactiveStart = ((int)((this.ng * 135)));
                     }
@@ -200,14 +200,14 @@ namespace HotelMaster
                     {
                         for (int index = 0; index < 7; index++)
                         {
-                            if (ReservationRow.Ⴜ(this.mh[index], SetupWizard.Ⴍ(ref periodStart, 129, 203), 805, 813))
+                            if (ReservationRow.AreEqual(this.mh[index], SetupWizard.GetDate(ref periodStart, 129, 203), 805, 813))
                             {
                                 inactiveStart = (int)(this.ng * (186 + (index * 100)));
                             }
                         }
                     }
 
-                    if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref periodEnd, 409, 467), this.mh[6], 321, 348))
+                    if (ReservationSearchPopUp.IsAfter(SetupWizard.GetDate(ref periodEnd, 409, 467), this.mh[6], 321, 348))
                     {
                         inactiveEnd = ((int)((this.ng * 834)));
                     }

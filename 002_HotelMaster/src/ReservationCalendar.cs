@@ -467,7 +467,7 @@ namespace HotelMaster
             return listView.SelectedObject;
         }
 
-        internal static System.Data.SqlClient.SqlCommand ႤႳ(System.Data.SqlClient.SqlDataAdapter adapter, int key1, int key2)
+        internal static System.Data.SqlClient.SqlCommand GetAdapterInsertCommand(System.Data.SqlClient.SqlDataAdapter adapter, int key1, int key2)
         {
             while ((key2 ^ key1) != 123)
             {

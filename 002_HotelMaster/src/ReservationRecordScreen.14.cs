@@ -22,18 +22,18 @@ namespace HotelMaster
             {
                 #region Removes the charges of the nights no longer included in the stay.
 
-                if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref NewCheckInDate, 654, 708), SetupWizard.Ⴍ(ref csm, 441, 499), 810, 823))
+                if (ReservationSearchPopUp.IsAfter(SetupWizard.GetDate(ref NewCheckInDate, 654, 708), SetupWizard.GetDate(ref csm, 441, 499), 810, 823))
                 {
                     //NewCheckInDate > current check-in date: the first nights are dropped.
-                    CurrentDate = SetupWizard.Ⴍ(ref csm, 403, 473);
-                    while (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref CurrentDate, 142, 196), SetupWizard.Ⴍ(ref NewCheckInDate, 125, 55), 372, 317))
+                    CurrentDate = SetupWizard.GetDate(ref csm, 403, 473);
+                    while (ReservationPopUp.CompareDates(SetupWizard.GetDate(ref CurrentDate, 142, 196), SetupWizard.GetDate(ref NewCheckInDate, 125, 55), 372, 317))
                     {
                         // Walk the list backwards so that removing an item does not shift the
                         // indices still to be visited.
                         for (int AccomFolioChargeItemsCounter = crr.Count - 1; AccomFolioChargeItemsCounter >= 0; AccomFolioChargeItemsCounter--)
                         {
                             ChargeDate = crr[AccomFolioChargeItemsCounter].Date;
-                            if (ReservationRow.Ⴜ(SetupWizard.Ⴍ(ref ChargeDate, 715, 641), SetupWizard.Ⴍ(ref CurrentDate, 334, 260), 439, 447))
+                            if (ReservationRow.AreEqual(SetupWizard.GetDate(ref ChargeDate, 715, 641), SetupWizard.GetDate(ref CurrentDate, 334, 260), 439, 447))
                             {
                                 // DeleteOnSubmit only queues the row for deletion. It stays in the
                                 // database until the data context submits its changes.
@@ -49,20 +49,20 @@ namespace HotelMaster
                     }
                 }
 
-                if (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref NewCheckOutDate, 943, 997), SetupWizard.Ⴍ(ref csn, 362, 288), 542, 599))
+                if (ReservationPopUp.CompareDates(SetupWizard.GetDate(ref NewCheckOutDate, 943, 997), SetupWizard.GetDate(ref csn, 362, 288), 542, 599))
                 {
                     //NewCheckOutDate < current check-out date: the last nights are dropped.
-                    CurrentDate = SetupWizard.Ⴍ(ref csn, 177, 251);
-                    while (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref CurrentDate, 460, 390), SetupWizard.Ⴍ(ref NewCheckOutDate, 75, 1), 690, 687))
+                    CurrentDate = SetupWizard.GetDate(ref csn, 177, 251);
+                    while (ReservationSearchPopUp.IsAfter(SetupWizard.GetDate(ref CurrentDate, 460, 390), SetupWizard.GetDate(ref NewCheckOutDate, 75, 1), 690, 687))
                     {
                         for (int AccomFolioChargeItemsCounter = crr.Count - 1; AccomFolioChargeItemsCounter >= 0; AccomFolioChargeItemsCounter--)
                         {
                             ChargeDate = crr[AccomFolioChargeItemsCounter].Date;
-                            NextNight = SetupWizard.Ⴍ(ref CurrentDate, 2, 72);
+                            NextNight = SetupWizard.GetDate(ref CurrentDate, 2, 72);
                             // Each pass removes the charges matched against the current night. The
                             // loop then steps back one day, from the old check-out date down to
                             // the new one.
-                            if (ReservationRow.Ⴜ(SetupWizard.Ⴍ(ref ChargeDate, 583, 525), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref NextNight, -1d, 17, 67), 106, 98))
+                            if (ReservationRow.AreEqual(SetupWizard.GetDate(ref ChargeDate, 583, 525), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref NextNight, -1d, 17, 67), 106, 98))
                             {
                                 cre.AccomFolioChargeItems.DeleteOnSubmit(crr[AccomFolioChargeItemsCounter]);
                                 crr.Remove(crr[AccomFolioChargeItemsCounter]);
@@ -78,30 +78,30 @@ namespace HotelMaster
             {
                 // Any exception ends the removal part. Items deleted before the failure stay
                 // deleted, and the method goes on to the adding part.
-                HotelMaster.HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599113013, 2), UnitAllocationDialog.DecodeString(339819022, 8), MessageBoxButtons.OK, MessageBoxIcon.Error, 232, 129);
+                HotelMaster.HMDBDataSetTableAdapters.UnitTypesTableAdapter.ShowMessageBox(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599113013, 2), UnitAllocationDialog.DecodeString(339819022, 8), MessageBoxButtons.OK, MessageBoxIcon.Error, 232, 129);
             }
 
             try
             {
                 #region Adds the charges of the nights newly included in the stay.
 
-                if (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref NewCheckInDate, 559, 613), SetupWizard.Ⴍ(ref csm, 861, 791), 621, 548))
+                if (ReservationPopUp.CompareDates(SetupWizard.GetDate(ref NewCheckInDate, 559, 613), SetupWizard.GetDate(ref csm, 861, 791), 621, 548))
                 {
                     //NewCheckInDate < current check-in date: nights are added before the first one.
-                    CurrentDate = SetupWizard.Ⴍ(ref NewCheckInDate, 901, 975);
-                    while (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref CurrentDate, 858, 784), SetupWizard.Ⴍ(ref csm, 738, 680), 1005, 932))
+                    CurrentDate = SetupWizard.GetDate(ref NewCheckInDate, 901, 975);
+                    while (ReservationPopUp.CompareDates(SetupWizard.GetDate(ref CurrentDate, 858, 784), SetupWizard.GetDate(ref csm, 738, 680), 1005, 932))
                     {
                         // Every allocation that passes the check gets its own charges for the
                         // night, so a booking with several units gains one set per unit.
                         for (int UnitAllocationsCounter = 0; UnitAllocationsCounter < crj.Count; UnitAllocationsCounter++)
                         {
-                            if (ReservationRow.Ⴜ(crj[UnitAllocationsCounter].StartDate, csm, 763, 755))
+                            if (ReservationRow.AreEqual(crj[UnitAllocationsCounter].StartDate, csm, 763, 755))
                             {
-                                NextNight = SetupWizard.Ⴍ(ref CurrentDate, 629, 575);
+                                NextNight = SetupWizard.GetDate(ref CurrentDate, 629, 575);
                                 // The charge list covers exactly one night, from CurrentDate to
                                 // the next day. Adults.Value and Children.Value throw if either is
                                 // null, which ends this block and shows the error box.
-                                CurrNightCharges = StaticMethods.CreateBookingRateCardChargeList(crj[UnitAllocationsCounter].RateCardID, SetupWizard.Ⴍ(ref CurrentDate, 768, 842), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref NextNight, 1d, 700, 750), crj[UnitAllocationsCounter].Adults.Value, crj[UnitAllocationsCounter].Children.Value, cre);
+                                CurrNightCharges = StaticMethods.CreateBookingRateCardChargeList(crj[UnitAllocationsCounter].RateCardID, SetupWizard.GetDate(ref CurrentDate, 768, 842), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref NextNight, 1d, 700, 750), crj[UnitAllocationsCounter].Adults.Value, crj[UnitAllocationsCounter].Children.Value, cre);
 
                                 for (int ChargesCounter = 0; ChargesCounter < CurrNightCharges.Count; ChargesCounter++)
                                 {
@@ -115,7 +115,7 @@ namespace HotelMaster
 
                 // Only the date part of csn is compared here, so a time-of-day on the current
                 // check-out does not change which nights are added.
-                if (SetupWizard.Ⴍ(ref NewCheckOutDate, 918, 988) > csn.Date)
+                if (SetupWizard.GetDate(ref NewCheckOutDate, 918, 988) > csn.Date)
                 {
                     //NewCheckOutDate > current check-out date: nights are added after the last one.
                     CurrentDate = csn.Date;
@@ -172,18 +172,18 @@ namespace HotelMaster
             {
                 #region Removes the charges of the nights no longer included in the stay.
 
-                if (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref NewCheckInDate, 629, 575), SetupWizard.Ⴍ(ref csm, 90, 16), 525, 528))
+                if (ReservationSearchPopUp.IsAfter(SetupWizard.GetDate(ref NewCheckInDate, 629, 575), SetupWizard.GetDate(ref csm, 90, 16), 525, 528))
                 {
                     //NewCheckInDate > current check-in date: the first nights are dropped.
-                    CurrentDate = SetupWizard.Ⴍ(ref csm, 658, 728);
-                    while (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref CurrentDate, 679, 749), SetupWizard.Ⴍ(ref NewCheckInDate, 649, 707), 354, 299))
+                    CurrentDate = SetupWizard.GetDate(ref csm, 658, 728);
+                    while (ReservationPopUp.CompareDates(SetupWizard.GetDate(ref CurrentDate, 679, 749), SetupWizard.GetDate(ref NewCheckInDate, 649, 707), 354, 299))
                     {
                         // Walk the list backwards so that removing an item does not shift the
                         // indices still to be visited.
                         for (int AccomFolioChargeItemsCounter = crr.Count - 1; AccomFolioChargeItemsCounter >= 0; AccomFolioChargeItemsCounter--)
                         {
                             ChargeDate = crr[AccomFolioChargeItemsCounter].Date;
-                            if (ReservationRow.Ⴜ(SetupWizard.Ⴍ(ref ChargeDate, 601, 531), SetupWizard.Ⴍ(ref CurrentDate, 723, 665), 594, 602))
+                            if (ReservationRow.AreEqual(SetupWizard.GetDate(ref ChargeDate, 601, 531), SetupWizard.GetDate(ref CurrentDate, 723, 665), 594, 602))
                             {
                                 // The deletion only takes effect in the database when the data
                                 // context's changes are submitted.
@@ -195,17 +195,17 @@ namespace HotelMaster
                     }
                 }
 
-                if (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref NewCheckOutDate, 603, 529), SetupWizard.Ⴍ(ref csn, 563, 633), 66, 11))
+                if (ReservationPopUp.CompareDates(SetupWizard.GetDate(ref NewCheckOutDate, 603, 529), SetupWizard.GetDate(ref csn, 563, 633), 66, 11))
                 {
                     //NewCheckOutDate < current check-out date: the last nights are dropped.
-                    CurrentDate = SetupWizard.Ⴍ(ref csn, 363, 289);
-                    while (ReservationSearchPopUp.ႥႥ(SetupWizard.Ⴍ(ref CurrentDate, 578, 520), SetupWizard.Ⴍ(ref NewCheckOutDate, 867, 809), 877, 880))
+                    CurrentDate = SetupWizard.GetDate(ref csn, 363, 289);
+                    while (ReservationSearchPopUp.IsAfter(SetupWizard.GetDate(ref CurrentDate, 578, 520), SetupWizard.GetDate(ref NewCheckOutDate, 867, 809), 877, 880))
                     {
                         for (int AccomFolioChargeItemsCounter = crr.Count - 1; AccomFolioChargeItemsCounter >= 0; AccomFolioChargeItemsCounter--)
                         {
                             ChargeDate = crr[AccomFolioChargeItemsCounter].Date;
-                            NextNight = SetupWizard.Ⴍ(ref CurrentDate, 13, 71);
-                            if (ReservationRow.Ⴜ(SetupWizard.Ⴍ(ref ChargeDate, 479, 405), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref NextNight, -1d, 555, 633), 578, 586))
+                            NextNight = SetupWizard.GetDate(ref CurrentDate, 13, 71);
+                            if (ReservationRow.AreEqual(SetupWizard.GetDate(ref ChargeDate, 479, 405), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref NextNight, -1d, 555, 633), 578, 586))
                             {
                                 cre.AccomFolioChargeItems.DeleteOnSubmit(crr[AccomFolioChargeItemsCounter]);
                                 crr.Remove(crr[AccomFolioChargeItemsCounter]);
@@ -219,7 +219,7 @@ namespace HotelMaster
             }
             catch (Exception CurrExceptionName)
             {
-                HotelMaster.HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599113013, 2), UnitAllocationDialog.DecodeString(339819013, 3), MessageBoxButtons.OK, MessageBoxIcon.Error, 736, 649);
+                HotelMaster.HMDBDataSetTableAdapters.UnitTypesTableAdapter.ShowMessageBox(HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599113013, 2), UnitAllocationDialog.DecodeString(339819013, 3), MessageBoxButtons.OK, MessageBoxIcon.Error, 736, 649);
             }
 
             // This block runs even if the removal block failed, so nights can be added while old
@@ -228,18 +228,18 @@ namespace HotelMaster
             {
                 #region Adds the charges of the nights newly included in the stay.
 
-                if (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref NewCheckInDate, 562, 632), SetupWizard.Ⴍ(ref csm, 929, 1003), 397, 452))
+                if (ReservationPopUp.CompareDates(SetupWizard.GetDate(ref NewCheckInDate, 562, 632), SetupWizard.GetDate(ref csm, 929, 1003), 397, 452))
                 {
                     //NewCheckInDate < current check-in date: nights are added before the first one.
-                    CurrentDate = SetupWizard.Ⴍ(ref NewCheckInDate, 519, 589);
-                    while (ReservationPopUp.CompareDates(SetupWizard.Ⴍ(ref CurrentDate, 689, 763), SetupWizard.Ⴍ(ref csm, 396, 454), 950, 1023))
+                    CurrentDate = SetupWizard.GetDate(ref NewCheckInDate, 519, 589);
+                    while (ReservationPopUp.CompareDates(SetupWizard.GetDate(ref CurrentDate, 689, 763), SetupWizard.GetDate(ref csm, 396, 454), 950, 1023))
                     {
                         for (int UnitAllocationsCounter = 0; UnitAllocationsCounter < crj.Count; UnitAllocationsCounter++)
                         {
-                            if (ReservationRow.Ⴜ(crj[UnitAllocationsCounter].StartDate, csm, 696, 688))
+                            if (ReservationRow.AreEqual(crj[UnitAllocationsCounter].StartDate, csm, 696, 688))
                             {
-                                NextNight = SetupWizard.Ⴍ(ref CurrentDate, 528, 602);
-                                CurrNightCharges = StaticMethods.CreateBookingRateCardChargeList(crj[UnitAllocationsCounter].RateCardID, SetupWizard.Ⴍ(ref CurrentDate, 59, 113), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref NextNight, 1d, 828, 878), crj[UnitAllocationsCounter].Adults.Value, crj[UnitAllocationsCounter].Children.Value, cre);
+                                NextNight = SetupWizard.GetDate(ref CurrentDate, 528, 602);
+                                CurrNightCharges = StaticMethods.CreateBookingRateCardChargeList(crj[UnitAllocationsCounter].RateCardID, SetupWizard.GetDate(ref CurrentDate, 59, 113), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref NextNight, 1d, 828, 878), crj[UnitAllocationsCounter].Adults.Value, crj[UnitAllocationsCounter].Children.Value, cre);
 
                                 for (int ChargesCounter = 0; ChargesCounter < CurrNightCharges.Count; ChargesCounter++)
                                 {
@@ -252,7 +252,7 @@ namespace HotelMaster
                 }
 
                 // Only the date part of csn is compared, as in AdjustAccomFolioCharges.
-                if (SetupWizard.Ⴍ(ref NewCheckOutDate, 605, 535) > csn.Date)
+                if (SetupWizard.GetDate(ref NewCheckOutDate, 605, 535) > csn.Date)
                 {
                     //NewCheckOutDate > current check-out date: nights are added after the last one.
                     CurrentDate = csn.Date;

@@ -74,7 +74,7 @@ namespace HotelMaster
                         ReservationSearchPopUp.SelectTab(tabControl1, extrasTabPage, 314, 361);
                         // If no allocation matches RRNumber, Find returns null and IndexOf gives
                         // -1. Any error from scrolling is swallowed, so the tab stays selected.
-                        HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.Ⴐ(extrasListView, unitAllocations.IndexOf(unitAllocations.Find(ua => ua.ID == RRNumber)), 220, 172);
+                        HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.EnsureVisible(extrasListView, unitAllocations.IndexOf(unitAllocations.Find(ua => ua.ID == RRNumber)), 220, 172);
                     }
                     catch (System.Exception) { }
 
@@ -94,7 +94,7 @@ namespace HotelMaster
                     try
                     {
                         ReservationSearchPopUp.SelectTab(tabControl1, tasksTabPage, 1001, 954);
-                        HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.Ⴐ(tasksListView, unitAllocations.IndexOf(unitAllocations.Find(ua => ua.ID == RRNumber)), 532, 612);
+                        HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.EnsureVisible(tasksListView, unitAllocations.IndexOf(unitAllocations.Find(ua => ua.ID == RRNumber)), 532, 612);
                     }
                     catch (System.Exception) { }
 
@@ -123,7 +123,7 @@ namespace HotelMaster
                     // and events pumped before the teardown.
                     if (WalkupUnitRow.CompareStrings(companyName, StaticMethods.DecodeString(1276594817, 3), 713, 730))
                     {
-                        HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, false, 186, 165);
+                        HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, false, 186, 165);
                         WalkupUnitRow.DoEvents(136, 210);
                         returnServantFormMethod.Invoke(ServantFormTypes.ReservationRecordScreen, false, 0, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101070, 0), null);
                         ManageExtrasTasksDialog.RemoveResizeHandler(Globals.AppParentForm, new EventHandler(this.AppParentForm_Activated), 690, 713);
@@ -177,7 +177,7 @@ namespace HotelMaster
                                     HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(allocationSaveButton, false, 772, 793);
                                     HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(allocationCancelButton, false, 76, 81);
                                     HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(allocationEditButton, false, 380, 353);
-                                    ManageTitlesDialog.ႣႨ(defaultFocusControl, 892, 778);
+                                    ManageTitlesDialog.FocusControl(defaultFocusControl, 892, 778);
                                     return;
                                 }
                             }
@@ -190,21 +190,21 @@ namespace HotelMaster
                         {
                             UpdateStayDetails();
 
-                            DateTime pickedArrival = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႨ(arrivalDatePicker, 549, 571);
-                            arrivalDate = SetupWizard.Ⴍ(ref pickedArrival, 758, 700);
-                            DateTime pickedDeparture = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႨ(departureDatePicker, 690, 684);
-                            departureDate = SetupWizard.Ⴍ(ref pickedDeparture, 175, 229);
+                            DateTime pickedArrival = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.GetValue(arrivalDatePicker, 549, 571);
+                            arrivalDate = SetupWizard.GetDate(ref pickedArrival, 758, 700);
+                            DateTime pickedDeparture = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.GetValue(departureDatePicker, 690, 684);
+                            departureDate = SetupWizard.GetDate(ref pickedDeparture, 175, 229);
 
-                            DateTime arrivalDay = SetupWizard.Ⴍ(ref arrivalDate, 132, 206);
+                            DateTime arrivalDay = SetupWizard.GetDate(ref arrivalDate, 132, 206);
                             object arrivalWeekday = ManageSpecialDietTypes.GetDayOfWeek(ref arrivalDay, 249, 183);
                             string arrivalSeparator = RateCodeRow.DecodeString(828697421, 4);
-                            DateTime arrivalShort = SetupWizard.Ⴍ(ref arrivalDate, 6, 76);
+                            DateTime arrivalShort = SetupWizard.GetDate(ref arrivalDate, 6, 76);
                             HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(arrivalDayTextBox, NightChargeItem.JoinText(arrivalWeekday, arrivalSeparator, ReservationPopUp.FormatShortDate(ref arrivalShort, 60, 96), 402, 405), 893, 797);
 
-                            DateTime departureDay = SetupWizard.Ⴍ(ref departureDate, 732, 662);
+                            DateTime departureDay = SetupWizard.GetDate(ref departureDate, 732, 662);
                             object departureWeekday = ManageSpecialDietTypes.GetDayOfWeek(ref departureDay, 293, 363);
                             string departureSeparator = RateCodeRow.DecodeString(828697422, 7);
-                            DateTime departureShort = SetupWizard.Ⴍ(ref departureDate, 783, 837);
+                            DateTime departureShort = SetupWizard.GetDate(ref departureDate, 783, 837);
                             HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(departureDayTextBox, NightChargeItem.JoinText(departureWeekday, departureSeparator, ReservationPopUp.FormatShortDate(ref departureShort, 848, 780), 16, 23), 411, 507);
                         }
 
@@ -240,7 +240,7 @@ namespace HotelMaster
                     HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(allocationSaveButton, false, 939, 950);
                     HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(allocationCancelButton, false, 216, 197);
                     HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(allocationEditButton, false, 882, 879);
-                    ManageTitlesDialog.ႣႨ(defaultFocusControl, 266, 380);
+                    ManageTitlesDialog.FocusControl(defaultFocusControl, 266, 380);
                 }
 
                 // The print/email dialog acts only when showAmountPayable is set. RRNumber 1 means

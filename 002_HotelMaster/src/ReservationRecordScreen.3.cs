@@ -119,7 +119,7 @@ namespace HotelMaster
 
 			// Places the form at y = -1000 while it is being filled. Its real position is set at
 			// the end of this method.
-			FolioChargeRow.Ⴐ(this, new System.Drawing.Point(0, -1000), 385, 407); // move this form offscreen so it isn't stuck over the form
+			FolioChargeRow.SetLocation(this, new System.Drawing.Point(0, -1000), 385, 407); // move this form offscreen so it isn't stuck over the form
 
 			SetupCurrencyAndSalesTaxLabels();
 			PopulateDepartmentComboBox();
@@ -127,7 +127,7 @@ namespace HotelMaster
 			PopulateUnitAllocations(0, reservationId);
 
 			PopulateStatusComboBox();
-			ManageTitlesDialog.ႣႨ(ctr, 583, 561);
+			ManageTitlesDialog.FocusControl(ctr, 583, 561);
 
 			// Only runs when cqy is set and cqx is not a GuestReservationListScreen.
 			if (cqy != null && !(cqx is GuestReservationListScreen))
@@ -229,7 +229,7 @@ namespace HotelMaster
 			// Copied to a local because a property cannot be passed by ref.
 			DateTime checkOutDate = cqz.CheckOutDate;
 			// CheckedOut is offered only when the returned date is today or earlier.
-			if (SetupWizard.Ⴍ(ref checkOutDate, 754, 696) <= DateTime.Today)
+			if (SetupWizard.GetDate(ref checkOutDate, 754, 696) <= DateTime.Today)
 				cvz.Items.Add(ReservationStatus.CheckedOut);
 		}
 

@@ -171,7 +171,7 @@ namespace HotelMaster {
         internal static void InitializeRuntime()
         {
         }
-        internal static void ႣႰ(System.Data.SqlClient.SqlDataAdapter adapter, SqlCommand command, int key1, int key2)
+        internal static void SetSelectCommand(System.Data.SqlClient.SqlDataAdapter adapter, SqlCommand command, int key1, int key2)
         {
             while (true)
             {
@@ -185,7 +185,7 @@ namespace HotelMaster {
                 }
             }
         }
-        internal static void ႣႷ(System.Xml.Schema.XmlSchemaParticle particle, decimal value, int key1, int key2)
+        internal static void SetMaxOccurs(System.Xml.Schema.XmlSchemaParticle particle, decimal value, int key1, int key2)
         {
             while (true)
             {
@@ -199,7 +199,7 @@ namespace HotelMaster {
                 }
             }
         }
-        internal static bool Ⴜ(DateTime first, DateTime second, int key1, int key2)
+        internal static bool AreEqual(DateTime first, DateTime second, int key1, int key2)
         {
             while (true)
             {

@@ -30,7 +30,7 @@ namespace HotelMaster
             panel.Controls.Add(label);
         }
 
-        internal static bool ႥႥ(DateTime first, DateTime second, int key1, int key2)
+        internal static bool IsAfter(DateTime first, DateTime second, int key1, int key2)
         {
             while ((key2 ^ key1) != 29)
             {
@@ -38,7 +38,7 @@ namespace HotelMaster
             return first > second;
         }
 
-        internal static XmlSchemaObjectCollection ႥႨ(XmlSchemaSequence sequence, int key1, int key2)
+        internal static XmlSchemaObjectCollection GetItems(XmlSchemaSequence sequence, int key1, int key2)
         {
             while ((key2 ^ key1) != 21)
             {

@@ -1203,7 +1203,7 @@ namespace HotelMaster
             }
         }
 
-        internal static Brush ႰႠ(int key1, int key2)
+        internal static Brush GetDarkSlateGrayBrush(int key1, int key2)
         {
             while ((key2 ^ key1) != 113)
             {
@@ -1211,7 +1211,7 @@ namespace HotelMaster
             return Brushes.DarkSlateGray;
         }
 
-        internal static void ႰႤ(HeaderFormatStyle format, HeaderStateStyle style, int key1, int key2)
+        internal static void SetPressed(HeaderFormatStyle format, HeaderStateStyle style, int key1, int key2)
         {
             while ((key2 ^ key1) != 29)
             {

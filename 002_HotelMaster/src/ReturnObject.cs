@@ -68,7 +68,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static void Ⴜ(System.Data.SqlClient.SqlCommand command, System.Data.CommandType type, int key1, int key2)
+        internal static void SetCommandType(System.Data.SqlClient.SqlCommand command, System.Data.CommandType type, int key1, int key2)
         {
             while (true)
             {

@@ -14,7 +14,7 @@ namespace HotelMaster
             FormLayout.SearchPopUp(this, clearButton, closeButton, "Room", roomFilterTextBox, "Name", nameFilterTextBox);
         }
 
-        internal static Brush Ⴜ(int key1, int key2)
+        internal static Brush GetDarkSlateGrayBrush(int key1, int key2)
         {
             while ((key2 ^ key1) != 37)
             {

@@ -5,7 +5,7 @@ namespace HotelMaster
 {
     internal static class RoomStatusCheckerDialog
     {
-        internal static bool ႣႰ(string path, int key1, int key2)
+        internal static bool FileExists(string path, int key1, int key2)
         {
             while ((key2 ^ key1) != 85)
             {

@@ -349,7 +349,7 @@ namespace HotelMaster
             saveBTN.Enabled = true;
             saveBTN.ForeColor = System.Drawing.Color.DarkRed;
         }
-        internal static void Ⴜ(Control control, Cursor cursor, int key1, int key2)
+        internal static void SetCursor(Control control, Cursor cursor, int key1, int key2)
         {
             while (true)
             {

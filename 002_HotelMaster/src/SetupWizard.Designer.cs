@@ -102,7 +102,7 @@ namespace HotelMaster
             _parentForm = parentForm;
             _masterFormCallBack = masterFormCallBack;
 		}
-        internal static DateTime Ⴍ(ref DateTime date, int key1, int key2)
+        internal static DateTime GetDate(ref DateTime date, int key1, int key2)
         {
             while (true)
             {
@@ -115,7 +115,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static void Ⴜ(ButtonBase button, System.Drawing.Image image, int key1, int key2)
+        internal static void SetImage(ButtonBase button, System.Drawing.Image image, int key1, int key2)
         {
             while (true)
             {

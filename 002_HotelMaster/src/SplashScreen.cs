@@ -40,7 +40,7 @@ namespace HotelMaster
             }
         }
 
-        internal static void Ⴗ(ColumnHeader column, HorizontalAlignment alignment, int key1, int key2)
+        internal static void SetTextAlign(ColumnHeader column, HorizontalAlignment alignment, int key1, int key2)
         {
             while (true)
             {

@@ -224,7 +224,7 @@ namespace HotelMaster
             {
             }
         }
-        internal static void ႷႤ(System.Windows.Forms.NumericUpDown upDown, int decimalPlaces, int key1, int key2)
+        internal static void SetDecimalPlaces(System.Windows.Forms.NumericUpDown upDown, int decimalPlaces, int key1, int key2)
         {
             while (true)
             {
@@ -238,7 +238,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static void ႷႥ(BrightIdeasSoftware.ObjectListView listView, string message, int key1, int key2)
+        internal static void SetEmptyListMsg(BrightIdeasSoftware.ObjectListView listView, string message, int key1, int key2)
         {
             while (true)
             {

@@ -1016,7 +1016,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static System.Drawing.Brush Ⴀ(int key1, int key2)
+        internal static System.Drawing.Brush GetBlackBrush(int key1, int key2)
         {
             while (true)
             {

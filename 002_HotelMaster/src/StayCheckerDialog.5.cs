@@ -73,7 +73,7 @@ namespace HotelMaster
             set { _displayChrg = value; }
         }
 
-        internal static int Ⴄ(ref System.Drawing.Point point, int key1, int key2)
+        internal static int GetX(ref System.Drawing.Point point, int key1, int key2)
         {
             while ((key2 ^ key1) != 87)
             {
@@ -81,7 +81,7 @@ namespace HotelMaster
             return point.X;
         }
 
-        internal static void Ⴈ(Form form, Form owner, int key1, int key2)
+        internal static void ShowForm(Form form, Form owner, int key1, int key2)
         {
             while ((key2 ^ key1) != 79)
             {
@@ -115,7 +115,7 @@ namespace HotelMaster
             set { _avail = value; }
         }
 
-        internal static void Ⴅ(Control control, System.Drawing.Font font, int key1, int key2)
+        internal static void SetFont(Control control, System.Drawing.Font font, int key1, int key2)
         {
             while ((key2 ^ key1) != 9)
             {
@@ -123,7 +123,7 @@ namespace HotelMaster
             control.Font = font;
         }
 
-        internal static void Ⴄ(Control control, int tabIndex, int key1, int key2)
+        internal static void SetTabIndex(Control control, int tabIndex, int key1, int key2)
         {
             while ((key2 ^ key1) != 73)
             {
@@ -214,7 +214,7 @@ namespace HotelMaster
             set { _endDate = value; }
         }
 
-        internal static void Ⴄ(Microsoft.SqlServer.Management.Smo.Server server, string databaseName, int key1, int key2)
+        internal static void KillAllProcesses(Microsoft.SqlServer.Management.Smo.Server server, string databaseName, int key1, int key2)
         {
             while ((key2 ^ key1) != 120)
             {
@@ -222,7 +222,7 @@ namespace HotelMaster
             server.KillAllProcesses(databaseName);
         }
 
-        internal static void Ⴜ(OLVColumn column, string imageAspectName, int key1, int key2)
+        internal static void SetImageAspectName(OLVColumn column, string imageAspectName, int key1, int key2)
         {
             while ((key2 ^ key1) != 45)
             {

@@ -319,7 +319,7 @@ namespace HotelMaster
             this.availabilityComparison.SetObjects(unitTypeRows);
         }
 
-        internal static void ႭႳ(Form child, Form parent, int key1, int key2)
+        internal static void SetMdiParent(Form child, Form parent, int key1, int key2)
         {
             while ((key2 ^ key1) != 122)
             {
@@ -327,7 +327,7 @@ namespace HotelMaster
             child.MdiParent = parent;
         }
 
-        internal static int ႭႤ(ref DateTime value, int key1, int key2)
+        internal static int GetMonth(ref DateTime value, int key1, int key2)
         {
             while ((key2 ^ key1) != 75)
             {
@@ -335,7 +335,7 @@ namespace HotelMaster
             return value.Month;
         }
 
-        internal static void ႭႥ(BrightIdeasSoftware.ObjectListView listView, bool value, int key1, int key2)
+        internal static void SetHasCollapsibleGroups(BrightIdeasSoftware.ObjectListView listView, bool value, int key1, int key2)
         {
             while ((key2 ^ key1) != 44)
             {

@@ -259,7 +259,7 @@ namespace HotelMaster
         #endregion EventHandling Methods
 
 
-        internal static void ႭႤ(BrightIdeasSoftware.OLVColumn column, Font font, int key1, int key2)
+        internal static void SetHeaderFont(BrightIdeasSoftware.OLVColumn column, Font font, int key1, int key2)
         {
             while ((key2 ^ key1) != 81)
             {

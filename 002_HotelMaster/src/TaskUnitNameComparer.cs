@@ -11,7 +11,7 @@ namespace HotelMaster
             return StringLogicalComparer.Compare(x.UnitAllocation.Unit.Name, y.UnitAllocation.Unit.Name);
         }
 
-        internal static void Ⴀ(Control control, bool tabStop, int key1, int key2)
+        internal static void SetTabStop(Control control, bool tabStop, int key1, int key2)
         {
             while ((key2 ^ key1) != 109)
             {

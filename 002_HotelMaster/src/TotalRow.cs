@@ -60,7 +60,7 @@ namespace HotelMaster
 			get { return dcGross; }
 			set { dcGross = value; }
 		}
-        internal static void Ⴗ(Microsoft.SqlServer.Management.Smo.BackupDeviceList devices, string name, Microsoft.SqlServer.Management.Smo.DeviceType type, int key1, int key2)
+        internal static void AddDevice(Microsoft.SqlServer.Management.Smo.BackupDeviceList devices, string name, Microsoft.SqlServer.Management.Smo.DeviceType type, int key1, int key2)
         {
             while (true)
             {

@@ -31,7 +31,7 @@ namespace HotelMaster
 			return listView.SelectedIndex;
 		}
 
-		internal static void ႣႭ(global::System.Xml.Schema.XmlSchemaObjectCollection items, global::System.Xml.Schema.XmlSchemaObject item, int key1, int key2)
+		internal static void AddItem(global::System.Xml.Schema.XmlSchemaObjectCollection items, global::System.Xml.Schema.XmlSchemaObject item, int key1, int key2)
 		{
 			while ((key2 ^ key1) != 122)
 			{

@@ -114,7 +114,7 @@ namespace HotelMaster
             get { return dTo; }
             set { dTo = value; }
         }
-        internal static System.Drawing.Rectangle Ⴈ(System.Windows.Forms.Screen screen, int key1, int key2)
+        internal static System.Drawing.Rectangle GetWorkingArea(System.Windows.Forms.Screen screen, int key1, int key2)
         {
             while (true)
             {
@@ -146,7 +146,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static void Ⴜ(System.Data.Common.DataTableMapping tableMapping, string name, int key1, int key2)
+        internal static void SetSourceTable(System.Data.Common.DataTableMapping tableMapping, string name, int key1, int key2)
         {
             while (true)
             {

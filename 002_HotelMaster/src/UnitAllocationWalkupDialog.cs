@@ -94,37 +94,37 @@ namespace HotelMaster
             this.lblTitle = new System.Windows.Forms.Label();
             this.btnViewUnit = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.olvUnits)).BeginInit();
-            ManageFeatureTypesDialog.ႷႭ(this, 649, 705);
+            ManageFeatureTypesDialog.SuspendControlLayout(this, 649, 705);
             // 
             // cmdCancel
             // 
             ChargeAccountPaymentsDialog.ႨႭ(this.cmdCancel, true, 164, 233);
             GraphForm.ႭႤ(this.cmdCancel, HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(954, 896), 421, 505);
-            SecurityCentreDialog.Ⴜ(this.cmdCancel, GroupSearchPopUp.Ⴗ(946, 991), 402, 463);
-            UnitTypesComparisonRow.Ⴅ(this.cmdCancel, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485226, 7), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 9, 0);
-            FinancialReportsScreen.ႰႠ(this.cmdCancel, HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(1003, 976), 652, 681);
-            RateCodeListDialog.ႨႠ(this.cmdCancel, new System.Drawing.Point(764, 590), 785, 783);
+            SecurityCentreDialog.SetCursor(this.cmdCancel, GroupSearchPopUp.Ⴗ(946, 991), 402, 463);
+            UnitTypesComparisonRow.SetFont(this.cmdCancel, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485226, 7), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 9, 0);
+            FinancialReportsScreen.SetForeColor(this.cmdCancel, HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(1003, 976), 652, 681);
+            RateCodeListDialog.SetLocation(this.cmdCancel, new System.Drawing.Point(764, 590), 785, 783);
             HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.cmdCancel, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101093, 7), 894, 801);
-            ChargeArray.ႠႣ(this.cmdCancel, new System.Drawing.Size(80, 26), 564, 617);
-            UnitTypesComparisonRow.Ⴄ(this.cmdCancel, 3, 909, 964);
+            ChargeArray.SetSize(this.cmdCancel, new System.Drawing.Size(80, 26), 564, 617);
+            UnitTypesComparisonRow.SetTabIndex(this.cmdCancel, 3, 909, 964);
             HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.cmdCancel, ReservationPopUp.DecryptString(96537965, 3), 509, 413);
-            ManageZonesDialog.ႰႠ(this.cmdCancel, false, 193, 174);
+            ManageZonesDialog.SetUseVisualStyleBackColor(this.cmdCancel, false, 193, 174);
             ManageFeatureTypesDialog.ႷႷ(this.cmdCancel, new System.EventHandler(this.cmdCancel_Click), 573, 596);
             // 
             // cmdOk
             // 
             ChargeAccountPaymentsDialog.ႨႭ(this.cmdOk, true, 310, 379);
             GraphForm.ႭႤ(this.cmdOk, HMDBDataSetTableAdapters.TableAdapterManager.ႰႷ(46, 107), 312, 356);
-            SecurityCentreDialog.Ⴜ(this.cmdOk, GroupSearchPopUp.Ⴗ(627, 542), 1019, 934);
+            SecurityCentreDialog.SetCursor(this.cmdOk, GroupSearchPopUp.Ⴗ(627, 542), 1019, 934);
             HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(this.cmdOk, false, 406, 395);
-            UnitTypesComparisonRow.Ⴅ(this.cmdOk, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485230, 3), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 629, 636);
-            FinancialReportsScreen.ႰႠ(this.cmdOk, HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(713, 755), 559, 522);
-            RateCodeListDialog.ႨႠ(this.cmdOk, new System.Drawing.Point(618, 590), 566, 552);
+            UnitTypesComparisonRow.SetFont(this.cmdOk, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485230, 3), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 629, 636);
+            FinancialReportsScreen.SetForeColor(this.cmdOk, HMDBDataSetTableAdapters.AccomFolioChargeItemsTableAdapter.Ⴜ(713, 755), 559, 522);
+            RateCodeListDialog.SetLocation(this.cmdOk, new System.Drawing.Point(618, 590), 566, 552);
             HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.cmdOk, HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969487156, 4), 947, 1004);
-            ChargeArray.ႠႣ(this.cmdOk, new System.Drawing.Size(140, 26), 698, 743);
-            UnitTypesComparisonRow.Ⴄ(this.cmdOk, 2, 86, 31);
+            ChargeArray.SetSize(this.cmdOk, new System.Drawing.Size(140, 26), 698, 743);
+            UnitTypesComparisonRow.SetTabIndex(this.cmdOk, 2, 86, 31);
             HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.cmdOk, StaticMethods.DecodeString(1276596302, 0), 463, 431);
-            ManageZonesDialog.ႰႠ(this.cmdOk, false, 425, 454);
+            ManageZonesDialog.SetUseVisualStyleBackColor(this.cmdOk, false, 425, 454);
             ManageFeatureTypesDialog.ႷႷ(this.cmdOk, new System.EventHandler(this.cmdOk_Click), 289, 328);
             // 
             // olvUnits
@@ -143,103 +143,103 @@ namespace HotelMaster
             this.olvColUnitStatus,
             this.olvColHKReqd,
             this.olvColLastHK});
-            UnitTypesComparisonRow.Ⴅ(this.olvUnits, new System.Drawing.Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100794, 1), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0))), 863, 854);
-            FinancialReportsScreen.ႰႠ(this.olvUnits, ManageExtrasTasksDialog.GetColor(53, 67, 29, 421, 458), 959, 922);
+            UnitTypesComparisonRow.SetFont(this.olvUnits, new System.Drawing.Font(HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100794, 1), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0))), 863, 854);
+            FinancialReportsScreen.SetForeColor(this.olvUnits, ManageExtrasTasksDialog.GetColor(53, 67, 29, 421, 458), 959, 922);
             RateCardListDialog.SetFullRowSelect(this.olvUnits, true, 134, 169);
             PictureBoxZone.Ⴓ(this.olvUnits, true, 161, 208);
-            StayCheckerDialog.ႭႥ(this.olvUnits, false, 578, 622);
-            HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.ႥႥ(this.olvUnits, this.headerFormatStyle, 156, 196);
+            StayCheckerDialog.SetHasCollapsibleGroups(this.olvUnits, false, 578, 622);
+            HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetHeaderFormatStyle(this.olvUnits, this.headerFormatStyle, 156, 196);
             HKRecordDialog.Ⴜ(this.olvUnits, false, 293, 264);
             ReservationPopUp.SetHideSelection(this.olvUnits, false, 923, 967);
-            RateCodeListDialog.ႨႠ(this.olvUnits, new System.Drawing.Point(28, 93), 863, 833);
+            RateCodeListDialog.SetLocation(this.olvUnits, new System.Drawing.Point(28, 93), 863, 833);
             HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.olvUnits, HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969487112, 8), 126, 33);
             HKRecordDialog.Ⴜ(this.olvUnits, false, 220, 242);
-            ChargeArray.ႠႣ(this.olvUnits, new System.Drawing.Size(799, 473), 291, 382);
-            NetworkWizard.ႷႤ(this.olvUnits, false, 257, 332);
-            UnitTypesComparisonRow.Ⴄ(this.olvUnits, 0, 74, 3);
-            GuestRecordsListScreen.ႰႭ(this.olvUnits, false, 409, 432);
-            HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႭ(this.olvUnits, System.Windows.Forms.View.Details, 35, 86);
+            ChargeArray.SetSize(this.olvUnits, new System.Drawing.Size(799, 473), 291, 382);
+            NetworkWizard.SetSortGroupItemsByPrimaryColumn(this.olvUnits, false, 257, 332);
+            UnitTypesComparisonRow.SetTabIndex(this.olvUnits, 0, 74, 3);
+            GuestRecordsListScreen.SetUseCompatibleStateImageBehavior(this.olvUnits, false, 409, 432);
+            HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.SetView(this.olvUnits, System.Windows.Forms.View.Details, 35, 86);
             this.olvUnits.AfterSorting += new System.EventHandler<BrightIdeasSoftware.AfterSortingEventArgs>(this.olvUnits_AfterSorting);
             NightChargeItem.AddSelectedIndexChangedHandler(this.olvUnits, new System.EventHandler(this.olvUnits_SelectedIndexChanged), 35, 21);
-            HMDBDataSetTableAdapters.TasksTableAdapter.Ⴜ(this.olvUnits, new System.EventHandler(this.cmdOk_Click), 243, 202);
+            HMDBDataSetTableAdapters.TasksTableAdapter.AddDoubleClickHandler(this.olvUnits, new System.EventHandler(this.cmdOk_Click), 243, 202);
             // 
             // olvColUnitName
             // 
-            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColUnitName, StaticMethods.DecodeString(1276596263, 5), 558, 604);
-            TaskSchedulerScreen.ႭႤ(this.olvColUnitName, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485231, 2), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 241, 160);
+            HMDBDataSetTableAdapters.AccountTypesTableAdapter.SetAspectName(this.olvColUnitName, StaticMethods.DecodeString(1276596263, 5), 558, 604);
+            TaskSchedulerScreen.SetHeaderFont(this.olvColUnitName, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485231, 2), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 241, 160);
             HKRecordRow.Ⴓ(this.olvColUnitName, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(885, 863), 379, 312);
             RateCardDialog.SetHeaderFormatStyle(this.olvColUnitName, this.headerFormatStyle, 479, 411);
             SystemSetupDialog.SetColumnHeaderText(this.olvColUnitName, HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372483661, 7), 334, 355);
-            AddEditExtrasDialog.ႣႭ(this.olvColUnitName, 140, 916, 920);
+            AddEditExtrasDialog.SetWidth(this.olvColUnitName, 140, 916, 920);
             // 
             // headerFormatStyle
             // 
-            GroupBookingListScreen.ႰႨ(headerStateStyle1, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485227, 6), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 188, 219);
-            HMDBDataSetTableAdapters.HousekeepingRecordsTableAdapter.Ⴄ(headerStateStyle1, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(360, 322), 604, 526);
-            HMDBDataSetTableAdapters.GroupBookingsTableAdapter.Ⴜ(this.headerFormatStyle, headerStateStyle1, 39, 42);
-            GroupBookingListScreen.ႰႨ(headerStateStyle2, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485227, 6), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 46, 73);
-            HMDBDataSetTableAdapters.HousekeepingRecordsTableAdapter.Ⴄ(headerStateStyle2, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(87, 125), 258, 336);
-            ChargeAccountSearchPopUp.ႠႷ(this.headerFormatStyle, headerStateStyle2, 439, 498);
-            GroupBookingListScreen.ႰႨ(headerStateStyle3, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485225, 4), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 149, 242);
-            HMDBDataSetTableAdapters.HousekeepingRecordsTableAdapter.Ⴄ(headerStateStyle3, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(530, 568), 558, 636);
-            ReservationsListScreen.ႰႤ(this.headerFormatStyle, headerStateStyle3, 269, 272);
+            GroupBookingListScreen.SetFont(headerStateStyle1, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485227, 6), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 188, 219);
+            HMDBDataSetTableAdapters.HousekeepingRecordsTableAdapter.SetForeColor(headerStateStyle1, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(360, 322), 604, 526);
+            HMDBDataSetTableAdapters.GroupBookingsTableAdapter.SetHot(this.headerFormatStyle, headerStateStyle1, 39, 42);
+            GroupBookingListScreen.SetFont(headerStateStyle2, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485227, 6), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 46, 73);
+            HMDBDataSetTableAdapters.HousekeepingRecordsTableAdapter.SetForeColor(headerStateStyle2, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(87, 125), 258, 336);
+            ChargeAccountSearchPopUp.SetNormal(this.headerFormatStyle, headerStateStyle2, 439, 498);
+            GroupBookingListScreen.SetFont(headerStateStyle3, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485225, 4), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 149, 242);
+            HMDBDataSetTableAdapters.HousekeepingRecordsTableAdapter.SetForeColor(headerStateStyle3, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(530, 568), 558, 636);
+            ReservationsListScreen.SetPressed(this.headerFormatStyle, headerStateStyle3, 269, 272);
             // 
             // olvColUnitType
             // 
-            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColUnitType, HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372483649, 2), 440, 458);
-            TaskSchedulerScreen.ႭႤ(this.olvColUnitType, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485224, 5), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 249, 168);
+            HMDBDataSetTableAdapters.AccountTypesTableAdapter.SetAspectName(this.olvColUnitType, HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372483649, 2), 440, 458);
+            TaskSchedulerScreen.SetHeaderFont(this.olvColUnitType, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485224, 5), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 249, 168);
             HKRecordRow.Ⴓ(this.olvColUnitType, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(335, 357), 814, 877);
             RateCardDialog.SetHeaderFormatStyle(this.olvColUnitType, this.headerFormatStyle, 720, 660);
             SystemSetupDialog.SetColumnHeaderText(this.olvColUnitType, ManageExtrasTasksDialog.GetString(907532608, 7), 439, 410);
-            AddEditExtrasDialog.ႣႭ(this.olvColUnitType, 110, 726, 730);
+            AddEditExtrasDialog.SetWidth(this.olvColUnitType, 110, 726, 730);
             // 
             // olvColZoneName
             // 
-            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColZoneName, HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324912839, 4), 407, 485);
-            CalendarKey.ႠႰ(this.olvColZoneName, true, 772, 856);
-            TaskSchedulerScreen.ႭႤ(this.olvColZoneName, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485225, 4), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 205, 156);
+            HMDBDataSetTableAdapters.AccountTypesTableAdapter.SetAspectName(this.olvColZoneName, HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324912839, 4), 407, 485);
+            CalendarKey.SetFillsFreeSpace(this.olvColZoneName, true, 772, 856);
+            TaskSchedulerScreen.SetHeaderFont(this.olvColZoneName, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485225, 4), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 205, 156);
             HKRecordRow.Ⴓ(this.olvColZoneName, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(350, 372), 903, 964);
             RateCardDialog.SetHeaderFormatStyle(this.olvColZoneName, this.headerFormatStyle, 488, 428);
             SystemSetupDialog.SetColumnHeaderText(this.olvColZoneName, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100745, 8), 828, 785);
-            AddEditExtrasDialog.ႣႭ(this.olvColZoneName, 250, 177, 189);
+            AddEditExtrasDialog.SetWidth(this.olvColZoneName, 250, 177, 189);
             // 
             // olvColUnitStatus
             // 
-            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColUnitStatus, HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547911884, 4), 400, 482);
+            HMDBDataSetTableAdapters.AccountTypesTableAdapter.SetAspectName(this.olvColUnitStatus, HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547911884, 4), 400, 482);
             SystemSetupDialog.SetColumnHeaderText(this.olvColUnitStatus, StaticMethods.DecodeString(1276596275, 1), 916, 953);
-            AddEditExtrasDialog.ႣႭ(this.olvColUnitStatus, 100, 299, 295);
+            AddEditExtrasDialog.SetWidth(this.olvColUnitStatus, 100, 299, 295);
             // 
             // olvColHKReqd
             // 
-            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColHKReqd, HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969487354, 6), 160, 210);
+            HMDBDataSetTableAdapters.AccountTypesTableAdapter.SetAspectName(this.olvColHKReqd, HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969487354, 6), 160, 210);
             SystemSetupDialog.SetColumnHeaderText(this.olvColHKReqd, RateCodeRow.DecodeString(828694939, 4), 299, 262);
-            AddEditExtrasDialog.ႣႭ(this.olvColHKReqd, 80, 23, 27);
+            AddEditExtrasDialog.SetWidth(this.olvColHKReqd, 80, 23, 27);
             // 
             // olvColLastHK
             // 
-            HMDBDataSetTableAdapters.AccountTypesTableAdapter.ႨႥ(this.olvColLastHK, HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547911901, 8), 686, 732);
+            HMDBDataSetTableAdapters.AccountTypesTableAdapter.SetAspectName(this.olvColLastHK, HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547911901, 8), 686, 732);
             SystemSetupDialog.SetColumnHeaderText(this.olvColLastHK, StaticMethods.DecodeString(1276596281, 5), 992, 973);
-            AddEditExtrasDialog.ႣႭ(this.olvColLastHK, 100, 957, 945);
+            AddEditExtrasDialog.SetWidth(this.olvColLastHK, 100, 957, 945);
             // 
             // txtUnitType
             // 
-            UnitTypesComparisonRow.Ⴅ(this.txtUnitType, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485224, 5), 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 318, 311);
-            FinancialReportsScreen.ႰႠ(this.txtUnitType, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(823, 798), 80, 117);
-            RateCodeListDialog.ႨႠ(this.txtUnitType, new System.Drawing.Point(161, 49), 132, 154);
+            UnitTypesComparisonRow.SetFont(this.txtUnitType, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485224, 5), 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 318, 311);
+            FinancialReportsScreen.SetForeColor(this.txtUnitType, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(823, 798), 80, 117);
+            RateCodeListDialog.SetLocation(this.txtUnitType, new System.Drawing.Point(161, 49), 132, 154);
             HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.txtUnitType, ReservationPopUp.DecryptString(96536424, 1), 33, 126);
             HMDBDataSetTableAdapters.UnitFeaturesTableAdapter.Ⴜ(this.txtUnitType, true, 922, 995);
-            ChargeArray.ႠႣ(this.txtUnitType, new System.Drawing.Size(125, 22), 108, 49);
-            UnitTypesComparisonRow.Ⴄ(this.txtUnitType, 90, 568, 625);
+            ChargeArray.SetSize(this.txtUnitType, new System.Drawing.Size(125, 22), 108, 49);
+            UnitTypesComparisonRow.SetTabIndex(this.txtUnitType, 90, 568, 625);
             ChargeAccountPaymentsDialog.ႨႭ(this.txtUnitType, false, 875, 805);
             // 
             // lblUnitType
             // 
             ChargeAccountPaymentsDialog.ႨႭ(this.lblUnitType, true, 790, 859);
-            UnitTypesComparisonRow.Ⴅ(this.lblUnitType, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485221, 8), 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 618, 611);
-            FinancialReportsScreen.ႰႠ(this.lblUnitType, ManageExtrasTasksDialog.GetColor(64, 64, 64, 1018, 917), 222, 251);
-            RateCodeListDialog.ႨႠ(this.lblUnitType, new System.Drawing.Point(51, 52), 450, 476);
+            UnitTypesComparisonRow.SetFont(this.lblUnitType, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485221, 8), 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel), 618, 611);
+            FinancialReportsScreen.SetForeColor(this.lblUnitType, ManageExtrasTasksDialog.GetColor(64, 64, 64, 1018, 917), 222, 251);
+            RateCodeListDialog.SetLocation(this.lblUnitType, new System.Drawing.Point(51, 52), 450, 476);
             HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(this.lblUnitType, HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324916644, 0), 165, 250);
-            ChargeArray.ႠႣ(this.lblUnitType, new System.Drawing.Size(104, 16), 963, 926);
+            ChargeArray.SetSize(this.lblUnitType, new System.Drawing.Size(104, 16), 963, 926);
             this.lblUnitType.TabIndex = 91;
             this.lblUnitType.Text = StaticMethods.DecodeString(1276596238, 4);
             // 
@@ -329,7 +329,7 @@ namespace HotelMaster
         /// </summary>
         private void UnitDialogCallBack(ServantFormTypes formType, bool success, int returnInteger, string returnString, List<ReturnObject> returnObjects)
         {
-            HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.Ⴗ(this, true, 951, 936);
+            HMDBDataSetTableAdapters.ChargeAccountPaymentsTableAdapter.SetVisible(this, true, 951, 936);
         }
 
         private void LoadUnits()
@@ -389,10 +389,10 @@ namespace HotelMaster
         {
             // OK needs at least one selected row. View needs exactly one, because it opens the
             // details of a single unit.
-            if (WebBookingsScreen.ႠႣ(this.olvUnits, 1006, 961).Count > 0)
+            if (WebBookingsScreen.GetSelectedIndices(this.olvUnits, 1006, 961).Count > 0)
             {
                 HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(this.cmdOk, true, 9, 20);
-                if (WebBookingsScreen.ႠႣ(this.olvUnits, 725, 762).Count == 1)
+                if (WebBookingsScreen.GetSelectedIndices(this.olvUnits, 725, 762).Count == 1)
                 {
                     HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(this.btnViewUnit, true, 574, 547);
                 }
@@ -410,14 +410,14 @@ namespace HotelMaster
 
         private void olvUnits_AfterSorting(object sender, AfterSortingEventArgs e)
         {
-            ManageTitlesDialog.ႣႨ(this.cmdCancel, 241, 135);
+            ManageTitlesDialog.FocusControl(this.cmdCancel, 241, 135);
         }
 
         private void cmdOk_Click(object sender, EventArgs e)
         {
             // Double-clicking the list also calls this handler, so it can run with nothing
             // selected. It then does nothing rather than returning an empty result.
-            if (WebBookingsScreen.ႠႣ(this.olvUnits, 933, 906).Count <= 0)
+            if (WebBookingsScreen.GetSelectedIndices(this.olvUnits, 933, 906).Count <= 0)
             {
                 return;
             }
@@ -426,8 +426,8 @@ namespace HotelMaster
             List<ReturnObject> returnObjects = new List<ReturnObject>();
             try
             {
-                ArrayList selectedRows = new ArrayList((ICollection)CalendarKey.Ⴜ(this.olvUnits, 882, 775));
-                for (int i = 0; i < ManageDepartmentsDialog.ႤႥ(selectedRows, 874, 875); i++)
+                ArrayList selectedRows = new ArrayList((ICollection)CalendarKey.GetSelectedObjects(this.olvUnits, 882, 775));
+                for (int i = 0; i < ManageDepartmentsDialog.GetCount(selectedRows, 874, 875); i++)
                 {
                     WalkupUnitRow row = (WalkupUnitRow)ChargeAccountRow.GetItem(selectedRows, i, 546, 569);
                     ReturnObject returnObject = new ReturnObject();
@@ -437,7 +437,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
-                HMDBDataSetTableAdapters.UnitTypesTableAdapter.Ⴜ(RateCodeRow.DecodeString(828695015, 6), UnitAllocationDialog.DecodeString(339819011, 5), MessageBoxButtons.OK, MessageBoxIcon.Hand, 369, 280);
+                HMDBDataSetTableAdapters.UnitTypesTableAdapter.ShowMessageBox(RateCodeRow.DecodeString(828695015, 6), UnitAllocationDialog.DecodeString(339819011, 5), MessageBoxButtons.OK, MessageBoxIcon.Hand, 369, 280);
                 return;
             }
             // Success is reported through the callback first, and only then is the form disposed.
@@ -448,7 +448,7 @@ namespace HotelMaster
 
         private void btnViewUnit_Click(object sender, EventArgs e)
         {
-            if (WebBookingsScreen.ႠႣ(this.olvUnits, 259, 300).Count == 1)
+            if (WebBookingsScreen.GetSelectedIndices(this.olvUnits, 259, 300).Count == 1)
             {
                 try
                 {
@@ -462,13 +462,13 @@ namespace HotelMaster
                             return;
                         }
                         this.unitDialog = new UnitDialog(this, new CloseServantFormCallBackDelegate(this.UnitDialogCallBack), row.thisUnit.ID);
-                        HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ႷႤ(this.unitDialog, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 778, 875);
-                        Point parentLocationX = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 280, 330);
+                        HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(this.unitDialog, new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor), 778, 875);
+                        Point parentLocationX = GuestRecordScreen.GetLocation(Globals.AppParentForm, 280, 330);
                         // The child is offset from the app parent's location, plus its child
                         // coordinates and 180 pixels across. For example, a parent X of 100 with a
                         // ChildFormXCoord of 20 places the child at X 300.
-                        int x = RateCardComparisonRow.Ⴄ(ref parentLocationX, 402, 453) + Globals.AppParentForm.ChildFormXCoord + 180;
-                        Point parentLocationY = GuestRecordScreen.ႳႰ(Globals.AppParentForm, 496, 418);
+                        int x = RateCardComparisonRow.GetX(ref parentLocationX, 402, 453) + Globals.AppParentForm.ChildFormXCoord + 180;
+                        Point parentLocationY = GuestRecordScreen.GetLocation(Globals.AppParentForm, 496, 418);
                         this.unitDialog.Location = new Point(x, ChargeAccountRow.GetY(ref parentLocationY, 921, 910) + Globals.AppParentForm.ChildFormYCoord + 50);
                         this.unitDialog.Show(Globals.AppParentForm);
                         // This dialog hides while the unit dialog is open. UnitDialogCallBack runs
@@ -485,7 +485,7 @@ namespace HotelMaster
             }
         }
 
-        internal static decimal Ⴜ(decimal first, decimal second, int key1, int key2)
+        internal static decimal AddDecimals(decimal first, decimal second, int key1, int key2)
         {
             while ((key2 ^ key1) != 79)
             {
@@ -493,7 +493,7 @@ namespace HotelMaster
             return first + second;
         }
 
-        internal static FileStream ႥႰ(string path, FileMode mode, FileAccess access, FileShare share, int key1, int key2)
+        internal static FileStream OpenFile(string path, FileMode mode, FileAccess access, FileShare share, int key1, int key2)
         {
             while ((key2 ^ key1) != 19)
             {
@@ -501,7 +501,7 @@ namespace HotelMaster
             return File.Open(path, mode, access, share);
         }
 
-        internal static int ႥႥ(float value, int key1, int key2)
+        internal static int ToInt32(float value, int key1, int key2)
         {
             while ((key2 ^ key1) != 94)
             {
@@ -509,7 +509,7 @@ namespace HotelMaster
             return Convert.ToInt32(value);
         }
 
-        internal static void ႥႭ(Control control, Padding margin, int key1, int key2)
+        internal static void SetMargin(Control control, Padding margin, int key1, int key2)
         {
             while ((key2 ^ key1) != 20)
             {
@@ -525,7 +525,7 @@ namespace HotelMaster
             control.Enabled = enabled;
         }
 
-        internal static void ႥႠ(ContainerControl control, AutoScaleMode mode, int key1, int key2)
+        internal static void SetAutoScaleMode(ContainerControl control, AutoScaleMode mode, int key1, int key2)
         {
             while ((key2 ^ key1) != 77)
             {
@@ -533,7 +533,7 @@ namespace HotelMaster
             control.AutoScaleMode = mode;
         }
 
-        internal static void ႥႣ(XmlSchemaAny schemaAny, string ns, int key1, int key2)
+        internal static void SetNamespace(XmlSchemaAny schemaAny, string ns, int key1, int key2)
         {
             while ((key2 ^ key1) != 18)
             {
@@ -541,7 +541,7 @@ namespace HotelMaster
             schemaAny.Namespace = ns;
         }
 
-        internal static DataRelationCollection ႥႷ(DataTable table, int key1, int key2)
+        internal static DataRelationCollection GetParentRelations(DataTable table, int key1, int key2)
         {
             while ((key2 ^ key1) != 27)
             {

@@ -1702,7 +1702,7 @@ namespace HotelMaster
 
         }
 
-        internal static string ႤႣ(object first, object second, object third, int key1, int key2)
+        internal static string Concat(object first, object second, object third, int key1, int key2)
         {
             while ((key2 ^ key1) != 47)
             {

@@ -112,7 +112,7 @@ namespace HotelMaster
             throw new InvalidOperationException();
         }
 
-        internal static string ႰႣ(ref DateTime date, int key1, int key2)
+        internal static string ToShortDateString(ref DateTime date, int key1, int key2)
         {
             while ((key2 ^ key1) != 124)
             {
@@ -120,7 +120,7 @@ namespace HotelMaster
             return date.ToShortDateString();
         }
 
-        internal static void ႰႰ(Control control, int tabIndex, int key1, int key2)
+        internal static void SetTabIndex(Control control, int tabIndex, int key1, int key2)
         {
             while ((key2 ^ key1) != 68)
             {

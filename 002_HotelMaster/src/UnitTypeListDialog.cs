@@ -457,7 +457,7 @@ namespace HotelMaster
             Dispose();
         }
 
-        internal static void ႭႥ(NumericUpDown upDown, HorizontalAlignment alignment, int key1, int key2)
+        internal static void SetTextAlign(NumericUpDown upDown, HorizontalAlignment alignment, int key1, int key2)
         {
             while ((key2 ^ key1) != 88)
             {
@@ -465,7 +465,7 @@ namespace HotelMaster
             upDown.TextAlign = alignment;
         }
 
-        internal static void ႭႭ(NumericUpDown upDown, decimal value, int key1, int key2)
+        internal static void SetValue(NumericUpDown upDown, decimal value, int key1, int key2)
         {
             while ((key2 ^ key1) != 39)
             {
@@ -473,7 +473,7 @@ namespace HotelMaster
             upDown.Value = value;
         }
 
-        internal static void ႭႷ(System.Data.Common.DataTableMapping mapping, string dataSetTable, int key1, int key2)
+        internal static void SetDataSetTable(System.Data.Common.DataTableMapping mapping, string dataSetTable, int key1, int key2)
         {
             while ((key2 ^ key1) != 33)
             {

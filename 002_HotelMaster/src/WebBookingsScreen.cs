@@ -70,7 +70,7 @@ namespace HotelMaster
             this.Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
         }
 
-        internal static ListView.SelectedIndexCollection ႠႣ(ListView listView, int key1, int key2)
+        internal static ListView.SelectedIndexCollection GetSelectedIndices(ListView listView, int key1, int key2)
         {
             while ((key2 ^ key1) != 47)
             {
@@ -78,7 +78,7 @@ namespace HotelMaster
             return listView.SelectedIndices;
         }
 
-        internal static void ႠႨ(Control control, Point location, int key1, int key2)
+        internal static void SetLocation(Control control, Point location, int key1, int key2)
         {
             while ((key2 ^ key1) != 20)
             {

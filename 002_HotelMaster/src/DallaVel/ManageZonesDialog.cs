@@ -436,7 +436,7 @@ namespace HotelMaster
 
         #endregion
 
-        internal static void ႰႠ(ButtonBase button, bool useVisualStyleBackColor, int key1, int key2)
+        internal static void SetUseVisualStyleBackColor(ButtonBase button, bool useVisualStyleBackColor, int key1, int key2)
         {
             while ((key2 ^ key1) != 111)
             {
@@ -444,7 +444,7 @@ namespace HotelMaster
             button.UseVisualStyleBackColor = useVisualStyleBackColor;
         }
 
-        internal static int ႰႷ(ref System.Drawing.Rectangle rectangle, int key1, int key2)
+        internal static int GetHeight(ref System.Drawing.Rectangle rectangle, int key1, int key2)
         {
             while ((key2 ^ key1) != 50)
             {

@@ -586,7 +586,7 @@ namespace HotelMaster
             }
         }
 
-        internal static void ႠႠ(DataContext context, int key1, int key2)
+        internal static void SubmitChanges(DataContext context, int key1, int key2)
         {
             while ((key2 ^ key1) != 41)
             {
@@ -594,7 +594,7 @@ namespace HotelMaster
             context.SubmitChanges();
         }
 
-        internal static void ႠႳ(Control control, bool tabStop, int key1, int key2)
+        internal static void SetTabStop(Control control, bool tabStop, int key1, int key2)
         {
             while ((key2 ^ key1) != 70)
             {

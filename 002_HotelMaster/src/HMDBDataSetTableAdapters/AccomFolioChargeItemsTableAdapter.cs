@@ -11,7 +11,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             }
         }
 
-        internal static decimal ႣႣ(decimal value, int key1, int key2) {
+        internal static decimal RoundToTwoPlaces(decimal value, int key1, int key2) {
             while ((key2 ^ key1) != 109) {
             }
             return decimal.Round(value, 2);

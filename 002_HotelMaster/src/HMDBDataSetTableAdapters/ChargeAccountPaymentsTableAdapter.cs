@@ -1,6 +1,6 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
     public partial class ChargeAccountPaymentsTableAdapter : TableAdapterBase {
-        internal static void Ⴗ(global::System.Windows.Forms.Control control, bool visible, int key1, int key2) {
+        internal static void SetVisible(global::System.Windows.Forms.Control control, bool visible, int key1, int key2) {
             while (true) {
                 switch (key2 ^ key1) {
                     case 30:
@@ -13,31 +13,31 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             }
         }
 
-        internal static global::System.TimeSpan Ⴜ(global::System.DateTime end, global::System.DateTime start, int key1, int key2) {
+        internal static global::System.TimeSpan Subtract(global::System.DateTime end, global::System.DateTime start, int key1, int key2) {
             while ((key2 ^ key1) != 114) {
             }
             return end - start;
         }
 
-        internal static bool ႥႣ(global::System.Data.DataSet dataSet, int key1, int key2) {
+        internal static bool IsCaseSensitive(global::System.Data.DataSet dataSet, int key1, int key2) {
             while ((key2 ^ key1) != 2) {
             }
             return dataSet.CaseSensitive;
         }
 
-        internal static bool ႥႤ(global::System.Data.Linq.DataContext dataContext, int key1, int key2) {
+        internal static bool DatabaseExists(global::System.Data.Linq.DataContext dataContext, int key1, int key2) {
             while ((key2 ^ key1) != 15) {
             }
             return dataContext.DatabaseExists();
         }
 
-        internal static void ႥႥ(global::BrightIdeasSoftware.ObjectListView listView, global::BrightIdeasSoftware.HeaderFormatStyle style, int key1, int key2) {
+        internal static void SetHeaderFormatStyle(global::BrightIdeasSoftware.ObjectListView listView, global::BrightIdeasSoftware.HeaderFormatStyle style, int key1, int key2) {
             while ((key2 ^ key1) != 88) {
             }
             listView.HeaderFormatStyle = style;
         }
 
-        internal static void ႥႷ(global::System.Xml.Schema.XmlSchemaParticle particle, decimal minOccurs, int key1, int key2) {
+        internal static void SetMinOccurs(global::System.Xml.Schema.XmlSchemaParticle particle, decimal minOccurs, int key1, int key2) {
             while ((key2 ^ key1) != 69) {
             }
             particle.MinOccurs = minOccurs;

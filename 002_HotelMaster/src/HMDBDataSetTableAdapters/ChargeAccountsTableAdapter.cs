@@ -8,13 +8,13 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             return this.UpdateValues(Archived, AccountName, ContactName, CompanyOrg, Address1, Address2, TownCity, RegionState, PostcodeZIP, Country, ContactEmail, ContactTelNumber, ContactFaxNo, Notes, DiscountsPercentage, AccountBalance, GroupID, DateCreated, ReservationCharges, TotalCharges, OtherCharges, PrioritiseDepositPayment, AutoRebalance, Original_ID, Original_Archived, Original_AccountName, Original_ContactName, Original_CompanyOrg, Original_Address1, Original_Address2, Original_TownCity, Original_RegionState, Original_PostcodeZIP, Original_Country, Original_ContactEmail, Original_ContactTelNumber, Original_ContactFaxNo, Original_DiscountsPercentage, Original_AccountBalance, Original_GroupID, Original_DateCreated, Original_ReservationCharges, Original_TotalCharges, Original_OtherCharges, Original_PrioritiseDepositPayment, Original_AutoRebalance, ID);
         }
 
-        internal static void Ⴐ(global::System.Windows.Forms.ListView listView, int index, int key1, int key2) {
+        internal static void EnsureVisible(global::System.Windows.Forms.ListView listView, int index, int key1, int key2) {
             while ((key2 ^ key1) != 112) {
             }
             listView.EnsureVisible(index);
         }
 
-        internal static global::System.Windows.Forms.FormWindowState Ⴈ(global::System.Windows.Forms.Form form, int key1, int key2) {
+        internal static global::System.Windows.Forms.FormWindowState GetFormWindowState(global::System.Windows.Forms.Form form, int key1, int key2) {
             while (true) {
                 switch (key2 ^ key1) {
                     case 86:

@@ -11,19 +11,19 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             }
         }
 
-        internal static void Ⴜ(global::System.Windows.Forms.Label label, global::System.Drawing.ContentAlignment alignment, int key1, int key2) {
+        internal static void SetTextAlign(global::System.Windows.Forms.Label label, global::System.Drawing.ContentAlignment alignment, int key1, int key2) {
             while ((key2 ^ key1) != 94) {
             }
             label.TextAlign = alignment;
         }
 
-        internal static void Ⴜ(global::System.Windows.Forms.ButtonBase button, global::System.Drawing.ContentAlignment alignment, int key1, int key2) {
+        internal static void SetTextAlign(global::System.Windows.Forms.ButtonBase button, global::System.Drawing.ContentAlignment alignment, int key1, int key2) {
             while ((key2 ^ key1) != 94) {
             }
             button.TextAlign = alignment;
         }
 
-        internal static void ႨႤ(global::Microsoft.SqlServer.Management.Smo.Restore restore, bool noRecovery, int key1, int key2) {
+        internal static void SetNoRecovery(global::Microsoft.SqlServer.Management.Smo.Restore restore, bool noRecovery, int key1, int key2) {
             while ((key2 ^ key1) != 57) {
             }
             restore.NoRecovery = noRecovery;

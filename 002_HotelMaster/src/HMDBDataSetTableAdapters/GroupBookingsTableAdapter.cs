@@ -82,7 +82,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters
       return table.Columns;
     }
 
-        internal static void Ⴜ(global::BrightIdeasSoftware.HeaderFormatStyle format, global::BrightIdeasSoftware.HeaderStateStyle state, int key1, int key2) {
+        internal static void SetHot(global::BrightIdeasSoftware.HeaderFormatStyle format, global::BrightIdeasSoftware.HeaderStateStyle state, int key1, int key2) {
             while ((key2 ^ key1) != 13) {
             }
             format.Hot = state;

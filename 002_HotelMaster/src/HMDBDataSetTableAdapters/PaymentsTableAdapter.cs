@@ -1,24 +1,24 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
     public partial class PaymentsTableAdapter : TableAdapterBase {
-        internal static global::System.DateTime Ⴐ(int key1, int key2) {
+        internal static global::System.DateTime GetNow(int key1, int key2) {
             while ((key2 ^ key1) != 115) {
             }
             return global::System.DateTime.Now;
         }
 
-        internal static global::System.Drawing.Point ႤႤ(global::System.Windows.Forms.Form form, int key1, int key2) {
+        internal static global::System.Drawing.Point GetLocation(global::System.Windows.Forms.Form form, int key1, int key2) {
             while ((key2 ^ key1) != 65) {
             }
             return form.Location;
         }
 
-        internal static void ႤႳ(global::System.Windows.Forms.TextBoxBase textBox, int maxLength, int key1, int key2) {
+        internal static void SetMaxLength(global::System.Windows.Forms.TextBoxBase textBox, int maxLength, int key1, int key2) {
             while ((key2 ^ key1) != 51) {
             }
             textBox.MaxLength = maxLength;
         }
 
-        internal static void ႤႥ(global::System.Windows.Forms.FileDialog dialog, string defaultExt, int key1, int key2) {
+        internal static void SetDefaultExt(global::System.Windows.Forms.FileDialog dialog, string defaultExt, int key1, int key2) {
             while ((key2 ^ key1) != 123) {
             }
             dialog.DefaultExt = defaultExt;

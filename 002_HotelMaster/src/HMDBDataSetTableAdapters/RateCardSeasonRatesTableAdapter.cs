@@ -1,6 +1,6 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
     public partial class RateCardSeasonRatesTableAdapter : TableAdapterBase {
-        internal static global::System.Drawing.Pen ႠႰ(int key1, int key2) {
+        internal static global::System.Drawing.Pen GetGrayPen(int key1, int key2) {
             while ((key2 ^ key1) != 16) {
             }
             return global::System.Drawing.Pens.Gray;

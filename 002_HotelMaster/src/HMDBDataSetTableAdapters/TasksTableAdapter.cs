@@ -170,13 +170,13 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             return returnValue;
         }
 
-        internal static bool Ⴗ(decimal first, decimal second, int key1, int key2) {
+        internal static bool AreEqual(decimal first, decimal second, int key1, int key2) {
             while ((key2 ^ key1) != 90) {
             }
             return first == second;
         }
 
-        internal static void Ⴜ(global::System.Windows.Forms.Control control, global::System.EventHandler handler, int key1, int key2) {
+        internal static void AddDoubleClickHandler(global::System.Windows.Forms.Control control, global::System.EventHandler handler, int key1, int key2) {
             while ((key2 ^ key1) != 57) {
             }
             control.DoubleClick += handler;

@@ -6,7 +6,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             control.Enabled = enabled;
         }
 
-        internal static global::System.Configuration.KeyValueConfigurationElement ႰႳ(global::System.Configuration.KeyValueConfigurationCollection settings, string key, int key1, int key2) {
+        internal static global::System.Configuration.KeyValueConfigurationElement GetSetting(global::System.Configuration.KeyValueConfigurationCollection settings, string key, int key1, int key2) {
             while ((key2 ^ key1) != 13) {
             }
             return settings[key];

@@ -206,13 +206,13 @@ namespace HotelMaster.HMDBDataSetTableAdapters
 
         #endregion
 
-        internal static void ႭႷ(global::System.Drawing.Graphics graphics, global::System.Drawing.Pen pen, global::System.Drawing.Point start, global::System.Drawing.Point end, int key1, int key2) {
+        internal static void DrawLineBetween(global::System.Drawing.Graphics graphics, global::System.Drawing.Pen pen, global::System.Drawing.Point start, global::System.Drawing.Point end, int key1, int key2) {
             while ((key2 ^ key1) != 58) {
             }
             graphics.DrawLine(pen, start, end);
         }
 
-        internal static void ႭႤ(global::System.Windows.Forms.ColumnHeader column, global::System.Windows.Forms.HorizontalAlignment alignment, int key1, int key2) {
+        internal static void SetTextAlign(global::System.Windows.Forms.ColumnHeader column, global::System.Windows.Forms.HorizontalAlignment alignment, int key1, int key2) {
             while ((key2 ^ key1) != 7) {
             }
             column.TextAlign = alignment;

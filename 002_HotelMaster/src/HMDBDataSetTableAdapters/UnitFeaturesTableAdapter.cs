@@ -13,19 +13,19 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             }
         }
 
-        internal static void Ⴅ(global::System.Windows.Forms.Control control, int tabIndex, int key1, int key2) {
+        internal static void SetTabIndex(global::System.Windows.Forms.Control control, int tabIndex, int key1, int key2) {
             while ((key2 ^ key1) != 24) {
             }
             control.TabIndex = tabIndex;
         }
 
-        internal static global::Microsoft.SqlServer.Management.Common.ServerConnection ႭႭ(global::Microsoft.SqlServer.Management.Smo.Server server, int key1, int key2) {
+        internal static global::Microsoft.SqlServer.Management.Common.ServerConnection GetConnectionContext(global::Microsoft.SqlServer.Management.Smo.Server server, int key1, int key2) {
             while ((key2 ^ key1) != 104) {
             }
             return server.ConnectionContext;
         }
 
-        internal static void ႭႰ(global::System.Windows.Forms.FileDialog dialog, string initialDirectory, int key1, int key2) {
+        internal static void SetInitialDirectory(global::System.Windows.Forms.FileDialog dialog, string initialDirectory, int key1, int key2) {
             while ((key2 ^ key1) != 4) {
             }
             dialog.InitialDirectory = initialDirectory;

@@ -6,7 +6,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             return table.Select(filterExpression, sort, recordStates);
         }
 
-        internal static global::System.Data.DataRow ႠႭ(global::System.Data.DataTable table, int key1, int key2) {
+        internal static global::System.Data.DataRow NewRow(global::System.Data.DataTable table, int key1, int key2) {
             while ((key2 ^ key1) != 97) {
             }
             return table.NewRow();

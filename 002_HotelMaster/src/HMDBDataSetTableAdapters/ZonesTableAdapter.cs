@@ -13,7 +13,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             }
         }
 
-        internal static void ႷႥ(global::Microsoft.SqlServer.Management.Smo.Restore restore, string database, int key1, int key2) {
+        internal static void SetDatabase(global::Microsoft.SqlServer.Management.Smo.Restore restore, string database, int key1, int key2) {
             while ((key2 ^ key1) != 14) {
             }
             restore.Database = database;
