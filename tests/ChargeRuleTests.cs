@@ -72,11 +72,11 @@ namespace Tests
                 ("fixed", c => c.FixedCharge = true, false, Monday, 10, "0:500"),
                 ("nightly", c => c.NightlyCharging = true, false, Monday, 10, "0:100 1:100 2:100 3:100 4:150 5:150 6:100 7:100 8:100 9:100"),
                 ("weekly", c => c.WeeklyCharging = true, false, Monday, 10, "0:600 7:100 8:100 9:100"),
-                // The leftover nights at the end, then the weeks from index 0 (StaticMethods.12.cs:376).
+                // The leftover nights at the end, then the weeks from index 0 (StaticMethods.RateCardCharges.cs:376).
                 ("weekly-throughout", c => c.WeeklyChargingThroughoutBookingOption = true, false, Monday, 10, "0:600 7:100 8:100 9:100"),
                 // Blocks of 4 nights, then the 2 leftover nights at nightly rates.
                 ("monthly by nights", c => c.MonthlyCharging = true, false, Monday, 10, "0:2000 4:2000 8:100 9:100"),
-                // 10 Jan to 15 Feb: one calendar month on its first night (StaticMethods.12.cs:32), then 10 to 14 Feb nightly.
+                // 10 Jan to 15 Feb: one calendar month on its first night (StaticMethods.RateCardCharges.cs:32), then 10 to 14 Feb nightly.
                 ("monthly by date", c => c.MonthlyCharging = true, true, new DateTime(2031, 1, 10), 36, "0:2000 31:100 32:100 33:100 34:100 35:150"),
                 ("no mode", c => { }, false, Monday, 3, ""),
             };
