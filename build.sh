@@ -6,5 +6,5 @@ dotnet build stubs/SqlServer/SqlServer.csproj -c Release -nologo -v q
 for p in stubs/*/*.csproj; do
   case "$p" in stubs/SqlServer/*) ;; *) dotnet build "$p" -nologo -v q ;; esac
 done
-dotnet build 002_HotelMaster/HotelMaster.csproj -nologo -v q
+dotnet build HotelMaster/HotelMaster.csproj -nologo -v q
 dotnet build tests/Tests.csproj -nologo -v q

@@ -8,7 +8,7 @@ namespace Tests
 {
     // Starts the SQL Server stand-in (built beforehand at stubs/SqlServer/bin/Release/net10.0) on a free
     // port with a fresh data folder, and stops it when the collection is done. HMDB is created from
-    // 002_HotelMaster/db/HMDB.sql when that script exists. The SQL Browser answer stays on UDP 1434, so
+    // HotelMaster/db/HMDB.sql when that script exists. The SQL Browser answer stays on UDP 1434, so
     // .\SQLEXPRESS reaches it too.
     public class SqlServerFixture : IDisposable
     {
@@ -38,7 +38,7 @@ namespace Tests
                 Environment.SetEnvironmentVariable("NTLM_USER_FILE", users);
             }
             string dll = Path.Combine(RepoRoot, "stubs", "SqlServer", "bin", "Release", "net10.0", "SqlServer.dll");
-            string schema = Path.Combine(RepoRoot, "002_HotelMaster", "db", "HMDB.sql");
+            string schema = Path.Combine(RepoRoot, "HotelMaster", "db", "HMDB.sql");
             string args = $"\"{dll}\" --data \"{DataDir}\" --port 0 --browser-port {browserPort}" + (File.Exists(schema) ? $" --schema \"HMDB={schema}\"" : "");
             process = Process.Start(new ProcessStartInfo("dotnet", args)
             {
