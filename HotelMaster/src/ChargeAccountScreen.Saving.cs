@@ -198,7 +198,7 @@ namespace HotelMaster
                 {
                     if (NomPayList[i].POSReceipt == "Account Rebalance")
                     {
-                        AccPayTot += (decimal)NomPayList[i].TotalPayment;
+                        AccPayTot += NomPayList[i].TotalPayment;
                     }
                 }
             }

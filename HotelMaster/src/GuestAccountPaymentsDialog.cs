@@ -218,10 +218,10 @@ namespace HotelMaster
                 // recompute and overwrite its saved surcharge and total.
                 if (iUpdateInProgress)
                     { return; }
-                this.iPayment.PayOffAmount = (decimal)this.numPaymentDueToRestaurant.Value;
+                this.iPayment.PayOffAmount = this.numPaymentDueToRestaurant.Value;
                 // Surcharge is a percentage of the pay-off amount rounded to cents, away from
                 // zero: 123.45 at 2.5% gives 3.08625, stored as 3.09.
-                this.iPayment.PayMethSurAmount = Math.Round(((this.iPayment.PayOffAmount * (decimal)this.numPayMethSurchargePerc.Value) / 100), 2, MidpointRounding.AwayFromZero);
+                this.iPayment.PayMethSurAmount = Math.Round(((this.iPayment.PayOffAmount * this.numPayMethSurchargePerc.Value) / 100), 2, MidpointRounding.AwayFromZero);
 
                 this.txtPayMethSurcharge.Text = this.iPayment.PayMethSurAmount.ToString();
                 this.RefreshTotalPayment();
@@ -237,10 +237,10 @@ namespace HotelMaster
                 if (iUpdateInProgress)
                 { return; }
 
-                this.iPayment.PayMethSurPerc = (decimal)this.numPayMethSurchargePerc.Value;
+                this.iPayment.PayMethSurPerc = this.numPayMethSurchargePerc.Value;
                 // Same formula as the amount handler, so changing either the amount or the
                 // percentage keeps the surcharge consistent with both.
-                this.iPayment.PayMethSurAmount=Math.Round(((this.iPayment.PayOffAmount * (decimal)this.numPayMethSurchargePerc.Value) / 100), 2, MidpointRounding.AwayFromZero);
+                this.iPayment.PayMethSurAmount=Math.Round(((this.iPayment.PayOffAmount * this.numPayMethSurchargePerc.Value) / 100), 2, MidpointRounding.AwayFromZero);
 
                 this.txtPayMethSurcharge.Text = iPayment.PayMethSurAmount.ToString();
                 this.RefreshTotalPayment();

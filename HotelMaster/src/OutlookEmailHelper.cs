@@ -14,7 +14,7 @@ namespace HotelMaster
             // Logon with showDialog and newSession both true may prompt the user to pick a mail
             // profile.
             mapiNamespace.Logon(null, null, true, true);
-            inboxFolder = (MAPIFolder)mapiNamespace.GetDefaultFolder(OlDefaultFolders.olFolderInbox);
+            inboxFolder = mapiNamespace.GetDefaultFolder(OlDefaultFolders.olFolderInbox);
         }
 
         static OutlookEmailHelper()

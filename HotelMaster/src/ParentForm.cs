@@ -365,7 +365,7 @@ namespace HotelMaster
                 Globals.InvoiceStartNumber = invoiceStartNumber.Value;
                 // The currency symbol comes from the current thread's culture, not from the
                 // database.
-                currencyFormat = (NumberFormatInfo)Thread.CurrentThread.CurrentCulture.NumberFormat;
+                currencyFormat = Thread.CurrentThread.CurrentCulture.NumberFormat;
                 Globals.CurrencySymbol = currencyFormat.CurrencySymbol;
                 secSetLess = globalConstants.Single().SecSettingSetupMenu;
                 Globals.SecSetSetupMenu = secSetLess.Value;

@@ -93,10 +93,10 @@ namespace HotelMaster
                         // Values below 10 get a prefix, so single digits are built differently
                         // from two-digit ones.
                         if (tempTasks[i].hours < 10) Hours = HMDBDataSetTableAdapters.GlobalConstantsTableAdapter.DecodeString(-949229771, 5) + tempTasks[i].hours;
-                        else Hours = (String)tempTasks[i].hours.ToString();
+                        else Hours = tempTasks[i].hours.ToString();
 
                         if (tempTasks[i].minutes < 10) Mins = HMDBDataSetTableAdapters.GlobalConstantsTableAdapter.DecodeString(949229768, 7) + tempTasks[i].minutes;
-                        else Mins = (String)tempTasks[i].minutes.ToString();
+                        else Mins = tempTasks[i].minutes.ToString();
 
                         TaskRowItem.Time = Hours + UnitTypeDialog.DecodeString(737530197, 3) + Mins;
                     }

@@ -127,7 +127,7 @@ namespace HotelMaster
 
         private void generateConfirmationNumber()
         {
-            ctd = (int)(cre.Reservations.Max(r => r.ConfNumber) ?? 0) + 1;
+            ctd = (cre.Reservations.Max(r => r.ConfNumber) ?? 0) + 1;
             ctc = true;
         }
 

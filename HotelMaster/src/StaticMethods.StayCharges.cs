@@ -27,7 +27,7 @@ namespace HotelMaster
             {
                 if (myResult[i].RateCard == myRateCard)
                 {
-                    if ((myDate.Date >= ((DateTime)myResult[i].Season.StartDate).Date) && (myDate.Date <= ((DateTime)myResult[i].Season.EndDate).Date))
+                    if ((myDate.Date >= myResult[i].Season.StartDate.Date) && (myDate.Date <= myResult[i].Season.EndDate.Date))
                     {
                         // A season either replaces every charge with its own fixed rates, or
                         // scales the card's charges by a percentage.

@@ -416,16 +416,16 @@ namespace HotelMaster
 
 					if (resPaymentList[excount].PaymentNotRefund == true)
 					{
-						AmtPaid = AmtPaid + (decimal)resPaymentList[excount].TotalPayment;
+						AmtPaid = AmtPaid + resPaymentList[excount].TotalPayment;
 					}
 					else
 					{
-						AmtPaid = AmtPaid - (decimal)resPaymentList[excount].TotalPayment;
+						AmtPaid = AmtPaid - resPaymentList[excount].TotalPayment;
 					}
 
 					// Surcharges are summed regardless of payment or refund direction and then
 					// added to the gross total.
-					SalesTax = SalesTax + (decimal)resPaymentList[excount].PayMethSurAmount;
+					SalesTax = SalesTax + resPaymentList[excount].PayMethSurAmount;
 				}
 			}
 

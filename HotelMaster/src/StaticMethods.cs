@@ -307,7 +307,7 @@ namespace HotelMaster
                 List<RateCardSeasonRate> seasonRates = context.RateCardSeasonRates.Where(r => r.RateCardID == rateCardID).ToList();
                 foreach (NightChargeItem night in charges)
                 {
-                    if (!seasonRates.Any(r => night.Night.Date >= ((DateTime)r.Season.StartDate).Date && night.Night.Date <= ((DateTime)r.Season.EndDate).Date))
+                    if (!seasonRates.Any(r => night.Night.Date >= r.Season.StartDate.Date && night.Night.Date <= r.Season.EndDate.Date))
                     {
                         return 2;
                     }
