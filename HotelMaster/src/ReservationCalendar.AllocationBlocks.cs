@@ -112,9 +112,9 @@ namespace HotelMaster
                 bool continuesAfter = false;
                 // In view 1 the range ends at mc, in view 2 at the seventh entry of mh; any other
                 // view never shows the markers.
-                if (CurrentView == 1)
+                if (CurrentView == CalendarViews.Month)
                     continuesAfter = block.EndDate.Date > mc;
-                else if (CurrentView == 2)
+                else if (CurrentView == CalendarViews.Week)
                     continuesAfter = block.EndDate.Date > mh[6].Date;
 
                 // A 2-pixel red line just right of the block flags a stay running past the visible
@@ -130,9 +130,9 @@ namespace HotelMaster
                 // Same rule at the start edge: view 1 compares with mb, view 2 with the first
                 // entry of mh.
                 bool startsBefore = false;
-                if (CurrentView == 1)
+                if (CurrentView == CalendarViews.Month)
                     startsBefore = block.StartDate.Date < mb;
-                else if (CurrentView == 2)
+                else if (CurrentView == CalendarViews.Week)
                     startsBefore = block.StartDate.Date < mh[0].Date;
 
                 if (startsBefore)

@@ -62,7 +62,7 @@ namespace HotelMaster
         private void partScrollBarVisibility()
         {
             // show the scroll region if not all the rooms can be seen in the panel without need for scrolling
-            if (this.CurrentView == 1)
+            if (this.CurrentView == CalendarViews.Month)
             {
                 // This only runs in view 1. When the rooms fit, the bar is left as it was, because
                 // nothing here hides it. Setting Value to 0 puts the scroll back at the top.

@@ -43,7 +43,7 @@ namespace HotelMaster
                     {
                         // The view decides which allocation list is searched: view 1 uses mi and
                         // view 2 uses mk. Any other view value leaves selectedAllocation null.
-                        if (this.CurrentView == 1)
+                        if (this.CurrentView == CalendarViews.Month)
                         {
                             foreach (UnitAllocation allocation in this.mi)
                             {
@@ -57,7 +57,7 @@ namespace HotelMaster
                                 }
                             }
                         }
-                        if (this.CurrentView == 2)
+                        if (this.CurrentView == CalendarViews.Week)
                         {
                             foreach (UnitAllocation allocation in this.mk)
                             {

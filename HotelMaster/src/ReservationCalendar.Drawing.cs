@@ -18,7 +18,7 @@ namespace HotelMaster
 
             // CurrentView 1 lays out one narrow column per day, numbered from 1 to ma; any other
             // value lays out seven wide columns, one per weekday.
-            if (CurrentView == 1)
+            if (CurrentView == CalendarViews.Month)
             {
                 // x counts from 1, so column x begins at 136 + (x - 1) * 24 before scaling. With
                 // ng = 1 and x = 3 the highlight spans 184 to 208, and the divider to its right is
@@ -71,7 +71,7 @@ namespace HotelMaster
 
             // This closing border uses the same edge as rightEdge above, so the two views stay
             // aligned.
-            if (CurrentView == 1)
+            if (CurrentView == CalendarViews.Month)
                 HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.DrawLineBetween(g, RoomStatusCheckerDialog.Ⴜ(175, 235),
                     new Point((int)(ng * (135 + ma * 24)), 0), new Point((int)(ng * (135 + ma * 24)), nd + 50), 376, 322);
             else
@@ -166,7 +166,7 @@ namespace HotelMaster
                                                     // The view picks which data the row draws from: mm
                                                     // for the day-column view and mn for the weekday
                                                     // view. Both get the same row top.
-                                                    if (CurrentView == 1)
+                                                    if (CurrentView == CalendarViews.Month)
                                                         Ⴅ(g, mm, groupUnits[groupIndex].ID, offsetY + 1);
                                                     else
                                                         Ⴅ(g, mn, groupUnits[groupIndex].ID, offsetY + 1);
@@ -246,7 +246,7 @@ namespace HotelMaster
                                                     ReturnObject.Ⴓ(g, groupUnits[groupIndex].Name, unitFont, ReservationsListScreen.GetDarkSlateGrayBrush(863, 814),
                                                         GuestRecordRow.Ⴓ(new Point((int)(ng * 11f), offsetY + 2), 607, 616), 436, 391);
 
-                                                    if (CurrentView == 1)
+                                                    if (CurrentView == CalendarViews.Month)
                                                         Ⴅ(g, mm, groupUnits[groupIndex].ID, offsetY + 1);
                                                     else
                                                         Ⴅ(g, mn, groupUnits[groupIndex].ID, offsetY + 1);
@@ -281,7 +281,7 @@ namespace HotelMaster
                                     {
                                         g.DrawString(md[unitIndex].Name, unitFont, Brushes.DarkSlateGray, new Point((int)(ng * 10f), offsetY + 2));
 
-                                        if (CurrentView == 1)
+                                        if (CurrentView == CalendarViews.Month)
                                             Ⴅ(g, mm, md[unitIndex].ID, offsetY + 1);
                                         else
                                             Ⴅ(g, mn, md[unitIndex].ID, offsetY + 1);
@@ -302,7 +302,7 @@ namespace HotelMaster
                                 // Only the control for the current view is changed. It turns on
                                 // when the content is taller than nd. Content exactly nd tall
                                 // leaves it off.
-                                if (CurrentView == 1)
+                                if (CurrentView == CalendarViews.Month)
                                     nv.Enabled = me > nd;
                                 else
                                     ny.Enabled = me > nd;

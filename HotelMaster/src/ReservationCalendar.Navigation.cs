@@ -23,7 +23,7 @@ namespace HotelMaster
                     mp = null;
                     Refresh();
                 }
-                if (CurrentView == 2)
+                if (CurrentView == CalendarViews.Week)
                 {
                     // View 2 is the week view: mh[0] is taken as the first shown day, and the list
                     // is rebuilt from seven days earlier. This needs mh to be non-empty; an empty
@@ -31,7 +31,7 @@ namespace HotelMaster
                     mh = StaticMethods.FillViewedWeekList(mh[0].AddDays(-7));
                     UpdateCalendar();
                 }
-                else if (CurrentView == 1)
+                else if (CurrentView == CalendarViews.Month)
                 {
                     // View 1 is the month view: the month calendar selection moves back one month.
                     oc.SelectionStart = oc.SelectionStart.AddMonths(-1);
@@ -244,7 +244,7 @@ namespace HotelMaster
             {
                 // The calendar stays at the child-form origin whenever the main form is resized.
                 Location = new Point(Globals.AppParentForm.ChildFormXCoord, Globals.AppParentForm.ChildFormYCoord);
-                if (CurrentView == 1)
+                if (CurrentView == CalendarViews.Month)
                 {
                     nw.Invalidate();
                     nu.Invalidate();
@@ -295,13 +295,13 @@ namespace HotelMaster
                     mp = null;
                     Refresh();
                 }
-                if (CurrentView == 2)
+                if (CurrentView == CalendarViews.Week)
                 {
                     // Rebuilds the week list from seven days after the first shown day.
                     mh = StaticMethods.FillViewedWeekList(mh[0].AddDays(7));
                     UpdateCalendar();
                 }
-                else if (CurrentView == 1)
+                else if (CurrentView == CalendarViews.Month)
                 {
                     oc.SelectionStart = oc.SelectionStart.AddMonths(1);
                     oc.Refresh();
@@ -399,13 +399,13 @@ namespace HotelMaster
                     UpdateCalendar();
                     // After the refill, the scroller of the active view is reset to the top and
                     // its scroll handler is run so that content lines up with it.
-                    if (CurrentView == 1)
+                    if (CurrentView == CalendarViews.Month)
                     {
                         nv.Value = 0;
                         unitListVScrollBar_Scroll(this, new ScrollEventArgs(ScrollEventType.EndScroll, 0));
                     }
 
-                    if (CurrentView == 2)
+                    if (CurrentView == CalendarViews.Week)
                     {
                         ny.Value = 0;
                         weekVScrollBar_Scroll(this, new ScrollEventArgs(ScrollEventType.EndScroll, 0));

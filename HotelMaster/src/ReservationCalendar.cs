@@ -157,7 +157,7 @@ namespace HotelMaster
                 
                 tabsTabControl.SelectedTab = tabPage2;
                 populateSortOptions();
-                CurrentView = 1;
+                CurrentView = CalendarViews.Month;
                 
                 andresult = 0;
                 initialScrollDone = false;
@@ -387,7 +387,7 @@ namespace HotelMaster
 
             // View 2 is the scrolling view and any other value is the month view, matching the
             // CurrentView values set elsewhere.
-            if (CurrentView == 2)
+            if (CurrentView == CalendarViews.Week)
             {
                 partCalculateCachedAllocations();
                 BuildWeekBlocks();
