@@ -178,8 +178,8 @@ namespace Tests
             var dialog = hm.Ui(() => new UnitAllocationDialog(hm.Parent, (type, ok, code, text, list) => sent = list, units, false));
             hm.Ui(() =>
             {
-                HotelMasterFixture.Select(Get<ObjectListView>(dialog, "ckh"), u => ((Unit)u).Name == "Birch");
-                Click(dialog, "Ⴓ");
+                HotelMasterFixture.Select(Get<ObjectListView>(dialog, "unitsListView"), u => ((Unit)u).Name == "Birch");
+                Click(dialog, "allocateButton");
             });
             Assert.Equal(new[] { 9002 }, sent.Select(r => r.FirstInteger));
         }

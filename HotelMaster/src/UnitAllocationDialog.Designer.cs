@@ -6,18 +6,18 @@ namespace HotelMaster
 {
     public partial class UnitAllocationDialog
     {
-        private ObjectListView ckh;
-        private Button Ⴓ;
-        private Button ckr;
+        private ObjectListView unitsListView;
+        private Button allocateButton;
+        private Button editButton;
         private Button ckg;
-        private CloseServantFormCallBackDelegate cks;
-        private UnitDialog ckv;
+        private CloseServantFormCallBackDelegate closeServantFormCallBack;
+        private UnitDialog unitDialog;
 
         public UnitAllocationDialog(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, List<Unit> availableUnitList, bool reallocate)
         {
             InitializeComponent();
-            cks = masterFormCallBack;
-            ckh.SetObjects(availableUnitList);
+            closeServantFormCallBack = masterFormCallBack;
+            unitsListView.SetObjects(availableUnitList);
         }
 
         private void ServantFormClosing(ServantFormTypes formType, bool success, int returnInteger, string returnString, List<ReturnObject> returnObjects)
@@ -27,20 +27,20 @@ namespace HotelMaster
 
         private void InitializeComponent()
         {
-            this.ckh = new ObjectListView { Name = "ckh", FullRowSelect = true };
-            this.ckh.AllColumns.AddRange(new OLVColumn[] {
+            this.unitsListView = new ObjectListView { Name = "unitsListView", FullRowSelect = true };
+            this.unitsListView.AllColumns.AddRange(new OLVColumn[] {
                 new OLVColumn { Text = "Unit", AspectName = "Name" },
                 new OLVColumn { Text = "Type", AspectName = "UnitType.TypeName" },
                 new OLVColumn { Text = "Zone", AspectName = "Zone.Name" } });
-            this.ckh.Columns.AddRange(this.ckh.AllColumns.ToArray());
-            this.Ⴓ = new Button { Name = "Ⴓ", Text = "Allocate", Enabled = false };
-            this.ckr = new Button { Name = "ckr", Text = "Edit", Enabled = false };
+            this.unitsListView.Columns.AddRange(this.unitsListView.AllColumns.ToArray());
+            this.allocateButton = new Button { Name = "allocateButton", Text = "Allocate", Enabled = false };
+            this.editButton = new Button { Name = "editButton", Text = "Edit", Enabled = false };
             this.ckg = new Button { Name = "ckg" };
-            FormLayout.Flow(this, ckh, Ⴓ, ckr, ckg);
-            this.ckh.SelectedIndexChanged += this.onSelect;
-            this.ckh.AfterSorting += this.onList_AfterSorting;
-            this.Ⴓ.Click += this.onExport_Click;
-            this.ckr.Click += this.onEdit_Click;
+            FormLayout.Flow(this, unitsListView, allocateButton, editButton, ckg);
+            this.unitsListView.SelectedIndexChanged += this.onSelect;
+            this.unitsListView.AfterSorting += this.onList_AfterSorting;
+            this.allocateButton.Click += this.onExport_Click;
+            this.editButton.Click += this.onEdit_Click;
             this.Name = "UnitAllocationDialog";
         }
     }

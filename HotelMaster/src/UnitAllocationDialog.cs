@@ -48,23 +48,23 @@ namespace HotelMaster
 		private void onSelect(Object sender, EventArgs e)
 		{
 			/// Enables the button when at least one unit is selected.
-			if (ckh.SelectedIndices.Count > 0)
+			if (unitsListView.SelectedIndices.Count > 0)
 			{
-				Ⴓ.Enabled = true;
+				allocateButton.Enabled = true;
 			}
 			else
 			{
-				Ⴓ.Enabled = false;
-				ckr.Enabled = false;
+				allocateButton.Enabled = false;
+				editButton.Enabled = false;
 			}
 			/// Enables the button only when exactly one unit is selected.
-			if (ckh.SelectedIndices.Count == 1)
+			if (unitsListView.SelectedIndices.Count == 1)
 			{
-				ckr.Enabled = true;
+				editButton.Enabled = true;
 			}
 			else
 			{
-				ckr.Enabled = false;
+				editButton.Enabled = false;
 			}
 		}		
 		
@@ -88,7 +88,7 @@ namespace HotelMaster
 		{
 			// Export does nothing unless at least one row is selected; only the IDs of the
 			// selected units are sent.
-			if (ckh.SelectedIndices.Count > 0)
+			if (unitsListView.SelectedIndices.Count > 0)
 			{
 				Unit itm;
 				ArrayList stuff;
@@ -98,7 +98,7 @@ namespace HotelMaster
 				{
 					// Any selected object that is not a Unit makes the cast throw; the message box
 					// is shown and nothing is sent.
-					stuff = new ArrayList((ICollection)ckh.SelectedObjects);
+					stuff = new ArrayList((ICollection)unitsListView.SelectedObjects);
 					for (int i = 0; i < stuff.Count; i++)
 					{
 						itm = (Unit)stuff[i];
@@ -118,7 +118,7 @@ namespace HotelMaster
 
                 // The callback runs before Dispose so the caller receives the list while this
                 // dialog still exists.
-                cks(ServantFormTypes.UnitAllocationDialog, true, 0, null, toSend);
+                closeServantFormCallBack(ServantFormTypes.UnitAllocationDialog, true, 0, null, toSend);
 				Dispose();
 			}
 		}
@@ -127,11 +127,11 @@ namespace HotelMaster
 		{
 			// Editing is allowed only with exactly one selection, matching the rule onSelect
 			// applies to the edit button.
-			if (ckh.SelectedIndices.Count == 1)
+			if (unitsListView.SelectedIndices.Count == 1)
 			{
 				try
 				{
-					Unit itm = (Unit)ckh.SelectedObject;
+					Unit itm = (Unit)unitsListView.SelectedObject;
 
 					if (itm != null)
 					{
@@ -141,12 +141,12 @@ namespace HotelMaster
 						{
 							return;
 						}
-                        ckv = new UnitDialog(this, new CloseServantFormCallBackDelegate(ServantFormClosing), itm.ID);
-                        ckv.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
+                        unitDialog = new UnitDialog(this, new CloseServantFormCallBackDelegate(ServantFormClosing), itm.ID);
+                        unitDialog.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor, Globals.AppParentForm.ChildScaleFactor));
                         // The editor is offset 180 px right and 50 px down from the parent's
                         // child-form origin.
-                        ckv.Location = new Point((Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 180), (Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 50));
-                        ckv.Show(Globals.AppParentForm);
+                        unitDialog.Location = new Point((Globals.AppParentForm.Location.X + Globals.AppParentForm.ChildFormXCoord + 180), (Globals.AppParentForm.Location.Y + Globals.AppParentForm.ChildFormYCoord + 50));
+                        unitDialog.Show(Globals.AppParentForm);
                         // This dialog is hidden only after the editor has been shown.
                         this.Visible = false;
 					}
