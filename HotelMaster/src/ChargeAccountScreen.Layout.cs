@@ -668,7 +668,7 @@ public partial class ChargeAccountScreen : Form
         StaticMethods.SetEmptyListMsg(olvAllReservations, WebBookingAPIsTableAdapter.DecodeString(599101069, 3), 660, 655);
         // This is the same ten columns in the same order as AllColumns. The order here is the
         // order they appear left to right.
-        ExtraItemRecordsTableAdapter.Ⴓ(olvAllReservations, 379, 377).AddRange(new ColumnHeader[] {
+        ExtraItemRecordsTableAdapter.GetColumns(olvAllReservations, 379, 377).AddRange(new ColumnHeader[] {
             olvColResNumber,
             olvColStatus,
             olvColArrivalDate,
@@ -703,7 +703,7 @@ public partial class ChargeAccountScreen : Form
 
         AccountTypesTableAdapter.SetAspectName(olvColResNumber, UnitAllocationDialog.DecodeString(339820214, 8), 25, 107);
         TaskSchedulerScreen.SetHeaderFont(olvColResNumber, new Font(AccountTypesTableAdapter.DecodeString(372485230, 3), 11F, FontStyle.Bold, GraphicsUnit.Pixel), 621, 572);
-        HKRecordRow.Ⴓ(olvColResNumber, TableAdapterManager.ႰႷ(7, 67), 788, 855);
+        HKRecordRow.SetHeaderForeColor(olvColResNumber, TableAdapterManager.ႰႷ(7, 67), 788, 855);
         RateCardDialog.SetHeaderFormatStyle(olvColResNumber, headerFormatStyle3, 320, 260);
         TempUnitAllocationRow.SetImageAspectName(olvColResNumber, WebBookingAPIsTableAdapter.DecodeString(599101064, 6), 858, 887);
         MainForm.SetIsEditable(olvColResNumber, false, 1018, 986);
@@ -726,7 +726,7 @@ public partial class ChargeAccountScreen : Form
         ManageExtrasTasksDialog.SetAspectToStringFormat(olvColStatus, WebBookingAPIsTableAdapter.DecodeString(599101067, 5), 323, 282);
         CalendarKey.SetFillsFreeSpace(olvColStatus, true, 829, 865);
         TaskSchedulerScreen.SetHeaderFont(olvColStatus, new Font(AccountTypesTableAdapter.DecodeString(372485227, 6), 12F, FontStyle.Bold, GraphicsUnit.Pixel), 127, 46);
-        HKRecordRow.Ⴓ(olvColStatus, UnitsTableAdapter.Ⴗ(220, 245), 709, 646);
+        HKRecordRow.SetHeaderForeColor(olvColStatus, UnitsTableAdapter.Ⴗ(220, 245), 709, 646);
         RateCardDialog.SetHeaderFormatStyle(olvColStatus, headerFormatStyle2, 313, 381);
         SystemSetupDialog.SetColumnHeaderText(olvColStatus, StaticMethods.DecodeString(1276595226, 7), 504, 469);
         AddEditExtrasDialog.SetWidth(olvColStatus, 140, 101, 105);
@@ -744,7 +744,7 @@ public partial class ChargeAccountScreen : Form
         AccountTypesTableAdapter.SetAspectName(olvColArrivalDate, UnitAllocationDialog.DecodeString(339816953, 1), 163, 209);
         ManageExtrasTasksDialog.SetAspectToStringFormat(olvColArrivalDate, GenderTableAdapter.DecryptString(547912655, 6), 288, 377);
         TaskSchedulerScreen.SetHeaderFont(olvColArrivalDate, new Font(AccountTypesTableAdapter.DecodeString(372485228, 1), 12F, FontStyle.Bold, GraphicsUnit.Pixel), 966, 919);
-        HKRecordRow.Ⴓ(olvColArrivalDate, TableAdapterManager.ႰႷ(749, 681), 161, 226);
+        HKRecordRow.SetHeaderForeColor(olvColArrivalDate, TableAdapterManager.ႰႷ(749, 681), 161, 226);
         RateCardDialog.SetHeaderFormatStyle(olvColArrivalDate, headerFormatStyle1, 771, 839);
         MainForm.SetIsEditable(olvColArrivalDate, false, 947, 915);
         SystemSetupDialog.SetColumnHeaderText(olvColArrivalDate, AccountTypesTableAdapter.DecodeString(372482431, 7), 2, 47);
@@ -763,7 +763,7 @@ public partial class ChargeAccountScreen : Form
         AccountTypesTableAdapter.SetAspectName(olvColDepartureDates, ReservationPopUp.DecryptString(96534617, 8), 654, 764);
         ManageExtrasTasksDialog.SetAspectToStringFormat(olvColDepartureDates, GenderTableAdapter.DecryptString(547912649, 0), 107, 50);
         TaskSchedulerScreen.SetHeaderFont(olvColDepartureDates, new Font(AccountTypesTableAdapter.DecodeString(372485228, 1), 12F, FontStyle.Bold, GraphicsUnit.Pixel), 848, 769);
-        HKRecordRow.Ⴓ(olvColDepartureDates, TableAdapterManager.ႰႷ(10, 78), 658, 721);
+        HKRecordRow.SetHeaderForeColor(olvColDepartureDates, TableAdapterManager.ႰႷ(10, 78), 658, 721);
         RateCardDialog.SetHeaderFormatStyle(olvColDepartureDates, headerFormatStyle1, 370, 310);
         MainForm.SetIsEditable(olvColDepartureDates, false, 884, 852);
         SystemSetupDialog.SetColumnHeaderText(olvColDepartureDates, ManageExtrasTasksDialog.GetString(907533263, 5), 179, 158);
@@ -771,7 +771,7 @@ public partial class ChargeAccountScreen : Form
 
         AccountTypesTableAdapter.SetAspectName(olvColBalance, ReservationPopUp.DecryptString(96536112, 8), 647, 757);
         TaskSchedulerScreen.SetHeaderFont(olvColBalance, new Font(AccountTypesTableAdapter.DecodeString(372485226, 7), 12F, FontStyle.Bold, GraphicsUnit.Pixel), 801, 880);
-        HKRecordRow.Ⴓ(olvColBalance, TableAdapterManager.ႰႷ(489, 429), 112, 51);
+        HKRecordRow.SetHeaderForeColor(olvColBalance, TableAdapterManager.ႰႷ(489, 429), 112, 51);
         RateCardDialog.SetHeaderFormatStyle(olvColBalance, headerFormatStyle1, 434, 502);
         UnitAllocationsTableAdapter.SetTextAlign(olvColBalance, HorizontalAlignment.Right, 35, 36);
         SystemSetupDialog.SetColumnHeaderText(olvColBalance, UnitAllocationDialog.DecodeString(339813192, 4), 887, 858);
@@ -780,7 +780,7 @@ public partial class ChargeAccountScreen : Form
 
         AccountTypesTableAdapter.SetAspectName(olvColRoomRate, AccountTypesTableAdapter.DecodeString(372452781, 3), 962, 944);
         TaskSchedulerScreen.SetHeaderFont(olvColRoomRate, new Font(AccountTypesTableAdapter.DecodeString(372485221, 8), 12F, FontStyle.Bold, GraphicsUnit.Pixel), 390, 471);
-        HKRecordRow.Ⴓ(olvColRoomRate, TableAdapterManager.ႰႷ(501, 433), 321, 258);
+        HKRecordRow.SetHeaderForeColor(olvColRoomRate, TableAdapterManager.ႰႷ(501, 433), 321, 258);
         RateCardDialog.SetHeaderFormatStyle(olvColRoomRate, headerFormatStyle1, 1006, 938);
         UnitAllocationsTableAdapter.SetTextAlign(olvColRoomRate, HorizontalAlignment.Right, 783, 776);
         SystemSetupDialog.SetColumnHeaderText(olvColRoomRate, ReservationPopUp.DecryptString(96560078, 0), 755, 734);
@@ -789,7 +789,7 @@ public partial class ChargeAccountScreen : Form
 
         AccountTypesTableAdapter.SetAspectName(olvColGuarantee, UnitAllocationDialog.DecodeString(339811023, 8), 334, 316);
         TaskSchedulerScreen.SetHeaderFont(olvColGuarantee, new Font(AccountTypesTableAdapter.DecodeString(372485231, 2), 12F, FontStyle.Bold, GraphicsUnit.Pixel), 452, 405);
-        HKRecordRow.Ⴓ(olvColGuarantee, TableAdapterManager.ႰႷ(977, 917), 243, 176);
+        HKRecordRow.SetHeaderForeColor(olvColGuarantee, TableAdapterManager.ႰႷ(977, 917), 243, 176);
         RateCardDialog.SetHeaderFormatStyle(olvColGuarantee, headerFormatStyle1, 24, 92);
         UnitAllocationsTableAdapter.SetTextAlign(olvColGuarantee, HorizontalAlignment.Right, 928, 935);
         SystemSetupDialog.SetColumnHeaderText(olvColGuarantee, ReservationPopUp.DecryptString(96560069, 6), 988, 1009);

@@ -99,7 +99,7 @@ namespace HotelMaster
             set { this._AcctBal = value; }
         }
 
-        internal static System.Drawing.PointF Ⴓ(System.Drawing.Point point, int key1, int key2)
+        internal static System.Drawing.PointF ToPointF(System.Drawing.Point point, int key1, int key2)
         {
             while (true)
             {

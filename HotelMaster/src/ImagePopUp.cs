@@ -33,7 +33,7 @@ namespace HotelMaster
                 }
             }
         }
-        internal static string Ⴓ(System.Configuration.KeyValueConfigurationElement element, int key1, int key2)
+        internal static string GetValue(System.Configuration.KeyValueConfigurationElement element, int key1, int key2)
         {
             while (true)
             {

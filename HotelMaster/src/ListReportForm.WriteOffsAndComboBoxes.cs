@@ -122,7 +122,7 @@ namespace HotelMaster
             for (int i = 0; i < 31; i++)
             {
                 DateTime today = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(348, 303);
-                DateTime day = HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref today, i, 651, 729);
+                DateTime day = HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref today, i, 651, 729);
                 atk.Items.Add(UnitTypeDialog.ToShortDateString(ref day, 222, 162));
             }
 
@@ -140,7 +140,7 @@ namespace HotelMaster
             {
                 DateTime today = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(904, 1019);
                 // The negative offset lists today and the previous 30 days, newest first.
-                DateTime day = HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref today, -i, 252, 174);
+                DateTime day = HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref today, -i, 252, 174);
                 atk.Items.Add(UnitTypeDialog.ToShortDateString(ref day, 648, 756));
             }
 

@@ -274,7 +274,7 @@ namespace HotelMaster
             try
             {
                 Configuration config = MainForm.OpenExeConfiguration(ConfigurationUserLevel.None, 617, 524);
-                if (ImagePopUp.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.GetSetting(GuestAccountSearchPopUp.GetSettings(HotelMaster.HMDBDataSetTableAdapters.DepartmentsTableAdapter.GetAppSettings(config, 471, 396), 35, 66), RateCodeRow.DecodeString(828695653, 5), 428, 417), 820, 780) == ProductVersion)
+                if (ImagePopUp.GetValue(HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.GetSetting(GuestAccountSearchPopUp.GetSettings(HotelMaster.HMDBDataSetTableAdapters.DepartmentsTableAdapter.GetAppSettings(config, 471, 396), 35, 66), RateCodeRow.DecodeString(828695653, 5), 428, 417), 820, 780) == ProductVersion)
                 {
                     return false;
                 }

@@ -118,8 +118,8 @@ namespace HotelMaster
                                         if (!zoneHasUnits)
                                             continue;
 
-                                        ReturnObject.Ⴓ(g, ManagePaymentTypesDialog.ToUpper(nk[zoneIndex].Name, 544, 527), headingFont, StaticWebCommMethods.GetBlackBrush(978, 955),
-                                            GuestRecordRow.Ⴓ(new Point(0, offsetY), 268, 315), 604, 623);
+                                        ReturnObject.DrawString(g, ManagePaymentTypesDialog.ToUpper(nk[zoneIndex].Name, 544, 527), headingFont, StaticWebCommMethods.GetBlackBrush(978, 955),
+                                            GuestRecordRow.ToPointF(new Point(0, offsetY), 268, 315), 604, 623);
 
                                         offsetY += 20;
 
@@ -146,8 +146,8 @@ namespace HotelMaster
 
                                             if (groupUnits.Count > 0)
                                             {
-                                                ReturnObject.Ⴓ(g, nl[typeIndex].TypeName, subHeadingFont, ReservationsListScreen.GetDarkSlateGrayBrush(227, 146),
-                                                    GuestRecordRow.Ⴓ(new Point((int)(ng * 8f), offsetY), 697, 654), 876, 863);
+                                                ReturnObject.DrawString(g, nl[typeIndex].TypeName, subHeadingFont, ReservationsListScreen.GetDarkSlateGrayBrush(227, 146),
+                                                    GuestRecordRow.ToPointF(new Point((int)(ng * 8f), offsetY), 697, 654), 876, 863);
 
                                                 offsetY += 18;
 
@@ -160,8 +160,8 @@ namespace HotelMaster
                                                 // there.
                                                 for (int groupIndex = 0; groupIndex < groupUnits.Count; groupIndex++)
                                                 {
-                                                    ReturnObject.Ⴓ(g, groupUnits[groupIndex].Name, unitFont, RoomSearchPopUp.GetDarkSlateGrayBrush(750, 715),
-                                                        GuestRecordRow.Ⴓ(new Point((int)(ng * 11f), offsetY + 2), 704, 759), 79, 124);
+                                                    ReturnObject.DrawString(g, groupUnits[groupIndex].Name, unitFont, RoomSearchPopUp.GetDarkSlateGrayBrush(750, 715),
+                                                        GuestRecordRow.ToPointF(new Point((int)(ng * 11f), offsetY + 2), 704, 759), 79, 124);
 
                                                     // The view picks which data the row draws from: mm
                                                     // for the day-column view and mn for the weekday
@@ -211,8 +211,8 @@ namespace HotelMaster
                                         if (!typeHasUnits)
                                             continue;
 
-                                        ReturnObject.Ⴓ(g, ManagePaymentTypesDialog.ToUpper(nl[typeIndex].TypeName, 295, 264), headingFont, StaticWebCommMethods.GetBlackBrush(479, 438),
-                                            GuestRecordRow.Ⴓ(new Point((int)(ng * 1f), offsetY), 903, 944), 672, 659);
+                                        ReturnObject.DrawString(g, ManagePaymentTypesDialog.ToUpper(nl[typeIndex].TypeName, 295, 264), headingFont, StaticWebCommMethods.GetBlackBrush(479, 438),
+                                            GuestRecordRow.ToPointF(new Point((int)(ng * 1f), offsetY), 903, 944), 672, 659);
 
                                         offsetY += 20;
 
@@ -233,8 +233,8 @@ namespace HotelMaster
 
                                             if (groupUnits.Count > 0)
                                             {
-                                                ReturnObject.Ⴓ(g, nk[zoneIndex].Name, subHeadingFont, RoomSearchPopUp.GetDarkSlateGrayBrush(520, 557),
-                                                    GuestRecordRow.Ⴓ(new Point((int)(ng * 8f), offsetY), 372, 323), 198, 245);
+                                                ReturnObject.DrawString(g, nk[zoneIndex].Name, subHeadingFont, RoomSearchPopUp.GetDarkSlateGrayBrush(520, 557),
+                                                    GuestRecordRow.ToPointF(new Point((int)(ng * 8f), offsetY), 372, 323), 198, 245);
 
                                                 offsetY += 18;
 
@@ -243,8 +243,8 @@ namespace HotelMaster
 
                                                 for (int groupIndex = 0; groupIndex < groupUnits.Count; groupIndex++)
                                                 {
-                                                    ReturnObject.Ⴓ(g, groupUnits[groupIndex].Name, unitFont, ReservationsListScreen.GetDarkSlateGrayBrush(863, 814),
-                                                        GuestRecordRow.Ⴓ(new Point((int)(ng * 11f), offsetY + 2), 607, 616), 436, 391);
+                                                    ReturnObject.DrawString(g, groupUnits[groupIndex].Name, unitFont, ReservationsListScreen.GetDarkSlateGrayBrush(863, 814),
+                                                        GuestRecordRow.ToPointF(new Point((int)(ng * 11f), offsetY + 2), 607, 616), 436, 391);
 
                                                     if (CurrentView == CalendarViews.Month)
                                                         Ⴅ(g, mm, groupUnits[groupIndex].ID, offsetY + 1);

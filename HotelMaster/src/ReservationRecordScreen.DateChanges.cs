@@ -45,7 +45,7 @@ namespace HotelMaster
                         }
                         // Step one night forward. The loop stops once it reaches the new check-in
                         // date, so that night's charges are kept.
-                        CurrentDate = HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref CurrentDate, 1d, 669, 719);
+                        CurrentDate = HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref CurrentDate, 1d, 669, 719);
                     }
                 }
 
@@ -62,13 +62,13 @@ namespace HotelMaster
                             // Each pass removes the charges matched against the current night. The
                             // loop then steps back one day, from the old check-out date down to
                             // the new one.
-                            if (ReservationRow.AreEqual(SetupWizard.GetDate(ref ChargeDate, 583, 525), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref NextNight, -1d, 17, 67), 106, 98))
+                            if (ReservationRow.AreEqual(SetupWizard.GetDate(ref ChargeDate, 583, 525), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref NextNight, -1d, 17, 67), 106, 98))
                             {
                                 cre.AccomFolioChargeItems.DeleteOnSubmit(crr[AccomFolioChargeItemsCounter]);
                                 crr.Remove(crr[AccomFolioChargeItemsCounter]);
                             }
                         }
-                        CurrentDate = HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref CurrentDate, -1d, 519, 597);
+                        CurrentDate = HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref CurrentDate, -1d, 519, 597);
                     }
                 }
 
@@ -101,7 +101,7 @@ namespace HotelMaster
                                 // The charge list covers exactly one night, from CurrentDate to
                                 // the next day. Adults.Value and Children.Value throw if either is
                                 // null, which ends this block and shows the error box.
-                                CurrNightCharges = StaticMethods.CreateBookingRateCardChargeList(crj[UnitAllocationsCounter].RateCardID, SetupWizard.GetDate(ref CurrentDate, 768, 842), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref NextNight, 1d, 700, 750), crj[UnitAllocationsCounter].Adults.Value, crj[UnitAllocationsCounter].Children.Value, cre);
+                                CurrNightCharges = StaticMethods.CreateBookingRateCardChargeList(crj[UnitAllocationsCounter].RateCardID, SetupWizard.GetDate(ref CurrentDate, 768, 842), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref NextNight, 1d, 700, 750), crj[UnitAllocationsCounter].Adults.Value, crj[UnitAllocationsCounter].Children.Value, cre);
 
                                 for (int ChargesCounter = 0; ChargesCounter < CurrNightCharges.Count; ChargesCounter++)
                                 {
@@ -109,7 +109,7 @@ namespace HotelMaster
                                 }
                             }
                         }
-                        CurrentDate = HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref CurrentDate, 1d, 884, 806);
+                        CurrentDate = HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref CurrentDate, 1d, 884, 806);
                     }
                 }
 
@@ -191,7 +191,7 @@ namespace HotelMaster
                                 crr.Remove(crr[AccomFolioChargeItemsCounter]);
                             }
                         }
-                        CurrentDate = HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref CurrentDate, 1d, 939, 1017);
+                        CurrentDate = HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref CurrentDate, 1d, 939, 1017);
                     }
                 }
 
@@ -205,13 +205,13 @@ namespace HotelMaster
                         {
                             ChargeDate = crr[AccomFolioChargeItemsCounter].Date;
                             NextNight = SetupWizard.GetDate(ref CurrentDate, 13, 71);
-                            if (ReservationRow.AreEqual(SetupWizard.GetDate(ref ChargeDate, 479, 405), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref NextNight, -1d, 555, 633), 578, 586))
+                            if (ReservationRow.AreEqual(SetupWizard.GetDate(ref ChargeDate, 479, 405), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref NextNight, -1d, 555, 633), 578, 586))
                             {
                                 cre.AccomFolioChargeItems.DeleteOnSubmit(crr[AccomFolioChargeItemsCounter]);
                                 crr.Remove(crr[AccomFolioChargeItemsCounter]);
                             }
                         }
-                        CurrentDate = HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref CurrentDate, -1d, 775, 853);
+                        CurrentDate = HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref CurrentDate, -1d, 775, 853);
                     }
                 }
 
@@ -239,7 +239,7 @@ namespace HotelMaster
                             if (ReservationRow.AreEqual(crj[UnitAllocationsCounter].StartDate, csm, 696, 688))
                             {
                                 NextNight = SetupWizard.GetDate(ref CurrentDate, 528, 602);
-                                CurrNightCharges = StaticMethods.CreateBookingRateCardChargeList(crj[UnitAllocationsCounter].RateCardID, SetupWizard.GetDate(ref CurrentDate, 59, 113), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref NextNight, 1d, 828, 878), crj[UnitAllocationsCounter].Adults.Value, crj[UnitAllocationsCounter].Children.Value, cre);
+                                CurrNightCharges = StaticMethods.CreateBookingRateCardChargeList(crj[UnitAllocationsCounter].RateCardID, SetupWizard.GetDate(ref CurrentDate, 59, 113), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref NextNight, 1d, 828, 878), crj[UnitAllocationsCounter].Adults.Value, crj[UnitAllocationsCounter].Children.Value, cre);
 
                                 for (int ChargesCounter = 0; ChargesCounter < CurrNightCharges.Count; ChargesCounter++)
                                 {
@@ -247,7 +247,7 @@ namespace HotelMaster
                                 }
                             }
                         }
-                        CurrentDate = HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴓ(ref CurrentDate, 1d, 196, 150);
+                        CurrentDate = HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref CurrentDate, 1d, 196, 150);
                     }
                 }
 

@@ -54,7 +54,7 @@ namespace HotelMaster
         }
 
         #endregion
-        internal static void Ⴓ(System.Drawing.Graphics graphics, string text, System.Drawing.Font font, System.Drawing.Brush brush, System.Drawing.PointF point, int key1, int key2)
+        internal static void DrawString(System.Drawing.Graphics graphics, string text, System.Drawing.Font font, System.Drawing.Brush brush, System.Drawing.PointF point, int key1, int key2)
         {
             while (true)
             {

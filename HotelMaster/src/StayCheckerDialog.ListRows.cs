@@ -270,7 +270,7 @@ namespace HotelMaster
             set { _complete = value; }
         }
 
-        internal static void Ⴓ(OLVColumn column, System.Drawing.Color color, int key1, int key2)
+        internal static void SetHeaderForeColor(OLVColumn column, System.Drawing.Color color, int key1, int key2)
         {
             while ((key2 ^ key1) != 67)
             {

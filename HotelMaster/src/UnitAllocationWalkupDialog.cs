@@ -135,7 +135,7 @@ namespace HotelMaster
             this.olvUnits.AllColumns.Add(this.olvColUnitStatus);
             this.olvUnits.AllColumns.Add(this.olvColHKReqd);
             this.olvUnits.AllColumns.Add(this.olvColLastHK);
-            System.Windows.Forms.ListView.ColumnHeaderCollection columns = HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.Ⴓ(this.olvUnits, 524, 526);
+            System.Windows.Forms.ListView.ColumnHeaderCollection columns = HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.GetColumns(this.olvUnits, 524, 526);
             columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.olvColUnitName,
             this.olvColUnitType,
@@ -167,7 +167,7 @@ namespace HotelMaster
             // 
             HMDBDataSetTableAdapters.AccountTypesTableAdapter.SetAspectName(this.olvColUnitName, StaticMethods.DecodeString(1276596263, 5), 558, 604);
             TaskSchedulerScreen.SetHeaderFont(this.olvColUnitName, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485231, 2), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 241, 160);
-            HKRecordRow.Ⴓ(this.olvColUnitName, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(885, 863), 379, 312);
+            HKRecordRow.SetHeaderForeColor(this.olvColUnitName, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(885, 863), 379, 312);
             RateCardDialog.SetHeaderFormatStyle(this.olvColUnitName, this.headerFormatStyle, 479, 411);
             SystemSetupDialog.SetColumnHeaderText(this.olvColUnitName, HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372483661, 7), 334, 355);
             AddEditExtrasDialog.SetWidth(this.olvColUnitName, 140, 916, 920);
@@ -188,7 +188,7 @@ namespace HotelMaster
             // 
             HMDBDataSetTableAdapters.AccountTypesTableAdapter.SetAspectName(this.olvColUnitType, HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372483649, 2), 440, 458);
             TaskSchedulerScreen.SetHeaderFont(this.olvColUnitType, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485224, 5), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 249, 168);
-            HKRecordRow.Ⴓ(this.olvColUnitType, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(335, 357), 814, 877);
+            HKRecordRow.SetHeaderForeColor(this.olvColUnitType, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(335, 357), 814, 877);
             RateCardDialog.SetHeaderFormatStyle(this.olvColUnitType, this.headerFormatStyle, 720, 660);
             SystemSetupDialog.SetColumnHeaderText(this.olvColUnitType, ManageExtrasTasksDialog.GetString(907532608, 7), 439, 410);
             AddEditExtrasDialog.SetWidth(this.olvColUnitType, 110, 726, 730);
@@ -198,7 +198,7 @@ namespace HotelMaster
             HMDBDataSetTableAdapters.AccountTypesTableAdapter.SetAspectName(this.olvColZoneName, HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324912839, 4), 407, 485);
             CalendarKey.SetFillsFreeSpace(this.olvColZoneName, true, 772, 856);
             TaskSchedulerScreen.SetHeaderFont(this.olvColZoneName, new System.Drawing.Font(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372485225, 4), 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel), 205, 156);
-            HKRecordRow.Ⴓ(this.olvColZoneName, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(350, 372), 903, 964);
+            HKRecordRow.SetHeaderForeColor(this.olvColZoneName, HMDBDataSetTableAdapters.UnitsTableAdapter.Ⴗ(350, 372), 903, 964);
             RateCardDialog.SetHeaderFormatStyle(this.olvColZoneName, this.headerFormatStyle, 488, 428);
             SystemSetupDialog.SetColumnHeaderText(this.olvColZoneName, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599100745, 8), 828, 785);
             AddEditExtrasDialog.SetWidth(this.olvColZoneName, 250, 177, 189);

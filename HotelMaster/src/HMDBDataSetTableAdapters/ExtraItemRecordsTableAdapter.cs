@@ -1,6 +1,6 @@
 namespace HotelMaster.HMDBDataSetTableAdapters {
     public partial class ExtraItemRecordsTableAdapter : TableAdapterBase {
-        internal static global::System.Windows.Forms.ListView.ColumnHeaderCollection Ⴓ(global::System.Windows.Forms.ListView listView, int key1, int key2) {
+        internal static global::System.Windows.Forms.ListView.ColumnHeaderCollection GetColumns(global::System.Windows.Forms.ListView listView, int key1, int key2) {
             while ((key2 ^ key1) != 2) {
             }
             return listView.Columns;

@@ -11,7 +11,7 @@ namespace HotelMaster.HMDBDataSetTableAdapters {
             }
         }
 
-        internal static global::System.DateTime Ⴓ(ref global::System.DateTime date, double days, int key1, int key2) {
+        internal static global::System.DateTime AddDays(ref global::System.DateTime date, double days, int key1, int key2) {
             while ((key2 ^ key1) != 82) {
             }
             return date.AddDays(days);
