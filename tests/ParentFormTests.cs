@@ -55,12 +55,12 @@ namespace Tests
                 Reload();
                 Assert.Equal("HotelMaster - Sea View", hm.Parent.Text);
                 Assert.True(Globals.Security);
-                Assert.False(Menu("yx").Enabled);
-                Assert.False(Menu("yv").Enabled);
-                Assert.True(Menu("zn").Enabled);
+                Assert.False(Menu("setupToolStripMenuItem").Enabled);
+                Assert.False(Menu("databaseToolStripMenuItem").Enabled);
+                Assert.True(Menu("logInToolStripMenuItem").Enabled);
             });
-            Assert.True(Menu("yx").Enabled);
-            Assert.False(Menu("zn").Enabled);
+            Assert.True(Menu("setupToolStripMenuItem").Enabled);
+            Assert.False(Menu("logInToolStripMenuItem").Enabled);
         }
 
         [Fact]
@@ -73,7 +73,7 @@ namespace Tests
                 hm.Messages();
                 Assert.False(hm.Ui(() => hm.Parent.LoadGlobalData()));
                 Assert.Contains("Failed to Initialize: Unable to Connect to Server! Please contact Application Support.", hm.Messages());
-                Assert.False(Menu("yx").Enabled);
+                Assert.False(Menu("setupToolStripMenuItem").Enabled);
             }
             finally
             {
@@ -81,7 +81,7 @@ namespace Tests
                     db.ExecuteCommand("UPDATE GlobalConstants SET SMTPPort = 25");
                 Reload();
             }
-            Assert.True(Menu("yx").Enabled);
+            Assert.True(Menu("setupToolStripMenuItem").Enabled);
         }
 
         [Fact]
@@ -99,11 +99,11 @@ namespace Tests
                     HotelMasterFixture.Get<Button>(dialog, "okButton").PerformClick();
                 });
                 Assert.Equal("ladm", Globals.LoggedInUser.UserName);
-                Assert.True(Menu("yx").Enabled);
+                Assert.True(Menu("setupToolStripMenuItem").Enabled);
                 Assert.Equal("ladm", hm.Ui(() => HotelMasterFixture.Get<Label>(HotelMasterFixture.Get<MainForm>(hm.Parent, "aac"), "userNameLabel").Text));
                 hm.Ui(() => hm.Parent.logInToolStripMenuItem_Click(hm.Parent, EventArgs.Empty));
                 Assert.Null(Globals.LoggedInUser);
-                Assert.False(Menu("yx").Enabled);
+                Assert.False(Menu("setupToolStripMenuItem").Enabled);
             });
         }
 
@@ -143,7 +143,7 @@ namespace Tests
                 Assert.Equal("Portree", db.GlobalConstants.Single(g => g.KennelName == "Harbour Inn").Town);
             Assert.Equal("HotelMaster - Harbour Inn", hm.Parent.Text);
             Assert.Null(hm.Open<CompanyInfoDialog>());
-            Assert.True(Menu("yx").Enabled);
+            Assert.True(Menu("setupToolStripMenuItem").Enabled);
         }
 
         [Fact]

@@ -308,7 +308,7 @@ namespace Tests
             });
             Browse(wizard, "sPatWiz2FileName", Path.Combine(Path.GetTempPath(), "mailout-" + Guid.NewGuid().ToString("N"), "unwritten.txt"));
             Click(wizard, "cmdContinue_Click");
-            Assert.True(hm.Ui(() => HotelMasterFixture.Get<ToolStripMenuItem>(hm.Parent, "yx").Enabled));
+            Assert.True(hm.Ui(() => HotelMasterFixture.Get<ToolStripMenuItem>(hm.Parent, "setupToolStripMenuItem").Enabled));
         }
 
         [Fact]

@@ -109,18 +109,18 @@ namespace HotelMaster
         {
             Screen screen = AddEditExtrasDialog.GetPrimaryScreen(897, 922);
             Rectangle screenArea = UnitAllocationRow.GetWorkingArea(screen, 194, 177);
-            aba = GuestSearchPopUp.GetWidth(ref screenArea, 112, 110);
+            screenWidth = GuestSearchPopUp.GetWidth(ref screenArea, 112, 110);
             Rectangle formBounds = Bounds;
-            abb = ManageZonesDialog.GetHeight(ref formBounds, 333, 383);
+            formHeight = ManageZonesDialog.GetHeight(ref formBounds, 333, 383);
             ChildFormWidth = 1015f;
             ChildFormHeight = 677f;
             float num = 1f;
             float num2 = 1f;
             ChildScaleFactor = 1f;
-            // 9 pixels of width and 70 of height are reserved before scaling. With aba = 1929 the
+            // 9 pixels of width and 70 of height are reserved before scaling. With screenWidth = 1929 the
             // width factor is 1920 / 1015, about 1.89, which the clamp reduces to 1.3.
-            num = (float)(aba - 9) / ChildFormWidth;
-            num2 = (float)(abb - 70) / ChildFormHeight;
+            num = (float)(screenWidth - 9) / ChildFormWidth;
+            num2 = (float)(formHeight - 70) / ChildFormHeight;
             if (!(num <= 1.3f))
             {
                 num = 1.3f;
@@ -151,7 +151,7 @@ namespace HotelMaster
             // they sit at the left edge.
             if (HotelMaster.HMDBDataSetTableAdapters.ChargeAccountsTableAdapter.GetFormWindowState(this, 408, 463) == FormWindowState.Maximized)
             {
-                ChildFormXCoord = (int)((float)(aba - 10) - ChildFormWidth) / 2;
+                ChildFormXCoord = (int)((float)(screenWidth - 10) - ChildFormWidth) / 2;
             }
             else
             {
@@ -167,18 +167,18 @@ namespace HotelMaster
         private void SetNoConnectionMenuState()
         {
             HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(aac, false, 752, 749);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(yu, true, 432, 509);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(zn, false, 200, 133);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(yv, false, 843, 774);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(yw, true, 157, 208);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(zh, true, 920, 981);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(zi, false, 63, 114);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(zx, true, 82, 31);
-            ႷႳ.Enabled = false;
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(fileToolStripMenuItem, true, 432, 509);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(logInToolStripMenuItem, false, 200, 133);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(databaseToolStripMenuItem, false, 843, 774);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(systemSetupToolStripMenuItem, true, 157, 208);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(setupWizardToolStripMenuItem, true, 920, 981);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(hotelInformationToolStripMenuItem, false, 63, 114);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(outputFolderSetupToolStripMenuItem, true, 82, 31);
+            guestImportToolStripMenuItem.Enabled = false;
             returnToMainScreenToolStripMenuItem.Enabled = false;
-            ze.Enabled = true;
-            yx.Enabled = false;
-            yy.Enabled = true;
+            helpToolStripMenuItem.Enabled = true;
+            setupToolStripMenuItem.Enabled = false;
+            networkSupportToolStripMenuItem.Enabled = true;
         }
 
         /// <summary>
@@ -187,18 +187,18 @@ namespace HotelMaster
         private void SetConnectedMenuState()
         {
             HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(aac, true, 629, 616);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(yu, true, 722, 671);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(zn, true, 1010, 959);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(yv, true, 661, 728);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(yw, true, 109, 32);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(zh, true, 658, 735);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(zi, true, 762, 695);
-            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(zx, true, 969, 900);
-            ႷႳ.Enabled = true;
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(fileToolStripMenuItem, true, 722, 671);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(logInToolStripMenuItem, true, 1010, 959);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(databaseToolStripMenuItem, true, 661, 728);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(systemSetupToolStripMenuItem, true, 109, 32);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(setupWizardToolStripMenuItem, true, 658, 735);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(hotelInformationToolStripMenuItem, true, 762, 695);
+            HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.SetItemEnabled(outputFolderSetupToolStripMenuItem, true, 969, 900);
+            guestImportToolStripMenuItem.Enabled = true;
             returnToMainScreenToolStripMenuItem.Enabled = true;
-            ze.Enabled = true;
-            yx.Enabled = true;
-            yy.Enabled = true;
+            helpToolStripMenuItem.Enabled = true;
+            setupToolStripMenuItem.Enabled = true;
+            networkSupportToolStripMenuItem.Enabled = true;
         }
 
         /// <summary>
@@ -240,16 +240,16 @@ namespace HotelMaster
             {
                 try
                 {
-                    aat = new NetworkWizard(new CloseServantFormCallBackDelegate(CloseServantFormCallBack), abe);
-                    HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(aat, new SizeF(ChildScaleFactor, ChildScaleFactor), 282, 379);
-                    NetworkWizard wizard = aat;
+                    networkWizard = new NetworkWizard(new CloseServantFormCallBackDelegate(CloseServantFormCallBack), abe);
+                    HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.ScaleControl(networkWizard, new SizeF(ChildScaleFactor, ChildScaleFactor), 282, 379);
+                    NetworkWizard wizard = networkWizard;
                     Point location = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.GetLocation(this, 182, 247);
                     // The wizard is placed 40 pixels in from the child form origin on each axis,
                     // relative to the parent's location.
                     int x = RateCardComparisonRow.GetX(ref location, 297, 382) + ChildFormXCoord + 40;
                     Point location2 = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.GetLocation(this, 377, 312);
                     RateCodeDialog.SetFormLocation(wizard, new Point(x, ChargeAccountRow.GetY(ref location2, 904, 927) + ChildFormYCoord + 40), 822, 886);
-                    aat.Show(Globals.AppParentForm);
+                    networkWizard.Show(Globals.AppParentForm);
                     DisableMenus();
                     aac.Enabled = false;
                 }

@@ -28,25 +28,25 @@ namespace HotelMaster
         {
             this.components = new System.ComponentModel.Container();
             this.mainMenuStrip = new System.Windows.Forms.MenuStrip();
-            this.zn = MenuItem("Log In", new System.EventHandler(this.logInToolStripMenuItem_Click));
-            this.zi = MenuItem("Hotel Information", new System.EventHandler(this.mnuHotelInfo_Click));
-            this.yw = MenuItem("System Setup", new System.EventHandler(this.systemSetupToolStripMenuItem_Click));
-            this.zh = MenuItem("Setup Wizard", new System.EventHandler(this.SetupfirstRoom));
-            this.zx = MenuItem("Output Folder Setup", new System.EventHandler(this.mnuOutputFolderSetup_Click));
-            this.yy = MenuItem("Network Support", new System.EventHandler(this.mnuNetworkSupport_Click));
-            this.ႷႳ = MenuItem("Guest Import", new System.EventHandler(this.mnuGuestImport_Click));
+            this.logInToolStripMenuItem = MenuItem("Log In", new System.EventHandler(this.logInToolStripMenuItem_Click));
+            this.hotelInformationToolStripMenuItem = MenuItem("Hotel Information", new System.EventHandler(this.mnuHotelInfo_Click));
+            this.systemSetupToolStripMenuItem = MenuItem("System Setup", new System.EventHandler(this.systemSetupToolStripMenuItem_Click));
+            this.setupWizardToolStripMenuItem = MenuItem("Setup Wizard", new System.EventHandler(this.SetupfirstRoom));
+            this.outputFolderSetupToolStripMenuItem = MenuItem("Output Folder Setup", new System.EventHandler(this.mnuOutputFolderSetup_Click));
+            this.networkSupportToolStripMenuItem = MenuItem("Network Support", new System.EventHandler(this.mnuNetworkSupport_Click));
+            this.guestImportToolStripMenuItem = MenuItem("Guest Import", new System.EventHandler(this.mnuGuestImport_Click));
             this.returnToMainScreenToolStripMenuItem = MenuItem("Return to Main Screen", null);
-            this.yu = new System.Windows.Forms.ToolStripMenuItem("&File", null, new System.Windows.Forms.ToolStripItem[] {
-            this.zn,
-            this.zi,
-            this.yw,
-            this.zh,
-            this.zx,
-            this.yy,
-            this.ႷႳ,
+            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem("&File", null, new System.Windows.Forms.ToolStripItem[] {
+            this.logInToolStripMenuItem,
+            this.hotelInformationToolStripMenuItem,
+            this.systemSetupToolStripMenuItem,
+            this.setupWizardToolStripMenuItem,
+            this.outputFolderSetupToolStripMenuItem,
+            this.networkSupportToolStripMenuItem,
+            this.guestImportToolStripMenuItem,
             this.returnToMainScreenToolStripMenuItem,
             MenuItem("Exit", new System.EventHandler(this.exitToolStripMenuItem_Click))});
-            this.yx = new System.Windows.Forms.ToolStripMenuItem("&Setup", null, new System.Windows.Forms.ToolStripItem[] {
+            this.setupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem("&Setup", null, new System.Windows.Forms.ToolStripItem[] {
             MenuItem("Rate Codes", new System.EventHandler(this.editRateCodesToolStripMenuItem_Click)),
             MenuItem("Rate Cards", new System.EventHandler(this.editRateCardsToolStripMenuItem_Click)),
             MenuItem("Seasons", new System.EventHandler(this.editSeasonsToolStripMenuItem_Click)),
@@ -62,13 +62,13 @@ namespace HotelMaster
             MenuItem("Special Diets", new System.EventHandler(this.SpecialDiets_Click)),
             MenuItem("Telephone Types", new System.EventHandler(this.TelephoneTypes_Click)),
             MenuItem("Titles", new System.EventHandler(this.Titles_Click))});
-            this.yv = new System.Windows.Forms.ToolStripMenuItem("&Database", null, new System.Windows.Forms.ToolStripItem[] {
+            this.databaseToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem("&Database", null, new System.Windows.Forms.ToolStripItem[] {
             MenuItem("Backup", new System.EventHandler(this.HMData_Backup)),
             MenuItem("Load Backup", new System.EventHandler(this.mnuLoadBackup_Click)),
             MenuItem("Load Existing Data", new System.EventHandler(this.mnuLoadExistingData_Click))});
-            this.ႷႭ = new System.Windows.Forms.ToolStripMenuItem("&Web Bookings", null, new System.Windows.Forms.ToolStripItem[] {
+            this.webBookingsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem("&Web Bookings", null, new System.Windows.Forms.ToolStripItem[] {
             MenuItem("Synchronise", new System.EventHandler(this.TrySyncRates))});
-            this.ze = new System.Windows.Forms.ToolStripMenuItem("&Help", null, new System.Windows.Forms.ToolStripItem[] {
+            this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem("&Help", null, new System.Windows.Forms.ToolStripItem[] {
             MenuItem("Calendar View", new System.EventHandler(this.calendarViewToolStripMenuItem_Click)),
             MenuItem("Charge View", new System.EventHandler(this.chargeViewToolStripMenuItem_Click)),
             MenuItem("About", new System.EventHandler(this.aboutToolStripMenuItem_Click))});
@@ -78,11 +78,11 @@ namespace HotelMaster
             // mainMenuStrip
             // 
             this.mainMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.yu,
-            this.yx,
-            this.yv,
-            this.ႷႭ,
-            this.ze});
+            this.fileToolStripMenuItem,
+            this.setupToolStripMenuItem,
+            this.databaseToolStripMenuItem,
+            this.webBookingsToolStripMenuItem,
+            this.helpToolStripMenuItem});
             this.mainMenuStrip.Location = new System.Drawing.Point(0, 0);
             this.mainMenuStrip.Name = "mainMenuStrip";
             this.mainMenuStrip.Size = new System.Drawing.Size(1020, 24);
@@ -109,18 +109,18 @@ namespace HotelMaster
         #endregion
 
         private System.Windows.Forms.MenuStrip mainMenuStrip;
-        private System.Windows.Forms.ToolStripMenuItem yu;
-        private System.Windows.Forms.ToolStripMenuItem yv;
-        private System.Windows.Forms.ToolStripMenuItem yw;
-        private System.Windows.Forms.ToolStripMenuItem yx;
-        private System.Windows.Forms.ToolStripMenuItem yy;
-        private System.Windows.Forms.ToolStripMenuItem ze;
-        private System.Windows.Forms.ToolStripMenuItem zh;
-        private System.Windows.Forms.ToolStripMenuItem zi;
-        private System.Windows.Forms.ToolStripMenuItem zn;
-        private System.Windows.Forms.ToolStripMenuItem zx;
-        private System.Windows.Forms.ToolStripMenuItem ႷႭ;
-        private System.Windows.Forms.ToolStripMenuItem ႷႳ;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem databaseToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem systemSetupToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem setupToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem networkSupportToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem setupWizardToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem hotelInformationToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem logInToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem outputFolderSetupToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem webBookingsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem guestImportToolStripMenuItem;
         public System.Windows.Forms.ToolStripMenuItem returnToMainScreenToolStripMenuItem;
     }
 }

@@ -24,15 +24,15 @@ namespace HotelMaster
         private void mnuHotelInfo_Click(object sender, EventArgs e) {
             if (StaticMethods.CheckDatabaseConnection())  {
                 try {
-                    aad = new CompanyInfoDialog(this, CloseServantFormCallBack, false);
-                    WebBookingAPIsTableAdapter.ScaleControl(aad, new SizeF(ChildScaleFactor, ChildScaleFactor), 519, 614);
+                    companyInfoDialog = new CompanyInfoDialog(this, CloseServantFormCallBack, false);
+                    WebBookingAPIsTableAdapter.ScaleControl(companyInfoDialog, new SizeF(ChildScaleFactor, ChildScaleFactor), 519, 614);
                     Point xOrigin = PaymentsTableAdapter.GetLocation(this, 83, 18);
                     Point yOrigin = PaymentsTableAdapter.GetLocation(this, 190, 255);
                     // The dialog is placed relative to the child form origin, offset by 40 pixels
                     // on each axis.
-                    aad.Location = new Point(RateCardComparisonRow.GetX(ref xOrigin, 853, 770) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 924, 907) + ChildFormYCoord + 40);
+                    companyInfoDialog.Location = new Point(RateCardComparisonRow.GetX(ref xOrigin, 853, 770) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 924, 907) + ChildFormYCoord + 40);
                     
-                    aad.Show(Globals.AppParentForm);
+                    companyInfoDialog.Show(Globals.AppParentForm);
                     DisableMenus();
                     aac.Enabled = false;
                 }
@@ -52,14 +52,14 @@ namespace HotelMaster
             // The backup runs only if the user confirms and then picks a file with OK. Cancelling
             // either dialog leaves the database untouched.
             if (UnitTypesTableAdapter.ShowMessageBox(StaticMethods.DecodeString(1276597831, 5), RateCodeRow.DecodeString(828701367, 3), MessageBoxButtons.YesNo, MessageBoxIcon.Question, 538, 627) == DialogResult.Yes) {
-                zd = new System.Windows.Forms.SaveFileDialog();
-                ExistingGuestSelectDialog.SetSaveDialogOption(zd, false, 935, 917);
-                UnitFeaturesTableAdapter.SetInitialDirectory(zd, Globals.TemplateFolderPath, 390, 386);
-                RateCardDialog.SetFileName(zd, WebBookingAPIsTableAdapter.DecodeString(599097516, 0), 959, 910);
-                PaymentsTableAdapter.SetDefaultExt(zd, GenderTableAdapter.DecryptString(547913368, 4), 113, 10);
-                DialogResult dlgResult = zd.ShowDialog();
+                saveFileDialog = new System.Windows.Forms.SaveFileDialog();
+                ExistingGuestSelectDialog.SetSaveDialogOption(saveFileDialog, false, 935, 917);
+                UnitFeaturesTableAdapter.SetInitialDirectory(saveFileDialog, Globals.TemplateFolderPath, 390, 386);
+                RateCardDialog.SetFileName(saveFileDialog, WebBookingAPIsTableAdapter.DecodeString(599097516, 0), 959, 910);
+                PaymentsTableAdapter.SetDefaultExt(saveFileDialog, GenderTableAdapter.DecryptString(547913368, 4), 113, 10);
+                DialogResult dlgResult = saveFileDialog.ShowDialog();
                 if (dlgResult == DialogResult.OK) {
-                    BackupDatabase(zd.FileName);
+                    BackupDatabase(saveFileDialog.FileName);
                 }
             }
         }
@@ -265,12 +265,12 @@ namespace HotelMaster
             }
 
             try {
-                aav = new GuestImportDialog(CloseServantFormCallBack);
-                WebBookingAPIsTableAdapter.ScaleControl(aav, new SizeF(ChildScaleFactor, ChildScaleFactor), 103, 6);
+                guestImportDialog = new GuestImportDialog(CloseServantFormCallBack);
+                WebBookingAPIsTableAdapter.ScaleControl(guestImportDialog, new SizeF(ChildScaleFactor, ChildScaleFactor), 103, 6);
                 Point xOrigin = PaymentsTableAdapter.GetLocation(this, 718, 655);
                 Point yOrigin = PaymentsTableAdapter.GetLocation(this, 686, 751);
-                aav.Location = new Point(RateCardComparisonRow.GetX(ref xOrigin, 223, 136) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 409, 398) + ChildFormYCoord + 40);
-                aav.Show(Globals.AppParentForm);
+                guestImportDialog.Location = new Point(RateCardComparisonRow.GetX(ref xOrigin, 223, 136) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 409, 398) + ChildFormYCoord + 40);
+                guestImportDialog.Show(Globals.AppParentForm);
                 DisableMenus();
                 aac.Enabled = false;
             }
@@ -286,12 +286,12 @@ namespace HotelMaster
         /// </summary>
         private void mnuNetworkSupport_Click(object sender, EventArgs e) {
             try {
-                aat = new NetworkWizard(CloseServantFormCallBack, abe);
-                WebBookingAPIsTableAdapter.ScaleControl(aat, new SizeF(ChildScaleFactor, ChildScaleFactor), 509, 412);
+                networkWizard = new NetworkWizard(CloseServantFormCallBack, abe);
+                WebBookingAPIsTableAdapter.ScaleControl(networkWizard, new SizeF(ChildScaleFactor, ChildScaleFactor), 509, 412);
                 Point xOrigin = PaymentsTableAdapter.GetLocation(this, 941, 1004);
                 Point yOrigin = PaymentsTableAdapter.GetLocation(this, 110, 47);
-                aat.Location = new Point(RateCardComparisonRow.GetX(ref xOrigin, 590, 537) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 41, 62) + ChildFormYCoord + 40);
-                aat.Show(Globals.AppParentForm);
+                networkWizard.Location = new Point(RateCardComparisonRow.GetX(ref xOrigin, 590, 537) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 41, 62) + ChildFormYCoord + 40);
+                networkWizard.Show(Globals.AppParentForm);
 
                 aac.Enabled = false;
                 DisableMenus();
@@ -309,13 +309,13 @@ namespace HotelMaster
             }
 
             try {
-                aau = new OutputFolderSetupDialog(this, CloseServantFormCallBack, false);
-                WebBookingAPIsTableAdapter.ScaleControl(aau, new SizeF(ChildScaleFactor, ChildScaleFactor), 851, 818);
+                outputFolderSetupDialog = new OutputFolderSetupDialog(this, CloseServantFormCallBack, false);
+                WebBookingAPIsTableAdapter.ScaleControl(outputFolderSetupDialog, new SizeF(ChildScaleFactor, ChildScaleFactor), 851, 818);
 
                 Point xOrigin = PaymentsTableAdapter.GetLocation(this, 610, 547);
                 Point yOrigin = PaymentsTableAdapter.GetLocation(this, 190, 255);
-                aau.Location = new Point(RateCardComparisonRow.GetX(ref xOrigin, 407, 448) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 493, 506) + ChildFormYCoord + 40);
-                aau.Show(Globals.AppParentForm);
+                outputFolderSetupDialog.Location = new Point(RateCardComparisonRow.GetX(ref xOrigin, 407, 448) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 493, 506) + ChildFormYCoord + 40);
+                outputFolderSetupDialog.Show(Globals.AppParentForm);
                 DisableMenus();
                 aac.Enabled = false;
             }
@@ -336,12 +336,12 @@ namespace HotelMaster
             }
 
             try {
-                aax = new SetupWizard(this, CloseServantFormCallBack);
-                WebBookingAPIsTableAdapter.ScaleControl(aax, new SizeF(ChildScaleFactor, ChildScaleFactor), 209, 176);
+                setupWizard = new SetupWizard(this, CloseServantFormCallBack);
+                WebBookingAPIsTableAdapter.ScaleControl(setupWizard, new SizeF(ChildScaleFactor, ChildScaleFactor), 209, 176);
                 Point xOrigin = PaymentsTableAdapter.GetLocation(this, 392, 457);
                 Point yOrigin = PaymentsTableAdapter.GetLocation(this, 271, 334);
-                aax.Location = new Point(RateCardComparisonRow.GetX(ref xOrigin, 455, 400) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 708, 723) + ChildFormYCoord + 40);
-                aax.Show(Globals.AppParentForm);
+                setupWizard.Location = new Point(RateCardComparisonRow.GetX(ref xOrigin, 455, 400) + ChildFormXCoord + 40, ChargeAccountRow.GetY(ref yOrigin, 708, 723) + ChildFormYCoord + 40);
+                setupWizard.Show(Globals.AppParentForm);
                 DisableMenus();
                 aac.Enabled = false;
             }

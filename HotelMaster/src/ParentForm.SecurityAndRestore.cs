@@ -93,18 +93,18 @@ namespace HotelMaster
             {
                 if (Globals.LoggedInUser != null)
                 {
-                    zn.Text = "";
+                    logInToolStripMenuItem.Text = "";
                 }
                 else
                 {
-                    zn.Text = "";
+                    logInToolStripMenuItem.Text = "";
                 }
 
-                zn.Enabled = true;
+                logInToolStripMenuItem.Enabled = true;
             }
             else
             {
-                zn.Enabled = false;
+                logInToolStripMenuItem.Enabled = false;
             }
 
             // Runs in both branches so the menus match whatever security state was settled above.

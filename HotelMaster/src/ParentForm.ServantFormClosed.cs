@@ -74,13 +74,13 @@ namespace HotelMaster
                         Application.DoEvents();
                         // The final true argument is the same on every dialog opened from here;
                         // this method always passes it when chaining setup screens.
-                        aad = new CompanyInfoDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                        aad.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                        companyInfoDialog = new CompanyInfoDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                        companyInfoDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
                         // Each chained dialog sits 40 pixels right of and below the child-form
                         // origin, offset from this form's own position, so every step appears in
                         // the same place.
-                        aad.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                        aad.Show(this);
+                        companyInfoDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                        companyInfoDialog.Show(this);
                     }
                     catch (Exception)
                     {
@@ -112,13 +112,13 @@ namespace HotelMaster
                     try
                     {
                         Application.DoEvents();
-                        aaq = new SystemSetupDialog(new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                        aaq.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                        aaq.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                        aaq.Show(this);
+                        systemSetupDialog = new SystemSetupDialog(new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                        systemSetupDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                        systemSetupDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                        systemSetupDialog.Show(this);
                         // FillForm runs after Show, so the dialog's handle and controls exist
                         // before they are filled.
-                        aaq.FillForm();
+                        systemSetupDialog.FillForm();
                     }
                     catch (Exception)
                     {
@@ -164,10 +164,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    aad = new CompanyInfoDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    aad.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    aad.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    aad.Show(this);
+                                    companyInfoDialog = new CompanyInfoDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    companyInfoDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    companyInfoDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    companyInfoDialog.Show(this);
                                 }
                                 catch (Exception)
                                 {
@@ -200,10 +200,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    aau = new OutputFolderSetupDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    aau.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    aau.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    aau.Show(this);
+                                    outputFolderSetupDialog = new OutputFolderSetupDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    outputFolderSetupDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    outputFolderSetupDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    outputFolderSetupDialog.Show(this);
                                 }
                                 catch (Exception)
                                 {
@@ -232,11 +232,11 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    aaq = new SystemSetupDialog(new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    aaq.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    aaq.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    aaq.Show(this);
-                                    aaq.FillForm();
+                                    systemSetupDialog = new SystemSetupDialog(new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    systemSetupDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    systemSetupDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    systemSetupDialog.Show(this);
+                                    systemSetupDialog.FillForm();
                                 }
                                 catch (Exception)
                                 {
@@ -256,10 +256,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    aar = new ManageAccountTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    aar.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    aar.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    aar.Show(this);
+                                    manageAccountTypesDialog = new ManageAccountTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    manageAccountTypesDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    manageAccountTypesDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    manageAccountTypesDialog.Show(this);
                                 }
                                 catch (Exception)
                                 {
@@ -288,10 +288,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    aau = new OutputFolderSetupDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    aau.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    aau.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    aau.Show(this);
+                                    outputFolderSetupDialog = new OutputFolderSetupDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    outputFolderSetupDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    outputFolderSetupDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    outputFolderSetupDialog.Show(this);
                                 }
                                 catch (Exception)
                                 {
@@ -309,13 +309,13 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    aaw = new ManageExtrasTasksDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    aaw.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    aaw.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    manageExtrasTasksDialog = new ManageExtrasTasksDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    manageExtrasTasksDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    manageExtrasTasksDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
                                     // From here on, the next dialog is owned by
                                     // Globals.AppParentForm rather than this, so its owner can
                                     // differ if the global points at another form.
-                                    aaw.Show(Globals.AppParentForm);
+                                    manageExtrasTasksDialog.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -344,10 +344,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    aar = new ManageAccountTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    aar.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    aar.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    aar.Show(Globals.AppParentForm);
+                                    manageAccountTypesDialog = new ManageAccountTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    manageAccountTypesDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    manageAccountTypesDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    manageAccountTypesDialog.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -364,10 +364,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    aam = new ManagePaymentTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    aam.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    aam.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    aam.Show(Globals.AppParentForm);
+                                    managePaymentTypesDialog = new ManagePaymentTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    managePaymentTypesDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    managePaymentTypesDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    managePaymentTypesDialog.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -396,10 +396,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    aaw = new ManageExtrasTasksDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    aaw.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    aaw.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    aaw.Show(Globals.AppParentForm);
+                                    manageExtrasTasksDialog = new ManageExtrasTasksDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    manageExtrasTasksDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    manageExtrasTasksDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    manageExtrasTasksDialog.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -416,10 +416,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    aaf = new UnitTypeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    aaf.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    aaf.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    aaf.Show(Globals.AppParentForm);
+                                    unitTypeListDialog = new UnitTypeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    unitTypeListDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    unitTypeListDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    unitTypeListDialog.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -448,10 +448,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    aam = new ManagePaymentTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    aam.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    aam.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    aam.Show(Globals.AppParentForm);
+                                    managePaymentTypesDialog = new ManagePaymentTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    managePaymentTypesDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    managePaymentTypesDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    managePaymentTypesDialog.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -468,10 +468,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    aai = new UnitListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    aai.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    aai.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    aai.Show(Globals.AppParentForm);
+                                    unitListDialog = new UnitListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    unitListDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    unitListDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    unitListDialog.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -500,10 +500,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    aaf = new UnitTypeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    aaf.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    aaf.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    aaf.Show(Globals.AppParentForm);
+                                    unitTypeListDialog = new UnitTypeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    unitTypeListDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    unitTypeListDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    unitTypeListDialog.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -520,10 +520,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    aae = new RateCodeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    aae.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    aae.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    aae.Show(Globals.AppParentForm);
+                                    rateCodeListDialog = new RateCodeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    rateCodeListDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    rateCodeListDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    rateCodeListDialog.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -552,10 +552,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    aai = new UnitListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    aai.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    aai.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    aai.Show(Globals.AppParentForm);
+                                    unitListDialog = new UnitListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    unitListDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    unitListDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    unitListDialog.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -572,10 +572,10 @@ namespace HotelMaster
                                 try
                                 {
                                     Application.DoEvents();
-                                    aag = new RateCardListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                                    aag.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                                    aag.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                                    aag.Show(Globals.AppParentForm);
+                                    rateCardListDialog = new RateCardListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                                    rateCardListDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                                    rateCardListDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                                    rateCardListDialog.Show(Globals.AppParentForm);
                                 }
                                 catch (Exception)
                                 {
@@ -605,10 +605,10 @@ namespace HotelMaster
                         try
                         {
                             Application.DoEvents();
-                            aae = new RateCodeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
-                            aae.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                            aae.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                            aae.Show(Globals.AppParentForm);
+                            rateCodeListDialog = new RateCodeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), true);
+                            rateCodeListDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                            rateCodeListDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                            rateCodeListDialog.Show(Globals.AppParentForm);
                         }
                         catch (Exception)
                         {

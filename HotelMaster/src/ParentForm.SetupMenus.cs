@@ -20,15 +20,15 @@ namespace HotelMaster
       {
         // The three string arguments come from lookup calls on other types. They are passed
         // through unchanged.
-        this.aay = new AboutBox(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), ReservationPopUp.DecryptString(96537975, 2), StaticMethods.DecodeString(1276594350, 4), WebBookingAPIsTableAdapter.DecodeString(599101065, 7));
+        this.aboutBox = new AboutBox(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), ReservationPopUp.DecryptString(96537975, 2), StaticMethods.DecodeString(1276594350, 4), WebBookingAPIsTableAdapter.DecodeString(599101065, 7));
         // Scaling by ChildScaleFactor on both axes keeps the child in proportion with the rest of
         // the UI.
-        this.aay.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
+        this.aboutBox.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
         // Children are placed 40 pixels right and down from the child origin, relative to the main
         // form. For example, with the form at (100, 50), ChildFormXCoord 200 and ChildFormYCoord
         // 0, the child lands at (340, 90).
-        this.aay.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
-        this.aay.Show((IWin32Window) Globals.AppParentForm);
+        this.aboutBox.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
+        this.aboutBox.Show((IWin32Window) Globals.AppParentForm);
         // Disabling happens after Show so that a failed Show never leaves the form disabled.
         // CloseServantFormCallBack is passed in as the callback that ends this state when the child
         // closes.
@@ -69,10 +69,10 @@ namespace HotelMaster
         this.ChildFormXCoord = 0;
         return;
       }
-      // Centres a child of width ChildFormWidth across aba, less a 10-pixel margin. For example,
-      // aba 1920 and width 800 give (1920 - 10 - 800) / 2 = 555. A child wider than aba - 10 gives
+      // Centres a child of width ChildFormWidth across screenWidth, less a 10-pixel margin. For example,
+      // screenWidth 1920 and width 800 give (1920 - 10 - 800) / 2 = 555. A child wider than screenWidth - 10 gives
       // a negative offset.
-      this.ChildFormXCoord = (int) ((this.aba - 10 - this.ChildFormWidth) / 2f);
+      this.ChildFormXCoord = (int) ((this.screenWidth - 10 - this.ChildFormWidth) / 2f);
     }
 
     /// <summary>
@@ -91,10 +91,10 @@ namespace HotelMaster
       }
       try
       {
-        this.aaz = new LoginDialog((Form) this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
-        this.aaz.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
-        this.aaz.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
-        this.aaz.Show((IWin32Window) Globals.AppParentForm);
+        this.loginDialog = new LoginDialog((Form) this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
+        this.loginDialog.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
+        this.loginDialog.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
+        this.loginDialog.Show((IWin32Window) Globals.AppParentForm);
         this.DisableMenus();
         this.aac.Enabled = false;
       }
@@ -115,15 +115,15 @@ namespace HotelMaster
         return;
       try
       {
-        this.aaq = new SystemSetupDialog(new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
-        this.aaq.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
-        this.aaq.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
-        this.aaq.Show((IWin32Window) Globals.AppParentForm);
+        this.systemSetupDialog = new SystemSetupDialog(new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
+        this.systemSetupDialog.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
+        this.systemSetupDialog.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
+        this.systemSetupDialog.Show((IWin32Window) Globals.AppParentForm);
         this.DisableMenus();
         this.aac.Enabled = false;
         // FillForm runs after the dialog is shown and the form disabled. If it throws, the catch
         // re-enables the main form, but the dialog that is already shown is not closed here.
-        this.aaq.FillForm();
+        this.systemSetupDialog.FillForm();
       }
       catch (Exception ex)
       {
@@ -138,10 +138,10 @@ namespace HotelMaster
         return;
       try
       {
-        this.aae = new RateCodeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
-        this.aae.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
-        this.aae.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
-        this.aae.Show((IWin32Window) Globals.AppParentForm);
+        this.rateCodeListDialog = new RateCodeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
+        this.rateCodeListDialog.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
+        this.rateCodeListDialog.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
+        this.rateCodeListDialog.Show((IWin32Window) Globals.AppParentForm);
         this.DisableMenus();
         this.aac.Enabled = false;
       }
@@ -158,10 +158,10 @@ namespace HotelMaster
         return;
       try
       {
-        this.aaf = new UnitTypeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
-        this.aaf.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
-        this.aaf.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
-        this.aaf.Show((IWin32Window) Globals.AppParentForm);
+        this.unitTypeListDialog = new UnitTypeListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
+        this.unitTypeListDialog.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
+        this.unitTypeListDialog.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
+        this.unitTypeListDialog.Show((IWin32Window) Globals.AppParentForm);
         this.DisableMenus();
         this.aac.Enabled = false;
       }
@@ -178,13 +178,13 @@ namespace HotelMaster
         return;
       try
       {
-        this.aag = new RateCardListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
-        this.aag.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
-        this.aag.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
+        this.rateCardListDialog = new RateCardListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
+        this.rateCardListDialog.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
+        this.rateCardListDialog.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
         // Unlike the other dialogs, this one is owned by this form rather than
         // Globals.AppParentForm. This affects which window it stays on top of and is minimized
         // with.
-        this.aag.Show((IWin32Window) this);
+        this.rateCardListDialog.Show((IWin32Window) this);
         this.DisableMenus();
         this.aac.Enabled = false;
       }
@@ -201,10 +201,10 @@ namespace HotelMaster
         return;
       try
       {
-        this.aah = new SeasonsDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
-        this.aah.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
-        this.aah.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
-        this.aah.Show((IWin32Window) Globals.AppParentForm);
+        this.seasonsDialog = new SeasonsDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
+        this.seasonsDialog.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
+        this.seasonsDialog.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
+        this.seasonsDialog.Show((IWin32Window) Globals.AppParentForm);
         this.DisableMenus();
         this.aac.Enabled = false;
       }
@@ -238,10 +238,10 @@ namespace HotelMaster
       }
       try
       {
-        this.aai = new UnitListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
-        this.aai.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
-        this.aai.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
-        this.aai.Show((IWin32Window) Globals.AppParentForm);
+        this.unitListDialog = new UnitListDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
+        this.unitListDialog.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
+        this.unitListDialog.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
+        this.unitListDialog.Show((IWin32Window) Globals.AppParentForm);
         this.DisableMenus();
         this.aac.Enabled = false;
       }
@@ -258,10 +258,10 @@ namespace HotelMaster
         return;
       try
       {
-        this.aaj = new ManageZonesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
-        this.aaj.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
-        this.aaj.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
-        this.aaj.Show((IWin32Window) Globals.AppParentForm);
+        this.manageZonesDialog = new ManageZonesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
+        this.manageZonesDialog.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
+        this.manageZonesDialog.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
+        this.manageZonesDialog.Show((IWin32Window) Globals.AppParentForm);
         this.DisableMenus();
         this.aac.Enabled = false;
       }
@@ -278,10 +278,10 @@ namespace HotelMaster
         return;
       try
       {
-        this.aak = new ManageFeatureTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
-        this.aak.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
-        this.aak.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
-        this.aak.Show((IWin32Window) Globals.AppParentForm);
+        this.manageFeatureTypesDialog = new ManageFeatureTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
+        this.manageFeatureTypesDialog.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
+        this.manageFeatureTypesDialog.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
+        this.manageFeatureTypesDialog.Show((IWin32Window) Globals.AppParentForm);
         this.DisableMenus();
         this.aac.Enabled = false;
       }
@@ -298,10 +298,10 @@ namespace HotelMaster
         return;
       try
       {
-        this.aal = new ManageReferralTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
-        this.aal.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
-        this.aal.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
-        this.aal.Show((IWin32Window) Globals.AppParentForm);
+        this.manageReferralTypesDialog = new ManageReferralTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack));
+        this.manageReferralTypesDialog.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
+        this.manageReferralTypesDialog.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
+        this.manageReferralTypesDialog.Show((IWin32Window) Globals.AppParentForm);
         this.DisableMenus();
         this.aac.Enabled = false;
       }
@@ -318,10 +318,10 @@ namespace HotelMaster
         return;
       try
       {
-        this.aam = new ManagePaymentTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
-        this.aam.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
-        this.aam.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
-        this.aam.Show((IWin32Window) Globals.AppParentForm);
+        this.managePaymentTypesDialog = new ManagePaymentTypesDialog(this, new CloseServantFormCallBackDelegate(this.CloseServantFormCallBack), false);
+        this.managePaymentTypesDialog.Scale(new SizeF(this.ChildScaleFactor, this.ChildScaleFactor));
+        this.managePaymentTypesDialog.Location = new Point(this.Location.X + this.ChildFormXCoord + 40, this.Location.Y + this.ChildFormYCoord + 40);
+        this.managePaymentTypesDialog.Show((IWin32Window) Globals.AppParentForm);
         this.DisableMenus();
         this.aac.Enabled = false;
       }

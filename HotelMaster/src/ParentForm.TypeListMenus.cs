@@ -19,16 +19,16 @@ namespace HotelMaster
             // either was already turned off.
             try
             {
-                aan = new ManageTitlesDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack));
+                manageTitlesDialog = new ManageTitlesDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack));
                 // Scaling uses the same factor on both axes, so the dialog keeps its proportions.
-                aan.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                manageTitlesDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
                 // The dialog sits 40 pixels right of and below the child form origin, measured
                 // from this window's current position, so it follows the main window wherever it
                 // has been moved.
-                aan.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                manageTitlesDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
                 // Globals.AppParentForm becomes the owner, keeping the dialog above it and closing
                 // it with it.
-                aan.Show(Globals.AppParentForm);
+                manageTitlesDialog.Show(Globals.AppParentForm);
 
                 DisableMenus();
                 aac.Enabled = false;
@@ -46,10 +46,10 @@ namespace HotelMaster
 
             try
             {
-                aao = new ManageSpecialDietTypes(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack));
-                aao.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                aao.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                aao.Show(Globals.AppParentForm);
+                manageSpecialDietTypes = new ManageSpecialDietTypes(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack));
+                manageSpecialDietTypes.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                manageSpecialDietTypes.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                manageSpecialDietTypes.Show(Globals.AppParentForm);
 
                 DisableMenus();
                 aac.Enabled = false;
@@ -67,10 +67,10 @@ namespace HotelMaster
 
             try
             {
-                aap = new ManageTelTypesDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack));
-                aap.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                aap.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                aap.Show(Globals.AppParentForm);
+                manageTelTypesDialog = new ManageTelTypesDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack));
+                manageTelTypesDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                manageTelTypesDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                manageTelTypesDialog.Show(Globals.AppParentForm);
 
                 DisableMenus();
                 aac.Enabled = false;
@@ -88,10 +88,10 @@ namespace HotelMaster
 
             try
             {
-                aar = new ManageAccountTypesDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), false);
-                aar.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                aar.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                aar.Show(Globals.AppParentForm);
+                manageAccountTypesDialog = new ManageAccountTypesDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), false);
+                manageAccountTypesDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                manageAccountTypesDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                manageAccountTypesDialog.Show(Globals.AppParentForm);
 
                 DisableMenus();
                 aac.Enabled = false;
@@ -109,10 +109,10 @@ namespace HotelMaster
 
             try
             {
-                aaw = new ManageExtrasTasksDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), false);
-                aaw.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                aaw.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                aaw.Show(Globals.AppParentForm);
+                manageExtrasTasksDialog = new ManageExtrasTasksDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack), false);
+                manageExtrasTasksDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                manageExtrasTasksDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                manageExtrasTasksDialog.Show(Globals.AppParentForm);
 
                 DisableMenus();
                 aac.Enabled = false;
@@ -130,10 +130,10 @@ namespace HotelMaster
 
             try
             {
-                aas = new ManageDepartmentsDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack));
-                aas.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
-                aas.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
-                aas.Show(Globals.AppParentForm);
+                manageDepartmentsDialog = new ManageDepartmentsDialog(this, new CloseServantFormCallBackDelegate(CloseServantFormCallBack));
+                manageDepartmentsDialog.Scale(new SizeF(ChildScaleFactor, ChildScaleFactor));
+                manageDepartmentsDialog.Location = new Point(Location.X + ChildFormXCoord + 40, Location.Y + ChildFormYCoord + 40);
+                manageDepartmentsDialog.Show(Globals.AppParentForm);
 
                 DisableMenus();
                 aac.Enabled = false;
@@ -146,10 +146,10 @@ namespace HotelMaster
         }
         void MainTimer_Tick(object sender, EventArgs e)
         {
-            // abg counts ticks and is never reset here, so once it reaches the limit every later
+            // tickCount counts ticks and is never reset here, so once it reaches the limit every later
             // tick calls WebSync unless WebSync resets it. With WebBookSyncRecur of 5 the limit is
             // 300 ticks, for example five minutes at one tick per second.
-            if (++abg >= Globals.WebBookSyncRecur * 60)
+            if (++tickCount >= Globals.WebBookSyncRecur * 60)
                 WebSync();
         }
         void TrySyncRates(object sender, EventArgs e) 

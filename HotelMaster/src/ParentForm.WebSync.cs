@@ -20,30 +20,30 @@ namespace HotelMaster
             // aac is closed without a null check, so it must exist before the other dialogs
             // are closed.
             aac.Close();
-            if (!(aae == null)) aae.Close();
-            if (!(aaf == null)) aaf.Close();
-            if (!(aag == null)) aag.Close();
-            if (!(aah == null)) aah.Close();
-            if (!(aai == null)) aai.Close();
-            if (!(aaj == null)) aaj.Close();
-            if (!(aak == null)) aak.Close();
-            if (!(aal == null)) aal.Close();
-            if (!(aam == null)) aam.Close();
-            if (!(aan == null)) aan.Close();
-            if (!(aao == null)) aao.Close();
-            if (!(aap == null)) aap.Close();
-            if (!(aar == null)) aar.Close();
-            if (!(aas == null)) aas.Close();
-            if (!(aaw == null)) aaw.Close();
-            if (!(aad == null)) aad.Close();
-            if (!(aaq == null)) aaq.Close();
+            if (!(rateCodeListDialog == null)) rateCodeListDialog.Close();
+            if (!(unitTypeListDialog == null)) unitTypeListDialog.Close();
+            if (!(rateCardListDialog == null)) rateCardListDialog.Close();
+            if (!(seasonsDialog == null)) seasonsDialog.Close();
+            if (!(unitListDialog == null)) unitListDialog.Close();
+            if (!(manageZonesDialog == null)) manageZonesDialog.Close();
+            if (!(manageFeatureTypesDialog == null)) manageFeatureTypesDialog.Close();
+            if (!(manageReferralTypesDialog == null)) manageReferralTypesDialog.Close();
+            if (!(managePaymentTypesDialog == null)) managePaymentTypesDialog.Close();
+            if (!(manageTitlesDialog == null)) manageTitlesDialog.Close();
+            if (!(manageSpecialDietTypes == null)) manageSpecialDietTypes.Close();
+            if (!(manageTelTypesDialog == null)) manageTelTypesDialog.Close();
+            if (!(manageAccountTypesDialog == null)) manageAccountTypesDialog.Close();
+            if (!(manageDepartmentsDialog == null)) manageDepartmentsDialog.Close();
+            if (!(manageExtrasTasksDialog == null)) manageExtrasTasksDialog.Close();
+            if (!(companyInfoDialog == null)) companyInfoDialog.Close();
+            if (!(systemSetupDialog == null)) systemSetupDialog.Close();
             // These dialogs are disposed rather than closed, which also releases their handles.
-            if (!(aat == null)) aat.Dispose();
-            if (!(aav == null)) aav.Dispose();
-            if (!(aau == null)) aau.Dispose();
-            if (!(aax == null)) aax.Dispose();
-            if (!(aay == null)) aay.Dispose();
-            if (!(aaz == null)) aaz.Dispose();
+            if (!(networkWizard == null)) networkWizard.Dispose();
+            if (!(guestImportDialog == null)) guestImportDialog.Dispose();
+            if (!(outputFolderSetupDialog == null)) outputFolderSetupDialog.Dispose();
+            if (!(setupWizard == null)) setupWizard.Dispose();
+            if (!(aboutBox == null)) aboutBox.Dispose();
+            if (!(loginDialog == null)) loginDialog.Dispose();
 
             // finally dispose all the owned forms
             for (int i = 0; i < OwnedForms.Count(); i++)
@@ -93,7 +93,7 @@ namespace HotelMaster
         public void TriggerWebBookTimer()
         {
             // restart sysCheckTimer to trigger Web Bookings check countdown.
-            abg = 0;
+            tickCount = 0;
             // Each call creates a new timer and attaches MainTimer_Tick to it. The counter is
             // reset first, so the countdown starts again from zero.
             sysCheckTimer = new System.Windows.Forms.Timer();
@@ -108,7 +108,7 @@ namespace HotelMaster
 
         public void WebSync()
         {
-            abg = 0;
+            tickCount = 0;
             // WebSync starts no new thread while trafficReportSent is true. Each error dialog sets
             // the flag around its MessageBox, so no further sync starts while an error message is
             // waiting for the user.

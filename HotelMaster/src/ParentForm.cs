@@ -18,35 +18,35 @@ namespace HotelMaster
 	public partial class ParentForm : System.Windows.Forms.Form
 	{
         private MainForm aac;
-        private CompanyInfoDialog aad;
-        private RateCodeListDialog aae;
-        private UnitTypeListDialog aaf;
-        private RateCardListDialog aag;
-        private SeasonsDialog aah;
-        private UnitListDialog aai;
-        private ManageZonesDialog aaj;
-        private ManageFeatureTypesDialog aak;
-        private ManageReferralTypesDialog aal;
-        private ManagePaymentTypesDialog aam;
-        private ManageTitlesDialog aan;
-        private ManageSpecialDietTypes aao;
-        private ManageTelTypesDialog aap;
-        private SystemSetupDialog aaq;
-        private ManageAccountTypesDialog aar;
-        private ManageDepartmentsDialog aas;
-        private NetworkWizard aat;
-        private OutputFolderSetupDialog aau;
-        private GuestImportDialog aav;
-        private ManageExtrasTasksDialog aaw;
-        private SetupWizard aax;
-        private AboutBox aay;
-        private LoginDialog aaz;
-        private int aba, abb, abg, abj, abk;
-        private float abl, abm, abn;
+        private CompanyInfoDialog companyInfoDialog;
+        private RateCodeListDialog rateCodeListDialog;
+        private UnitTypeListDialog unitTypeListDialog;
+        private RateCardListDialog rateCardListDialog;
+        private SeasonsDialog seasonsDialog;
+        private UnitListDialog unitListDialog;
+        private ManageZonesDialog manageZonesDialog;
+        private ManageFeatureTypesDialog manageFeatureTypesDialog;
+        private ManageReferralTypesDialog manageReferralTypesDialog;
+        private ManagePaymentTypesDialog managePaymentTypesDialog;
+        private ManageTitlesDialog manageTitlesDialog;
+        private ManageSpecialDietTypes manageSpecialDietTypes;
+        private ManageTelTypesDialog manageTelTypesDialog;
+        private SystemSetupDialog systemSetupDialog;
+        private ManageAccountTypesDialog manageAccountTypesDialog;
+        private ManageDepartmentsDialog manageDepartmentsDialog;
+        private NetworkWizard networkWizard;
+        private OutputFolderSetupDialog outputFolderSetupDialog;
+        private GuestImportDialog guestImportDialog;
+        private ManageExtrasTasksDialog manageExtrasTasksDialog;
+        private SetupWizard setupWizard;
+        private AboutBox aboutBox;
+        private LoginDialog loginDialog;
+        private int screenWidth, formHeight, tickCount, childFormXCoord, childFormYCoord;
+        private float childFormWidth, childFormHeight, childScaleFactor;
         private HMLinqSQLDataContext abc;
-        private SplashScreen abd;
+        private SplashScreen splashScreen;
         private bool abe;
-        private SaveFileDialog zd;
+        private SaveFileDialog saveFileDialog;
         private MdiClient mdiClient;
         private bool trafficReportSent;
         private readonly object syncRoot = new object();
@@ -89,28 +89,28 @@ namespace HotelMaster
 
         public int ChildFormXCoord
         {
-            get { return abj; }
-            private set { abj = value; }
+            get { return childFormXCoord; }
+            private set { childFormXCoord = value; }
         }
         public int ChildFormYCoord
         {
-            get { return abk; }
-            private set { abk = value; }
+            get { return childFormYCoord; }
+            private set { childFormYCoord = value; }
         }
         public float ChildFormWidth
         {
-            get { return abl; }
-            private set { abl = value; }
+            get { return childFormWidth; }
+            private set { childFormWidth = value; }
         }
         public float ChildFormHeight
         {
-            get { return abm; }
-            private set { abm = value; }
+            get { return childFormHeight; }
+            private set { childFormHeight = value; }
         }
         public float ChildScaleFactor
         {
-            get { return abn; }
-            private set { abn = value; }
+            get { return childScaleFactor; }
+            private set { childScaleFactor = value; }
         }
         
 
@@ -121,14 +121,14 @@ namespace HotelMaster
         public ParentForm()
         {
             InitializeComponent();
-            abd = new SplashScreen();
-            abd.Show();
-            abd.Refresh();
+            splashScreen = new SplashScreen();
+            splashScreen.Show();
+            splashScreen.Refresh();
             // The constructor blocks for 3 seconds so the splash screen stays visible. Refresh
             // just before it paints the splash, because no messages are pumped during the sleep.
             Thread.Sleep(3000);
-            abd.Hide();
-            abd.Dispose();
+            splashScreen.Hide();
+            splashScreen.Dispose();
             // Settings are read only after the splash is disposed, so a slow read does not keep it
             // on screen.
             ReadApplicationSettings();
@@ -414,14 +414,14 @@ namespace HotelMaster
 		
         public void DisableMenus()
         {
-            yx.Enabled = false;
-            ႷႭ.Enabled = false;
-            yv.Enabled = false;
-            yw.Enabled = false;
-            zh.Enabled = false;
-            zi.Enabled = false;
-            zx.Enabled = false;
-            ႷႳ.Enabled = false;
+            setupToolStripMenuItem.Enabled = false;
+            webBookingsToolStripMenuItem.Enabled = false;
+            databaseToolStripMenuItem.Enabled = false;
+            systemSetupToolStripMenuItem.Enabled = false;
+            setupWizardToolStripMenuItem.Enabled = false;
+            hotelInformationToolStripMenuItem.Enabled = false;
+            outputFolderSetupToolStripMenuItem.Enabled = false;
+            guestImportToolStripMenuItem.Enabled = false;
         }
 
         /// <summary>
@@ -436,33 +436,33 @@ namespace HotelMaster
                 // menu unless SecSetDB allows them. The early return skips the enabling below.
                 if (Globals.LoggedInUser == null || (!Globals.LoggedInUser.AdminLevel && !Globals.SecSetDB))
                 {
-                    yx.Enabled = false;
-                    ႷႭ.Enabled = false;
-                    yv.Enabled = false;
-                    yw.Enabled = false;
-                    zh.Enabled = false;
-                    zi.Enabled = false;
-                    ႷႳ.Enabled = false;
-                    zx.Enabled = false;
+                    setupToolStripMenuItem.Enabled = false;
+                    webBookingsToolStripMenuItem.Enabled = false;
+                    databaseToolStripMenuItem.Enabled = false;
+                    systemSetupToolStripMenuItem.Enabled = false;
+                    setupWizardToolStripMenuItem.Enabled = false;
+                    hotelInformationToolStripMenuItem.Enabled = false;
+                    guestImportToolStripMenuItem.Enabled = false;
+                    outputFolderSetupToolStripMenuItem.Enabled = false;
                     return;
                 }
             }
 
-            yx.Enabled = true;
-            // Network clients never get these database-level menus. yx and zx stay available to
+            setupToolStripMenuItem.Enabled = true;
+            // Network clients never get these database-level menus. setupToolStripMenuItem and outputFolderSetupToolStripMenuItem stay available to
             // them.
-            yv.Enabled = !Globals.NetworkClient;
-            // ႷႭ is changed only when web booking is enabled. If it is not, ႷႭ keeps whatever
+            databaseToolStripMenuItem.Enabled = !Globals.NetworkClient;
+            // webBookingsToolStripMenuItem is changed only when web booking is enabled. If it is not, webBookingsToolStripMenuItem keeps whatever
             // state it had before.
             if (Globals.WebBookEnabled)
             {
-                ႷႭ.Enabled = !Globals.NetworkClient;
+                webBookingsToolStripMenuItem.Enabled = !Globals.NetworkClient;
             }
-            yw.Enabled = !Globals.NetworkClient;
-            zh.Enabled = !Globals.NetworkClient;
-            zi.Enabled = !Globals.NetworkClient;
-            ႷႳ.Enabled = !Globals.NetworkClient;
-            zx.Enabled = true;
+            systemSetupToolStripMenuItem.Enabled = !Globals.NetworkClient;
+            setupWizardToolStripMenuItem.Enabled = !Globals.NetworkClient;
+            hotelInformationToolStripMenuItem.Enabled = !Globals.NetworkClient;
+            guestImportToolStripMenuItem.Enabled = !Globals.NetworkClient;
+            outputFolderSetupToolStripMenuItem.Enabled = true;
         }
 		
 	}
