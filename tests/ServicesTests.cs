@@ -102,7 +102,7 @@ namespace Tests
             hm.Ui(() => HotelMasterFixture.Get<ComboBox>(reports, "listReportComboBox").SelectedItem = 2);
             Click(reports, "listReportButton_Click");
             var report = hm.Open<ListReportForm>();
-            Assert.Equal(2, HotelMasterFixture.Get<int>(report, "asa"));
+            Assert.Equal(2, HotelMasterFixture.Get<int>(report, "_reportVersion"));
             Assert.False(hm.Ui(() => reports.Enabled));
             Click(report, "exitButton_Click");
             Assert.True(hm.Ui(() => reports.Enabled));

@@ -14,27 +14,27 @@ namespace HotelMaster
     public partial class ListReportForm : Form
     {
         /// <summary>
-        /// Fills the report fields for the selected guest: asr is the title, ass the subtitle, ash
-        /// the headers, asj one row per payment and asi the footer. It returns early, with only the
+        /// Fills the report fields for the selected guest: _reportTitle is the title, _reportSubheading the subtitle, _dataColumns
+        /// the headers, _dataRows one row per payment and _totalsColumns the footer. It returns early, with only the
         /// title set, when no guest is selected.
         /// </summary>
         private void BuildGuestAccountPaymentList()
         {
-            asr = "Guest Account Payment List";
-            // With no guest, ass, ash, asj and asi keep whatever an earlier build left in them.
-            if (asp == null)
+            _reportTitle = "Guest Account Payment List";
+            // With no guest, _reportSubheading, _dataColumns, _dataRows and _totalsColumns keep whatever an earlier build left in them.
+            if (_selectedGuest == null)
             {
                 return;
             }
-            ass = "Guest ID: " + asp.ID + " - Guest Name: " + asp.LastName;
+            _reportSubheading = "Guest ID: " + _selectedGuest.ID + " - Guest Name: " + _selectedGuest.LastName;
             List<GuestAccountPayment> list = new List<GuestAccountPayment>();
-            // The rows are filtered from a copy, so arz.GuestAccountPayments itself is never
+            // The rows are filtered from a copy, so _dataContext.GuestAccountPayments itself is never
             // changed.
-            list.AddRange(arz.GuestAccountPayments);
+            list.AddRange(_dataContext.GuestAccountPayments);
             List<GuestAccountPayment> list2 = new List<GuestAccountPayment>();
             for (int i = 0; i < list.Count; i++)
             {
-                if (list[i].GuestID == asp.ID)
+                if (list[i].GuestID == _selectedGuest.ID)
                 {
                     // This is an exact, case-sensitive match on the type name, so any other
                     // spelling of it stays in the report. PaymentType must not be null here.
@@ -48,38 +48,38 @@ namespace HotelMaster
                                                orderby m.PaymentDate descending
                                                select m).ToList();
             // Seven headers, whose order must match cells 0 to 6 of each row built below.
-            ash = new List<Features>();
-            ash.Add(new Features
+            _dataColumns = new List<Features>();
+            _dataColumns.Add(new Features
             {
                 Caption = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969486349, 8),
                 Width = 110
             });
-            ash.Add(new Features
+            _dataColumns.Add(new Features
             {
                 Caption = UnitAllocationDialog.DecodeString(339820221, 3),
                 Width = 80
             });
-            ash.Add(new Features
+            _dataColumns.Add(new Features
             {
                 Caption = UnitAllocationDialog.DecodeString(339815677, 0),
                 Width = 100
             });
-            ash.Add(new Features
+            _dataColumns.Add(new Features
             {
                 Caption = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906963, 4), Globals.CurrencySymbol, 330, 329),
                 Width = 120
             });
-            ash.Add(new Features
+            _dataColumns.Add(new Features
             {
                 Caption = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702514, 3), Globals.CurrencySymbol, 767, 764),
                 Width = 120
             });
-            ash.Add(new Features
+            _dataColumns.Add(new Features
             {
                 Caption = ManageExtrasTasksDialog.GetString(907532514, 4),
                 Width = 140
             });
-            ash.Add(new Features
+            _dataColumns.Add(new Features
             {
                 Caption = StaticMethods.DecodeString(1276595274, 4),
                 Width = 140
@@ -87,10 +87,10 @@ namespace HotelMaster
 
             // Starts at zero, so a guest with no kept payments gets a footer built from zero.
             decimal num = default(decimal);
-            asj = new List<string[]>();
+            _dataRows = new List<string[]>();
             for (int j = 0; j < list3.Count; j++)
             {
-                // One cell per header, in the same order as ash.
+                // One cell per header, in the same order as _dataColumns.
                 string[] array = new string[7];
                 DateTime paymentDate = list3[j].PaymentDate;
                 array[0] = ReservationPopUp.FormatShortDate(ref paymentDate, 852, 776);
@@ -120,12 +120,12 @@ namespace HotelMaster
                 array[5] = list3[j].PaymentType.TypeName;
                 // A null POSReceipt stays null in the row.
                 array[6] = list3[j].POSReceipt;
-                asj.Add(array);
+                _dataRows.Add(array);
             }
 
             // The footer has two cells: a caption, and num formatted with the returned format
             // string.
-            asi = new List<Features> {
+            _totalsColumns = new List<Features> {
                 new Features {
                     Caption = RateCodeRow.DecodeString(828702520, 3),
                     Width = 430
@@ -143,21 +143,21 @@ namespace HotelMaster
         /// </summary>
         private void BuildChargeAccountPaymentList()
         {
-            asr = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488323, 6);
-            // With no account, ass, ash, asj and asi keep whatever an earlier build left in them.
-            if (asz == null)
+            _reportTitle = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488323, 6);
+            // With no account, _reportSubheading, _dataColumns, _dataRows and _totalsColumns keep whatever an earlier build left in them.
+            if (_selectedChargeAccount == null)
             {
                 return;
             }
-            ass = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488358, 8) + asz.ID + ReservationPopUp.DecryptString(96542408, 6) + asz.AccountName;
+            _reportSubheading = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488358, 8) + _selectedChargeAccount.ID + ReservationPopUp.DecryptString(96542408, 6) + _selectedChargeAccount.AccountName;
             List<ChargeAccountPayment> list = new List<ChargeAccountPayment>();
-            // The rows are filtered from a copy, so arz.ChargeAccountPayments itself is never
+            // The rows are filtered from a copy, so _dataContext.ChargeAccountPayments itself is never
             // changed.
-            list.AddRange(arz.ChargeAccountPayments);
+            list.AddRange(_dataContext.ChargeAccountPayments);
             List<ChargeAccountPayment> list2 = new List<ChargeAccountPayment>();
             for (int i = 0; i < list.Count; i++)
             {
-                if (list[i].ChargeAcctID == asz.ID)
+                if (list[i].ChargeAcctID == _selectedChargeAccount.ID)
                 {
                     // The row is kept only when the type name differs exactly from the helper's
                     // result. PaymentType must not be null here.
@@ -171,38 +171,38 @@ namespace HotelMaster
                                                 orderby m.PaymentDate descending
                                                 select m).ToList();
             // Seven headers, whose order must match cells 0 to 6 of each row built below.
-            ash = new List<Features>();
-            ash.Add(new Features
+            _dataColumns = new List<Features>();
+            _dataColumns.Add(new Features
             {
                 Caption = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969486338, 7),
                 Width = 110
             });
-            ash.Add(new Features
+            _dataColumns.Add(new Features
             {
                 Caption = UnitAllocationDialog.DecodeString(339820218, 4),
                 Width = 80
             });
-            ash.Add(new Features
+            _dataColumns.Add(new Features
             {
                 Caption = UnitAllocationDialog.DecodeString(339815673, 4),
                 Width = 100
             });
-            ash.Add(new Features
+            _dataColumns.Add(new Features
             {
                 Caption = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906963, 4), Globals.CurrencySymbol, 487, 484),
                 Width = 120
             });
-            ash.Add(new Features
+            _dataColumns.Add(new Features
             {
                 Caption = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702514, 3), Globals.CurrencySymbol, 838, 837),
                 Width = 120
             });
-            ash.Add(new Features
+            _dataColumns.Add(new Features
             {
                 Caption = ManageExtrasTasksDialog.GetString(907532513, 7),
                 Width = 140
             });
-            ash.Add(new Features
+            _dataColumns.Add(new Features
             {
                 Caption = StaticMethods.DecodeString(1276595276, 2),
                 Width = 140
@@ -210,7 +210,7 @@ namespace HotelMaster
 
             // Starts at zero, so an account with no kept payments gets a footer built from zero.
             decimal num = default(decimal);
-            asj = new List<string[]>();
+            _dataRows = new List<string[]>();
             for (int j = 0; j < list3.Count; j++)
             {
                 string[] array = new string[7];
@@ -239,12 +239,12 @@ namespace HotelMaster
                 }
                 array[5] = list3[j].PaymentType.TypeName;
                 array[6] = list3[j].POSReceipt;
-                asj.Add(array);
+                _dataRows.Add(array);
             }
 
             // The footer has two cells: a caption, and num formatted with the returned format
             // string.
-            asi = new List<Features> {
+            _totalsColumns = new List<Features> {
                 new Features {
                     Caption = RateCodeRow.DecodeString(828702521, 2),
                     Width = 430

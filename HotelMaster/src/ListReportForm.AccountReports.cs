@@ -15,23 +15,23 @@ namespace HotelMaster
 	{
 		private void LoadChargeAccountReport()
 		{
-			asr = GenderTableAdapter.DecryptString(547907002, 5);
-			// The early return sets only asr, so ash, asj, asi and ass keep whatever the previous
+			_reportTitle = GenderTableAdapter.DecryptString(547907002, 5);
+			// The early return sets only _reportTitle, so _dataColumns, _dataRows, _totalsColumns and _reportSubheading keep whatever the previous
 			// report left in them.
-			if (asz == null)
+			if (_selectedChargeAccount == null)
 			{
 				return;
 			}
-			ass = AccountTypesTableAdapter.DecodeString(372488367, 1) + asz.ID + ReservationPopUp.DecryptString(96542415, 1) + asz.AccountName;
+			_reportSubheading = AccountTypesTableAdapter.DecodeString(372488367, 1) + _selectedChargeAccount.ID + ReservationPopUp.DecryptString(96542415, 1) + _selectedChargeAccount.AccountName;
 			
 			// Every reservation is loaded into memory and filtered by ChargeAcctID here, not in
 			// the database query.
-			IQueryable<Reservation> res = arz.Reservations.Select(hma => hma);
+			IQueryable<Reservation> res = _dataContext.Reservations.Select(hma => hma);
             List<Reservation> HMReservations = res.ToList();
             List<Reservation> HMReservationsSelected = new List<Reservation>();
             for (int a = 0; a < HMReservations.Count; a++)
             {
-                if (HMReservations[a].ChargeAcctID == asz.ID)
+                if (HMReservations[a].ChargeAcctID == _selectedChargeAccount.ID)
                 {
                     HMReservationsSelected.Add(HMReservations[a]);
                 }
@@ -47,22 +47,22 @@ namespace HotelMaster
             
             List<Payment> HMPaymentList = new List<Payment>();
             
-            HMPaymentList.AddRange(arz.Payments);
+            HMPaymentList.AddRange(_dataContext.Payments);
             
 			// The nine header entries line up by position with the nine cells of each row array
 			// built below.
-			ash = new List<Ⴀ.Ⴓ>();
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.GetString(907533255, 6), aup=70});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationsTableAdapter.GetString(1324908599, 2), aup=100});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = GenderTableAdapter.DecryptString(547906999, 6), aup=100});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationsTableAdapter.GetString(1324913904, 5), aup=70});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = SpecialDietsTableAdapter.DecodeString(969486690, 3), aup=70});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.DecodeString(339816909, 7), aup=100});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.GetString(907527142, 3) + Globals.CurrencySymbol, aup=80});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = RateCodeRow.DecodeString(828702688, 8) + Globals.CurrencySymbol, aup=100});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.DecodeString(339815653, 2) + Globals.CurrencySymbol, aup=90});
+			_dataColumns = new List<Ⴀ.Ⴓ>();
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.GetString(907533255, 6), aup=70});
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationsTableAdapter.GetString(1324908599, 2), aup=100});
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = GenderTableAdapter.DecryptString(547906999, 6), aup=100});
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationsTableAdapter.GetString(1324913904, 5), aup=70});
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = SpecialDietsTableAdapter.DecodeString(969486690, 3), aup=70});
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.DecodeString(339816909, 7), aup=100});
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.GetString(907527142, 3) + Globals.CurrencySymbol, aup=80});
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = RateCodeRow.DecodeString(828702688, 8) + Globals.CurrencySymbol, aup=100});
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.DecodeString(339815653, 2) + Globals.CurrencySymbol, aup=90});
             
-            asj = new List<string[]>();
+            _dataRows = new List<string[]>();
             decimal sellAmount = 0;
             decimal assignAmount = 0;
             decimal paidAmount = 0;
@@ -97,7 +97,7 @@ namespace HotelMaster
                 {
                     if (WalkupUnitRow.CompareStrings(HMPaymentList[x].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531636, 4), 342, 325))
                     {
-                        if (WalkupUnitRow.CompareStrings(HMPaymentList[x].POSReceipt, GenderTableAdapter.DecryptString(547910065, 1) + asz.ID, 265, 282))
+                        if (WalkupUnitRow.CompareStrings(HMPaymentList[x].POSReceipt, GenderTableAdapter.DecryptString(547910065, 1) + _selectedChargeAccount.ID, 265, 282))
                         {
                             Paid.Add(HMPaymentList[x]);
                         }
@@ -125,35 +125,35 @@ namespace HotelMaster
                 // paid.
                 paidAmount = paidAmount + remaining;
                 
-                asj.Add(lis);
+                _dataRows.Add(lis);
                 
             }
             // The footer has a label cell followed by the sale, assigned and outstanding totals.
-            asi = new List<Ⴀ.Ⴓ>();
-            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = ReservationPopUp.DecryptString(96542448, 8), aup=530});
-            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = sellAmount.ToString(), aup=80});
-            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = assignAmount.ToString(), aup=100});
-            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = paidAmount.ToString(), aup=90});
+            _totalsColumns = new List<Ⴀ.Ⴓ>();
+            _totalsColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = ReservationPopUp.DecryptString(96542448, 8), aup=530});
+            _totalsColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = sellAmount.ToString(), aup=80});
+            _totalsColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = assignAmount.ToString(), aup=100});
+            _totalsColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = paidAmount.ToString(), aup=90});
 		}
 		
 		private void LoadGuestPaymentReport()
 		{
-			asr = RateCodeRow.DecodeString(828702677, 1);
-			if (asp == null)
+			_reportTitle = RateCodeRow.DecodeString(828702677, 1);
+			if (_selectedGuest == null)
 			{
 				return;
 			}
-			ass = UnitAllocationDialog.DecodeString(339815561, 8) + asp.ID + ManageExtrasTasksDialog.GetString(907526918, 2) + asp.LastName;
+			_reportSubheading = UnitAllocationDialog.DecodeString(339815561, 8) + _selectedGuest.ID + ManageExtrasTasksDialog.GetString(907526918, 2) + _selectedGuest.LastName;
 
             List<Payment> HotelMasterPayments = new List<Payment>();
-            HotelMasterPayments.AddRange(arz.Payments);
+            HotelMasterPayments.AddRange(_dataContext.Payments);
             List<Payment> HMPaymentsSelected = new List<Payment>();
             for (int a = 0; a < HotelMasterPayments.Count; a++)
             {
                 // The guest is matched through the payment's reservation, so a payment with no
                 // Reservation throws here. Only payments whose type name passes the check below
                 // are kept.
-                if (HotelMasterPayments[a].Reservation.GuestID == asp.ID)
+                if (HotelMasterPayments[a].Reservation.GuestID == _selectedGuest.ID)
                 {
                     if (SecurityRow.AreDifferent(HotelMasterPayments[a].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531634, 2), 512, 543))
                     {
@@ -170,19 +170,19 @@ namespace HotelMaster
             
             HMPaymentList = HMPaymentListlinq.ToList();
             
-            ash = new List<Ⴀ.Ⴓ>();
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = SpecialDietsTableAdapter.DecodeString(969486338, 7), aup=110});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.DecodeString(339820223, 1), aup=80});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.DecodeString(339815678, 3), aup=100});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.GetString(907533257, 8), aup=80});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = GenderTableAdapter.DecryptString(547906965, 2) + Globals.CurrencySymbol, aup=120});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = RateCodeRow.DecodeString(828702514, 3) + Globals.CurrencySymbol, aup=120});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.GetString(907532518, 0), aup=120});
-            ash.Add(new Ⴀ.Ⴓ(){ Ⴐ = AccountTypesTableAdapter.DecodeString(372488382, 3), aup=140});
+            _dataColumns = new List<Ⴀ.Ⴓ>();
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = SpecialDietsTableAdapter.DecodeString(969486338, 7), aup=110});
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.DecodeString(339820223, 1), aup=80});
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = UnitAllocationDialog.DecodeString(339815678, 3), aup=100});
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.GetString(907533257, 8), aup=80});
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = GenderTableAdapter.DecryptString(547906965, 2) + Globals.CurrencySymbol, aup=120});
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = RateCodeRow.DecodeString(828702514, 3) + Globals.CurrencySymbol, aup=120});
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = ManageExtrasTasksDialog.GetString(907532518, 0), aup=120});
+            _dataColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = AccountTypesTableAdapter.DecodeString(372488382, 3), aup=140});
 
 
             decimal totalpayment = 0;
-            asj = new List<string[]>();
+            _dataRows = new List<string[]>();
             for (int i = 0; i < HMPaymentList.Count; i++)
             {
                 DateTime paymentDate = HMPaymentList[i].PaymentDate;
@@ -215,15 +215,15 @@ namespace HotelMaster
                     // subtracts the raw TotalPayment.
                     lis[5] = AccomFolioChargeItemsTableAdapter.RoundToTwoPlaces(HMPaymentList[i].TotalPayment, 418, 463).ToString();
                 }
-                asj.Add(lis);
+                _dataRows.Add(lis);
             
             }
             
-            asi = new List<Ⴀ.Ⴓ>();
-            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = RateCodeRow.DecodeString(828702525, 6), aup=490});
+            _totalsColumns = new List<Ⴀ.Ⴓ>();
+            _totalsColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = RateCodeRow.DecodeString(828702525, 6), aup=490});
             // Only the net total gets an explicit format string; the per-row amounts use the
             // default ToString.
-            asi.Add(new Ⴀ.Ⴓ(){ Ⴐ = totalpayment.ToString(UnitAllocationsTableAdapter.GetString(1324915366, 6)), aup=100});
+            _totalsColumns.Add(new Ⴀ.Ⴓ(){ Ⴐ = totalpayment.ToString(UnitAllocationsTableAdapter.GetString(1324915366, 6)), aup=100});
 		}
 	}
 }

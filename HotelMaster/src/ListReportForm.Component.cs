@@ -7,15 +7,15 @@ namespace HotelMaster
     {
         private void ႨႳ()
         {
-            this.atb = new System.ComponentModel.Container();
-            this.atc = new Label();
+            this.components = new System.ComponentModel.Container();
+            this._titleLabel = new Label();
             this._logoPictureBox = new PictureBox();
             this._printButton = new Button();
             this._closeButton = new Button();
             this._filterLabel = new Label();
-            this.atk = new ComboBox();
+            this._filterComboBox = new ComboBox();
             this._secondaryLabel = new Label();
-            this.ato = new ComboBox();
+            this._secondaryComboBox = new ComboBox();
             this._periodLabel = new Label();
             this._forwardButton = new Button();
             this._backButton = new Button();
@@ -27,13 +27,13 @@ namespace HotelMaster
             ((System.ComponentModel.ISupportInitialize)(this._headerPictureBox)).BeginInit();
             this.SuspendLayout();
             // 
-            // atc
+            // _titleLabel
             // 
-            this.atc.AutoSize = true;
-            this.atc.Font = new Font(Globals.FONT_FAMILY, 14F, FontStyle.Bold);
-            this.atc.Location = new Point(12, 12);
-            this.atc.Name = "atc";
-            this.atc.Size = new Size(0, 24);
+            this._titleLabel.AutoSize = true;
+            this._titleLabel.Font = new Font(Globals.FONT_FAMILY, 14F, FontStyle.Bold);
+            this._titleLabel.Location = new Point(12, 12);
+            this._titleLabel.Name = "_titleLabel";
+            this._titleLabel.Size = new Size(0, 24);
             // 
             // _logoPictureBox
             // 
@@ -65,14 +65,14 @@ namespace HotelMaster
             this._filterLabel.Name = "_filterLabel";
             this._filterLabel.Visible = false;
             // 
-            // atk
+            // _filterComboBox
             // 
-            this.atk.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.atk.Location = new Point(120, 52);
-            this.atk.Name = "atk";
-            this.atk.Size = new Size(220, 21);
-            this.atk.Visible = false;
-            this.atk.SelectedIndexChanged += new System.EventHandler(this.reportSelector_SelectedIndexChanged);
+            this._filterComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            this._filterComboBox.Location = new Point(120, 52);
+            this._filterComboBox.Name = "_filterComboBox";
+            this._filterComboBox.Size = new Size(220, 21);
+            this._filterComboBox.Visible = false;
+            this._filterComboBox.SelectedIndexChanged += new System.EventHandler(this.reportSelector_SelectedIndexChanged);
             // 
             // _secondaryLabel
             // 
@@ -81,14 +81,14 @@ namespace HotelMaster
             this._secondaryLabel.Name = "_secondaryLabel";
             this._secondaryLabel.Visible = false;
             // 
-            // ato
+            // _secondaryComboBox
             // 
-            this.ato.DropDownStyle = ComboBoxStyle.DropDownList;
-            this.ato.Location = new Point(470, 52);
-            this.ato.Name = "ato";
-            this.ato.Size = new Size(220, 21);
-            this.ato.Visible = false;
-            this.ato.SelectedIndexChanged += new System.EventHandler(this.LoadData);
+            this._secondaryComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            this._secondaryComboBox.Location = new Point(470, 52);
+            this._secondaryComboBox.Name = "_secondaryComboBox";
+            this._secondaryComboBox.Size = new Size(220, 21);
+            this._secondaryComboBox.Visible = false;
+            this._secondaryComboBox.SelectedIndexChanged += new System.EventHandler(this.LoadData);
             // 
             // _periodLabel
             // 
@@ -151,14 +151,14 @@ namespace HotelMaster
             this.Controls.Add(this._backButton);
             this.Controls.Add(this._forwardButton);
             this.Controls.Add(this._periodLabel);
-            this.Controls.Add(this.ato);
+            this.Controls.Add(this._secondaryComboBox);
             this.Controls.Add(this._secondaryLabel);
-            this.Controls.Add(this.atk);
+            this.Controls.Add(this._filterComboBox);
             this.Controls.Add(this._filterLabel);
             this.Controls.Add(this._closeButton);
             this.Controls.Add(this._printButton);
             this.Controls.Add(this._logoPictureBox);
-            this.Controls.Add(this.atc);
+            this.Controls.Add(this._titleLabel);
             this.FormBorderStyle = FormBorderStyle.None;
             this.Name = "ListReportForm";
             this.StartPosition = FormStartPosition.Manual;

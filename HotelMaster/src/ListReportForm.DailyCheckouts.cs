@@ -11,47 +11,47 @@ namespace HotelMaster
 	{
       private void showTransactions()
       {
-         asr = StaticMethods.DecodeString(1276595245, 6);
-         ass = asg.ToLongDateString();
+         _reportTitle = StaticMethods.DecodeString(1276595245, 6);
+         _reportSubheading = _selectedDate.ToLongDateString();
 
          //Col (For Column Width etc.
-         ash = new List<Column>();
+         _dataColumns = new List<Column>();
 
-         ash.Add(new Column() { Name = ManageExtrasTasksDialog.GetString(907527032, 2), Width = 85 });
-         ash.Add(new Column() { Name = ManageExtrasTasksDialog.GetString(907530588, 7), Width = 160 });
-         ash.Add(new Column() { Name = ManageExtrasTasksDialog.GetString(907533257, 8), Width = 60 });
-         ash.Add(new Column() { Name = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488553, 8), Width = 110 });
+         _dataColumns.Add(new Column() { Name = ManageExtrasTasksDialog.GetString(907527032, 2), Width = 85 });
+         _dataColumns.Add(new Column() { Name = ManageExtrasTasksDialog.GetString(907530588, 7), Width = 160 });
+         _dataColumns.Add(new Column() { Name = ManageExtrasTasksDialog.GetString(907533257, 8), Width = 60 });
+         _dataColumns.Add(new Column() { Name = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488553, 8), Width = 110 });
 
          // When a tax has no configured name, or its name equals this string, a default heading is
          // used. The column is always added, so the column count stays fixed.
          if (Globals.SalesTax1Name != null && Globals.SalesTax1Name != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
-            ash.Add(new Column() { Name = Globals.SalesTax1Name, Width = 80 });
+            _dataColumns.Add(new Column() { Name = Globals.SalesTax1Name, Width = 80 });
          else
-            ash.Add(new Column() { Name = RateCodeRow.DecodeString(828702486, 4), Width = 80 });
+            _dataColumns.Add(new Column() { Name = RateCodeRow.DecodeString(828702486, 4), Width = 80 });
 
          if (Globals.SalesTax2Name != null && Globals.SalesTax2Name != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101071, 1))
-            ash.Add(new Column() { Name = Globals.SalesTax2Name, Width = 80 });
+            _dataColumns.Add(new Column() { Name = Globals.SalesTax2Name, Width = 80 });
          else
-            ash.Add(new Column() { Name = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908618, 4), Width = 80 });
+            _dataColumns.Add(new Column() { Name = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908618, 4), Width = 80 });
 
          if (Globals.SalesTax3Name != null && Globals.SalesTax3Name != HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101064, 6))
-            ash.Add(new Column() { Name = Globals.SalesTax3Name, Width = 80 });
+            _dataColumns.Add(new Column() { Name = Globals.SalesTax3Name, Width = 80 });
          else
-            ash.Add(new Column() { Name = ManageExtrasTasksDialog.GetString(907527105, 1), Width = 80 });
+            _dataColumns.Add(new Column() { Name = ManageExtrasTasksDialog.GetString(907527105, 1), Width = 80 });
             
-         ash.Add(new Column() { Name = UnitAllocationDialog.DecodeString(339815670, 5), Width = 80 });
-         ash.Add(new Column() { Name = ReservationPopUp.DecryptString(96542224, 2) + Globals.CurrencySymbol, Width = 85 });
-         ash.Add(new Column() { Name = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547907051, 2) + Globals.CurrencySymbol, Width = 80 });
+         _dataColumns.Add(new Column() { Name = UnitAllocationDialog.DecodeString(339815670, 5), Width = 80 });
+         _dataColumns.Add(new Column() { Name = ReservationPopUp.DecryptString(96542224, 2) + Globals.CurrencySymbol, Width = 85 });
+         _dataColumns.Add(new Column() { Name = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547907051, 2) + Globals.CurrencySymbol, Width = 80 });
 
          // All reservations are loaded, and the date and status filter runs in memory on the full
          // list.
-         List<Reservation> all = (from p in arz.Reservations select p).ToList();
+         List<Reservation> all = (from p in _dataContext.Reservations select p).ToList();
          List<Reservation> items = new List<Reservation>();
          for (int i = 0; i < all.Count; i++)
          {
             // Only the date parts are compared, so a checkout at any time on the chosen day is
             // included. Status is matched against the enum member names as stored strings.
-            if (all[i].CheckOutDate.Date <= asg.Date &&
+            if (all[i].CheckOutDate.Date <= _selectedDate.Date &&
                (all[i].Status == ReservationStatus.CheckedOut.ToString() ||
                all[i].Status == ReservationStatus.Cancelled.ToString()))
                   items.Add(all[i]);
@@ -65,9 +65,9 @@ namespace HotelMaster
          // The running totals fill the totals row. Room charges, other charges and net amount are
          // not totalled.
          decimal totalSTax1 = 0, toatlSTax2 = 0, totalSTax3 = 0, totalSurcharge = 0, totalGross = 0, totalBalance = 0;
-         asj = new List<string[]>();
+         _dataRows = new List<string[]>();
 
-         ask = new List<string[]>();
+         _exportRows = new List<string[]>();
 
          for (int i = 0; i < sorted.Count; i++)
          {
@@ -180,21 +180,21 @@ namespace HotelMaster
             str[9] = sorted[i].Balance.ToString();
             sr[12] = sorted[i].Balance.ToString();
             totalBalance += (decimal)sorted[i].Balance;
-            asj.Add(str);
-            ask.Add(sr);
+            _dataRows.Add(str);
+            _exportRows.Add(sr);
          }
 
-         asi = new List<Column>();
+         _totalsColumns = new List<Column>();
          // The label cell is 415 wide, the sum of the first four column widths (85 + 160 + 60 +
          // 110). This puts each total under its own column, so it must be kept in step with those
          // widths.
-         asi.Add(new Column() { Name = ReservationPopUp.DecryptString(96542458, 2), Width = 415 });
-         asi.Add(new Column() { Name = totalSTax1.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915368, 8)), Width = 80 });
-         asi.Add(new Column() { Name = toatlSTax2.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915362, 2)), Width = 80 });
-         asi.Add(new Column() { Name = totalSTax3.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915362, 2)), Width = 80 });
-         asi.Add(new Column() { Name = totalSurcharge.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915363, 3)), Width = 80 });
-         asi.Add(new Column() { Name = totalGross.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915364, 4)), Width = 85 });
-         asi.Add(new Column() { Name = totalBalance.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915363, 3)), Width = 80 });
+         _totalsColumns.Add(new Column() { Name = ReservationPopUp.DecryptString(96542458, 2), Width = 415 });
+         _totalsColumns.Add(new Column() { Name = totalSTax1.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915368, 8)), Width = 80 });
+         _totalsColumns.Add(new Column() { Name = toatlSTax2.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915362, 2)), Width = 80 });
+         _totalsColumns.Add(new Column() { Name = totalSTax3.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915362, 2)), Width = 80 });
+         _totalsColumns.Add(new Column() { Name = totalSurcharge.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915363, 3)), Width = 80 });
+         _totalsColumns.Add(new Column() { Name = totalGross.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915364, 4)), Width = 85 });
+         _totalsColumns.Add(new Column() { Name = totalBalance.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915363, 3)), Width = 80 });
       }
    }
 }

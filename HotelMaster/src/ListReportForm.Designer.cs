@@ -8,20 +8,20 @@ namespace HotelMaster {
     public partial class ListReportForm : Form {
         
         private void CurrentStatus() {
-            this.asr = UnitAllocationDialog.DecodeString(339815533, 4);
+            this._reportTitle = UnitAllocationDialog.DecodeString(339815533, 4);
             DateTime now = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(361, 282);
             DateTime today = SetupWizard.GetDate(ref now, 219, 145);
-            this.ass = UnitTypeDialog.ToShortDateString(ref today, 237, 145);
-            this.ash = new List<Ⴀ.Ⴓ>();
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907527037, 7), aup = 100 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599098062, 7), aup = 200 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.DecodeString(339815503, 6), aup = 130 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ReservationPopUp.DecryptString(96542214, 5), aup = 130 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595376, 4), aup = 170 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906149, 3), Globals.CurrencySymbol, 432, 435), aup = 120 });
+            this._reportSubheading = UnitTypeDialog.ToShortDateString(ref today, 237, 145);
+            this._dataColumns = new List<Ⴀ.Ⴓ>();
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907527037, 7), aup = 100 });
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599098062, 7), aup = 200 });
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.DecodeString(339815503, 6), aup = 130 });
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = ReservationPopUp.DecryptString(96542214, 5), aup = 130 });
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595376, 4), aup = 170 });
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906149, 3), Globals.CurrencySymbol, 432, 435), aup = 120 });
             List<string[]> rows = new List<string[]>();
             List<Reservation> reservations = new List<Reservation>();
-            reservations.AddRange(this.arz.Reservations);
+            reservations.AddRange(this._dataContext.Reservations);
             List<Reservation> currentstatus = new List<Reservation>();
             for (int j = 0; (j < reservations.Count); j = (j + 1)) {
                 if ((WalkupUnitRow.CompareStrings(reservations[j].Status, AccountsListScreen.ObjectToString((object)ReservationStatus.CheckedOut, 61, 54), 49, 34) 
@@ -30,7 +30,7 @@ namespace HotelMaster {
                 }
             }
             List<Guest> guests = new List<Guest>();
-            guests.AddRange(this.arz.Guests);
+            guests.AddRange(this._dataContext.Guests);
             for (int k = 0; (k < guests.Count); k = (k + 1)) {
                 int c = 0;
                 int charges = 0;
@@ -66,31 +66,31 @@ namespace HotelMaster {
                     rows.Add(columns);
                 }
             }
-            this.asj = rows.OrderByDescending<string[], int>(delegate (string[] str) {
+            this._dataRows = rows.OrderByDescending<string[], int>(delegate (string[] str) {
                         return int.Parse(str[3]);
                     }).Take(50).ToList<string[]>();
         }
         
         private void AccountsInformation() {
-            this.asr = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324909039, 1);
+            this._reportTitle = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324909039, 1);
             DateTime now = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(712, 699);
             DateTime today = SetupWizard.GetDate(ref now, 159, 213);
-            this.ass = UnitTypeDialog.ToShortDateString(ref today, 535, 619);
-            this.ash = new List<Ⴀ.Ⴓ>();
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104165, 7), aup = 85 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482198, 5), aup = 175 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908546, 3), aup = 200 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488409, 4), Globals.CurrencySymbol, 188, 191), aup = 160 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907526969, 7), aup = 150 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702634, 1), Globals.CurrencySymbol, 239, 236), aup = 160 });
+            this._reportSubheading = UnitTypeDialog.ToShortDateString(ref today, 535, 619);
+            this._dataColumns = new List<Ⴀ.Ⴓ>();
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104165, 7), aup = 85 });
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482198, 5), aup = 175 });
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908546, 3), aup = 200 });
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488409, 4), Globals.CurrencySymbol, 188, 191), aup = 160 });
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907526969, 7), aup = 150 });
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702634, 1), Globals.CurrencySymbol, 239, 236), aup = 160 });
             List<string[]> rows = new List<string[]>();
-            List<Reservation> reservations = StaticMethods.FillDueReservationList(this.arz);
+            List<Reservation> reservations = StaticMethods.FillDueReservationList(this._dataContext);
             List<Payment> payments = new List<Payment>();
-            payments.AddRange(this.arz.Payments);
+            payments.AddRange(this._dataContext.Payments);
             List<GuestAccountPayment> extractamounts = new List<GuestAccountPayment>();
-            extractamounts.AddRange(this.arz.GuestAccountPayments);
+            extractamounts.AddRange(this._dataContext.GuestAccountPayments);
             List<Guest> guests = new List<Guest>();
-            guests.AddRange(this.arz.Guests);
+            guests.AddRange(this._dataContext.Guests);
             for (int i = 0; (i < guests.Count); i = (i + 1)) {
                 decimal? balance = guests[i].AccountBalance;
                 if ((HMDBDataSetTableAdapters.TasksTableAdapter.AreEqual(balance.GetValueOrDefault(), 0M, 315, 353) 
@@ -135,27 +135,27 @@ namespace HotelMaster {
                     rows.Add(columns);
                 }
             }
-            this.asj = rows.OrderBy<string[], decimal>(delegate (string[] str) {
+            this._dataRows = rows.OrderBy<string[], decimal>(delegate (string[] str) {
                         return string.IsNullOrEmpty(str[3]) ? 0M : decimal.Parse(str[3]);
                     }).ToList<string[]>();
         }
         
         private void ChargeAccountsInformation() {
-            this.asr = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906166, 2);
+            this._reportTitle = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906166, 2);
             DateTime now = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(12, 127);
             DateTime today = SetupWizard.GetDate(ref now, 977, 923);
-            this.ass = UnitTypeDialog.ToShortDateString(ref today, 343, 299);
-            this.ash = new List<Ⴀ.Ⴓ>();
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969485622, 7), aup = 85 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595329, 8), aup = 250 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488411, 6), Globals.CurrencySymbol, 942, 941), aup = 160 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907526972, 2), aup = 150 });
-            this.ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702627, 8), Globals.CurrencySymbol, 975, 972), aup = 160 });
+            this._reportSubheading = UnitTypeDialog.ToShortDateString(ref today, 343, 299);
+            this._dataColumns = new List<Ⴀ.Ⴓ>();
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969485622, 7), aup = 85 });
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595329, 8), aup = 250 });
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488411, 6), Globals.CurrencySymbol, 942, 941), aup = 160 });
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907526972, 2), aup = 150 });
+            this._dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702627, 8), Globals.CurrencySymbol, 975, 972), aup = 160 });
             List<string[]> rows = new List<string[]>();
             List<ChargeAccountPayment> payments = new List<ChargeAccountPayment>();
-            payments.AddRange(this.arz.ChargeAccountPayments);
+            payments.AddRange(this._dataContext.ChargeAccountPayments);
             List<ChargeAccount> chargeaccounts = new List<ChargeAccount>();
-            chargeaccounts.AddRange(this.arz.ChargeAccounts);
+            chargeaccounts.AddRange(this._dataContext.ChargeAccounts);
             for (int i = 0; (i < chargeaccounts.Count); i = (i + 1)) {
                 if ((HMDBDataSetTableAdapters.TasksTableAdapter.AreEqual(chargeaccounts[i].AccountBalance, 0M, 141, 215) 
                             && (chargeaccounts[i].Archived == false))) {
@@ -182,7 +182,7 @@ namespace HotelMaster {
                     rows.Add(columns);
                 }
             }
-            this.asj = rows.OrderBy<string[], decimal>(delegate (string[] str) {
+            this._dataRows = rows.OrderBy<string[], decimal>(delegate (string[] str) {
                         return decimal.Parse(str[2]);
                     }).ToList<string[]>();
         }

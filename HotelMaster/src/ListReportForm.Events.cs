@@ -12,55 +12,55 @@ namespace HotelMaster
         {
             try
             {
-                // While asw is set, selection changes are ignored and no report is generated.
-                if (asw)
+                // While _ignoreSelectionChanges is set, selection changes are ignored and no report is generated.
+                if (_ignoreSelectionChanges)
                     return;
                 // SelectedIndex is -1 when nothing is selected, and it would be out of range for
-                // the aso and ata lookups below.
-                if (atk.SelectedIndex < 0)
+                // the _guests and _chargeAccounts lookups below.
+                if (_filterComboBox.SelectedIndex < 0)
                     return;
 
-                // The report kind in asa decides how the selected entry is read: as a lookup into
-                // aso, as a date, or as a month and year.
-                if (asa == 1 || asa == 14 || asa == 15 || asa == 25)
+                // The report kind in _reportVersion decides how the selected entry is read: as a lookup into
+                // _guests, as a date, or as a month and year.
+                if (_reportVersion == 1 || _reportVersion == 14 || _reportVersion == 15 || _reportVersion == 25)
                 {
-                    asp = aso[atk.SelectedIndex];
+                    _selectedGuest = _guests[_filterComboBox.SelectedIndex];
                 }
-                else if (asa == 3 || asa == 12 || asa == 16 || asa == 17 || asa == 18 || asa == 19 || asa == 22 || asa == 23)
+                else if (_reportVersion == 3 || _reportVersion == 12 || _reportVersion == 16 || _reportVersion == 17 || _reportVersion == 18 || _reportVersion == 19 || _reportVersion == 22 || _reportVersion == 23)
                 {
                     try
                     {
-                        asg = Convert.ToDateTime(atk.Text);
+                        _selectedDate = Convert.ToDateTime(_filterComboBox.Text);
                     }
                     catch (Exception)
                     {
                         // Selector text that does not parse as a date falls back to the current
                         // date and time, so the report still generates.
-                        asg = DateTime.Now;
+                        _selectedDate = DateTime.Now;
                     }
                 }
-                else if (asa == 10 || asa == 11 || asa == 20 || asa == 21 || asa == 24)
+                else if (_reportVersion == 10 || _reportVersion == 11 || _reportVersion == 20 || _reportVersion == 21 || _reportVersion == 24)
                 {
-                    // Indexes before asb count back from month asb in the current year. For
-                    // example, with asb 5, index 2 gives month 3.
-                    if (atk.SelectedIndex < asb)
+                    // Indexes before _currentMonth count back from month _currentMonth in the current year. For
+                    // example, with _currentMonth 5, index 2 gives month 3.
+                    if (_filterComboBox.SelectedIndex < _currentMonth)
                     {
-                        asd = asb - atk.SelectedIndex;
-                        ase = DateTime.Now.Year;
+                        _selectedMonth = _currentMonth - _filterComboBox.SelectedIndex;
+                        _selectedYear = DateTime.Now.Year;
                     }
                     else
                     {
-                        // Selections at or after asb step back into the previous year. For
-                        // example, with asb 5, index 7 gives month 12 - (7 - 5) = 10 of last year.
-                        asd = 12 - (atk.SelectedIndex - asb);
-                        ase = DateTime.Today.Year - 1;
+                        // Selections at or after _currentMonth step back into the previous year. For
+                        // example, with _currentMonth 5, index 7 gives month 12 - (7 - 5) = 10 of last year.
+                        _selectedMonth = 12 - (_filterComboBox.SelectedIndex - _currentMonth);
+                        _selectedYear = DateTime.Today.Year - 1;
                     }
                 }
 
-                // This check runs apart from the chain above, so kinds 26 and 27 also set asz from
-                // ata before the report is generated.
-                if (asa == 26 || asa == 27)
-                    asz = ata[atk.SelectedIndex];
+                // This check runs apart from the chain above, so kinds 26 and 27 also set _selectedChargeAccount from
+                // _chargeAccounts before the report is generated.
+                if (_reportVersion == 26 || _reportVersion == 27)
+                    _selectedChargeAccount = _chargeAccounts[_filterComboBox.SelectedIndex];
 
                 Generate_Report();
             }
@@ -125,7 +125,7 @@ namespace HotelMaster
                 if (printDialog1.ShowDialog() == DialogResult.OK)
                 {
                     //Loop thru all the print pages
-                    for (int i = 1; i <= asx; i = i + 1)
+                    for (int i = 1; i <= _pageCount; i = i + 1)
                     {
                         if (!this.Has_Guest_Row(i))
                             continue;

@@ -14,8 +14,8 @@ namespace HotelMaster
     public partial class ListReportForm : Form
     {
         /// <summary>
-        /// Runs the export for the report selected by asa; each case picks its template and builds
-        /// the sheet title from the chosen month/year (asd, ase) or date (asg). Any failure in a
+        /// Runs the export for the report selected by _reportVersion; each case picks its template and builds
+        /// the sheet title from the chosen month/year (_selectedMonth, _selectedYear) or date (_selectedDate). Any failure in a
         /// case shows an error box and abandons the remaining exports.
         /// </summary>
         private void cmbFilter_SelectedIndexChanged(object sender, EventArgs e)
@@ -28,25 +28,25 @@ namespace HotelMaster
                 return;
             try
             {
-                // Only the listed report codes export anything; any other asa value leaves the
+                // Only the listed report codes export anything; any other _reportVersion value leaves the
                 // method without output.
-                switch (asa)
+                switch (_reportVersion)
                 {
                     //Departure Report
                     case 10:
                         report = Globals.TemplateFolderPath + @"\ArrivalsDepartureReport.xlsx";
                         StaticMethods.ExportDataToExcel(report,
                             "", Globals.HotelName,
-                            "DEPARTURE LIST FOR " + (MonthTypes)asd + " " + ase + " - " +
-                            Globals.CurrencySymbol, null, 7, 15, ask, false,true);
+                            "DEPARTURE LIST FOR " + (MonthTypes)_selectedMonth + " " + _selectedYear + " - " +
+                            Globals.CurrencySymbol, null, 7, 15, _exportRows, false,true);
                         break;
                     //Arrival Report
                     case 11:
                         report = Globals.TemplateFolderPath + @"\ArrivalsDepartureReport.xlsx";
                         StaticMethods.ExportDataToExcel(report,
                             "", Globals.HotelName,
-                            "ARRIVALS LIST FOR " + (MonthTypes)asd + " " + ase + " - " + Globals.CurrencySymbol,
-                            null, 7, 9, asj, false,true);
+                            "ARRIVALS LIST FOR " + (MonthTypes)_selectedMonth + " " + _selectedYear + " - " + Globals.CurrencySymbol,
+                            null, 7, 9, _dataRows, false,true);
                         break;
                     //Exceptions Report
                     case 12:
@@ -56,7 +56,7 @@ namespace HotelMaster
                         {
                             // A failure reading payment types leaves the list empty, so the loop
                             // below produces no sheets instead of raising an error.
-                            lstPaymentTypes.AddRange(arz.PaymentTypes);
+                            lstPaymentTypes.AddRange(_dataContext.PaymentTypes);
                         }
                         catch (Exception)
                         {
@@ -76,8 +76,8 @@ namespace HotelMaster
                             StaticMethods.ExportDataToExcel(report,
                                 "", Globals.HotelName,
                                 " EXCEPTIONS PER PAYMENT TYPE REPORT " + lstPaymentTypes[i].TypeName.ToUpper() + "  " +
-                                "FOR DATE " + asg.ToShortDateString() + " - " + Globals.CurrencySymbol, null, 7, 9,
-                                asj, false,true);
+                                "FOR DATE " + _selectedDate.ToShortDateString() + " - " + Globals.CurrencySymbol, null, 7, 9,
+                                _dataRows, false,true);
                         }
                         break;
                     //Extras Report
@@ -86,7 +86,7 @@ namespace HotelMaster
                         List<Department> lstDepartments = new List<Department>();
                         try
                         {
-                            lstDepartments.AddRange(arz.Departments);
+                            lstDepartments.AddRange(_dataContext.Departments);
                         }
                         catch (Exception)
                         {
@@ -100,8 +100,8 @@ namespace HotelMaster
                             StaticMethods.ExportDataToExcel(report,
                                 "", Globals.HotelName,
                                 "EXTRAS PER DEPARTMENT REPORT " + lstDepartments[i].DeptName +
-                                " for date " + asg.ToShortDateString() + " - " +
-                                Globals.CurrencySymbol, null, 7, 9, asj,
+                                " for date " + _selectedDate.ToShortDateString() + " - " +
+                                Globals.CurrencySymbol, null, 7, 9, _dataRows,
                                 false,true);
                         }
                         // ID 0 stands for extras with no department; that sheet is written after
@@ -111,8 +111,8 @@ namespace HotelMaster
                         //and also null ones...Extra is not attached to department
                         StaticMethods.ExportDataToExcel(report, "",
                             Globals.HotelName,
-                            "EXTRAS PER DEPARTMENT REPORT for date " + asg.ToShortDateString() +
-                            " - " + Globals.CurrencySymbol, null, 7, 9, asj, false,true);
+                            "EXTRAS PER DEPARTMENT REPORT for date " + _selectedDate.ToShortDateString() +
+                            " - " + Globals.CurrencySymbol, null, 7, 9, _dataRows, false,true);
                         break;
                     //Journals Report
                     case 17:
@@ -120,7 +120,7 @@ namespace HotelMaster
                         List<PaymentType> lstFilteredTypes = new List<PaymentType>();
                         try
                         {
-                            lstFilteredTypes.AddRange(arz.PaymentTypes);
+                            lstFilteredTypes.AddRange(_dataContext.PaymentTypes);
                         }
                         catch (Exception)
                         {
@@ -129,13 +129,13 @@ namespace HotelMaster
                         // "ALL" stays the title text when no department is chosen or the lookup
                         // fails.
                         string filterValue = "ALL";
-                        if (ႣႥ != 0)
+                        if (_selectedDepartmentID != 0)
                             try
                             {
-                                // Single throws when no department or more than one matches ႣႥ;
+                                // Single throws when no department or more than one matches _selectedDepartmentID;
                                 // the catch keeps "ALL" in that case.
-                                filterValue = (from filterItem in arz.Departments
-                                    where filterItem.ID == ႣႥ
+                                filterValue = (from filterItem in _dataContext.Departments
+                                    where filterItem.ID == _selectedDepartmentID
                                     select filterItem).Single().DeptName;
                             }
                             catch (Exception)
@@ -145,15 +145,15 @@ namespace HotelMaster
                         for (int i = 0; i < lstFilteredTypes.Count; i++)
                         {
                             if (lstFilteredTypes[i].TypeName == "") continue;
-                            // The department filter ႣႥ is passed through, so 0 checks journals
+                            // The department filter _selectedDepartmentID is passed through, so 0 checks journals
                             // across all departments.
-                            if (CheckIfPaymentTypeIsJournal(ႣႥ, lstFilteredTypes[i]))
+                            if (CheckIfPaymentTypeIsJournal(_selectedDepartmentID, lstFilteredTypes[i]))
                                 StaticMethods.ExportDataToExcel(report,
                                     "", Globals.HotelName,
                                     "JOURNALS PER DEPARTMENT TYPE REPORT " + filterValue + " " +
                                     "AND PAYMENT TYPE REPORT " + lstFilteredTypes[i].TypeName.ToUpper() + " for date " +
-                                    asg.ToShortDateString() + " - " + Globals.CurrencySymbol,
-                                    null, 7, 9, asj, false,true);
+                                    _selectedDate.ToShortDateString() + " - " + Globals.CurrencySymbol,
+                                    null, 7, 9, _dataRows, false,true);
                         }
 
                         break;
@@ -163,7 +163,7 @@ namespace HotelMaster
                         List<PaymentType> lstAccountBalancesFilteredTypes = new List<PaymentType>();
                         try
                         {
-                            lstAccountBalancesFilteredTypes.AddRange(arz.PaymentTypes);
+                            lstAccountBalancesFilteredTypes.AddRange(_dataContext.PaymentTypes);
                         }
                         catch (Exception)
                         {
@@ -181,8 +181,8 @@ namespace HotelMaster
                                 "", Globals.HotelName,
                                 "ACCOUNT BALANCES PER PAYMENT TYPE REPORT " +
                                 lstAccountBalancesFilteredTypes[i].TypeName.ToUpper() + " FOR DATE " +
-                                asg.ToShortDateString() + " - " + Globals.CurrencySymbol, null, 7,
-                                7, asj, false,true);
+                                _selectedDate.ToShortDateString() + " - " + Globals.CurrencySymbol, null, 7,
+                                7, _dataRows, false,true);
                         }
 
                         break;
@@ -192,7 +192,7 @@ namespace HotelMaster
                         List<PaymentType> lstPaymentBreakdownFilteredTypes = new List<PaymentType>();
                         try
                         {
-                            lstPaymentBreakdownFilteredTypes.AddRange(arz.PaymentTypes);
+                            lstPaymentBreakdownFilteredTypes.AddRange(_dataContext.PaymentTypes);
                         }
                         catch (Exception)
                         {
@@ -207,8 +207,8 @@ namespace HotelMaster
                                 "", Globals.HotelName,
                                 "PAYMENT BREAKDOWN PER PAYMENT TYPE REPORT " +
                                 lstPaymentBreakdownFilteredTypes[i].TypeName.ToUpper() + " FOR DATE " +
-                                asg.ToShortDateString() + " - " + Globals.CurrencySymbol, null,
-                                7, 7, asj, false,true);
+                                _selectedDate.ToShortDateString() + " - " + Globals.CurrencySymbol, null,
+                                7, 7, _dataRows, false,true);
                         }
 
                         break;
@@ -217,40 +217,40 @@ namespace HotelMaster
                         report = Globals.TemplateFolderPath + @"\UnitPlanReport.xlsx";
                         StaticMethods.ExportDataToExcel(report,
                             "", Globals.HotelName,
-                            "UNIT PLAN REPORT " + (MonthTypes)asd + " " + ase + " - " + Globals.CurrencySymbol,
-                            null, 7, 8, asj, false,true);
+                            "UNIT PLAN REPORT " + (MonthTypes)_selectedMonth + " " + _selectedYear + " - " + Globals.CurrencySymbol,
+                            null, 7, 8, _dataRows, false,true);
                         break;
                     //Unit Statements
                     case 21:
                         report = Globals.TemplateFolderPath + @"\UnitStatementsReport.xlsx";
                         StaticMethods.ExportDataToExcel(report,
                             "", Globals.HotelName,
-                            "UNIT STATEMENTS REPORT " + (MonthTypes)asd + " " + ase + " - " + Globals.CurrencySymbol,
-                            null, 7, 8, asj, false,true);
+                            "UNIT STATEMENTS REPORT " + (MonthTypes)_selectedMonth + " " + _selectedYear + " - " + Globals.CurrencySymbol,
+                            null, 7, 8, _dataRows, false,true);
                         break;
                     //Extended Unit Plan
                     case 22:
                         report = Globals.TemplateFolderPath + @"\ExtendedUnitPlanReport.xlsx";
                         StaticMethods.ExportDataToExcel(report,
                             "", Globals.HotelName,
-                            "EXTENDED UNIT PLAN REPORT for " + asg.ToShortDateString() + " - " +
-                            Globals.CurrencySymbol, null, 7, 15, ask, false,true);
+                            "EXTENDED UNIT PLAN REPORT for " + _selectedDate.ToShortDateString() + " - " +
+                            Globals.CurrencySymbol, null, 7, 15, _exportRows, false,true);
                         break;
                     //To And From Report
                     case 23:
                         report = Globals.TemplateFolderPath + @"\ToAndFromReport.xlsx";
                         StaticMethods.ExportDataToExcel(report,
                             "", Globals.HotelName,
-                            "TO AND FROM REPORT for " + asg.ToShortDateString() + " - " +
-                            Globals.CurrencySymbol, null, 7, 13, ask, false,true);
+                            "TO AND FROM REPORT for " + _selectedDate.ToShortDateString() + " - " +
+                            Globals.CurrencySymbol, null, 7, 13, _exportRows, false,true);
                         break;
                     //Arrivals and Departures Report
                     case 24:
                         report = Globals.TemplateFolderPath + @"\ArrivalsDepartureReport.xlsx";
                         StaticMethods.ExportDataToExcel(report,
                             "", Globals.HotelName,
-                            "ARRIVALS/DEPARTURES REPORT for " + ((MonthTypes)asd).ToString() + " " +
-                            ase + " - " + Globals.CurrencySymbol, null, 7, 13, ask,
+                            "ARRIVALS/DEPARTURES REPORT for " + ((MonthTypes)_selectedMonth).ToString() + " " +
+                            _selectedYear + " - " + Globals.CurrencySymbol, null, 7, 13, _exportRows,
                             false,true);
                         break;
                 }
@@ -272,29 +272,29 @@ namespace HotelMaster
         {
             try
             {
-                // asw being set makes this a no-op, so selection changes during that state do not
+                // _ignoreSelectionChanges being set makes this a no-op, so selection changes during that state do not
                 // trigger reloads.
-                if (asw) return;
-                // No reload until an entry in atk is selected.
-                if (atk.SelectedIndex < 0) return;
+                if (_ignoreSelectionChanges) return;
+                // No reload until an entry in _filterComboBox is selected.
+                if (_filterComboBox.SelectedIndex < 0) return;
                 // The department filter only matters for the journals report (17) and needs the
-                // department list asy to be loaded.
-                if (asa == 17 && asy != null)
+                // department list _departments to be loaded.
+                if (_reportVersion == 17 && _departments != null)
                 {
                     try
                     {
-                        // Index 0 of ato is the "all" entry, so later entries map to asy shifted
-                        // by one. For example, ato index 3 takes asy[2].ID.
-                        if (ato.SelectedIndex == 0)
-                            ႣႥ = 0;
+                        // Index 0 of _secondaryComboBox is the "all" entry, so later entries map to _departments shifted
+                        // by one. For example, _secondaryComboBox index 3 takes _departments[2].ID.
+                        if (_secondaryComboBox.SelectedIndex == 0)
+                            _selectedDepartmentID = 0;
                         else
-                            ႣႥ = asy[ato.SelectedIndex - 1].ID;
+                            _selectedDepartmentID = _departments[_secondaryComboBox.SelectedIndex - 1].ID;
                     }
                     catch (Exception)
                     {
-                        // An index outside asy falls back to 0, meaning all departments, rather
+                        // An index outside _departments falls back to 0, meaning all departments, rather
                         // than stopping the reload.
-                        ႣႥ = 0;
+                        _selectedDepartmentID = 0;
                     }
                 }
                 LoadFormData();
@@ -305,24 +305,24 @@ namespace HotelMaster
         }
 
         /// <summary>
-        /// atb is only disposed when disposing is true, which is when managed objects may still be
+        /// components is only disposed when disposing is true, which is when managed objects may still be
         /// touched.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
             if (disposing)
-                if (atb != null)
-                    atb.Dispose();
+                if (components != null)
+                    components.Dispose();
 
             base.Dispose(disposing);
         }
 
         /// <summary>
-        /// Predicate that matches the guest whose ID equals asq.
+        /// Predicate that matches the guest whose ID equals _mainGuestID.
         /// </summary>
         private bool FindMainGuest(Guest searched)
         {
-            return searched.ID == asq;
+            return searched.ID == _mainGuestID;
         }
 
         /// <summary>

@@ -10,18 +10,18 @@ namespace HotelMaster
     {
         /// <summary>
         /// Fills the summary rows, the bookkeeping rows, their column headers and a totals row,
-        /// from reservations invoiced on or after the date in asg. Each pass rebuilds every list,
+        /// from reservations invoiced on or after the date in _selectedDate. Each pass rebuilds every list,
         /// so repeated calls never append to old data.
         /// </summary>
         private void FillList()
         {
-            asr = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969485576, 5);
-            // asg must be set here, before the date filter below reads it.
-            ass = UnitTypeDialog.ToShortDateString(ref asg, 425, 469);
+            _reportTitle = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969485576, 5);
+            // _selectedDate must be set here, before the date filter below reads it.
+            _reportSubheading = UnitTypeDialog.ToShortDateString(ref _selectedDate, 425, 469);
 
             // The query itself has no filter; every reservation is loaded, and the date test then
             // runs in memory on the listed results.
-            var qry = from r in arz.Reservations
+            var qry = from r in _dataContext.Reservations
                       select r;
 
             List<Reservation> resPeriod = new List<Reservation>();
@@ -29,7 +29,7 @@ namespace HotelMaster
             // invoice made late on the chosen day is still included.
             var res = from r in qry.ToList()
                       where r.InvoiceDate != null &&
-                         r.InvoiceDate.Value.Date >= asg
+                         r.InvoiceDate.Value.Date >= _selectedDate
                       select r;
             foreach (var re in res)
             {
@@ -43,40 +43,40 @@ namespace HotelMaster
                        select r;
             sList = qry2.ToList();
 
-            ash = new List<Column>();
-            ash.Add(new Column { Title = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969486340, 1), width = 80 });
-            ash.Add(new Column { Title = StaticMethods.DecodeString(1276595238, 7), width = 55 });
-            ash.Add(new Column { Title = ManageExtrasTasksDialog.GetString(907527130, 2), width = 55 });
-            ash.Add(new Column { Title = ManageExtrasTasksDialog.GetString(907530589, 6), width = 130 });
-            ash.Add(new Column { Title = ManageExtrasTasksDialog.GetString(907533251, 2), width = 60 });
-            ash.Add(new Column { Title = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488553, 8), width = 110 });
+            _dataColumns = new List<Column>();
+            _dataColumns.Add(new Column { Title = HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969486340, 1), width = 80 });
+            _dataColumns.Add(new Column { Title = StaticMethods.DecodeString(1276595238, 7), width = 55 });
+            _dataColumns.Add(new Column { Title = ManageExtrasTasksDialog.GetString(907527130, 2), width = 55 });
+            _dataColumns.Add(new Column { Title = ManageExtrasTasksDialog.GetString(907530589, 6), width = 130 });
+            _dataColumns.Add(new Column { Title = ManageExtrasTasksDialog.GetString(907533251, 2), width = 60 });
+            _dataColumns.Add(new Column { Title = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488553, 8), width = 110 });
             // A configured tax name becomes the header only when the check on it passes; otherwise
             // a fixed title is used. All three tax columns follow this rule and keep their
             // positions.
             if (Globals.SalesTax1Name != null && SecurityRow.AreDifferent(Globals.SalesTax1Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101065, 7), 597, 586))
-                ash.Add(new Column { Title = Globals.SalesTax1Name, width = 60 });
+                _dataColumns.Add(new Column { Title = Globals.SalesTax1Name, width = 60 });
             else
-                ash.Add(new Column { Title = RateCodeRow.DecodeString(828702487, 5), width = 60 });
+                _dataColumns.Add(new Column { Title = RateCodeRow.DecodeString(828702487, 5), width = 60 });
             if (Globals.SalesTax2Name != null && SecurityRow.AreDifferent(Globals.SalesTax2Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101068, 2), 854, 841))
-                ash.Add(new Column { Title = Globals.SalesTax2Name, width = 60 });
+                _dataColumns.Add(new Column { Title = Globals.SalesTax2Name, width = 60 });
             else
-                ash.Add(new Column { Title = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908616, 6), width = 60 });
+                _dataColumns.Add(new Column { Title = HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908616, 6), width = 60 });
             if (Globals.SalesTax3Name != null && SecurityRow.AreDifferent(Globals.SalesTax3Name, HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8), 428, 435))
-                ash.Add(new Column { Title = Globals.SalesTax3Name, width = 60 });
+                _dataColumns.Add(new Column { Title = Globals.SalesTax3Name, width = 60 });
             else
-                ash.Add(new Column { Title = ManageExtrasTasksDialog.GetString(907527109, 5), width = 60 });
-            ash.Add(new Column { Title = UnitAllocationDialog.DecodeString(339815664, 3), width = 60 });
+                _dataColumns.Add(new Column { Title = ManageExtrasTasksDialog.GetString(907527109, 5), width = 60 });
+            _dataColumns.Add(new Column { Title = UnitAllocationDialog.DecodeString(339815664, 3), width = 60 });
             // The currency symbol is added to these two titles, so they change when it changes.
-            ash.Add(new Column { Title = ReservationPopUp.DecryptString(96542225, 3) + Globals.CurrencySymbol, width = 85 });
-            ash.Add(new Column { Title = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547907049, 0) + Globals.CurrencySymbol, width = 80 });
+            _dataColumns.Add(new Column { Title = ReservationPopUp.DecryptString(96542225, 3) + Globals.CurrencySymbol, width = 85 });
+            _dataColumns.Add(new Column { Title = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547907049, 0) + Globals.CurrencySymbol, width = 80 });
 
             // Running totals for the totals row. col9Total holds tax 1, col11 tax 2, col6Total tax
             // 3, col7 surcharge, col8 gross and col12 balance. The names do not match the column
             // numbers.
             decimal col9Total = 0, col11 = 0;
             decimal col6Total = 0, col7 = 0, col8 = 0, col12 = 0;
-            asj = new List<String[]>();
-            ask = new List<String[]>();
+            _dataRows = new List<String[]>();
+            _exportRows = new List<String[]>();
 
             for (int t = 0; t < sList.Count; t++)
             {
@@ -168,21 +168,21 @@ namespace HotelMaster
                 row[11] = sList[t].Balance.ToString();
                 rowbook[14] = sList[t].Balance.ToString();
                 col12 = UnitAllocationWalkupDialog.AddDecimals(col12, sList[t].Balance.Value, 630, 569);
-                asj.Add(row);
-                ask.Add(rowbook);
+                _dataRows.Add(row);
+                _exportRows.Add(rowbook);
             }
 
             // The first totals cell is 490 wide, the sum of the six leading header widths
             // (80+55+55+130+60+110). This keeps each total under its column, so changing a header
             // width needs the same change here.
-            asi = new List<Column>();
-            asi.Add(new Column { Title = ReservationPopUp.DecryptString(96542460, 4), width = 490 });
-            asi.Add(new Column { Title = col9Total.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915366, 6)), width = 60 });
-            asi.Add(new Column { Title = col11.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915368, 8)), width = 60 });
-            asi.Add(new Column { Title = col6Total.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915363, 3)), width = 60 });
-            asi.Add(new Column { Title = col7.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915364, 4)), width = 60 });
-            asi.Add(new Column { Title = col8.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915360, 0)), width = 85 });
-            asi.Add(new Column { Title = col12.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915360, 0)), width = 80 });
+            _totalsColumns = new List<Column>();
+            _totalsColumns.Add(new Column { Title = ReservationPopUp.DecryptString(96542460, 4), width = 490 });
+            _totalsColumns.Add(new Column { Title = col9Total.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915366, 6)), width = 60 });
+            _totalsColumns.Add(new Column { Title = col11.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915368, 8)), width = 60 });
+            _totalsColumns.Add(new Column { Title = col6Total.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915363, 3)), width = 60 });
+            _totalsColumns.Add(new Column { Title = col7.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915364, 4)), width = 60 });
+            _totalsColumns.Add(new Column { Title = col8.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915360, 0)), width = 85 });
+            _totalsColumns.Add(new Column { Title = col12.ToString(HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915360, 0)), width = 80 });
         }
     }
 }

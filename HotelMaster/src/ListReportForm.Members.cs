@@ -12,69 +12,69 @@ namespace HotelMaster
 {
     public partial class ListReportForm : Form
     {
-        private int asn;
+        private int _scrollOffset;
         private bool _drawCanvas;
 
         private CloseServantFormCallBackDelegate m_CloseServantForm { get { return _masterFormCallBack; } }
 
-        private HMLinqSQLDataContext m_dataContext { get { return arz; } }
-        private HMLinqSQLDataContext dc { get { return arz; } }
-        private HMLinqSQLDataContext db { get { return arz; } }
-        private HMLinqSQLDataContext dba { get { return arz; } }
-        private HMLinqSQLDataContext hmDB { get { return arz; } }
-        private HMLinqSQLDataContext hmOjbDataContext { get { return arz; } }
+        private HMLinqSQLDataContext m_dataContext { get { return _dataContext; } }
+        private HMLinqSQLDataContext dc { get { return _dataContext; } }
+        private HMLinqSQLDataContext db { get { return _dataContext; } }
+        private HMLinqSQLDataContext dba { get { return _dataContext; } }
+        private HMLinqSQLDataContext hmDB { get { return _dataContext; } }
+        private HMLinqSQLDataContext hmOjbDataContext { get { return _dataContext; } }
 
-        private string m_strCompanyCNPJ { get { return asr; } set { asr = value; } }
-        private string _ReportFooterRow { get { return asr; } set { asr = value; } }
-        private string filterText { get { return asr; } set { asr = value; } }
-        private string dietaryType { get { return asr; } set { asr = value; } }
-        private string reportTitle { get { return asr; } set { asr = value; } }
+        private string m_strCompanyCNPJ { get { return _reportTitle; } set { _reportTitle = value; } }
+        private string _ReportFooterRow { get { return _reportTitle; } set { _reportTitle = value; } }
+        private string filterText { get { return _reportTitle; } set { _reportTitle = value; } }
+        private string dietaryType { get { return _reportTitle; } set { _reportTitle = value; } }
+        private string reportTitle { get { return _reportTitle; } set { _reportTitle = value; } }
 
-        private string m_strCompanyName { get { return ass; } set { ass = value; } }
-        private string _ReportHeader { get { return ass; } set { ass = value; } }
-        private string filterText2 { get { return ass; } set { ass = value; } }
-        private string genderType { get { return ass; } set { ass = value; } }
-        private string reportDate { get { return ass; } set { ass = value; } }
+        private string m_strCompanyName { get { return _reportSubheading; } set { _reportSubheading = value; } }
+        private string _ReportHeader { get { return _reportSubheading; } set { _reportSubheading = value; } }
+        private string filterText2 { get { return _reportSubheading; } set { _reportSubheading = value; } }
+        private string genderType { get { return _reportSubheading; } set { _reportSubheading = value; } }
+        private string reportDate { get { return _reportSubheading; } set { _reportSubheading = value; } }
 
-        private ReportColumnList m_colsB { get { return ash; } set { ash = value; } }
-        private ReportColumnList _FullDataColumns { get { return ash; } set { ash = value; } }
-        private ReportColumnList sublist { get { return ash; } set { ash = value; } }
-        private ReportColumnList columnList { get { return ash; } set { ash = value; } }
-        private ReportColumnList Columns { get { return ash; } set { ash = value; } }
+        private ReportColumnList m_colsB { get { return _dataColumns; } set { _dataColumns = value; } }
+        private ReportColumnList _FullDataColumns { get { return _dataColumns; } set { _dataColumns = value; } }
+        private ReportColumnList sublist { get { return _dataColumns; } set { _dataColumns = value; } }
+        private ReportColumnList columnList { get { return _dataColumns; } set { _dataColumns = value; } }
+        private ReportColumnList Columns { get { return _dataColumns; } set { _dataColumns = value; } }
 
-        private ReportColumnList m_colsH { get { return asi; } set { asi = value; } }
-        private ReportColumnList _PaymentDataColumns { get { return asi; } set { asi = value; } }
-        private ReportColumnList sublist2 { get { return asi; } set { asi = value; } }
-        private ReportColumnList otherSummary { get { return asi; } set { asi = value; } }
+        private ReportColumnList m_colsH { get { return _totalsColumns; } set { _totalsColumns = value; } }
+        private ReportColumnList _PaymentDataColumns { get { return _totalsColumns; } set { _totalsColumns = value; } }
+        private ReportColumnList sublist2 { get { return _totalsColumns; } set { _totalsColumns = value; } }
+        private ReportColumnList otherSummary { get { return _totalsColumns; } set { _totalsColumns = value; } }
 
-        private List<string[]> m_DatB2 { get { return asj; } set { asj = value; } }
-        private List<string[]> _FullDataRowsList { get { return asj; } set { asj = value; } }
-        private List<string[]> datalist { get { return asj; } set { asj = value; } }
-        private List<string[]> dataList { get { return asj; } set { asj = value; } }
-        private List<string[]> rolls { get { return asj; } set { asj = value; } }
-        private List<string[]> headerList { get { return asj; } set { asj = value; } }
+        private List<string[]> m_DatB2 { get { return _dataRows; } set { _dataRows = value; } }
+        private List<string[]> _FullDataRowsList { get { return _dataRows; } set { _dataRows = value; } }
+        private List<string[]> datalist { get { return _dataRows; } set { _dataRows = value; } }
+        private List<string[]> dataList { get { return _dataRows; } set { _dataRows = value; } }
+        private List<string[]> rolls { get { return _dataRows; } set { _dataRows = value; } }
+        private List<string[]> headerList { get { return _dataRows; } set { _dataRows = value; } }
 
-        private List<string[]> m_DatH { get { return ask; } set { ask = value; } }
-        private List<string[]> _PaymentDataRowsList { get { return ask; } set { ask = value; } }
+        private List<string[]> m_DatH { get { return _exportRows; } set { _exportRows = value; } }
+        private List<string[]> _PaymentDataRowsList { get { return _exportRows; } set { _exportRows = value; } }
 
-        private DateTime _AsAtDate { get { return asg; } }
-        private DateTime selectedDate { get { return asg; } }
-        private DateTime filterDateEnd { get { return asg; } }
-        private DateTime _dateStartReporting { get { return asg; } }
+        private DateTime _AsAtDate { get { return _selectedDate; } }
+        private DateTime selectedDate { get { return _selectedDate; } }
+        private DateTime filterDateEnd { get { return _selectedDate; } }
+        private DateTime _dateStartReporting { get { return _selectedDate; } }
         private DateTime filterDate { get { return _preSelectedDate; } }
 
-        private int m_Mth { get { return asd; } }
-        private int _AccountType { get { return asd; } }
-        private int month { get { return asd; } }
-        private int m_Yr { get { return ase; } }
-        private int _AccountStatus { get { return ase; } }
-        private int year { get { return ase; } }
+        private int m_Mth { get { return _selectedMonth; } }
+        private int _AccountType { get { return _selectedMonth; } }
+        private int month { get { return _selectedMonth; } }
+        private int m_Yr { get { return _selectedYear; } }
+        private int _AccountStatus { get { return _selectedYear; } }
+        private int year { get { return _selectedYear; } }
 
-        private int departmentSelected { get { return ႣႥ; } }
-        private int intScreenResolutionRatio { get { return ႣႥ; } }
+        private int departmentSelected { get { return _selectedDepartmentID; } }
+        private int intScreenResolutionRatio { get { return _selectedDepartmentID; } }
 
-        private int _cubeY { get { return asn; } set { asn = value; } }
-        private int _startLogInVerticalPostion { get { return asm; } }
+        private int _cubeY { get { return _scrollOffset; } set { _scrollOffset = value; } }
+        private int _startLogInVerticalPostion { get { return _contentHeight; } }
 
         private void Ⴜ() => FillGuestComboBox();
         private void Ⴄ() => FillNextDaysComboBox();
@@ -114,7 +114,7 @@ namespace HotelMaster
         private void LoadFormData() => BuildReport();
         private void Print_Room_Page(PrintPageEventArgs e) => PrintReportPage(e);
         private void Print_Guest_Page(PrintPageEventArgs e) => PrintReportPage(e);
-        private bool Has_Guest_Row(int row) => asj != null && row <= asj.Count;
+        private bool Has_Guest_Row(int row) => _dataRows != null && row <= _dataRows.Count;
         private void drawCubes(Graphics g) => DrawTableLines(g);
         private void drawRHContiguousPanels(Graphics g) => DrawRows(g);
         private static string GetDeptName(Department department) => department.DeptName;
@@ -127,7 +127,7 @@ namespace HotelMaster
 
         private void AppParentForm_Resize(object sender, EventArgs e)
         {
-            asv = Globals.AppParentForm.ChildScaleFactor;
+            _scaleFactor = Globals.AppParentForm.ChildScaleFactor;
             RefreshReportView();
         }
 

@@ -15,27 +15,27 @@ namespace HotelMaster
             ႤႳ typeMatcher = new ႤႳ();
             typeMatcher.Ⴐ = paymentTypeId;
             List<PaymentType> paymentTypes = new List<PaymentType>();
-            paymentTypes.AddRange(arz.PaymentTypes);
+            paymentTypes.AddRange(_dataContext.PaymentTypes);
             // Find returns null when no type has this ID, and paymentType.TypeName is read just
             // below, so the ID must name an existing payment type.
             PaymentType paymentType = paymentTypes.Find(typeMatcher.Ⴀ);
 
-            asr = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702531, 4), ManagePaymentTypesDialog.ToUpper(paymentType.TypeName, 520, 551), 121, 122);
-            ass = UnitTypeDialog.ToShortDateString(ref asg, 329, 309);
+            _reportTitle = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702531, 4), ManagePaymentTypesDialog.ToUpper(paymentType.TypeName, 520, 551), 121, 122);
+            _reportSubheading = UnitTypeDialog.ToShortDateString(ref _selectedDate, 329, 309);
 
             List<Payment> allPayments = new List<Payment>();
-            allPayments.AddRange(arz.Payments);
+            allPayments.AddRange(_dataContext.Payments);
             List<Payment> payments = new List<Payment>();
             for (int i = 0; i < allPayments.Count; i++)
             {
                 DateTime paymentDate = allPayments[i].PaymentDate;
-                if (!ReservationRow.AreEqual(SetupWizard.GetDate(ref paymentDate, 822, 892), SetupWizard.GetDate(ref asg, 162, 232), 742, 750))
+                if (!ReservationRow.AreEqual(SetupWizard.GetDate(ref paymentDate, 822, 892), SetupWizard.GetDate(ref _selectedDate, 162, 232), 742, 750))
                 {
                     continue;
                 }
 
                 // Types are compared by reference, which holds because both sides come from the
-                // same arz context. A PaymentType object from another context would never match.
+                // same _dataContext context. A PaymentType object from another context would never match.
                 if (allPayments[i].PaymentType == paymentType)
                 {
                     payments.Add(allPayments[i]);
@@ -44,21 +44,21 @@ namespace HotelMaster
 
             // The eight headings must stay in the same order and count as the eight cells of each
             // row below. The aup values appear to be column widths.
-            ash = new List<Ⴀ.Ⴓ>();
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.DecodeString(339820223, 1), aup = 100 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = RateCodeRow.DecodeString(828702377, 8), aup = 130 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907527036, 6), aup = 100 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595227, 6), aup = 180 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907533251, 2), aup = 100 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702513, 0), Globals.CurrencySymbol, 604, 607), aup = 120 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907532516, 2), aup = 100 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488570, 4), aup = 130 });
+            _dataColumns = new List<Ⴀ.Ⴓ>();
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.DecodeString(339820223, 1), aup = 100 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = RateCodeRow.DecodeString(828702377, 8), aup = 130 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907527036, 6), aup = 100 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595227, 6), aup = 180 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907533251, 2), aup = 100 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702513, 0), Globals.CurrencySymbol, 604, 607), aup = 120 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907532516, 2), aup = 100 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488570, 4), aup = 130 });
 
             // This is a net total. For example, a payment of 100 followed by a refund of 30 leaves
             // 70.
             decimal total = new decimal(0);
             int rowCount = 0;
-            asj = new List<string[]>();
+            _dataRows = new List<string[]>();
             for (int i = 0; i < payments.Count; i++)
             {
                 rowCount++;
@@ -94,14 +94,14 @@ namespace HotelMaster
                 // not from each payment.
                 row[6] = paymentType.TypeName;
                 row[7] = payments[i].POSReceipt;
-                asj.Add(row);
+                _dataRows.Add(row);
             }
 
             // The footer has two cells, a label and the net total, formatted with the format
             // string passed to ToString.
-            asi = new List<Ⴀ.Ⴓ>();
-            asi.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372484030, 4), aup = 610 });
-            asi.Add(new Ⴀ.Ⴓ { Ⴐ = total.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915362, 2)), aup = 100 });
+            _totalsColumns = new List<Ⴀ.Ⴓ>();
+            _totalsColumns.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372484030, 4), aup = 610 });
+            _totalsColumns.Add(new Ⴀ.Ⴓ { Ⴐ = total.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915362, 2)), aup = 100 });
 
             // rowCount always equals payments.Count at this point.
             return rowCount > 0;
@@ -109,22 +109,22 @@ namespace HotelMaster
 
         /// <summary>
         /// Builds the monthly guest payment report. A payment is kept only when its year equals
-        /// ase, its month equals asd, and its type name passes the SecurityRow check.
+        /// _selectedYear, its month equals _selectedMonth, and its type name passes the SecurityRow check.
         /// </summary>
         private void BuildMonthlyPaymentReport()
         {
-            asr = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104238, 1);
-            ass = UnitDialog.Concat(AccountsListScreen.ObjectToString((MonthTypes)asd, 288, 299), HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910017, 3), ase.ToString(), 914, 957);
+            _reportTitle = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599104238, 1);
+            _reportSubheading = UnitDialog.Concat(AccountsListScreen.ObjectToString((MonthTypes)_selectedMonth, 288, 299), HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910017, 3), _selectedYear.ToString(), 914, 957);
 
             List<Payment> allPayments = new List<Payment>();
-            allPayments.AddRange(arz.Payments);
+            allPayments.AddRange(_dataContext.Payments);
             List<Payment> payments = new List<Payment>();
             for (int i = 0; i < allPayments.Count; i++)
             {
                 DateTime paymentDate = allPayments[i].PaymentDate;
                 // The year and month are tested separately. Checking only the month would mix in
                 // the same month of other years.
-                if (GroupBookingScreen.GetDatePart(ref paymentDate, 798, 782) != ase)
+                if (GroupBookingScreen.GetDatePart(ref paymentDate, 798, 782) != _selectedYear)
                 {
                     continue;
                 }
@@ -132,7 +132,7 @@ namespace HotelMaster
                 // paymentDate is reloaded because the previous call took it by ref and may have
                 // changed it.
                 paymentDate = allPayments[i].PaymentDate;
-                if (StayCheckerDialog.GetMonth(ref paymentDate, 844, 775) != asd)
+                if (StayCheckerDialog.GetMonth(ref paymentDate, 844, 775) != _selectedMonth)
                 {
                     continue;
                 }
@@ -145,19 +145,19 @@ namespace HotelMaster
 
             // There are nine headings for the nine row cells. The amount column is last here,
             // unlike in the day report.
-            ash = new List<Ⴀ.Ⴓ>();
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908673, 2), aup = 110 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906879, 0), aup = 80 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.DecodeString(339815672, 5), aup = 80 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907527036, 6), aup = 80 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595226, 7), aup = 180 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907533250, 3), aup = 100 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907532517, 3), aup = 100 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488569, 7), aup = 150 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702518, 7), Globals.CurrencySymbol, 23, 20), aup = 100 });
+            _dataColumns = new List<Ⴀ.Ⴓ>();
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908673, 2), aup = 110 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906879, 0), aup = 80 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.DecodeString(339815672, 5), aup = 80 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907527036, 6), aup = 80 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595226, 7), aup = 180 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907533250, 3), aup = 100 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907532517, 3), aup = 100 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488569, 7), aup = 150 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702518, 7), Globals.CurrencySymbol, 23, 20), aup = 100 });
 
             decimal total = new decimal(0);
-            asj = new List<string[]>();
+            _dataRows = new List<string[]>();
             for (int i = 0; i < payments.Count; i++)
             {
                 string[] row = new string[9];
@@ -198,14 +198,14 @@ namespace HotelMaster
                     total = HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.AddDecimals(total, payments[i].TotalPayment, 812, 788);
                 }
 
-                asj.Add(row);
+                _dataRows.Add(row);
             }
 
             // Unlike the day report, this method returns nothing, so an empty month still produces
             // headings and a footer of zero.
-            asi = new List<Ⴀ.Ⴓ>();
-            asi.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372484029, 7), aup = 880 });
-            asi.Add(new Ⴀ.Ⴓ { Ⴐ = total.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915365, 5)), aup = 100 });
+            _totalsColumns = new List<Ⴀ.Ⴓ>();
+            _totalsColumns.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372484029, 7), aup = 880 });
+            _totalsColumns.Add(new Ⴀ.Ⴓ { Ⴐ = total.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915365, 5)), aup = 100 });
         }
 
         /// <summary>
@@ -214,16 +214,16 @@ namespace HotelMaster
         /// </summary>
         private void BuildMonthlyAccountPaymentReport()
         {
-            asr = HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969485769, 6);
-            ass = UnitDialog.Concat(AccountsListScreen.ObjectToString((MonthTypes)asd, 418, 425), HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910019, 1), ase.ToString(), 907, 932);
+            _reportTitle = HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969485769, 6);
+            _reportSubheading = UnitDialog.Concat(AccountsListScreen.ObjectToString((MonthTypes)_selectedMonth, 418, 425), HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910019, 1), _selectedYear.ToString(), 907, 932);
 
             List<GuestAccountPayment> allPayments = new List<GuestAccountPayment>();
-            allPayments.AddRange(arz.GuestAccountPayments);
+            allPayments.AddRange(_dataContext.GuestAccountPayments);
             List<GuestAccountPayment> payments = new List<GuestAccountPayment>();
             for (int i = 0; i < allPayments.Count; i++)
             {
                 DateTime paymentDate = allPayments[i].PaymentDate;
-                if (GroupBookingScreen.GetDatePart(ref paymentDate, 535, 519) != ase)
+                if (GroupBookingScreen.GetDatePart(ref paymentDate, 535, 519) != _selectedYear)
                 {
                     continue;
                 }
@@ -231,7 +231,7 @@ namespace HotelMaster
                 // paymentDate is reloaded for the same reason as in the guest report, since the
                 // previous call took it by ref.
                 paymentDate = allPayments[i].PaymentDate;
-                if (StayCheckerDialog.GetMonth(ref paymentDate, 169, 226) != asd)
+                if (StayCheckerDialog.GetMonth(ref paymentDate, 169, 226) != _selectedMonth)
                 {
                     continue;
                 }
@@ -242,18 +242,18 @@ namespace HotelMaster
                 }
             }
 
-            ash = new List<Ⴀ.Ⴓ>();
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908672, 3), aup = 110 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = RateCodeRow.DecodeString(828702359, 5), aup = 80 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.DecodeString(339815678, 3), aup = 80 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907527039, 5), aup = 80 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595231, 2), aup = 180 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907532516, 2), aup = 140 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488575, 1), aup = 150 });
-            ash.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702519, 6), Globals.CurrencySymbol, 189, 190), aup = 100 });
+            _dataColumns = new List<Ⴀ.Ⴓ>();
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324908672, 3), aup = 110 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = RateCodeRow.DecodeString(828702359, 5), aup = 80 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = UnitAllocationDialog.DecodeString(339815678, 3), aup = 80 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907527039, 5), aup = 80 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = StaticMethods.DecodeString(1276595231, 2), aup = 180 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = ManageExtrasTasksDialog.GetString(907532516, 2), aup = 140 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372488575, 1), aup = 150 });
+            _dataColumns.Add(new Ⴀ.Ⴓ { Ⴐ = FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702519, 6), Globals.CurrencySymbol, 189, 190), aup = 100 });
 
             decimal total = new decimal(0);
-            asj = new List<string[]>();
+            _dataRows = new List<string[]>();
             for (int i = 0; i < payments.Count; i++)
             {
                 string[] row = new string[8];
@@ -289,14 +289,14 @@ namespace HotelMaster
                     total = HotelMaster.HMDBDataSetTableAdapters.GuestAccountPaymentsTableAdapter.AddDecimals(total, payments[i].TotalPayment, 1009, 969);
                 }
 
-                asj.Add(row);
+                _dataRows.Add(row);
             }
 
             // The footer label width of 820 differs from the 880 used in the guest report,
             // probably because this report has one column fewer.
-            asi = new List<Ⴀ.Ⴓ>();
-            asi.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372484029, 7), aup = 820 });
-            asi.Add(new Ⴀ.Ⴓ { Ⴐ = total.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915363, 3)), aup = 100 });
+            _totalsColumns = new List<Ⴀ.Ⴓ>();
+            _totalsColumns.Add(new Ⴀ.Ⴓ { Ⴐ = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372484029, 7), aup = 820 });
+            _totalsColumns.Add(new Ⴀ.Ⴓ { Ⴐ = total.ToString(HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324915363, 3)), aup = 100 });
         }
     }
 }

@@ -9,21 +9,21 @@ namespace HotelMaster
     {
         private void createPaymentsByMethodReport()
         {
-            asr = "PAYMENTS BY METHOD";
-            ass = asg.ToShortDateString();
+            _reportTitle = "PAYMENTS BY METHOD";
+            _reportSubheading = _selectedDate.ToShortDateString();
             // gather the data
-            var pmtby = arz.Payments.Where(c => c.PaymentDate.Date == asg.Date);
+            var pmtby = _dataContext.Payments.Where(c => c.PaymentDate.Date == _selectedDate.Date);
             // The day's rows are loaded into memory once so that the nested loop over payment
             // types doesn't query the database again for each type.
             List<Payment> pmtbm = pmtby.ToList();
             // prep the output container
-            ash = new List<Ⴀ.Ⴓ>();
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = "METHOD", aup = 150 });
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = "PAYMENT", aup = 100 });
+            _dataColumns = new List<Ⴀ.Ⴓ>();
+            _dataColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = "METHOD", aup = 150 });
+            _dataColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = "PAYMENT", aup = 100 });
             decimal paymentsTotal = 0;
-            asj = new List<string[]>();
+            _dataRows = new List<string[]>();
             List<PaymentType> ptypes = new List<PaymentType>();
-            ptypes.AddRange(arz.PaymentTypes);
+            ptypes.AddRange(_dataContext.PaymentTypes);
 
             // Every payment type except "CHARGE ACCOUNT" gets a row, even one with no payments
             // that day, which then shows zero.
@@ -57,16 +57,16 @@ namespace HotelMaster
                     // Each row is a name and amount pair matching the two header columns,
                     // formatted as currency in the current culture.
                     string[] values = { ptypes[i].TypeName, decimal.Round(thisType, 2).ToString("C2") };
-                    asj.Add(values);
+                    _dataRows.Add(values);
                 }
 
             }
 
             // set up the total
-            asi = new List<Ⴀ.Ⴓ>();
+            _totalsColumns = new List<Ⴀ.Ⴓ>();
             // The total row uses the same column widths as the header so the columns line up.
-            asi.Add(new Ⴀ.Ⴓ() { Ⴐ = "TOTAL", aup = 150 });
-            asi.Add(new Ⴀ.Ⴓ() { Ⴐ = paymentsTotal.ToString("C2"), aup = 100 });
+            _totalsColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = "TOTAL", aup = 150 });
+            _totalsColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = paymentsTotal.ToString("C2"), aup = 100 });
 
 
         }
@@ -77,20 +77,20 @@ namespace HotelMaster
         /// </summary>
         private void createPaymentsByUserReport()
         {
-            asr = "PAYMENTS BY USER";
-            ass = asg.ToShortDateString();
+            _reportTitle = "PAYMENTS BY USER";
+            _reportSubheading = _selectedDate.ToShortDateString();
             // gather the data
-            var pby = arz.GuestAccountPayments.Where(c => c.PaymentDate.Date == asg.Date);
+            var pby = _dataContext.GuestAccountPayments.Where(c => c.PaymentDate.Date == _selectedDate.Date);
             List<GuestAccountPayment> pbu = pby.ToList();
 
             // prep the output container
-            ash = new List<Ⴀ.Ⴓ>();
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = "USER", aup = 150 });
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = "PAYMENTS", aup = 100 });
+            _dataColumns = new List<Ⴀ.Ⴓ>();
+            _dataColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = "USER", aup = 150 });
+            _dataColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = "PAYMENTS", aup = 100 });
             decimal paymentsTotal = 0;
-            asj = new List<string[]>();
+            _dataRows = new List<string[]>();
             List<PaymentType> ptypes = new List<PaymentType>();
-            ptypes.AddRange(arz.PaymentTypes);
+            ptypes.AddRange(_dataContext.PaymentTypes);
 
             for (int i = 0; i < ptypes.Count; i++)
             {
@@ -112,15 +112,15 @@ namespace HotelMaster
                     paymentsTotal = paymentsTotal + thisType;
 
                     string[] values = { ptypes[i].TypeName, decimal.Round(thisType, 2).ToString("C2") };
-                    asj.Add(values);
+                    _dataRows.Add(values);
                 }
 
             }
 
             // set up the total
-            asi = new List<Ⴀ.Ⴓ>();
-            asi.Add(new Ⴀ.Ⴓ() { Ⴐ = "TOTAL", aup = 150 });
-            asi.Add(new Ⴀ.Ⴓ() { Ⴐ = paymentsTotal.ToString("C2"), aup = 100 });
+            _totalsColumns = new List<Ⴀ.Ⴓ>();
+            _totalsColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = "TOTAL", aup = 150 });
+            _totalsColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = paymentsTotal.ToString("C2"), aup = 100 });
 
 
         }
@@ -130,20 +130,20 @@ namespace HotelMaster
         /// </summary>
         private void createPaymentsByCheckInReport()
         {
-            asr = "PAYMENTS BY CHECK IN";
-            ass = asg.ToShortDateString();
+            _reportTitle = "PAYMENTS BY CHECK IN";
+            _reportSubheading = _selectedDate.ToShortDateString();
             // gather the data
-            var pby = arz.ChargeAccountPayments.Where(c => c.PaymentDate.Date == asg.Date);
+            var pby = _dataContext.ChargeAccountPayments.Where(c => c.PaymentDate.Date == _selectedDate.Date);
             List<ChargeAccountPayment> pbu = pby.ToList();
             // prep the output container
-            ash = new List<Ⴀ.Ⴓ>();
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = "METHOD", aup = 150 });
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = "PAYMENT", aup = 100 });
+            _dataColumns = new List<Ⴀ.Ⴓ>();
+            _dataColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = "METHOD", aup = 150 });
+            _dataColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = "PAYMENT", aup = 100 });
             decimal paymentsTotal = 0;
-            asj = new List<string[]>();
+            _dataRows = new List<string[]>();
 
             List<PaymentType> ptypes = new List<PaymentType>();
-            ptypes.AddRange(arz.PaymentTypes);
+            ptypes.AddRange(_dataContext.PaymentTypes);
 
             for (int i = 0; i < ptypes.Count; i++)
             {
@@ -164,15 +164,15 @@ namespace HotelMaster
                     paymentsTotal = paymentsTotal + thisType;
 
                     string[] values = { ptypes[i].TypeName, decimal.Round(thisType, 2).ToString("C2") };
-                    asj.Add(values);
+                    _dataRows.Add(values);
                 }
 
             }
 
             // set up the total
-            asi = new List<Ⴀ.Ⴓ>();
-            asi.Add(new Ⴀ.Ⴓ() { Ⴐ = "TOTAL", aup = 150 });
-            asi.Add(new Ⴀ.Ⴓ() { Ⴐ = paymentsTotal.ToString("C2"), aup = 100 });
+            _totalsColumns = new List<Ⴀ.Ⴓ>();
+            _totalsColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = "TOTAL", aup = 150 });
+            _totalsColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = paymentsTotal.ToString("C2"), aup = 100 });
 
         }
     }

@@ -8,8 +8,8 @@ namespace HotelMaster
     public partial class ListReportForm : Form
     {
         /// <summary>
-        /// Fills asj with one 9-column row per reservation payment of the given type dated on or
-        /// after asg's date; returns true only when at least one row was built.
+        /// Fills _dataRows with one 9-column row per reservation payment of the given type dated on or
+        /// after _selectedDate's date; returns true only when at least one row was built.
         /// </summary>
         private bool BuildPaymentRows(PaymentType paymentType)
         {
@@ -17,12 +17,12 @@ namespace HotelMaster
             List<Payment> allPayments = new List<Payment>();
             // Copies every payment into memory first, so the date and type filters below run
             // client-side rather than in a LINQ to SQL query.
-            allPayments.AddRange(arz.Payments);
+            allPayments.AddRange(_dataContext.Payments);
             for (int i = 0; i < allPayments.Count; i++)
             {
-                // Compares only the date part on both sides, so any payment made during the asg
+                // Compares only the date part on both sides, so any payment made during the _selectedDate
                 // day is included whatever its time of day.
-                if (allPayments[i].PaymentDate.Date >= asg.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.AreDifferent(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531640, 8), 798, 769))
+                if (allPayments[i].PaymentDate.Date >= _selectedDate.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.AreDifferent(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531640, 8), 798, 769))
                 {
                     matching.Add(allPayments[i]);
                 }
@@ -32,9 +32,9 @@ namespace HotelMaster
                                     orderby p.ID
                                     select p).ToList<Payment>();
             int rowCount = 0;
-            // Replaces any rows from an earlier build; when nothing matches, asj is left empty
+            // Replaces any rows from an earlier build; when nothing matches, _dataRows is left empty
             // rather than holding stale rows.
-            asj = new List<string[]>();
+            _dataRows = new List<string[]>();
             for (int j = 0; j < sorted.Count; j++)
             {
                 rowCount++;
@@ -56,7 +56,7 @@ namespace HotelMaster
                     {
                         // Single throws when no department or more than one has this ID; the
                         // exception is swallowed and the default text stays.
-                        row[2] = arz.Departments.Single(d => d.ID == sorted[j].DepartmentID).DeptName;
+                        row[2] = _dataContext.Departments.Single(d => d.ID == sorted[j].DepartmentID).DeptName;
                     }
                     catch (Exception)
                     {
@@ -79,9 +79,9 @@ namespace HotelMaster
                     // column of amounts sums to the net total.
                     row[8] = (new decimal(-1) * sorted[j].TotalPayment).ToString();
                 }
-                asj.Add(row);
+                _dataRows.Add(row);
             }
-            // rowCount always equals asj.Count here, so an empty result returns false.
+            // rowCount always equals _dataRows.Count here, so an empty result returns false.
             return rowCount > 0;
         }
 
@@ -93,10 +93,10 @@ namespace HotelMaster
         {
             List<GuestAccountPayment> matching = new List<GuestAccountPayment>();
             List<GuestAccountPayment> allPayments = new List<GuestAccountPayment>();
-            allPayments.AddRange(arz.GuestAccountPayments);
+            allPayments.AddRange(_dataContext.GuestAccountPayments);
             for (int i = 0; i < allPayments.Count; i++)
             {
-                if (allPayments[i].PaymentDate.Date >= asg.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.AreDifferent(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531638, 6), 381, 354))
+                if (allPayments[i].PaymentDate.Date >= _selectedDate.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.AreDifferent(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531638, 6), 381, 354))
                 {
                     matching.Add(allPayments[i]);
                 }
@@ -105,7 +105,7 @@ namespace HotelMaster
                                                 orderby p.ID
                                                 select p).ToList<GuestAccountPayment>();
             int rowCount = 0;
-            asj = new List<string[]>();
+            _dataRows = new List<string[]>();
             for (int j = 0; j < sorted.Count; j++)
             {
                 rowCount++;
@@ -132,7 +132,7 @@ namespace HotelMaster
                 {
                     row[6] = (new decimal(-1) * sorted[j].TotalPayment).ToString();
                 }
-                asj.Add(row);
+                _dataRows.Add(row);
             }
             return rowCount > 0;
         }
@@ -145,10 +145,10 @@ namespace HotelMaster
         {
             List<ChargeAccountPayment> matching = new List<ChargeAccountPayment>();
             List<ChargeAccountPayment> allPayments = new List<ChargeAccountPayment>();
-            allPayments.AddRange(arz.ChargeAccountPayments);
+            allPayments.AddRange(_dataContext.ChargeAccountPayments);
             for (int i = 0; i < allPayments.Count; i++)
             {
-                if (allPayments[i].PaymentDate.Date >= asg.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.AreDifferent(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531637, 5), 62, 33))
+                if (allPayments[i].PaymentDate.Date >= _selectedDate.Date && allPayments[i].PaymentType.ID == paymentType.ID && SecurityRow.AreDifferent(allPayments[i].PaymentType.TypeName, ManageExtrasTasksDialog.GetString(907531637, 5), 62, 33))
                 {
                     matching.Add(allPayments[i]);
                 }
@@ -157,7 +157,7 @@ namespace HotelMaster
                                                  orderby p.ID
                                                  select p).ToList<ChargeAccountPayment>();
             int rowCount = 0;
-            asj = new List<string[]>();
+            _dataRows = new List<string[]>();
             for (int j = 0; j < sorted.Count; j++)
             {
                 rowCount++;
@@ -185,7 +185,7 @@ namespace HotelMaster
                     // A refund's amount is negated exactly as in the other two builders.
                     row[6] = (new decimal(-1) * sorted[j].TotalPayment).ToString();
                 }
-                asj.Add(row);
+                _dataRows.Add(row);
             }
             return rowCount > 0;
         }

@@ -12,25 +12,25 @@ namespace HotelMaster
     {
         void LoadCurrentReservations()
         {
-            asr = "Guest Reservations";
+            _reportTitle = "Guest Reservations";
             // With no guest selected only the title changes; the columns and rows keep whatever
             // they held before.
-            if (asp == null)
+            if (_selectedGuest == null)
                 return;
 
-            ass = "Guest ID: " + asp.ID + ", " + asp.LastName;
+            _reportSubheading = "Guest ID: " + _selectedGuest.ID + ", " + _selectedGuest.LastName;
 
             // Every reservation is loaded into memory and filtered here, so each row's Guest is
             // read from the loaded entity, not from SQL.
             IQueryable<Reservation> 
-                any = arz.Reservations.Select(reservation => reservation);
+                any = _dataContext.Reservations.Select(reservation => reservation);
             List<Reservation>
                 allReservations = any.ToList(),
                 guestReservations = new List<Reservation>();
 
             for (int i = 0; i < allReservations.Count; i++)
             {
-                if (allReservations[i].Guest.ID == asp.ID)
+                if (allReservations[i].Guest.ID == _selectedGuest.ID)
                     if (allReservations[i].Status == ReservationStatus.CheckedIn.ToString())
                         guestReservations.Add(allReservations[i]);
             }
@@ -38,15 +38,15 @@ namespace HotelMaster
             // Newest check-in comes first.
             List<Reservation> sortedReservations = guestReservations.OrderByDescending(reservation => reservation.CheckInDate).ToList();
             
-            ash = new List<FormItem>();
-            ash.Add(new FormItem(Resources.ID, 130));
-            ash.Add(new FormItem(Resources.CheckIn, 110));
-            ash.Add(new FormItem(Resources.Checkout, 110));
-            ash.Add(new FormItem(Resources.UnitName, 130));
-            ash.Add(new FormItem(col.Rooms, 130));
-            ash.Add(new FormItem(Resources.Days, 80));
+            _dataColumns = new List<FormItem>();
+            _dataColumns.Add(new FormItem(Resources.ID, 130));
+            _dataColumns.Add(new FormItem(Resources.CheckIn, 110));
+            _dataColumns.Add(new FormItem(Resources.Checkout, 110));
+            _dataColumns.Add(new FormItem(Resources.UnitName, 130));
+            _dataColumns.Add(new FormItem(col.Rooms, 130));
+            _dataColumns.Add(new FormItem(Resources.Days, 80));
 
-            asj = new List<string[]>();
+            _dataRows = new List<string[]>();
 
             for (int row = 0; row < sortedReservations.Count; row++)
             {
@@ -57,7 +57,7 @@ namespace HotelMaster
 
                 // Single throws if no unit, or more than one unit, has the reservation's MainUnit
                 // ID.
-                var unit = arz.Units.Single(u => u.ID == sortedReservations[row].MainUnit);
+                var unit = _dataContext.Units.Single(u => u.ID == sortedReservations[row].MainUnit);
                 values[3] = unit.Name;
 
                 values[4] = sortedReservations[row].NumRooms.ToString();
@@ -65,28 +65,28 @@ namespace HotelMaster
                 // out on the 5th at 10:00 gives 2.
                 values[5] = (sortedReservations[row].CheckOutDate.Date - sortedReservations[row].CheckInDate.Date).Days.ToString();
 
-                asj.Add(values);
+                _dataRows.Add(values);
             }
         }
 
 
         void LoadReservationHistory()
         {
-            asr = "Guest Reservation History";
-            if (asp == null)
+            _reportTitle = "Guest Reservation History";
+            if (_selectedGuest == null)
                 return;
 
-            ass = "Guest ID: " + asp.ID + ", " + asp.LastName;
+            _reportSubheading = "Guest ID: " + _selectedGuest.ID + ", " + _selectedGuest.LastName;
 
             IQueryable<Reservation> 
-                any = arz.Reservations.Select(reservation => reservation);
+                any = _dataContext.Reservations.Select(reservation => reservation);
             List<Reservation>
                 allReservations = any.ToList(),
                 guestReservations = new List<Reservation>();
 
             for (int i=0; i <allReservations.Count; i ++)
             {
-                if (allReservations[i].Guest.ID == asp.ID)
+                if (allReservations[i].Guest.ID == _selectedGuest.ID)
                     guestReservations.Add(allReservations[i]);
             }
 
@@ -95,20 +95,20 @@ namespace HotelMaster
             var ordered = guestReservations.OrderByDescending(reservation => reservation.CheckInDate);
             sortedReservations = ordered.ToList();
 
-            ash = new List<FormItem>();
-            ash.Add(new FormItem(res.ID, 70));
-            ash.Add(new FormItem(Resources.CheckIn, 100));
-            ash.Add(new FormItem(Resources.Checkout, 100));
-            ash.Add(new FormItem(col.Rooms, 70));
-            ash.Add(new FormItem(Resources.NumberDays, 70));
-            ash.Add(new FormItem("Status", 100));
-            ash.Add(new FormItem("Payment Status", 100));
-            ash.Add(new FormItem("Invoice", 80));
-            ash.Add(new FormItem("Invoice Date", 110));
-            ash.Add(new FormItem(Resources.GrossAmount + " (" + Globals.CurrencySymbol + ")", 80));
-            ash.Add(new FormItem("Balance (" + Globals.CurrencySymbol + ")", 90));
+            _dataColumns = new List<FormItem>();
+            _dataColumns.Add(new FormItem(res.ID, 70));
+            _dataColumns.Add(new FormItem(Resources.CheckIn, 100));
+            _dataColumns.Add(new FormItem(Resources.Checkout, 100));
+            _dataColumns.Add(new FormItem(col.Rooms, 70));
+            _dataColumns.Add(new FormItem(Resources.NumberDays, 70));
+            _dataColumns.Add(new FormItem("Status", 100));
+            _dataColumns.Add(new FormItem("Payment Status", 100));
+            _dataColumns.Add(new FormItem("Invoice", 80));
+            _dataColumns.Add(new FormItem("Invoice Date", 110));
+            _dataColumns.Add(new FormItem(Resources.GrossAmount + " (" + Globals.CurrencySymbol + ")", 80));
+            _dataColumns.Add(new FormItem("Balance (" + Globals.CurrencySymbol + ")", 90));
 
-            asj = new List<string[]>();
+            _dataRows = new List<string[]>();
             // Both totals start at zero, so a guest with no reservations shows 0 and 0.
             decimal grossTotal = 0, balanceTotal=0;
 
@@ -144,15 +144,15 @@ namespace HotelMaster
                 values[10] = sortedReservations[row].Balance.Value.ToString();
                 balanceTotal += sortedReservations[row].Balance.Value;
 
-                asj.Add(values);
+                _dataRows.Add(values);
             }
 
-            asi = new List<FormItem>();
+            _totalsColumns = new List<FormItem>();
             // The wide first cell spans the columns before the two amount columns, so the totals
             // line up under gross and balance.
-            asi.Add(new FormItem(res.Total, 800));
-            asi.Add(new FormItem(grossTotal.ToString(), 80));
-            asi.Add(new FormItem(balanceTotal.ToString(), 90));
+            _totalsColumns.Add(new FormItem(res.Total, 800));
+            _totalsColumns.Add(new FormItem(grossTotal.ToString(), 80));
+            _totalsColumns.Add(new FormItem(balanceTotal.ToString(), 90));
         }
     }
 }

@@ -14,25 +14,25 @@ namespace HotelMaster
         /// </summary>
         private void LoadWriteOffReservations()
         {
-            asr = RateCodeRow.DecodeString(828702599, 5);
+            _reportTitle = RateCodeRow.DecodeString(828702599, 5);
             DateTime today = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(407, 484);
             DateTime reportDate = SetupWizard.GetDate(ref today, 534, 604);
-            ass = UnitTypeDialog.ToShortDateString(ref reportDate, 637, 513);
+            _reportSubheading = UnitTypeDialog.ToShortDateString(ref reportDate, 637, 513);
 
-            ash = new List<Ⴀ.Ⴓ>();
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482193, 2), aup = 175 });
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599105012, 5), aup = 85 });
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = ManageExtrasTasksDialog.GetString(907526938, 8), aup = 120 });
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = UnitAllocationDialog.DecodeString(339815518, 3), aup = 130 });
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = FeatureRow.Ⴓ(ReservationPopUp.DecryptString(96542234, 8), Globals.CurrencySymbol, 51, 48), aup = 130 });
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = FeatureRow.Ⴓ(StaticMethods.DecodeString(1276595348, 1), Globals.CurrencySymbol, 52, 55), aup = 130 });
-            ash.Add(new Ⴀ.Ⴓ() { Ⴐ = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906980, 4), aup = 150 });
+            _dataColumns = new List<Ⴀ.Ⴓ>();
+            _dataColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482193, 2), aup = 175 });
+            _dataColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599105012, 5), aup = 85 });
+            _dataColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = ManageExtrasTasksDialog.GetString(907526938, 8), aup = 120 });
+            _dataColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = UnitAllocationDialog.DecodeString(339815518, 3), aup = 130 });
+            _dataColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = FeatureRow.Ⴓ(ReservationPopUp.DecryptString(96542234, 8), Globals.CurrencySymbol, 51, 48), aup = 130 });
+            _dataColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = FeatureRow.Ⴓ(StaticMethods.DecodeString(1276595348, 1), Globals.CurrencySymbol, 52, 55), aup = 130 });
+            _dataColumns.Add(new Ⴀ.Ⴓ() { Ⴐ = HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906980, 4), aup = 150 });
 
-            asj = new List<string[]>();
+            _dataRows = new List<string[]>();
             var reservations = new List<Reservation>();
             // The reservations are copied into a local list, so the loop iterates a snapshot
             // rather than the data context collection.
-            reservations.AddRange(arz.Reservations);
+            reservations.AddRange(_dataContext.Reservations);
 
             for (int i = 0; i < reservations.Count; i++)
             {
@@ -78,7 +78,7 @@ namespace HotelMaster
                     // write-off amount is expected to carry a write-off date. A null date here
                     // throws InvalidOperationException.
                     row[6] = reservations[i].WriteOffDate.Value.ToShortDateString();
-                    asj.Add(row);
+                    _dataRows.Add(row);
                 }
             }
         }
@@ -88,26 +88,26 @@ namespace HotelMaster
         /// </summary>
         private void FillMonthComboBox()
         {
-            atk.Items.Clear();
+            _filterComboBox.Items.Clear();
 
-            // The loop yields 13 entries, from the month in asb back twelve months. For example,
-            // asb = 3 and asc = 2024 give March 2024 down to March 2023.
+            // The loop yields 13 entries, from the month in _currentMonth back twelve months. For example,
+            // _currentMonth = 3 and _currentYear = 2024 give March 2024 down to March 2023.
             for (int i = 0; i < 13; i++)
             {
-                if (asb - i > 0)
+                if (_currentMonth - i > 0)
                 {
-                    atk.Items.Add((MonthTypes)(asb - i) + HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910019, 1) + asc);
+                    _filterComboBox.Items.Add((MonthTypes)(_currentMonth - i) + HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910019, 1) + _currentYear);
                 }
                 else
                 {
-                    // When asb - i is zero or negative, 12 is added to wrap to the previous year's
-                    // month, and the year shown is asc - 1. This assumes i never reaches back more
-                    // than one year, which holds for i < 13 while asb is at least 1.
-                    atk.Items.Add((MonthTypes)(asb - i + 12) + HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910020, 6) + (asc - 1).ToString());
+                    // When _currentMonth - i is zero or negative, 12 is added to wrap to the previous year's
+                    // month, and the year shown is _currentYear - 1. This assumes i never reaches back more
+                    // than one year, which holds for i < 13 while _currentMonth is at least 1.
+                    _filterComboBox.Items.Add((MonthTypes)(_currentMonth - i + 12) + HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547910020, 6) + (_currentYear - 1).ToString());
                 }
             }
 
-            asw = false;
+            _ignoreSelectionChanges = false;
         }
 
         /// <summary>
@@ -115,7 +115,7 @@ namespace HotelMaster
         /// </summary>
         private void FillNextDaysComboBox()
         {
-            atk.Items.Clear();
+            _filterComboBox.Items.Clear();
 
             // The loop produces 31 entries, today plus the next 30 days. Today is re-read on each
             // pass, so a run across midnight can shift later entries.
@@ -123,10 +123,10 @@ namespace HotelMaster
             {
                 DateTime today = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(348, 303);
                 DateTime day = HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref today, i, 651, 729);
-                atk.Items.Add(UnitTypeDialog.ToShortDateString(ref day, 222, 162));
+                _filterComboBox.Items.Add(UnitTypeDialog.ToShortDateString(ref day, 222, 162));
             }
 
-            asw = false;
+            _ignoreSelectionChanges = false;
         }
 
         /// <summary>
@@ -134,17 +134,17 @@ namespace HotelMaster
         /// </summary>
         private void FillPreviousDaysComboBox()
         {
-            atk.Items.Clear();
+            _filterComboBox.Items.Clear();
 
             for (int i = 0; i < 31; i++)
             {
                 DateTime today = HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(904, 1019);
                 // The negative offset lists today and the previous 30 days, newest first.
                 DateTime day = HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref today, -i, 252, 174);
-                atk.Items.Add(UnitTypeDialog.ToShortDateString(ref day, 648, 756));
+                _filterComboBox.Items.Add(UnitTypeDialog.ToShortDateString(ref day, 648, 756));
             }
 
-            asw = false;
+            _ignoreSelectionChanges = false;
         }
 
         /// <summary>
@@ -152,27 +152,27 @@ namespace HotelMaster
         /// </summary>
         private void FillDepartmentComboBox()
         {
-            // asw is set to true while the list is rebuilt and cleared at the end.
-            asw = true;
-            asy = new List<Department>();
+            // _ignoreSelectionChanges is set to true while the list is rebuilt and cleared at the end.
+            _ignoreSelectionChanges = true;
+            _departments = new List<Department>();
 
-            ato.Items.Clear();
+            _secondaryComboBox.Items.Clear();
 
             var departments = new List<Department>();
-            departments.AddRange(arz.Departments);
+            departments.AddRange(_dataContext.Departments);
 
-            asy = departments.OrderBy(GetDeptName).ToList();
+            _departments = departments.OrderBy(GetDeptName).ToList();
 
             // A fixed first entry precedes the departments, so the combo index is one greater than
-            // the index into asy.
-            ato.Items.Add(ReservationPopUp.DecryptString(96537244, 0));
+            // the index into _departments.
+            _secondaryComboBox.Items.Add(ReservationPopUp.DecryptString(96537244, 0));
 
-            for (int i = 0; i < asy.Count; i++)
+            for (int i = 0; i < _departments.Count; i++)
             {
-                ato.Items.Add(asy[i].DeptName);
+                _secondaryComboBox.Items.Add(_departments[i].DeptName);
             }
 
-            asw = false;
+            _ignoreSelectionChanges = false;
         }
 
         /// <summary>
@@ -180,16 +180,16 @@ namespace HotelMaster
         /// </summary>
         private void FillGuestComboBox()
         {
-            aso = new List<Guest>();
-            aso = arz.Guests.OrderBy(guest => guest.ID).ToList();
-            atk.Items.Clear();
+            _guests = new List<Guest>();
+            _guests = _dataContext.Guests.OrderBy(guest => guest.ID).ToList();
+            _filterComboBox.Items.Clear();
 
-            for (int i = 0; i < aso.Count; i++)
+            for (int i = 0; i < _guests.Count; i++)
             {
-                atk.Items.Add(aso[i].ID + ManageExtrasTasksDialog.GetString(907526932, 8) + aso[i].LastName);
+                _filterComboBox.Items.Add(_guests[i].ID + ManageExtrasTasksDialog.GetString(907526932, 8) + _guests[i].LastName);
             }
 
-            asw = false;
+            _ignoreSelectionChanges = false;
         }
 
         /// <summary>
@@ -197,22 +197,22 @@ namespace HotelMaster
         /// </summary>
         private void FillChargeAccountComboBox()
         {
-            ata = new List<ChargeAccount>();
-            ata = arz.ChargeAccounts.OrderBy(account => account.ID).ToList();
-            atk.Items.Clear();
+            _chargeAccounts = new List<ChargeAccount>();
+            _chargeAccounts = _dataContext.ChargeAccounts.OrderBy(account => account.ID).ToList();
+            _filterComboBox.Items.Clear();
 
             var groupBooking = default(GroupBooking);
 
-            for (int i = 0; i < ata.Count; i++)
+            for (int i = 0; i < _chargeAccounts.Count; i++)
             {
-                if(ata[i].GroupID > 0) //only if belongs to a group
+                if(_chargeAccounts[i].GroupID > 0) //only if belongs to a group
                 {
                     try
                     {
                         // Single throws when no group booking, or more than one, matches GroupID.
                         // The catch below then still adds the account, so the archive filter is
                         // skipped for such accounts.
-                        groupBooking = arz.GroupBookings.Single(booking => booking.ID == ata[i].GroupID);
+                        groupBooking = _dataContext.GroupBookings.Single(booking => booking.ID == _chargeAccounts[i].GroupID);
                         // For accounts that belong to a group, the group booking's Archived flag
                         // decides whether the account is hidden, not the account's own flag.
                         if (!Globals.ShowArchivedData)
@@ -222,18 +222,18 @@ namespace HotelMaster
                                 continue;
                             }
                         }
-                        atk.Items.Add(ata[i].ID + ManageExtrasTasksDialog.GetString(907526937, 5) + ata[i].AccountName);
+                        _filterComboBox.Items.Add(_chargeAccounts[i].ID + ManageExtrasTasksDialog.GetString(907526937, 5) + _chargeAccounts[i].AccountName);
                     }
                     catch(Exception)
                     {
-                        atk.Items.Add(ata[i].ID + ManageExtrasTasksDialog.GetString(907526937, 5) + ata[i].AccountName);
+                        _filterComboBox.Items.Add(_chargeAccounts[i].ID + ManageExtrasTasksDialog.GetString(907526937, 5) + _chargeAccounts[i].AccountName);
                     }                    
                 }
                 else
                 {
                     if (!Globals.ShowArchivedData)
                     {
-                        if (ata[i].Archived == true)
+                        if (_chargeAccounts[i].Archived == true)
                         {
                             continue;
                         }
@@ -241,12 +241,12 @@ namespace HotelMaster
 
                     // Accounts without a group use a different separator string from group
                     // accounts.
-                    atk.Items.Add(ata[i].ID + ManageExtrasTasksDialog.GetString(907526942, 2) + ata[i].AccountName);
+                    _filterComboBox.Items.Add(_chargeAccounts[i].ID + ManageExtrasTasksDialog.GetString(907526942, 2) + _chargeAccounts[i].AccountName);
                 }
                 
             }
 
-            asw = false;
+            _ignoreSelectionChanges = false;
         }
     }
 }

@@ -9,38 +9,38 @@ namespace HotelMaster
 	{
 		private Form _parentForm;
 		private CloseServantFormCallBackDelegate _masterFormCallBack;
-		private HMLinqSQLDataContext arz;
-		private int asa;
-		private int asb;
-		private int asc;
-		private int asd;
-		private int ase;
+		private HMLinqSQLDataContext _dataContext;
+		private int _reportVersion;
+		private int _currentMonth;
+		private int _currentYear;
+		private int _selectedMonth;
+		private int _selectedYear;
 		private DateTime _preSelectedDate;
-		private DateTime asg;
-		private ReportColumnList ash;
-		private ReportColumnList asi;
-		private List<string[]> asj;
-		private List<string[]> ask;
+		private DateTime _selectedDate;
+		private ReportColumnList _dataColumns;
+		private ReportColumnList _totalsColumns;
+		private List<string[]> _dataRows;
+		private List<string[]> _exportRows;
 		private int _canvasHeight;
-		private int asm;
-		private int asx;
-		private List<Guest> aso;
-		private Guest asp;
-		private int asq;
-		private string asr;
-		private string ass;
-		private int ast;
-		private int ႣႷ;
+		private int _contentHeight;
+		private int _pageCount;
+		private List<Guest> _guests;
+		private Guest _selectedGuest;
+		private int _mainGuestID;
+		private string _reportTitle;
+		private string _reportSubheading;
+		private int _printStartRow;
+		private int _pageNumber;
 		private bool _printOnly;
-		private float asv;
-		private bool asw;
-		private int ႣႥ;
+		private float _scaleFactor;
+		private bool _ignoreSelectionChanges;
+		private int _selectedDepartmentID;
 		private int _chargeAccountIndex;
-		private List<Department> asy;
-		private ChargeAccount asz;
-		private List<ChargeAccount> ata;
-		private System.ComponentModel.IContainer atb;
-		private Label atc;
+		private List<Department> _departments;
+		private ChargeAccount _selectedChargeAccount;
+		private List<ChargeAccount> _chargeAccounts;
+		private System.ComponentModel.IContainer components;
+		private Label _titleLabel;
 		private PictureBox canvasPanel;
 		private PictureBox _logoPictureBox;
 		private Button _printButton;
@@ -48,11 +48,11 @@ namespace HotelMaster
 		private PictureBox _headerPictureBox;
 		private VScrollBar scrollBar;
 		private Label _filterLabel;
-		private ComboBox atk;
+		private ComboBox _filterComboBox;
 		private Button _backButton;
 		private Label _periodLabel;
 		private Button _forwardButton;
-		private ComboBox ato;
+		private ComboBox _secondaryComboBox;
 		private Label _secondaryLabel;
 		private bool _landscape;
 
@@ -77,53 +77,53 @@ namespace HotelMaster
 		{
 			// Stays true through construction, so changes made to the combo boxes below can be
 			// told apart from user choices.
-			asw = true;
+			_ignoreSelectionChanges = true;
 			this.ႨႳ();
 			Landscape = true;
-			arz = new HMLinqSQLDataContext();
+			_dataContext = new HMLinqSQLDataContext();
 			// Both handlers are attached to the shared parent form, so this screen closes when all
 			// open screens are closed or the user returns to the main screen.
 			Globals.AppParentForm.CloseAllScreensThatAreOpen += exitButton_Click;
 			Globals.AppParentForm.returnToMainScreenToolStripMenuItem.Click += ListReportForm_HomeClicked;
-			asv = Globals.AppParentForm.ChildScaleFactor;
+			_scaleFactor = Globals.AppParentForm.ChildScaleFactor;
 			_parentForm = parentForm;
 			_masterFormCallBack = masterFormCallBack;
-			asa = version;
+			_reportVersion = version;
 			_printOnly = printOnly;
 			_preSelectedDate = preSelectedDate;
-			asq = thisGuestID;
+			_mainGuestID = thisGuestID;
 			DateTime monthSource = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(688, 707);
-			asb = StayCheckerDialog.GetMonth(ref monthSource, 130, 201);
+			_currentMonth = StayCheckerDialog.GetMonth(ref monthSource, 130, 201);
 			DateTime yearSource = HotelMaster.HMDBDataSetTableAdapters.PaymentsTableAdapter.GetNow(424, 475);
-			asc = GroupBookingScreen.GetDatePart(ref yearSource, 334, 350);
-			ast = 0;
-			ႣႷ = 1;
-			asx = 0;
+			_currentYear = GroupBookingScreen.GetDatePart(ref yearSource, 334, 350);
+			_printStartRow = 0;
+			_pageNumber = 1;
+			_pageCount = 0;
 			// Guest-based reports fill the guest list first; the guest id is only used by version
 			// 15.
-			if (asa == 1 || asa == 14 || asa == 15 || asa == 25)
+			if (_reportVersion == 1 || _reportVersion == 14 || _reportVersion == 15 || _reportVersion == 25)
 			{
 				Ⴜ();
 				// If the guest id is not in the list, Find returns null, IndexOf gives -1 and
 				// SelectedIndex throws, so the catch falls back to the first guest.
-				if (asa == 15 && aso.Count > 0 && asq != 0)
+				if (_reportVersion == 15 && _guests.Count > 0 && _mainGuestID != 0)
 				{
 					try
 					{
-						atk.SelectedIndex = aso.IndexOf(aso.Find(FindMainGuest));
+						_filterComboBox.SelectedIndex = _guests.IndexOf(_guests.Find(FindMainGuest));
 					}
 					catch (Exception)
 					{
-						atk.SelectedIndex = 0;
+						_filterComboBox.SelectedIndex = 0;
 					}
 				}
-				else if (aso.Count > 0)
+				else if (_guests.Count > 0)
 				{
-					atk.SelectedIndex = 0;
+					_filterComboBox.SelectedIndex = 0;
 					return;
 				}
 			}
-			else if (asa == 3)
+			else if (_reportVersion == 3)
 			{
 				Ⴄ();
 				DateTime selectedDay = SetupWizard.GetDate(ref preSelectedDate, 209, 155);
@@ -132,56 +132,56 @@ namespace HotelMaster
 				// otherwise the entry matching the date's text is looked up.
 				if (ReservationRow.AreEqual(selectedDay, SetupWizard.GetDate(ref now, 728, 658), 76, 68))
 				{
-					atk.SelectedIndex = 0;
+					_filterComboBox.SelectedIndex = 0;
 					return;
 				}
 				try
 				{
 					// A date missing from the list gives -1, which throws and falls back to the
 					// first entry.
-					atk.SelectedIndex = atk.Items.IndexOf(UnitTypeDialog.ToShortDateString(ref preSelectedDate, 835, 831));
+					_filterComboBox.SelectedIndex = _filterComboBox.Items.IndexOf(UnitTypeDialog.ToShortDateString(ref preSelectedDate, 835, 831));
 				}
 				catch (Exception)
 				{
-					atk.SelectedIndex = 0;
+					_filterComboBox.SelectedIndex = 0;
 				}
 			}
-			else if (asa == 12 || asa == 16 || asa == 17 || asa == 18 || asa == 19 | asa == 22 | asa == 23)
+			else if (_reportVersion == 12 || _reportVersion == 16 || _reportVersion == 17 || _reportVersion == 18 || _reportVersion == 19 | _reportVersion == 22 | _reportVersion == 23)
 			{
 				this.Ⴀ();
-				atk.SelectedIndex = 0;
+				_filterComboBox.SelectedIndex = 0;
 				_periodLabel.Text = RateCodeRow.DecodeString(828700760, 7);
 				_forwardButton.Visible = true;
 				_periodLabel.Visible = true;
 				// The back button stays hidden, so the period can only move forward from its
 				// starting point.
 				_backButton.Visible = false;
-				if (asa == 17)
+				if (_reportVersion == 17)
 				{
-					ato.Visible = true;
+					_secondaryComboBox.Visible = true;
 					_secondaryLabel.Visible = true;
 					// Version 17 is the only report that has a second filter, and it is filled
 					// before its first entry is selected.
 					Ⴗ();
-					ato.SelectedIndex = 0;
+					_secondaryComboBox.SelectedIndex = 0;
 					return;
 				}
 			}
 			else
 			{
-				if (asa == 10 || asa == 11 || asa == 20 || asa == 21 | asa == 24)
+				if (_reportVersion == 10 || _reportVersion == 11 || _reportVersion == 20 || _reportVersion == 21 | _reportVersion == 24)
 				{
 					Ⴃ();
-					atk.SelectedIndex = 0;
+					_filterComboBox.SelectedIndex = 0;
 					_backButton.Visible = false;
 					_forwardButton.Visible = true;
 					_periodLabel.Visible = true;
 					return;
 				}
-				if (asa == 26 || asa == 27)
+				if (_reportVersion == 26 || _reportVersion == 27)
 				{
 					ႭႥ();
-					atk.SelectedIndex = 0;
+					_filterComboBox.SelectedIndex = 0;
 				}
 			}
 		}
@@ -194,11 +194,11 @@ namespace HotelMaster
 		{
 			// A new data context on each build keeps query results from being served out of an
 			// older context's cache.
-			arz = new HMLinqSQLDataContext();
-			asr = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3);
-			asj = new List<string[]>();
-			ash = new List<Ⴀ.Ⴓ>();
-			switch (asa)
+			_dataContext = new HMLinqSQLDataContext();
+			_reportTitle = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3);
+			_dataRows = new List<string[]>();
+			_dataColumns = new List<Ⴀ.Ⴓ>();
+			switch (_reportVersion)
 			{
 			case 0:
 				Ⴍ();
@@ -235,7 +235,7 @@ namespace HotelMaster
 				break;
 			case 13:
 				_filterLabel.Visible = false;
-				atk.Visible = false;
+				_filterComboBox.Visible = false;
 				Ⴐ();
 				RefreshReportView();
 				break;
@@ -258,7 +258,7 @@ namespace HotelMaster
 				ShowFilter(RateCodeRow.DecodeString(828702648, 4));
 				_secondaryLabel.Text = ManageExtrasTasksDialog.GetString(907526984, 7);
 				_secondaryLabel.Visible = true;
-				ato.Visible = true;
+				_secondaryComboBox.Visible = true;
 				ႳႣ();
 				RefreshReportView();
 				break;
@@ -318,14 +318,14 @@ namespace HotelMaster
 				break;
 			}
 			// The scroll bar is shown only when the first visible row is past the last row index.
-			scrollBar.Visible = asm > _canvasHeight;
+			scrollBar.Visible = _contentHeight > _canvasHeight;
 		}
 
 		private void ShowFilter(string caption)
 		{
 			_filterLabel.Text = caption;
 			_filterLabel.Visible = true;
-			atk.Visible = true;
+			_filterComboBox.Visible = true;
 		}
 
 		private void RefreshReportView()
@@ -343,13 +343,13 @@ namespace HotelMaster
 		/// </summary>
 		private void PrintReportPage(PrintPageEventArgs e)
 		{
-			asr = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8);
-			ass = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3);
+			_reportTitle = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8);
+			_reportSubheading = HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101069, 3);
 			// The lists are cleared on every page, so each page rebuilds the whole report before
 			// drawing its part.
-			asj = new List<string[]>();
-			ash = new List<Ⴀ.Ⴓ>();
-			switch (asa)
+			_dataRows = new List<string[]>();
+			_dataColumns = new List<Ⴀ.Ⴓ>();
+			switch (_reportVersion)
 			{
 			case 0:
 				Ⴍ();
