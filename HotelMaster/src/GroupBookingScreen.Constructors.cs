@@ -9,18 +9,18 @@ namespace HotelMaster
 {
     public partial class GroupBookingScreen : Form
     {
-        private Form uf;
-        private bool ug;
-        private bool uh;
-        private List<Reservation> uj;
-        private List<ReservationRow> uk;
-        private List<TempUnitAllocationRow> ul;
-        private Reservation uo;
+        private Form callingForm;
+        private bool loadingData;
+        private bool isNewGroup;
+        private List<Reservation> reservationList;
+        private List<ReservationRow> reservationRows;
+        private List<TempUnitAllocationRow> arrivalRows;
+        private Reservation selectedReservation;
         private ReservationRecordScreen up;
-        private List<TemporaryUnitAllocation> ur = new List<TemporaryUnitAllocation>();
-        private NewReservationGuestSelectDialog ut;
-        private int va;
-        private bool vb;
+        private List<TemporaryUnitAllocation> tempUnitAllocations = new List<TemporaryUnitAllocation>();
+        private NewReservationGuestSelectDialog guestSelectDialog;
+        private int groupID;
+        private bool confirmationPending;
         private ChargeAccountScreen accountScreen;
         private StayCheckerDialog stayChecker;
         private PrintvsEmailDialog printvsEmail;
@@ -37,8 +37,8 @@ namespace HotelMaster
         private GroupBooking targetGroup => groupBooking;
         private HMLinqSQLDataContext hmDataContext => linqDB;
         private ChargeAccount targetAccount => thisChargeAccount;
-        private List<Reservation> groupReservations => uj;
-        private bool initializing => ug;
+        private List<Reservation> groupReservations => reservationList;
+        private bool initializing => loadingData;
 
         private TextBox vt => textBox12;
         private TextBox vu => textBox21;
@@ -104,7 +104,7 @@ namespace HotelMaster
         public GroupBookingScreen(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, int groupBookingID)
         {
             SetUpScreen(parentForm, masterFormCallBack);
-            va = groupBookingID;
+            groupID = groupBookingID;
             vn.Enabled = true;
             xo.Enabled = true;
             LoadData();
@@ -113,9 +113,9 @@ namespace HotelMaster
         public GroupBookingScreen(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, List<ReturnObject> returnObjects, bool groupFromGuestAssoc)
         {
             SetUpScreen(parentForm, masterFormCallBack);
-            uh = true;
+            isNewGroup = true;
             ui = new GroupBooking();
-            uj = new List<Reservation>();
+            reservationList = new List<Reservation>();
             GetPostedUnitAllocations(returnObjects);
             Ⴓ();
             wy.Text = DateTime.Now.ToShortDateString();
@@ -127,7 +127,7 @@ namespace HotelMaster
         private void SetUpScreen(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack)
         {
             InitializeComponent();
-            uf = parentForm;
+            callingForm = parentForm;
             closeServantFormCallBack = masterFormCallBack;
             un = new HMLinqSQLDataContext();
             textBoxContactLastName_EXTRANew = ႷႠ;
@@ -144,13 +144,13 @@ namespace HotelMaster
             Visible = true;
             Enabled = true;
             Globals.AppParentForm.EnableMenus();
-            ur = ur.Where(t => un.TemporaryUnitAllocations.Any(q => q.ID == t.ID)).ToList();
-            if (uh || ui == null)
+            tempUnitAllocations = tempUnitAllocations.Where(t => un.TemporaryUnitAllocations.Any(q => q.ID == t.ID)).ToList();
+            if (isNewGroup || ui == null)
             {
                 Ⴓ();
                 return;
             }
-            va = ui.ID;
+            groupID = ui.ID;
             un.Refresh(RefreshMode.OverwriteCurrentValues, un.GroupBookings.ToList());
             un.Refresh(RefreshMode.OverwriteCurrentValues, un.ChargeAccounts.ToList());
             un.Refresh(RefreshMode.OverwriteCurrentValues, un.Reservations.ToList());
@@ -174,7 +174,7 @@ namespace HotelMaster
 
         private void Finish()
         {
-            vb = true;
+            confirmationPending = true;
             RefreshGroupBooking();
         }
     }

@@ -15,23 +15,23 @@ namespace HotelMaster
 
 
         /// <summary>
-        /// Rebuilds ul from ur as display rows, sorted by unit name, and refreshes the adult and
-        /// child totals. wq and wx are always disabled here, even when ur is empty.
+        /// Rebuilds arrivalRows from tempUnitAllocations as display rows, sorted by unit name, and refreshes the adult and
+        /// child totals. wq and wx are always disabled here, even when tempUnitAllocations is empty.
         /// </summary>
         void Ⴓ()
         {
-            ul = new List<TempUnitAllocationRow>();
+            arrivalRows = new List<TempUnitAllocationRow>();
             wq.Enabled = false;
             wx.Enabled = false;
             var GroupBookingArrivalsTablesList = new List<TempUnitAllocationRow>();
-            if (ur.Count > 0)
+            if (tempUnitAllocations.Count > 0)
             {
-                for (int ctr = 0; ctr < ur.Count; ctr++)//Copy each item in temporary unit allocations into the Group Bookng Arrivals
+                for (int ctr = 0; ctr < tempUnitAllocations.Count; ctr++)//Copy each item in temporary unit allocations into the Group Bookng Arrivals
                 {
 
                     TempUnitAllocationRow _GbarRow = new TempUnitAllocationRow();
-                    _GbarRow.RateCode = ur[ctr].RateCard.RateCode.Code;
-                    _GbarRow.TempUnitAllocationID = ur[ctr].ID;
+                    _GbarRow.RateCode = tempUnitAllocations[ctr].RateCard.RateCode.Code;
+                    _GbarRow.TempUnitAllocationID = tempUnitAllocations[ctr].ID;
 
 
                     // When no unit matches UnitID, or more than one does, the exception is
@@ -39,7 +39,7 @@ namespace HotelMaster
                     try
                     {
 
-                        var _u = un.Units.Single(u => u.ID == ur[ctr].UnitID);
+                        var _u = un.Units.Single(u => u.ID == tempUnitAllocations[ctr].UnitID);
                         _GbarRow.UnitName = _u.Name;
                         _GbarRow.Zone = _u.Zone.Name;
                         _GbarRow.UnitType = _u.UnitType.TypeName;
@@ -51,10 +51,10 @@ namespace HotelMaster
 
                     // Adults and Children are read with .Value, which throws if either is null;
                     // this sits outside the try, so it stops the whole rebuild.
-                    _GbarRow.Adults = ur[ctr].Adults.Value;
-                    _GbarRow.Children = ur[ctr].Children.Value;
-                    _GbarRow.StartDate = ur[ctr].StartDate;
-                    _GbarRow.EndDate = ur[ctr].EndDate;
+                    _GbarRow.Adults = tempUnitAllocations[ctr].Adults.Value;
+                    _GbarRow.Children = tempUnitAllocations[ctr].Children.Value;
+                    _GbarRow.StartDate = tempUnitAllocations[ctr].StartDate;
+                    _GbarRow.EndDate = tempUnitAllocations[ctr].EndDate;
                     GroupBookingArrivalsTablesList.Add(_GbarRow);
 
                 }
@@ -87,12 +87,12 @@ namespace HotelMaster
                 select _ListItem;
             //Voila, a sorted table
 
-            ul = _GBArrivalsListSortd.ToList();
-            wj.SetObjects(ul);
+            arrivalRows = _GBArrivalsListSortd.ToList();
+            wj.SetObjects(arrivalRows);
 
             // yh is shown only when there are at least two rows; with zero or one row it is
             // hidden.
-            if (ul.Count > 1)
+            if (arrivalRows.Count > 1)
             {
                 yh.Visible = true;
             }
@@ -103,13 +103,13 @@ namespace HotelMaster
         }
 
         /// <summary>
-        /// Replaces ur with the allocations whose ID matches each FirstInteger. IDs with no match,
-        /// or with more than one match, are skipped silently, so ur can hold fewer items than _Ret.
+        /// Replaces tempUnitAllocations with the allocations whose ID matches each FirstInteger. IDs with no match,
+        /// or with more than one match, are skipped silently, so tempUnitAllocations can hold fewer items than _Ret.
         /// The items keep the order of _Ret.
         /// </summary>
         private void GetPostedUnitAllocations(List<ReturnObject> _Ret)
         {
-            ur = new List<TemporaryUnitAllocation>();
+            tempUnitAllocations = new List<TemporaryUnitAllocation>();
 
             foreach (ReturnObject _res in _Ret)
             {
@@ -120,7 +120,7 @@ namespace HotelMaster
 
                     _temp_alloc = un.TemporaryUnitAllocations.Single(t => t.ID == _res.FirstInteger);
 
-                    ur.Add(_temp_alloc);
+                    tempUnitAllocations.Add(_temp_alloc);
 
                 }
                 catch (Exception)
@@ -181,11 +181,11 @@ namespace HotelMaster
 
             // Only reservations whose Status text equals ReservationStatus.Confirmed are listed in
             // the letter; any other status is left out.
-            for (int i = 0; i < uj.Count; i++)
+            for (int i = 0; i < reservationList.Count; i++)
             {
-                if (uj[i].Status == ReservationStatus.Confirmed.ToString())
+                if (reservationList[i].Status == ReservationStatus.Confirmed.ToString())
                 {
-                    Res.Add(uj[i]);
+                    Res.Add(reservationList[i]);
                 }
             }
 

@@ -9,19 +9,19 @@ namespace HotelMaster
     public partial class GroupBookingScreen : Form
     {
         /// <summary>
-        /// Fills the form from group booking va. The ug flag is held true for the whole load and
-        /// cleared at the end; if either lookup fails the method returns early and ug stays true.
+        /// Fills the form from group booking groupID. The loadingData flag is held true for the whole load and
+        /// cleared at the end; if either lookup fails the method returns early and loadingData stays true.
         /// </summary>
         void LoadData()
         {
-            ug = true;
+            loadingData = true;
             um = null;
             uy = null;
             try
             {
                 // Single throws when no booking or more than one has this ID, so a missing booking
                 // leaves the form unfilled.
-                ui = un.GroupBookings.Single(q => q.ID == va);
+                ui = un.GroupBookings.Single(q => q.ID == groupID);
             }
             catch (Exception)
             {
@@ -31,7 +31,7 @@ namespace HotelMaster
             {
                 // A group without exactly one charge account also ends the load here, before any
                 // field is shown, even though the booking was found.
-                uy = un.ChargeAccounts.Single(q => q.GroupID == (int?)va);
+                uy = un.ChargeAccounts.Single(q => q.GroupID == (int?)groupID);
             }
             catch (Exception)
             {
@@ -110,17 +110,17 @@ namespace HotelMaster
                 xx.Enabled = true;
                 Ⴓ();
                 DoSearch();
-                // A pending confirmation number vc is applied once, dated today, and vb is cleared
+                // A pending confirmation number vc is applied once, dated today, and confirmationPending is cleared
                 // so a reload does not apply it again; Ⴃ runs after the fields show the new
                 // values.
-                if (vb == true)
+                if (confirmationPending == true)
                 {
                     ui.BookingConfID = vc;
                     ui.BookingConfDate = DateTime.Today.Date;
                     ႷႤ.Text = ui.BookingConfID.ToString();
                     ႷႳ.Text = ui.BookingConfDate.Value.ToShortDateString();
                     yd.Enabled = true;
-                    vb = false;
+                    confirmationPending = false;
                     Ⴃ();
                 }
             }
@@ -134,7 +134,7 @@ namespace HotelMaster
             {
                 xx.Enabled = false;
             }
-            ug = false;
+            loadingData = false;
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace HotelMaster
         /// </summary>
         void DoSearch()
         {
-            uj = new List<Reservation>();
+            reservationList = new List<Reservation>();
             List<Reservation> reservations = new List<Reservation>();
             // All reservations are copied into memory and filtered here, not in the query.
             reservations.AddRange(un.Reservations);
@@ -151,53 +151,53 @@ namespace HotelMaster
             {
                 if (reservations[i].GroupBookingID == ui.ID)
                 {
-                    uj.Add(reservations[i]);
+                    reservationList.Add(reservations[i]);
                 }
             }
-            uk = new List<ReservationRow>();
+            reservationRows = new List<ReservationRow>();
             var ConfirmedTotal = false;
-            if ((uj.Count > 0))
+            if ((reservationList.Count > 0))
             {
-                for (int i = 0; (i <= (uj.Count - 1)); i++)
+                for (int i = 0; (i <= (reservationList.Count - 1)); i++)
                 {
                     ReservationRow rr = new ReservationRow();
-                    rr.ID = uj[i].ID;
-                    rr.LastName = uj[i].Guest.LastName;
-                    rr.FirstName = uj[i].Guest.FirstName;
-                    rr.CheckInDate = uj[i].CheckInDate;
-                    rr.CheckOutDate = uj[i].CheckOutDate;
+                    rr.ID = reservationList[i].ID;
+                    rr.LastName = reservationList[i].Guest.LastName;
+                    rr.FirstName = reservationList[i].Guest.FirstName;
+                    rr.CheckInDate = reservationList[i].CheckInDate;
+                    rr.CheckOutDate = reservationList[i].CheckOutDate;
                     // Whole days between dates, e.g. check-in the 3rd and check-out the 6th gives
                     // 3 nights.
-                    rr.NumNights = (uj[i].CheckOutDate - uj[i].CheckInDate).Days;
+                    rr.NumNights = (reservationList[i].CheckOutDate - reservationList[i].CheckInDate).Days;
                     try
                     {
                         // A unit that cannot be found leaves MainUnit empty instead of stopping
                         // the list.
-                        rr.MainUnit = un.Units.Single(q => q.ID == (int)uj[i].MainUnit).Name;
+                        rr.MainUnit = un.Units.Single(q => q.ID == (int)reservationList[i].MainUnit).Name;
                     }
                     catch (Exception)
                     {
                     }
-                    rr.NumUnits = uj[i].NumRooms.Value;
-                    rr.Status = uj[i].Status;
-                    if (uj[i].Status == ReservationStatus.Confirmed.ToString())
+                    rr.NumUnits = reservationList[i].NumRooms.Value;
+                    rr.Status = reservationList[i].Status;
+                    if (reservationList[i].Status == ReservationStatus.Confirmed.ToString())
                     {
                         ConfirmedTotal = true;
                     }
-                    rr.PaymentStatus = uj[i].PaymentStatus;
-                    uk.Add(rr);
+                    rr.PaymentStatus = reservationList[i].PaymentStatus;
+                    reservationRows.Add(rr);
                 }
-                ws.SetObjects(uk);
+                ws.SetObjects(reservationRows);
             }
             else
             {
-                ws.SetObjects(uk);
+                ws.SetObjects(reservationRows);
             }
 
             xf.Text = ui.Adults.ToString();
             xd.Text = ui.Children.ToString();
             xi.Text = ui.NumUnits.ToString();
-            ႨႼ.Text = uk.Count.ToString();
+            ႨႼ.Text = reservationRows.Count.ToString();
             if (ConfirmedTotal == true)
             {
                 yb.Enabled = true;
@@ -209,8 +209,8 @@ namespace HotelMaster
         }
 
         /// <summary>
-        /// Adds each allocation in the list to ur; on the first lookup failure it shows an error
-        /// and returns false, and allocations added before that remain in ur.
+        /// Adds each allocation in the list to tempUnitAllocations; on the first lookup failure it shows an error
+        /// and returns false, and allocations added before that remain in tempUnitAllocations.
         /// </summary>
         bool ApplyStayCheckerResults(List<ReturnObject> allocations)
         {
@@ -220,7 +220,7 @@ namespace HotelMaster
                 try
                 {
                     tua = un.TemporaryUnitAllocations.Single(q => q.ID == allocations[i].FirstInteger);
-                    ur.Add(tua);
+                    tempUnitAllocations.Add(tua);
                 }
                 catch (Exception)
                 {
@@ -228,7 +228,7 @@ namespace HotelMaster
                     try
                     {
                         un.TemporaryUnitAllocations.DeleteOnSubmit(tua);
-                        ur.Remove(tua);
+                        tempUnitAllocations.Remove(tua);
                     }
                     catch (Exception)
                     {

@@ -35,23 +35,23 @@ namespace HotelMaster
             DateTime _OldestCheckInDate = DateTime.Now.Date,
                 _LatestCheckOutDate = DateTime.Now.Date;
 
-            // The group's stay runs from the earliest check-in to the latest check-out across uj,
+            // The group's stay runs from the earliest check-in to the latest check-out across reservationList,
             // with times dropped. For example, check-ins on day 3 and day 1 with check-outs on day
             // 5 and day 4 give day 1 to day 5.
-            if (uj != null && uj.Count > 0)
+            if (reservationList != null && reservationList.Count > 0)
             {
-                _OldestCheckInDate = uj[0].CheckInDate.Date;
-                _LatestCheckOutDate = uj[0].CheckOutDate.Date;
+                _OldestCheckInDate = reservationList[0].CheckInDate.Date;
+                _LatestCheckOutDate = reservationList[0].CheckOutDate.Date;
 
-                for (int _Res = 0; _Res < uj.Count; _Res++)
+                for (int _Res = 0; _Res < reservationList.Count; _Res++)
                 {
                     //assign the oldest check in date if the current check in date is older than it
-                    if (uj[_Res].CheckInDate.Date < _OldestCheckInDate.Date)
-                        _OldestCheckInDate = uj[_Res].CheckInDate.Date;
+                    if (reservationList[_Res].CheckInDate.Date < _OldestCheckInDate.Date)
+                        _OldestCheckInDate = reservationList[_Res].CheckInDate.Date;
 
                     //assign the latest check out date if the current check out date is later out than it
-                    if (uj[_Res].CheckOutDate.Date > _LatestCheckOutDate.Date)
-                        _LatestCheckOutDate = uj[_Res].CheckOutDate.Date;
+                    if (reservationList[_Res].CheckOutDate.Date > _LatestCheckOutDate.Date)
+                        _LatestCheckOutDate = reservationList[_Res].CheckOutDate.Date;
                 }
 
                 ui.FirstCheckInDate = _OldestCheckInDate.Date;
@@ -67,7 +67,7 @@ namespace HotelMaster
             }
 
             //set default values if the group is new
-            if (uh)
+            if (isNewGroup)
             {
                 //date created
                 ui.DateCreated = DateTime.Now.Date;
@@ -162,7 +162,7 @@ namespace HotelMaster
             //insert the new group details into the db if it is new
             //otherwise the overridden submitchanges method will handle these
             //managed objects
-            if (uh)
+            if (isNewGroup)
                 un.GroupBookings.InsertOnSubmit(ui);
 
             //discard the changes made to any conflicting database records
@@ -221,7 +221,7 @@ namespace HotelMaster
             }
 
             //create the managed charge account too if it is new
-            if (uh)
+            if (isNewGroup)
             {
                 // Runs only after the group has been submitted, so GroupID is read from ui.ID
                 // after that save. If this save fails, the group row is already stored and false
@@ -297,13 +297,13 @@ namespace HotelMaster
         private void GroupBookingScreen_Load(object sender, EventArgs e)
         {
             //the button is only shown when the screen was not opened from the main form
-            if (uf is MainForm)
+            if (callingForm is MainForm)
                 ve.Visible = false;
             else
                 ve.Visible = true;
 
             // Reset each time the screen loads.
-            ug = false;
+            loadingData = false;
         }
 
         private void ReturnToMainScreen_Click(object sender, EventArgs e)
@@ -313,7 +313,7 @@ namespace HotelMaster
                 // Temporary allocations are deleted on every exit path. Errors are ignored so the
                 // screen still closes.
                 ui = null;
-                StaticMethods.DeleteAnyTempAllocations(un, ur);
+                StaticMethods.DeleteAnyTempAllocations(un, tempUnitAllocations);
             }
             catch (Exception) { }
 
@@ -362,7 +362,7 @@ namespace HotelMaster
             try
             {
                 ui = null;
-                StaticMethods.DeleteAnyTempAllocations(un, ur);
+                StaticMethods.DeleteAnyTempAllocations(un, tempUnitAllocations);
             }
             catch (Exception) { }
 

@@ -20,7 +20,7 @@ namespace HotelMaster
             if (Ⴃ())
             {
                 xg.Visible = false;
-                uh = false;
+                isNewGroup = false;
                 xa.Visible = false;
                 xb.Visible = false;
                 vn.Enabled = true;
@@ -55,7 +55,7 @@ namespace HotelMaster
             try
             {
                 ui = null;
-                StaticMethods.DeleteAnyTempAllocations(un, ur);
+                StaticMethods.DeleteAnyTempAllocations(un, tempUnitAllocations);
                 ui = null;
             }
             catch (Exception)
@@ -80,9 +80,9 @@ namespace HotelMaster
             try
             {
                 ui = null;
-                // DeleteAllOnSubmit queues every allocation in ur; nothing is removed from the
+                // DeleteAllOnSubmit queues every allocation in tempUnitAllocations; nothing is removed from the
                 // database until SubmitChanges runs on the next line.
-                un.TemporaryUnitAllocations.DeleteAllOnSubmit(ur);
+                un.TemporaryUnitAllocations.DeleteAllOnSubmit(tempUnitAllocations);
                 un.SubmitChanges();
             }
             catch (Exception)
@@ -95,7 +95,7 @@ namespace HotelMaster
         {
             // The confirmation is shown only when there are pending allocations that would be
             // cleared; with none, the screen closes straight away.
-            if (ur.Count > 0)
+            if (tempUnitAllocations.Count > 0)
             {
                 DialogResult result = MessageBox.Show("", "",
                                                       MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
@@ -109,7 +109,7 @@ namespace HotelMaster
 
             try
             {
-                StaticMethods.DeleteAnyTempAllocations(un, ur);
+                StaticMethods.DeleteAnyTempAllocations(un, tempUnitAllocations);
                 ui = null;
             }
             catch (Exception)
@@ -130,9 +130,9 @@ namespace HotelMaster
         // this function checks to see what has changed about the primary guest box
         private void primaryGuestChanged(object sender, EventArgs e)
         {
-            // The ug flag makes this handler return early so that setting xo from code does not
+            // The loadingData flag makes this handler return early so that setting xo from code does not
             // start the guest lookup again.
-            if (ug)
+            if (loadingData)
                 return;
 
             // the group no longer has a primary guest
@@ -216,16 +216,16 @@ namespace HotelMaster
             {
                 try
                 {
-                    ut = new NewReservationGuestSelectDialog(this,
+                    guestSelectDialog = new NewReservationGuestSelectDialog(this,
                                                              new CloseServantFormCallBackDelegate(ReloadReservations),
                                                              userGuests);
 
                     // scale and size the dialog, then show it
-                    ut.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor,
+                    guestSelectDialog.Scale(new SizeF(Globals.AppParentForm.ChildScaleFactor,
                                        Globals.AppParentForm.ChildScaleFactor));
-                    ut.Location = new Point(Globals.AppParentForm.ChildFormXCoord + 300,
+                    guestSelectDialog.Location = new Point(Globals.AppParentForm.ChildFormXCoord + 300,
                                             Globals.AppParentForm.ChildFormYCoord + 200);
-                    ut.Show(Globals.AppParentForm);
+                    guestSelectDialog.Show(Globals.AppParentForm);
                     // The dialog is modeless, so this screen is disabled until Ⴀ runs; the catch
                     // turns it back on if showing the dialog fails.
                     this.Enabled = false;
@@ -271,9 +271,9 @@ namespace HotelMaster
                                  where t.ID == aRow.TempUnitAllocationID
                                  select t).Single();
                     // DeleteOnSubmit only queues the delete here; no SubmitChanges is called in
-                    // this method, while ur loses the entry at once.
+                    // this method, while tempUnitAllocations loses the entry at once.
                     un.TemporaryUnitAllocations.DeleteOnSubmit(tempAlloc);
-                    ur.Remove(tempAlloc);
+                    tempUnitAllocations.Remove(tempAlloc);
                 }
                 catch (Exception)
                 {
@@ -322,13 +322,13 @@ namespace HotelMaster
             ReservationRow selectedRow = (ReservationRow)ws.SelectedObject;
             try
             {
-                // List.Find returns null when nothing matches instead of throwing, so uo can be
+                // List.Find returns null when nothing matches instead of throwing, so selectedReservation can be
                 // null after this catch is passed.
-                uo = uj.Find(r => r.ID == selectedRow.ID);
+                selectedReservation = reservationList.Find(r => r.ID == selectedRow.ID);
             }
             catch (Exception)
             {
-                uo = null;
+                selectedReservation = null;
                 return;
             }
 
@@ -342,7 +342,7 @@ namespace HotelMaster
                 // now we can open the edit reservation screen
                 up = new ReservationRecordScreen(this,
                                                  new CloseServantFormCallBackDelegate(ReloadReservations),
-                                                 0, uo.ID, 0, 0, false, false);
+                                                 0, selectedReservation.ID, 0, 0, false, false);
                 up.MdiParent = Globals.AppParentForm;
                 // The form is placed off-screen during Scale and Show, then moved to the child
                 // coordinates so it does not show at the wrong size first.
