@@ -11,14 +11,14 @@ namespace HotelMaster
         public ReservationRecordScreen(Form parentForm, CloseServantFormCallBackDelegate masterFormCallBack, int unitAllocationID, int reservationID, int groupBookingID, int chargeAccountID, bool checkIn, bool checkOut)
         {
             InitializeComponent();
-            cqx = parentForm;
-            cqw = masterFormCallBack;
+            callerForm = parentForm;
+            closeServantFormCallBack = masterFormCallBack;
             intGroupID = groupBookingID;
             intAcctID = chargeAccountID;
             blnCheckedIn = checkIn;
             blnCheckedOut = checkOut;
-            cqz = new Reservation();
-            cqz.ID = reservationID;
+            thisReservation = new Reservation();
+            thisReservation.ID = reservationID;
             ctg = null;
             Globals.AppParentForm.Activated += new EventHandler(this.AppParentForm_Activated);
             Globals.AppParentForm.FormClosing += new FormClosingEventHandler(this.AppParentForm_FormClosing);
@@ -40,7 +40,7 @@ namespace HotelMaster
 
         private void LoadReservationUnitAllocations()
         {
-            reservationUnitAllocations = cre.UnitAllocations.Where(ua => ua.ReservationID == cqz.ID).ToList();
+            reservationUnitAllocations = cre.UnitAllocations.Where(ua => ua.ReservationID == thisReservation.ID).ToList();
             crj = reservationUnitAllocations;
         }
 
@@ -53,7 +53,7 @@ namespace HotelMaster
         private void RefreshScreen()
         {
             cre = new HMLinqSQLDataContext();
-            PopulateUnitAllocations(0, cqz.ID);
+            PopulateUnitAllocations(0, thisReservation.ID);
             ShowReservationDetails();
         }
 
@@ -88,16 +88,16 @@ namespace HotelMaster
 
         private void RefreshActiveChildForm()
         {
-            crr = StaticMethods.FillReservationFolioChargesList(cre, cqz);
+            crr = StaticMethods.FillReservationFolioChargesList(cre, thisReservation);
             DisplayTotals();
         }
 
         private void applyGroupBookingDefaults()
         {
-            intGroupID = cti.ID;
-            intAcctID = cqz.ChargeAcctID ?? 0;
-            if (cti.NewResAccomDiscPerc.HasValue)
-                cqz.FullAccountDiscountPerc = cqz.FullAccountDiscountPerc ?? cti.NewResAccomDiscPerc;
+            intGroupID = groupBooking.ID;
+            intAcctID = thisReservation.ChargeAcctID ?? 0;
+            if (groupBooking.NewResAccomDiscPerc.HasValue)
+                thisReservation.FullAccountDiscountPerc = thisReservation.FullAccountDiscountPerc ?? groupBooking.NewResAccomDiscPerc;
         }
 
         /// <summary>Reads the stay dates that the stay checker returned; false when there are none.</summary>
@@ -120,8 +120,8 @@ namespace HotelMaster
 
         private void UpdateStayDetails()
         {
-            csm = cqz.CheckInDate.Date;
-            csn = cqz.CheckOutDate.Date;
+            csm = thisReservation.CheckInDate.Date;
+            csn = thisReservation.CheckOutDate.Date;
             displayDatesOnScreen(csm, csn);
         }
 
@@ -134,9 +134,9 @@ namespace HotelMaster
         private void setupFormForNewReservation()
         {
             dew.Text = DateTime.Today.ToShortDateString();
-            dci.Text = cqy.ID.ToString();
-            dcl.Text = cqy.LastName;
-            dck.Text = cqy.FirstName;
+            dci.Text = thisGuest.ID.ToString();
+            dcl.Text = thisGuest.LastName;
+            dck.Text = thisGuest.FirstName;
             if (newStayReturnObjects != null && addTempUnitAllocsToList(newStayReturnObjects))
                 UnitAllocsToOlv();
             doPayControlLists();
@@ -147,7 +147,7 @@ namespace HotelMaster
         private void setupAdditionalFunctionality()
         {
             csc = new List<TotalRow>();
-            csd = new List<Payment>();
+            paymentList = new List<Payment>();
             crr = new List<AccomFolioChargeItem>();
             crj = new List<UnitAllocation>();
         }
@@ -160,7 +160,7 @@ namespace HotelMaster
 
         private void PrepareUnitAllocationsForDeletion()
         {
-            crk = cre.UnitAllocations.Where(ua => ua.ReservationID == cqz.ID).ToList();
+            crk = cre.UnitAllocations.Where(ua => ua.ReservationID == thisReservation.ID).ToList();
         }
 
         /// <summary>False when the user keeps unsaved booking changes open.</summary>
@@ -198,7 +198,7 @@ namespace HotelMaster
         private void prepareRefundControls()
         {
             dbc.Visible = false;
-            dbb.Text = (-(cqz.Balance ?? 0)).ToString();
+            dbb.Text = (-(thisReservation.Balance ?? 0)).ToString();
         }
 
         internal void paymentButton_Click(object sender, EventArgs e)
@@ -235,19 +235,19 @@ namespace HotelMaster
 
         internal void cancelReservationButton_Click(object sender, EventArgs e)
         {
-            cqz.Status = ReservationStatus.Cancelled.ToString();
-            cvz.Text = cqz.Status;
+            thisReservation.Status = ReservationStatus.Cancelled.ToString();
+            cvz.Text = thisReservation.Status;
             SaveRecord();
             RefreshScreen();
         }
 
         private string CreateConfirmationDocument(bool printDocument, string outputFolder, bool alternateLayout)
         {
-            string outputPath = outputFolder + cqz.ConfNumber.ToString();
+            string outputPath = outputFolder + thisReservation.ConfNumber.ToString();
             var tables = new List<string[]>[] { MailMergeAndImport.OutputMailmergeUnitAllocationList(crj) };
             try
             {
-                MailMergeAndImport.MailMergeSingleWordDoc(Globals.TemplateFolderPath, outputPath, MailMergeAndImport.OutputBookingConfMailmergeData(cqz, cqz.ConfNumber ?? 0), printDocument, alternateLayout, true, tables, 1, new List<string>());
+                MailMergeAndImport.MailMergeSingleWordDoc(Globals.TemplateFolderPath, outputPath, MailMergeAndImport.OutputBookingConfMailmergeData(thisReservation, thisReservation.ConfNumber ?? 0), printDocument, alternateLayout, true, tables, 1, new List<string>());
                 confirmationDone = true;
                 return outputPath;
             }

@@ -44,13 +44,13 @@ namespace HotelMaster
         private ComboBox cmbRS;
         private ComboBox cmbType;
         private bool confirmationDone;
-        private CloseServantFormCallBackDelegate cqw;
-        private Form cqx;
-        private Guest cqy;
-        private Reservation cqz;
+        private CloseServantFormCallBackDelegate closeServantFormCallBack;
+        private Form callerForm;
+        private Guest thisGuest;
+        private Reservation thisReservation;
         private HMLinqSQLDataContext cre;
         private bool crf;
-        private List<SpecialDiet> crg;
+        private List<SpecialDiet> specialDiets;
         private bool crh;
         private List<TemporaryUnitAllocation> cri;
         private List<UnitAllocation> crj;
@@ -65,10 +65,10 @@ namespace HotelMaster
         private List<UnitAllocationRow> cru;
         private List<Task> crv;
         private List<Task> crw;
-        private List<PaymentType> csa;
-        private List<PaymentRow> csb;
+        private List<PaymentType> paymentTypes;
+        private List<PaymentRow> paymentRows;
         private List<TotalRow> csc;
-        private List<Payment> csd;
+        private List<Payment> paymentList;
         private Payment csi;
         private int csj;
         private DateTime csm;
@@ -88,8 +88,8 @@ namespace HotelMaster
         private int ctd;
         private bool ctf;
         private UnitAllocation ctg;
-        private GroupBooking cti;
-        private List<Department> ctp;
+        private GroupBooking groupBooking;
+        private List<Department> departmentList;
         private TextBox ctr;
         private Button ctu;
         private Label ctv;
@@ -328,22 +328,22 @@ namespace HotelMaster
         private Label zoneTotCharges;
         private Label ႤႥ;
         private Label ႤႼ;
-        private Reservation crrRes { get { return cqz; } set { cqz = value; } }
-        private Reservation currentReservation { get { return cqz; } set { cqz = value; } }
-        private Reservation currReservation { get { return cqz; } set { cqz = value; } }
-        private Reservation GroupReservation { get { return cqz; } set { cqz = value; } }
-        private Reservation mReservation { get { return cqz; } set { cqz = value; } }
-        private Reservation alloc { get { return cqz; } set { cqz = value; } }
-        private Guest crrGuest { get { return cqy; } set { cqy = value; } }
-        private Guest currPersona { get { return cqy; } set { cqy = value; } }
+        private Reservation crrRes { get { return thisReservation; } set { thisReservation = value; } }
+        private Reservation currentReservation { get { return thisReservation; } set { thisReservation = value; } }
+        private Reservation currReservation { get { return thisReservation; } set { thisReservation = value; } }
+        private Reservation GroupReservation { get { return thisReservation; } set { thisReservation = value; } }
+        private Reservation mReservation { get { return thisReservation; } set { thisReservation = value; } }
+        private Reservation alloc { get { return thisReservation; } set { thisReservation = value; } }
+        private Guest crrGuest { get { return thisGuest; } set { thisGuest = value; } }
+        private Guest currPersona { get { return thisGuest; } set { thisGuest = value; } }
         private HMLinqSQLDataContext crrContext { get { return cre; } set { cre = value; } }
         private HMLinqSQLDataContext db { get { return cre; } set { cre = value; } }
         private HMLinqSQLDataContext hmDB { get { return cre; } set { cre = value; } }
         private HMLinqSQLDataContext dataContext { get { return cre; } set { cre = value; } }
         private HMLinqSQLDataContext mdc { get { return cre; } set { cre = value; } }
-        private List<SpecialDiet> crrDiet { get { return crg; } set { crg = value; } }
-        private CloseServantFormCallBackDelegate returnServantFormMethod { get { return cqw; } set { cqw = value; } }
-        private Form frmCaller { get { return cqx; } set { cqx = value; } }
+        private List<SpecialDiet> crrDiet { get { return specialDiets; } set { specialDiets = value; } }
+        private CloseServantFormCallBackDelegate returnServantFormMethod { get { return closeServantFormCallBack; } set { closeServantFormCallBack = value; } }
+        private Form frmCaller { get { return callerForm; } set { callerForm = value; } }
         private void InitializeComponent()
         {
             this.allocationCancelButton = new Button { Name = "allocationCancelButton", Text = "Allocation cancel" };

@@ -85,7 +85,7 @@ namespace HotelMaster
 		private void FillUnitAllocationList()
 		{
 			LoadReservationUnitAllocations();
-			StaticMethods.FillReservationFolioChargesList(cre, cqz);
+			StaticMethods.FillReservationFolioChargesList(cre, thisReservation);
 			crp = new List<UnitAllocationRow>();
 
 			for (int i = 0; i < reservationUnitAllocations.Count; i++)
@@ -129,14 +129,14 @@ namespace HotelMaster
 
 		private void ShowGuestDetails()
 		{
-			dci.Text = cqy.ID.ToString();
-			dcl.Text = cqy.LastName;
-			dck.Text = cqy.FirstName;
+			dci.Text = thisGuest.ID.ToString();
+			dcl.Text = thisGuest.LastName;
+			dck.Text = thisGuest.FirstName;
 			try
 			{
-				if (cqy.Title.HasValue)
+				if (thisGuest.Title.HasValue)
 				{
-					string titleName = cre.Titles.Single(t => t.ID == (int)cqy.Title).TitleName;
+					string titleName = cre.Titles.Single(t => t.ID == (int)thisGuest.Title).TitleName;
 					dcm.Text = titleName;
 				}
 			}
@@ -150,23 +150,23 @@ namespace HotelMaster
 			// Stays true for the whole load; an exception in any step below leaves it set.
 			crh = true;
 			PopulateSpecialDietsList();
-			cvz.Text = cqz.Status;
+			cvz.Text = thisReservation.Status;
 			ShowGuestDetails();
-			ctv.Text = cqz.ID.ToString();
+			ctv.Text = thisReservation.ID.ToString();
 			// CreationDate is read with .Value, so a reservation with it unset throws here; an
 			// unset ArrivalTime leaves the picker as it is.
-			dew.Text = cqz.CreationDate.Value.ToShortDateString();
-			dch.Text = cqz.ResNotes;
-			if (cqz.ArrivalTime.HasValue)
-				ddn.Value = cqz.ArrivalTime.Value;
-			csm = cqz.CheckInDate.Date;
-			csn = cqz.CheckOutDate.Date;
+			dew.Text = thisReservation.CreationDate.Value.ToShortDateString();
+			dch.Text = thisReservation.ResNotes;
+			if (thisReservation.ArrivalTime.HasValue)
+				ddn.Value = thisReservation.ArrivalTime.Value;
+			csm = thisReservation.CheckInDate.Date;
+			csn = thisReservation.CheckOutDate.Date;
 			cvj.Text = csm.Date.DayOfWeek + RateCodeRow.DecodeString(828697416, 1) + csm.Date.ToShortDateString();
 			cvi.Text = csn.Date.DayOfWeek + RateCodeRow.DecodeString(828697418, 3) + csn.Date.ToShortDateString();
 			DisplayStayLength(csm, csn);
 			if (!crf)
 				PopulateConnectedAccountComboBox();
-			crr = StaticMethods.FillReservationFolioChargesList(cre, cqz);
+			crr = StaticMethods.FillReservationFolioChargesList(cre, thisReservation);
 			LoadPayments();
 			PopulateExtraItems();
 			FillTempUnitAllocationList();
@@ -180,10 +180,10 @@ namespace HotelMaster
 			// refreshes of the same screen keep the stored number.
 			if (cta)
 			{
-				cqz.InvoiceNumber = ctb;
-				cqz.InvoiceDate = DateTime.Now.Date;
-				cxq.Text = cqz.InvoiceNumber.ToString();
-				cxn.Text = cqz.InvoiceDate.Value.ToShortDateString();
+				thisReservation.InvoiceNumber = ctb;
+				thisReservation.InvoiceDate = DateTime.Now.Date;
+				cxq.Text = thisReservation.InvoiceNumber.ToString();
+				cxn.Text = thisReservation.InvoiceDate.Value.ToShortDateString();
 				dgd.Enabled = true;
 				cta = false;
 				SaveRecord();
@@ -193,10 +193,10 @@ namespace HotelMaster
 			// confirmation.
 			if (ctc)
 			{
-				cqz.ConfNumber = ctd;
-				cqz.ConfDate = DateTime.Today.Date;
-				ddq.Text = cqz.ConfNumber.ToString();
-				ddo.Text = cqz.ConfDate.Value.ToShortDateString();
+				thisReservation.ConfNumber = ctd;
+				thisReservation.ConfDate = DateTime.Today.Date;
+				ddq.Text = thisReservation.ConfNumber.ToString();
+				ddo.Text = thisReservation.ConfDate.Value.ToShortDateString();
 				dgh.Enabled = true;
 				ctc = false;
 				SaveRecord();

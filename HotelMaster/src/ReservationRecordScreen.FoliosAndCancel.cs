@@ -53,8 +53,8 @@ namespace HotelMaster
 
             dar.Value = payment.PaymentDate;
 
-            // The balance shown is the reservation's (cqz), not this payment's.
-            cys.Text = cqz.Balance.Value.ToString("");
+            // The balance shown is the reservation's (thisReservation), not this payment's.
+            cys.Text = thisReservation.Balance.Value.ToString("");
 
             dap.Value = payment.PayOffAmount.Value;
 
@@ -63,7 +63,7 @@ namespace HotelMaster
             // list is left as it was.
             try
             {
-                cyl.SelectedIndex = csa.IndexOf(csa.Find(p => p.ID == payment.PaymentTypeID));
+                cyl.SelectedIndex = paymentTypes.IndexOf(paymentTypes.Find(p => p.ID == payment.PaymentTypeID));
             }
             catch (Exception)
             {
@@ -75,7 +75,7 @@ namespace HotelMaster
             {
                 try
                 {
-                    dgj.SelectedIndex = ctp.IndexOf(ctp.Find(d => d.ID == payment.DepartmentID));
+                    dgj.SelectedIndex = departmentList.IndexOf(departmentList.Find(d => d.ID == payment.DepartmentID));
                 }
                 catch (Exception)
                 {
@@ -276,7 +276,7 @@ namespace HotelMaster
                     csi = null;
                 }
 
-                if (cqz.Status == ReservationStatus.Cancelled.ToString())
+                if (thisReservation.Status == ReservationStatus.Cancelled.ToString())
                 {
                     if (!ConfirmClose())
                     {
@@ -299,7 +299,7 @@ namespace HotelMaster
 
                         if (dresuf == DialogResult.Yes)
                         {
-                            ReservationSaveOutputDelega(cqz);
+                            ReservationSaveOutputDelega(thisReservation);
                         }
                     }
 
@@ -386,7 +386,7 @@ namespace HotelMaster
                     // screen is gone.
                     Application.DoEvents();
 
-                    cqw(ServantFormTypes.ReservationRecordScreen, false, 0, "", null);
+                    closeServantFormCallBack(ServantFormTypes.ReservationRecordScreen, false, 0, "", null);
 
                     // Unhooks the parent's events before Dispose so they stop calling into the
                     // disposed form.

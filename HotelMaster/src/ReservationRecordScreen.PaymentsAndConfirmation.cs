@@ -34,8 +34,8 @@ namespace HotelMaster
             confirmNotes = "";
             confirmNotes += "Booking: " + ctd + "\n";
             confirmNotes += Globals.ConfirmedTitle + ": " +
-                            cqz.CheckInDate.ToShortDateString() + " " + Globals.ToTitle + " " +
-                            cqz.CheckOutDate.ToShortDateString() + "\n\n";
+                            thisReservation.CheckInDate.ToShortDateString() + " " + Globals.ToTitle + " " +
+                            thisReservation.CheckOutDate.ToShortDateString() + "\n\n";
 
             // Counts entries in crj whose unit has this type. Types with no matching entries print
             // nothing, so an empty crj lists no units at all.
@@ -61,9 +61,9 @@ namespace HotelMaster
 
             // GrossTotal, AmountPaid and Balance are nullable. Value throws if any of them is
             // null, and "C" formats with the current culture's currency.
-            confirmNotes += "\n" + Globals.AmountTitle + ": " + cqz.GrossTotal.Value.ToString("C");
-            confirmNotes += "  " + Globals.PaidTitle + ": " + cqz.AmountPaid.Value.ToString("C");
-            confirmNotes += "  " + Globals.BalanceTitle + ": " + cqz.Balance.Value.ToString("C") + "\n\n";
+            confirmNotes += "\n" + Globals.AmountTitle + ": " + thisReservation.GrossTotal.Value.ToString("C");
+            confirmNotes += "  " + Globals.PaidTitle + ": " + thisReservation.AmountPaid.Value.ToString("C");
+            confirmNotes += "  " + Globals.BalanceTitle + ": " + thisReservation.Balance.Value.ToString("C") + "\n\n";
 
 
             confirmNotes += Globals.BookingConfNotes + "\n\n";
@@ -175,36 +175,36 @@ namespace HotelMaster
             daa.Enabled = false;
 
             List<Payment> resvPayments = new List<Payment>();
-            csd = new List<Payment>();
+            paymentList = new List<Payment>();
             List<Payment> allPayments = new List<Payment>();
             allPayments.AddRange(cre.Payments);
 
             for (i = 0; i < allPayments.Count; i++)
             {
-                // Filters by reference to cqz, which works only when both come from the same data
+                // Filters by reference to thisReservation, which works only when both come from the same data
                 // context, cre.
-                if (allPayments[i].Reservation == cqz)
+                if (allPayments[i].Reservation == thisReservation)
                 {
                     resvPayments.Add(allPayments[i]);
                 }
             }
 
-            // csd keeps the sorted Payment entities while csb holds matching display rows in the
+            // paymentList keeps the sorted Payment entities while paymentRows holds matching display rows in the
             // same order, so index j lines up in both lists.
-            csd = resvPayments.OrderByDescending(p => p.PaymentDate).ToList();
-            csb = new List<PaymentRow>();
+            paymentList = resvPayments.OrderByDescending(p => p.PaymentDate).ToList();
+            paymentRows = new List<PaymentRow>();
 
-            for (j = 0; j < csd.Count; j++)
+            for (j = 0; j < paymentList.Count; j++)
             {
                 PaymentRow row = new PaymentRow();
-                row.ID = csd[j].ID;
-                row.Method = csd[j].PaymentType.TypeName;
-                row.Date = csd[j].PaymentDate;
-                row.Surcharge = csd[j].PayMethSurAmount;
-                row.POSReceipt = csd[j].POSReceipt;
-                row.Amount = csd[j].TotalPayment;
+                row.ID = paymentList[j].ID;
+                row.Method = paymentList[j].PaymentType.TypeName;
+                row.Date = paymentList[j].PaymentDate;
+                row.Surcharge = paymentList[j].PayMethSurAmount;
+                row.POSReceipt = paymentList[j].POSReceipt;
+                row.Amount = paymentList[j].TotalPayment;
                 // Each record is either a payment or a refund, decided only by PaymentNotRefund.
-                if (csd[j].PaymentNotRefund)
+                if (paymentList[j].PaymentNotRefund)
                 {
                     row.Type = "Payment";
                 }
@@ -212,10 +212,10 @@ namespace HotelMaster
                 {
                     row.Type = "Refund";
                 }
-                csb.Add(row);
+                paymentRows.Add(row);
             }
 
-            cyv.SetObjects(csb);
+            cyv.SetObjects(paymentRows);
             daw.Enabled = false;
         }
 
@@ -271,7 +271,7 @@ namespace HotelMaster
             // Also treats a status shown as "Checked In" but not yet stored as checked in as an
             // unsaved change.
             if (cso ||
-                (cqz.Status != ReservationStatus.CheckedIn.ToString() && cvz.Text == "Checked In"))
+                (thisReservation.Status != ReservationStatus.CheckedIn.ToString() && cvz.Text == "Checked In"))
             {
                 DialogResult saveResult = MessageBox.Show(
                     "The reservation has unsaved changes. Do you want to close it anyway?",
@@ -285,7 +285,7 @@ namespace HotelMaster
             // A stored check-in now shown as "Checked Out" asks for confirmation before the form
             // closes.
             if ((csp && !ctf) ||
-                (cqz.Status == ReservationStatus.CheckedIn.ToString() && cvz.Text == "Checked Out"))
+                (thisReservation.Status == ReservationStatus.CheckedIn.ToString() && cvz.Text == "Checked Out"))
             {
                 DialogResult closeResult = MessageBox.Show(
                     "Do you want to close this reservation?",

@@ -19,17 +19,17 @@ namespace HotelMaster {
                 ctg = null;
                 if (unitAllocationID > 0) {
                     ctg = cre.UnitAllocations.Single(unitAllocation => unitAllocation.ID == unitAllocationID);
-                    cqz = ctg.Reservation;
+                    thisReservation = ctg.Reservation;
                 } else if (reservationID > 0)
-                    cqz = cre.Reservations.Single(res => res.ID == reservationID);
+                    thisReservation = cre.Reservations.Single(res => res.ID == reservationID);
 
-                // If neither ID is positive, cqz keeps any earlier reservation; if none was
+                // If neither ID is positive, thisReservation keeps any earlier reservation; if none was
                 // loaded, this throws and the error path closes the form.
-                cqy = cqz.Guest;
+                thisGuest = thisReservation.Guest;
 
                 try {
                     Nullable<int> tempNullable;
-                    tempNullable = cqz.MainUnit;
+                    tempNullable = thisReservation.MainUnit;
                     // A reservation without a main unit throws here and leaves csj at its previous
                     // value, so no row is marked as main.
                     csj = tempNullable.Value;
@@ -40,7 +40,7 @@ namespace HotelMaster {
                 MessageBox.Show("Data connection error. Please try again later.", "Reservation", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                 // Return to main screen
-                cqw(ServantFormTypes.ReservationRecordScreen, false, 0, "", null);
+                closeServantFormCallBack(ServantFormTypes.ReservationRecordScreen, false, 0, "", null);
 
                 // ...then dispose form
                 Dispose();
@@ -54,25 +54,25 @@ namespace HotelMaster {
             var specialDietQuery = from specialDiet in cre.SpecialDiets
                                 orderby specialDiet.SortOrder
                                 select specialDiet;
-            crg = specialDietQuery.ToList();
+            specialDiets = specialDietQuery.ToList();
 
-            for (int i = 0; i < crg.Count; i++)
-                cvc.Items.Add(crg[i].DietName);
+            for (int i = 0; i < specialDiets.Count; i++)
+                cvc.Items.Add(specialDiets[i].DietName);
         }
 
         // Fill the payment from the payment form and submit it
         private void FillPaymentForm() {
             csi.POSReceipt = dau.Text;
             csi.PaymentDate = dar.Value.Date;
-            csi.Reservation = cqz;
+            csi.Reservation = thisReservation;
 
-            csi.PaymentType = csa[cyl.SelectedIndex];
+            csi.PaymentType = paymentTypes[cyl.SelectedIndex];
 
             // Assign the department
             if (dgj.SelectedIndex < 0)
                 csi.DepartmentID = 0; // No department selected
             else
-                csi.DepartmentID = ctp[dgj.SelectedIndex].ID;
+                csi.DepartmentID = departmentList[dgj.SelectedIndex].ID;
 
             if (cst)
                 cre.Payments.InsertOnSubmit(csi);
@@ -148,7 +148,7 @@ namespace HotelMaster {
             preExtraItemRecords.AddRange(cre.ExtraItemRecords);
 
             for (int i = 0; i < preExtraItemRecords.Count(); i++)
-                if (preExtraItemRecords[i].UnitAllocation.Reservation == cqz) // Is comparing objects!!!! :(
+                if (preExtraItemRecords[i].UnitAllocation.Reservation == thisReservation) // Is comparing objects!!!! :(
                     crt.Add(preExtraItemRecords[i]);
         }
 
@@ -162,9 +162,9 @@ namespace HotelMaster {
             allTaskRows.AddRange(cre.Tasks);
 
             // Same client-side filter as the extra items: every task is loaded, then compared by
-            // reference with cqz.
+            // reference with thisReservation.
             for (int i = 0; i < allTaskRows.Count(); i++)
-                if (allTaskRows[i].UnitAllocation.Reservation == cqz) // Is comparing objects!!!! :(
+                if (allTaskRows[i].UnitAllocation.Reservation == thisReservation) // Is comparing objects!!!! :(
                     crw.Add(allTaskRows[i]);
         }
 
@@ -267,7 +267,7 @@ namespace HotelMaster {
             // Enable the editing controls if needed
             if (crj.Count > 0) {
                 // A cancelled reservation stays read-only: the editing controls remain disabled.
-                if (cqz.Status != ReservationStatus.Cancelled.ToString()) {
+                if (thisReservation.Status != ReservationStatus.Cancelled.ToString()) {
                     ddc.Enabled = true;
                     dcp.Enabled = true;
                     dcz.Enabled = true;

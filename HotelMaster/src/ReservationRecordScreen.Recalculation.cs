@@ -67,8 +67,8 @@ namespace HotelMaster
 
             for (int i=0; i<iuas.Count; i++)
             {
-                // Only allocations of reservation cqz get their charges and deposit rebuilt.
-                if (iuas[i].Reservation != cqz)
+                // Only allocations of reservation thisReservation get their charges and deposit rebuilt.
+                if (iuas[i].Reservation != thisReservation)
                     continue;
 
             decimal bookingDepTotal = 0;

@@ -16,52 +16,52 @@ namespace HotelMaster
             //sent from the server. Therefore I've decided to check that and if there's no item in
             //the dropdown, I just show the raw value instead of relying on the dropdown
 
-            cva.Text = cqz.DietReqName;
+            cva.Text = thisReservation.DietReqName;
             try
             {
                 // Single throws when no diet or more than one diet has this ID. The empty catch
                 // then leaves cvc as it was, and cva above still shows the raw name.
-                cvc.Text = cre.SpecialDiets.Single(w => w.ID == cqz.DietID).DietName;
+                cvc.Text = cre.SpecialDiets.Single(w => w.ID == thisReservation.DietID).DietName;
             }
             catch (Exception ex)
             {
             }
 
-            cvb.Text = cqz.DietNotes;
-            cvd.Text = cqz.Allergies;
-            cuy.Text = cqz.MiscReq;
+            cvb.Text = thisReservation.DietNotes;
+            cvd.Text = thisReservation.Allergies;
+            cuy.Text = thisReservation.MiscReq;
             // .Value throws if the column is null, so these nullable flags must be filled in for
             // every reservation loaded here.
-            cuw.Checked = cqz.ItemsInSafe.Value;
-            cuv.Text = cqz.ItemsInSafeDescr;
+            cuw.Checked = thisReservation.ItemsInSafe.Value;
+            cuv.Text = thisReservation.ItemsInSafeDescr;
 
-            if (cqz.ItemsInSafe.Value)
+            if (thisReservation.ItemsInSafe.Value)
             {
                 // The deposit date is only read when the items flag is set, so a null date is
                 // allowed while no items are in the safe.
-                dai.Value = cqz.ItemsInSafeDate.Value;
+                dai.Value = thisReservation.ItemsInSafeDate.Value;
             }
-            cvw.Checked = cqz.ItemsInSafeReturned.Value;
+            cvw.Checked = thisReservation.ItemsInSafeReturned.Value;
 
-            if (cqz.ItemsInSafeReturned.Value)
+            if (thisReservation.ItemsInSafeReturned.Value)
             {
                 // The return date is only read once the items are marked as returned.
-                daj.Value = cqz.ItemsInSafeRtnDate.Value;
+                daj.Value = thisReservation.ItemsInSafeRtnDate.Value;
             }
-            dgm.Text = cqz.BookingAgent;
+            dgm.Text = thisReservation.BookingAgent;
 
             //message requested from frontdesk staff - entry box for booking agents refs 22Apr2013
-            dgo.Text = cqz.BookingAgentRef;
+            dgo.Text = thisReservation.BookingAgentRef;
         }
 
         private bool SaveRecord()
         {
             EnableFormControls();
             // When crf is set, the record is new and must be queued for insert before the first
-            // submit so that cqz.ID exists for the allocations below.
+            // submit so that thisReservation.ID exists for the allocations below.
             if (crf)
             {
-                cre.Reservations.InsertOnSubmit(cqz);
+                cre.Reservations.InsertOnSubmit(thisReservation);
             }
 
             try
@@ -125,7 +125,7 @@ namespace HotelMaster
                 ua.Children = tua.Children;
                 ua.StartDate = tua.StartDate;
                 ua.EndDate = tua.EndDate;
-                ua.ReservationID = cqz.ID;
+                ua.ReservationID = thisReservation.ID;
                 // Both discount fields start at zero and DiscTypePerc marks the discount as a
                 // percentage. A group or guest discount below may overwrite the percentage.
                 ua.AccomDiscountAmount = 0; //new fields added cuz in the partialclass we've added defaults for the new fields being null
@@ -170,13 +170,13 @@ namespace HotelMaster
                 }
                 // A group booking's discount takes precedence. The guest's own discount applies
                 // only when no group is set and ApplyDiscounts is true.
-                if (cti != null)  //if we're saving a reservation for a group booking
+                if (groupBooking != null)  //if we're saving a reservation for a group booking
                 {
-                    ua.AccomDiscountPerc = cti.NewResAccomDiscPerc;
+                    ua.AccomDiscountPerc = groupBooking.NewResAccomDiscPerc;
                 }
-                else if (cqy.ApplyDiscounts.Value)
+                else if (thisGuest.ApplyDiscounts.Value)
                 {
-                    ua.AccomDiscountPerc = cqy.AccomOnlyDiscount;
+                    ua.AccomDiscountPerc = thisGuest.AccomOnlyDiscount;
                 }
 
                 // csj is only preset for a new reservation with exactly one pending allocation.
@@ -237,7 +237,7 @@ namespace HotelMaster
 
             List<UnitAllocation> newUA = new List<UnitAllocation>();
             // This takes every allocation in the table. The loop below keeps only those whose
-            // Reservation is cqz.
+            // Reservation is thisReservation.
             newUA.AddRange(cre.UnitAllocations);
 
             int numrms = 0;
@@ -245,11 +245,11 @@ namespace HotelMaster
             int numchildren = 0;
 
             // MainUnit stays 0 when no allocation of this reservation matches.
-            cqz.MainUnit = 0;
+            thisReservation.MainUnit = 0;
 
             for (int i = 0; i < newUA.Count; i++)
             {
-                if (newUA[i].Reservation != cqz) { continue; }
+                if (newUA[i].Reservation != thisReservation) { continue; }
                 numrms++;
                 numadults += newUA[i].Adults.Value;
                 numchildren += newUA[i].Children.Value;
@@ -260,24 +260,24 @@ namespace HotelMaster
                 if (i == newUA.Count - 1 && numrms == 1)
                 {
                     csj = newUA[i].UnitID;
-                    cqz.MainUnit = newUA[i].UnitID;
+                    thisReservation.MainUnit = newUA[i].UnitID;
                 }
                 else
                 {
                     if (newUA[i].UnitID == csj)
                     {
-                        cqz.MainUnit = newUA[i].UnitID;
+                        thisReservation.MainUnit = newUA[i].UnitID;
                     }
                 }
             }
 
-            cqz.NumRooms = numrms;
-            cqz.Adults = numadults;
-            cqz.Children = numchildren;
+            thisReservation.NumRooms = numrms;
+            thisReservation.Adults = numadults;
+            thisReservation.Children = numchildren;
 
             // Units occupied are updated before the submit so they go in the same save as the
             // totals.
-            StaticMethods.UpdateUnitsOccupied(cqz, cre);
+            StaticMethods.UpdateUnitsOccupied(thisReservation, cre);
             try
             {
                 cre.SubmitChanges(ConflictMode.ContinueOnConflict);
@@ -317,16 +317,16 @@ namespace HotelMaster
             // because the reservation is already saved.
             try
             {
-                StaticMethods.UpdateGuestAccountBalance(cre, cqz.GuestID.Value);
+                StaticMethods.UpdateGuestAccountBalance(cre, thisReservation.GuestID.Value);
                 // The null check comes after the comparison, but a lifted > on a null value is
                 // false, so a null ID is skipped anyway.
-                if (cqz.ChargeAcctID > 0 && cqz.ChargeAcctID != null)
+                if (thisReservation.ChargeAcctID > 0 && thisReservation.ChargeAcctID != null)
                 {
-                    StaticMethods.UpdateChargeAccountBalanceAndChargesTotal(cre, cqz.ChargeAcctID.Value);
+                    StaticMethods.UpdateChargeAccountBalanceAndChargesTotal(cre, thisReservation.ChargeAcctID.Value);
                 }
-                if (cqz.GroupBookingID != null)
+                if (thisReservation.GroupBookingID != null)
                 {
-                    StaticMethods.UpdateGroupBookingStats(cre, cqz.GroupBookingID.Value);
+                    StaticMethods.UpdateGroupBookingStats(cre, thisReservation.GroupBookingID.Value);
                 }
             }
             catch (Exception ex)

@@ -27,7 +27,7 @@ namespace HotelMaster
 			dbi.Enabled = true;
 			dbi.Enabled = true;
 
-			if (cqz.Status != ReservationStatus.Cancelled.ToString())
+			if (thisReservation.Status != ReservationStatus.Cancelled.ToString())
 			{
 				dcp.Enabled = true;
 				ddc.Enabled = true;
@@ -111,7 +111,7 @@ namespace HotelMaster
 		private void InitializeScreen()
 		{
 			// The ID is read once here and passed to Ⴄ as its second argument.
-			int reservationId = cqz.ID;
+			int reservationId = thisReservation.ID;
 
 			// Each call creates a new data context, which the payment-type and department lists
 			// then query.
@@ -129,8 +129,8 @@ namespace HotelMaster
 			PopulateStatusComboBox();
 			ManageTitlesDialog.FocusControl(ctr, 583, 561);
 
-			// Only runs when cqy is set and cqx is not a GuestReservationListScreen.
-			if (cqy != null && !(cqx is GuestReservationListScreen))
+			// Only runs when thisGuest is set and callerForm is not a GuestReservationListScreen.
+			if (thisGuest != null && !(callerForm is GuestReservationListScreen))
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(dcj, true, 618, 631);
 
 			if (cso)
@@ -145,27 +145,27 @@ namespace HotelMaster
 				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cvp, ManageExtrasTasksDialog.GetString(907533257, 3), 630, 534);
 			}
 
-			if (WalkupUnitRow.CompareStrings(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.Confirmed, 653, 646), 117, 102)
-				|| WalkupUnitRow.CompareStrings(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.Unconfirmed, 110, 101), 133, 150))
+			if (WalkupUnitRow.CompareStrings(thisReservation.Status, AccountsListScreen.ObjectToString(ReservationStatus.Confirmed, 653, 646), 117, 102)
+				|| WalkupUnitRow.CompareStrings(thisReservation.Status, AccountsListScreen.ObjectToString(ReservationStatus.Unconfirmed, 110, 101), 133, 150))
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(cvt, true, 51, 46);
 
-			if (SecurityRow.AreDifferent(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.Cancelled, 940, 935), 929, 958))
+			if (SecurityRow.AreDifferent(thisReservation.Status, AccountsListScreen.ObjectToString(ReservationStatus.Cancelled, 940, 935), 929, 958))
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(cvz, true, 506, 487);
 
-			if (WalkupUnitRow.CompareStrings(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.Cancelled, 517, 526), 952, 939))
+			if (WalkupUnitRow.CompareStrings(thisReservation.Status, AccountsListScreen.ObjectToString(ReservationStatus.Cancelled, 517, 526), 952, 939))
 			{
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(ctz, false, 270, 275);
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(cub, false, 991, 962);
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(cvh, false, 292, 313);
 			}
 
-			if (WalkupUnitRow.CompareStrings(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.CheckedIn, 211, 216), 1005, 1022))
+			if (WalkupUnitRow.CompareStrings(thisReservation.Status, AccountsListScreen.ObjectToString(ReservationStatus.CheckedIn, 211, 216), 1005, 1022))
 				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cua, RateCodeRow.DecodeString(828639064, 1), 71, 39);
 
 			// CheckedOut and Cancelled reservations get cvh and ctz disabled, whatever the checks
 			// above did.
-			if (cqz.Status == ReservationStatus.CheckedOut.ToString()
-				|| cqz.Status == ReservationStatus.Cancelled.ToString())
+			if (thisReservation.Status == ReservationStatus.CheckedOut.ToString()
+				|| thisReservation.Status == ReservationStatus.Cancelled.ToString())
 			{
 				cvh.Enabled = false;
 				ctz.Enabled = false;
@@ -219,22 +219,22 @@ namespace HotelMaster
 			if (crf)
 				return;
 
-			if (!WalkupUnitRow.CompareStrings(cqz.Status, AccountsListScreen.ObjectToString(ReservationStatus.CheckedIn, 399, 388), 698, 681))
+			if (!WalkupUnitRow.CompareStrings(thisReservation.Status, AccountsListScreen.ObjectToString(ReservationStatus.CheckedIn, 399, 388), 698, 681))
 			{
-				if (cqz.Status == ReservationStatus.CheckedOut.ToString())
+				if (thisReservation.Status == ReservationStatus.CheckedOut.ToString())
 					cvz.Items.Add(ReservationStatus.CheckedOut);
 				return;
 			}
 
 			// Copied to a local because a property cannot be passed by ref.
-			DateTime checkOutDate = cqz.CheckOutDate;
+			DateTime checkOutDate = thisReservation.CheckOutDate;
 			// CheckedOut is offered only when the returned date is today or earlier.
 			if (SetupWizard.GetDate(ref checkOutDate, 754, 696) <= DateTime.Today)
 				cvz.Items.Add(ReservationStatus.CheckedOut);
 		}
 
 		/// <summary>
-		/// Rebuilds csa and the cyl items in the same order. Item index y in cyl matches csa[y], so
+		/// Rebuilds paymentTypes and the cyl items in the same order. Item index y in cyl matches paymentTypes[y], so
 		/// both must be filled together.
 		/// </summary>
 		private void PopulateConnectedAccountComboBox()
@@ -242,7 +242,7 @@ namespace HotelMaster
 			int x;
 			int y;
 
-			this.csa = new List<PaymentType>();
+			this.paymentTypes = new List<PaymentType>();
 
 			GuestAccountPaymentsDialog.GetItems(cyl, 210, 255).Clear();
 
@@ -252,11 +252,11 @@ namespace HotelMaster
 
 			List<PaymentType> allPaymentTypes = paymentTypeQ.ToList();
 
-			// With archived data shown, csa is the full list. Otherwise only rows with Archive ==
+			// With archived data shown, paymentTypes is the full list. Otherwise only rows with Archive ==
 			// false are kept, and order is preserved.
 			if (Globals.ShowArchivedData)
 			{
-				this.csa = allPaymentTypes;
+				this.paymentTypes = allPaymentTypes;
 			}
 			else
 			{
@@ -264,37 +264,37 @@ namespace HotelMaster
 				{
 					if (allPaymentTypes[x].Archive == false)
 					{
-						this.csa.Add(allPaymentTypes[x]);
+						this.paymentTypes.Add(allPaymentTypes[x]);
 					}
 				}
 			}
 
-			for (y = 0; y < csa.Count; y++)
+			for (y = 0; y < paymentTypes.Count; y++)
 			{
-				cyl.Items.Add(csa[y].TypeName);
+				cyl.Items.Add(paymentTypes[y].TypeName);
 			}
 		}
 
 		/// <summary>
-		/// ctp and the dgj items are filled in the same SortOrder sequence. Item index i matches
-		/// ctp[i].
+		/// departmentList and the dgj items are filled in the same SortOrder sequence. Item index i matches
+		/// departmentList[i].
 		/// </summary>
 		private void PopulateDepartmentComboBox()
 		{
 			int i;
 
-			this.ctp = new List<Department>();
+			this.departmentList = new List<Department>();
 
 			GuestAccountPaymentsDialog.GetItems(dgj, 554, 519).Clear();
 
 			// Unlike payment types, departments are not filtered by archive state.
 			IOrderedQueryable<Department> departmentQuery = cre.Departments.OrderBy(d => d.SortOrder);
 
-			ctp = departmentQuery.ToList();
+			departmentList = departmentQuery.ToList();
 
-			for (i = 0; i < ctp.Count; i++)
+			for (i = 0; i < departmentList.Count; i++)
 			{
-				GuestAccountPaymentsDialog.GetItems(dgj, 310, 283).Add(ctp[i].DeptName);
+				GuestAccountPaymentsDialog.GetItems(dgj, 310, 283).Add(departmentList[i].DeptName);
 			}
 		}
 

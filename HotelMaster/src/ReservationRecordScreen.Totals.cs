@@ -19,8 +19,8 @@ namespace HotelMaster
             try
             {
                 // If recalculation throws, the previous csc is kept and the screen still shows the
-                // last values held in cqz.
-                csc = StaticMethods.RecalcResTotals(cre, cqz, crr, crj, crt, crw, csd, csc);
+                // last values held in thisReservation.
+                csc = StaticMethods.RecalcResTotals(cre, thisReservation, crr, crj, crt, crw, paymentList, csc);
             }
             catch (Exception)
             {
@@ -30,19 +30,19 @@ namespace HotelMaster
             cyd.SetObjects(csc);
             // Value is read directly on these nullable totals, so any of them being null throws
             // here, after the recalculation step.
-            cyc.Text = cqz.NetTotal.Value.ToString();
-            cyb.Text = cqz.SalesTax1Total.Value.ToString();
-            cya.Text = cqz.SalesTax2Total.Value.ToString();
-            cxz.Text = cqz.Salestax3Total.Value.ToString();
-            czk.Text = cqz.GrossDepositReqd.Value.ToString();
-            daz.Text = cqz.PayMethSurcharge.Value.ToString();
-            cxy.Text = cqz.GrossTotal.Value.ToString();
-            cxj.Text = cqz.AmountPaid.Value.ToString();
-            dez.Text = cqz.AssignedGrossTotal.Value.ToString();
+            cyc.Text = thisReservation.NetTotal.Value.ToString();
+            cyb.Text = thisReservation.SalesTax1Total.Value.ToString();
+            cya.Text = thisReservation.SalesTax2Total.Value.ToString();
+            cxz.Text = thisReservation.Salestax3Total.Value.ToString();
+            czk.Text = thisReservation.GrossDepositReqd.Value.ToString();
+            daz.Text = thisReservation.PayMethSurcharge.Value.ToString();
+            cxy.Text = thisReservation.GrossTotal.Value.ToString();
+            cxj.Text = thisReservation.AmountPaid.Value.ToString();
+            dez.Text = thisReservation.AssignedGrossTotal.Value.ToString();
 
             // Refund-side actions stay disabled while nothing has been paid, whatever the user's
             // rights.
-            if (cqz.AmountPaid > 0)
+            if (thisReservation.AmountPaid > 0)
             {
                 // With security off anyone may act; otherwise the user must be logged in and be an
                 // admin, or SecSetPayRef must be set.
@@ -63,12 +63,12 @@ namespace HotelMaster
                 cyt.Enabled = false;
             }
 
-            cxf.Text = cqz.Balance.Value.ToString();
-            cys.Text = cqz.Balance.Value.ToString("");
+            cxf.Text = thisReservation.Balance.Value.ToString();
+            cys.Text = thisReservation.Balance.Value.ToString("");
 
             // Payment-side actions are only offered while money is still owed; a zero or negative
             // balance disables them.
-            if (cqz.Balance > 0)
+            if (thisReservation.Balance > 0)
             {
                 if (!Globals.Security || (Globals.LoggedInUser != null && (Globals.LoggedInUser.AdminLevel || Globals.SecSetPayRef)))
                 {
@@ -87,25 +87,25 @@ namespace HotelMaster
                 cxa.Enabled = false;
             }
 
-            if (cqz.Status == ReservationStatus.Confirmed.ToString())
+            if (thisReservation.Status == ReservationStatus.Confirmed.ToString())
             {
                 // Only ever enabled here, never disabled, so a control enabled for a confirmed
                 // booking stays enabled after a later status change.
                 cxc.Enabled = true;
             }
 
-            czm.Text = cqz.Status;
-            cvz.Text = cqz.Status;
-            cxi.Text = cqz.PaymentStatus;
+            czm.Text = thisReservation.Status;
+            cvz.Text = thisReservation.Status;
+            cxi.Text = thisReservation.PaymentStatus;
 
             // With a zero gross total the label keeps whatever text it had before.
-            if (cqz.GrossTotal > 0)
+            if (thisReservation.GrossTotal > 0)
             {
-                if (cqz.Balance == 0)
+                if (thisReservation.Balance == 0)
                 {
                     // A zero balance is told apart by whether write-off plus assigned total makes
                     // up the whole gross, e.g. 20 + 80 = 100.
-                    if (cqz.WriteOffAmount + cqz.AssignedGrossTotal == cqz.GrossTotal)
+                    if (thisReservation.WriteOffAmount + thisReservation.AssignedGrossTotal == thisReservation.GrossTotal)
                     {
                         css = "";
                     }
@@ -114,7 +114,7 @@ namespace HotelMaster
                         css = "";
                     }
                 }
-                else if (cqz.Balance < 0)
+                else if (thisReservation.Balance < 0)
                 {
                     css = "";
                 }
@@ -125,13 +125,13 @@ namespace HotelMaster
                 cxp.Text = "" + css;
             }
 
-            cxw.Value = cqz.FullAccountDiscountPerc.Value;
+            cxw.Value = thisReservation.FullAccountDiscountPerc.Value;
 
-            if (cqz.WriteOffAmount.HasValue && cqz.WriteOffAmount > 0)
+            if (thisReservation.WriteOffAmount.HasValue && thisReservation.WriteOffAmount > 0)
             {
-                cwz.Value = cqz.WriteOffAmount.Value;
+                cwz.Value = thisReservation.WriteOffAmount.Value;
                 // Assumes a write-off date exists whenever an amount above zero is recorded.
-                cww.Value = cqz.WriteOffDate.Value.Date;
+                cww.Value = thisReservation.WriteOffDate.Value.Date;
                 cwu.Visible = false;
             }
             else
@@ -140,10 +140,10 @@ namespace HotelMaster
                 cwz.Value = 0m;
             }
 
-            if (cqz.InvoiceNumber.HasValue)
+            if (thisReservation.InvoiceNumber.HasValue)
             {
                 dgd.Enabled = true;
-                cxq.Text = cqz.InvoiceNumber.ToString();
+                cxq.Text = thisReservation.InvoiceNumber.ToString();
             }
             else
             {
@@ -152,14 +152,14 @@ namespace HotelMaster
 
             // Invoice and confirmation dates are only written when present, so older text is not
             // cleared.
-            if (cqz.InvoiceDate.HasValue)
+            if (thisReservation.InvoiceDate.HasValue)
             {
-                cxn.Text = cqz.InvoiceDate.Value.ToShortDateString();
+                cxn.Text = thisReservation.InvoiceDate.Value.ToShortDateString();
             }
 
-            if (cqz.ConfNumber.HasValue)
+            if (thisReservation.ConfNumber.HasValue)
             {
-                ddq.Text = cqz.ConfNumber.ToString();
+                ddq.Text = thisReservation.ConfNumber.ToString();
                 dgh.Enabled = true;
             }
             else
@@ -167,9 +167,9 @@ namespace HotelMaster
                 dgh.Enabled = false;
             }
 
-            if (cqz.ConfDate.HasValue)
+            if (thisReservation.ConfDate.HasValue)
             {
-                ddo.Text = cqz.ConfDate.Value.ToShortDateString();
+                ddo.Text = thisReservation.ConfDate.Value.ToShortDateString();
             }
         }
 

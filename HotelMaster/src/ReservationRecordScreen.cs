@@ -35,8 +35,8 @@ namespace HotelMaster
                 // The same data context is used for the group booking and charge account lookups
                 // below.
                 cre = new HMLinqSQLDataContext();
-                this.cqx = parentForm;
-                this.cqw = masterFormCallBack;
+                this.callerForm = parentForm;
+                this.closeServantFormCallBack = masterFormCallBack;
                 this.csq = walkup;
 
 
@@ -50,47 +50,47 @@ namespace HotelMaster
                 setupAllMaskedTextBoxes();
                 crf = true;
 
-                this.cqy = selectedGuest;
+                this.thisGuest = selectedGuest;
 
 
                 doPayControlLists();
 
-                cqz = new Reservation();
-                cqz.PaymentStatus = PaymentStatus.Pending.ToString();
+                thisReservation = new Reservation();
+                thisReservation.PaymentStatus = PaymentStatus.Pending.ToString();
 
-                cqz.FullAccountDiscountPerc = 0;
-                cqz.FullAccountDiscTypePerc = true;
-                cqz.AssignDep = false;
-                cqz.AssignAccomm = false;
-                cqz.AssignFull = false;
-                cqz.AmountPaid = 0;
-                cqz.GrossDepositReqd = 0;
-                cqz.WriteOffAmount = 0;
-                cqz.AssignedGrossTotal = 0;
+                thisReservation.FullAccountDiscountPerc = 0;
+                thisReservation.FullAccountDiscTypePerc = true;
+                thisReservation.AssignDep = false;
+                thisReservation.AssignAccomm = false;
+                thisReservation.AssignFull = false;
+                thisReservation.AmountPaid = 0;
+                thisReservation.GrossDepositReqd = 0;
+                thisReservation.WriteOffAmount = 0;
+                thisReservation.AssignedGrossTotal = 0;
 
-                cqz.ItemsInSafe = false;
-                cqz.ItemsInSafeReturned = false;
-                cqz.KeepDeposit = false;
+                thisReservation.ItemsInSafe = false;
+                thisReservation.ItemsInSafeReturned = false;
+                thisReservation.KeepDeposit = false;
 
                 // The reservation and the arrival time control both start from the same standard
                 // arrival time.
-                cqz.ArrivalTime=Globals.StandardArrivalTime;
+                thisReservation.ArrivalTime=Globals.StandardArrivalTime;
 
-                cqz.GroupBookingID = groupBookingID;
+                thisReservation.GroupBookingID = groupBookingID;
 
-                cqz.ChargeAcctID = 0;
-                cqz.GrossTotal = 0;
+                thisReservation.ChargeAcctID = 0;
+                thisReservation.GrossTotal = 0;
 
 
                 // Single throws when no row or more than one row matches; the catch keeps the
-                // defaults set above. If the group is found but its charge account is not, cti is
+                // defaults set above. If the group is found but its charge account is not, groupBooking is
                 // still set while ChargeAcctID stays 0.
                 if (groupBookingID > 0)
                 {
                     try
                     {
-                        cti = cre.GroupBookings.Single(gb => gb.ID == groupBookingID);
-                        cqz.ChargeAcctID = cre.ChargeAccounts.Single(ca => ca.GroupID == cti.ID).ID;
+                        groupBooking = cre.GroupBookings.Single(gb => gb.ID == groupBookingID);
+                        thisReservation.ChargeAcctID = cre.ChargeAccounts.Single(ca => ca.GroupID == groupBooking.ID).ID;
 
                     }
                     catch (Exception)
@@ -106,18 +106,18 @@ namespace HotelMaster
 
                 // Group booking discount and charge settings take priority, and the guest's own
                 // discount is only used when no group booking was loaded.
-                if (cti != null)
+                if (groupBooking != null)
                 {
-                    cqz.FullAccountDiscountPerc = cti.NewResFullDiscPerc;
-                    cqz.AssignDep = cti.NewResDepositToCharge;
-                    cqz.AssignAccomm = cti.NewResAccomToCharge;
-                    cqz.AssignFull = cti.NewResFullToCharge;
+                    thisReservation.FullAccountDiscountPerc = groupBooking.NewResFullDiscPerc;
+                    thisReservation.AssignDep = groupBooking.NewResDepositToCharge;
+                    thisReservation.AssignAccomm = groupBooking.NewResAccomToCharge;
+                    thisReservation.AssignFull = groupBooking.NewResFullToCharge;
 
                     applyGroupBookingDefaults();
                 }
-                else if (cqy.ApplyDiscounts.Value)
+                else if (thisGuest.ApplyDiscounts.Value)
                 {
-                    cqz.FullAccountDiscountPerc = cqy.AllInclDiscount;
+                    thisReservation.FullAccountDiscountPerc = thisGuest.AllInclDiscount;
 
                 }
 
@@ -135,8 +135,8 @@ namespace HotelMaster
                     return;
                 }
 
-                cqz.CheckInDate = csm;
-                cqz.CheckOutDate = csn;
+                thisReservation.CheckInDate = csm;
+                thisReservation.CheckOutDate = csn;
                 this.displayDatesOnScreen(csm, csn);
 
                
@@ -145,14 +145,14 @@ namespace HotelMaster
                 // A walk-in is marked checked in at once; any other booking starts as unconfirmed.
                 if (walkup)
                 {
-                    cqz.Status = ReservationStatus.CheckedIn.ToString();
+                    thisReservation.Status = ReservationStatus.CheckedIn.ToString();
                 }
                 else
                 {
-                    cqz.Status = ReservationStatus.Unconfirmed.ToString();
+                    thisReservation.Status = ReservationStatus.Unconfirmed.ToString();
                 }
 
-                cvz.Text = cqz.Status;
+                cvz.Text = thisReservation.Status;
                            
 
                 // Walk-ins get a different standard zone setting and also an account type and
