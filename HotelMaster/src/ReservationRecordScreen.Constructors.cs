@@ -40,7 +40,7 @@ namespace HotelMaster
 
         private void LoadReservationUnitAllocations()
         {
-            reservationUnitAllocations = cre.UnitAllocations.Where(ua => ua.ReservationID == thisReservation.ID).ToList();
+            reservationUnitAllocations = linqDataContext.UnitAllocations.Where(ua => ua.ReservationID == thisReservation.ID).ToList();
             crj = reservationUnitAllocations;
         }
 
@@ -52,7 +52,7 @@ namespace HotelMaster
 
         private void RefreshScreen()
         {
-            cre = new HMLinqSQLDataContext();
+            linqDataContext = new HMLinqSQLDataContext();
             PopulateUnitAllocations(0, thisReservation.ID);
             ShowReservationDetails();
         }
@@ -65,7 +65,7 @@ namespace HotelMaster
 
         private void AppParentForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            StaticMethods.DeleteAnyTempAllocations(cre, cri);
+            StaticMethods.DeleteAnyTempAllocations(linqDataContext, cri);
         }
 
         private void returnToMainScreenToolStripMenuItem_Click(object sender, EventArgs e)
@@ -88,7 +88,7 @@ namespace HotelMaster
 
         private void RefreshActiveChildForm()
         {
-            crr = StaticMethods.FillReservationFolioChargesList(cre, thisReservation);
+            crr = StaticMethods.FillReservationFolioChargesList(linqDataContext, thisReservation);
             DisplayTotals();
         }
 
@@ -127,7 +127,7 @@ namespace HotelMaster
 
         private void generateConfirmationNumber()
         {
-            ctd = (cre.Reservations.Max(r => r.ConfNumber) ?? 0) + 1;
+            ctd = (linqDataContext.Reservations.Max(r => r.ConfNumber) ?? 0) + 1;
             ctc = true;
         }
 
@@ -160,7 +160,7 @@ namespace HotelMaster
 
         private void PrepareUnitAllocationsForDeletion()
         {
-            crk = cre.UnitAllocations.Where(ua => ua.ReservationID == thisReservation.ID).ToList();
+            crk = linqDataContext.UnitAllocations.Where(ua => ua.ReservationID == thisReservation.ID).ToList();
         }
 
         /// <summary>False when the user keeps unsaved booking changes open.</summary>
@@ -170,7 +170,7 @@ namespace HotelMaster
                 return true;
             if (MessageBox.Show("", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return false;
-            StaticMethods.DeleteAnyTempAllocations(cre, cri);
+            StaticMethods.DeleteAnyTempAllocations(linqDataContext, cri);
             unitsChanged = false;
             datesChanged = false;
             return true;
@@ -205,7 +205,7 @@ namespace HotelMaster
         {
             tabControl1.SelectedTab = paymentsTabPage;
             ResetPaymentFields();
-            csi = new Payment { PaymentNotRefund = true, PaymentDate = DateTime.Now };
+            selectedPayment = new Payment { PaymentNotRefund = true, PaymentDate = DateTime.Now };
             cst = true;
         }
 
@@ -213,17 +213,17 @@ namespace HotelMaster
         {
             tabControl1.SelectedTab = paymentsTabPage;
             ResetPaymentFields();
-            csi = new Payment { PaymentNotRefund = false, PaymentDate = DateTime.Now };
+            selectedPayment = new Payment { PaymentNotRefund = false, PaymentDate = DateTime.Now };
             cst = true;
             prepareRefundControls();
         }
 
         private void paymentDetails_Changed(object sender, EventArgs e)
         {
-            if (csi == null)
+            if (selectedPayment == null)
                 return;
-            csi.TotalPayment = (csi.PayOffAmount ?? 0) + csi.PayMethSurAmount;
-            dbb.Text = csi.TotalPayment.ToString();
+            selectedPayment.TotalPayment = (selectedPayment.PayOffAmount ?? 0) + selectedPayment.PayMethSurAmount;
+            dbb.Text = selectedPayment.TotalPayment.ToString();
         }
 
         private void allocateUnitsButton_Click(object sender, EventArgs e)

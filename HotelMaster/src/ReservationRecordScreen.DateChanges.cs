@@ -37,7 +37,7 @@ namespace HotelMaster
                             {
                                 // DeleteOnSubmit only queues the row for deletion. It stays in the
                                 // database until the data context submits its changes.
-                                cre.AccomFolioChargeItems.DeleteOnSubmit(crr[AccomFolioChargeItemsCounter]);
+                                linqDataContext.AccomFolioChargeItems.DeleteOnSubmit(crr[AccomFolioChargeItemsCounter]);
                                 // Also drop the item from the in-memory list, so later passes and
                                 // later screens no longer see the removed charge.
                                 crr.Remove(crr[AccomFolioChargeItemsCounter]);
@@ -64,7 +64,7 @@ namespace HotelMaster
                             // the new one.
                             if (ReservationRow.AreEqual(SetupWizard.GetDate(ref ChargeDate, 583, 525), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref NextNight, -1d, 17, 67), 106, 98))
                             {
-                                cre.AccomFolioChargeItems.DeleteOnSubmit(crr[AccomFolioChargeItemsCounter]);
+                                linqDataContext.AccomFolioChargeItems.DeleteOnSubmit(crr[AccomFolioChargeItemsCounter]);
                                 crr.Remove(crr[AccomFolioChargeItemsCounter]);
                             }
                         }
@@ -101,11 +101,11 @@ namespace HotelMaster
                                 // The charge list covers exactly one night, from CurrentDate to
                                 // the next day. Adults.Value and Children.Value throw if either is
                                 // null, which ends this block and shows the error box.
-                                CurrNightCharges = StaticMethods.CreateBookingRateCardChargeList(crj[UnitAllocationsCounter].RateCardID, SetupWizard.GetDate(ref CurrentDate, 768, 842), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref NextNight, 1d, 700, 750), crj[UnitAllocationsCounter].Adults.Value, crj[UnitAllocationsCounter].Children.Value, cre);
+                                CurrNightCharges = StaticMethods.CreateBookingRateCardChargeList(crj[UnitAllocationsCounter].RateCardID, SetupWizard.GetDate(ref CurrentDate, 768, 842), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref NextNight, 1d, 700, 750), crj[UnitAllocationsCounter].Adults.Value, crj[UnitAllocationsCounter].Children.Value, linqDataContext);
 
                                 for (int ChargesCounter = 0; ChargesCounter < CurrNightCharges.Count; ChargesCounter++)
                                 {
-                                    StaticMethods.AddAccomFolioChargeItem(cre, crj[UnitAllocationsCounter], CurrNightCharges[ChargesCounter]);
+                                    StaticMethods.AddAccomFolioChargeItem(linqDataContext, crj[UnitAllocationsCounter], CurrNightCharges[ChargesCounter]);
                                 }
                             }
                         }
@@ -133,11 +133,11 @@ namespace HotelMaster
                             {
                                 // The night runs from midnight of CurrentDate to midnight of the
                                 // next day, whatever time-of-day csn carries.
-                                CurrNightCharges = StaticMethods.CreateBookingRateCardChargeList(crj[UnitAllocationsCounter].RateCardID, CurrentDate.Date, CurrentDate.Date.AddDays(1), crj[UnitAllocationsCounter].Adults.Value, crj[UnitAllocationsCounter].Children.Value, cre);
+                                CurrNightCharges = StaticMethods.CreateBookingRateCardChargeList(crj[UnitAllocationsCounter].RateCardID, CurrentDate.Date, CurrentDate.Date.AddDays(1), crj[UnitAllocationsCounter].Adults.Value, crj[UnitAllocationsCounter].Children.Value, linqDataContext);
 
                                 for (int ChargesCounter = 0; ChargesCounter < CurrNightCharges.Count; ChargesCounter++)
                                 {
-                                    StaticMethods.AddAccomFolioChargeItem(cre, crj[UnitAllocationsCounter], CurrNightCharges[ChargesCounter]);
+                                    StaticMethods.AddAccomFolioChargeItem(linqDataContext, crj[UnitAllocationsCounter], CurrNightCharges[ChargesCounter]);
                                 }
                             }
                         }
@@ -187,7 +187,7 @@ namespace HotelMaster
                             {
                                 // The deletion only takes effect in the database when the data
                                 // context's changes are submitted.
-                                cre.AccomFolioChargeItems.DeleteOnSubmit(crr[AccomFolioChargeItemsCounter]);
+                                linqDataContext.AccomFolioChargeItems.DeleteOnSubmit(crr[AccomFolioChargeItemsCounter]);
                                 crr.Remove(crr[AccomFolioChargeItemsCounter]);
                             }
                         }
@@ -207,7 +207,7 @@ namespace HotelMaster
                             NextNight = SetupWizard.GetDate(ref CurrentDate, 13, 71);
                             if (ReservationRow.AreEqual(SetupWizard.GetDate(ref ChargeDate, 479, 405), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref NextNight, -1d, 555, 633), 578, 586))
                             {
-                                cre.AccomFolioChargeItems.DeleteOnSubmit(crr[AccomFolioChargeItemsCounter]);
+                                linqDataContext.AccomFolioChargeItems.DeleteOnSubmit(crr[AccomFolioChargeItemsCounter]);
                                 crr.Remove(crr[AccomFolioChargeItemsCounter]);
                             }
                         }
@@ -239,11 +239,11 @@ namespace HotelMaster
                             if (ReservationRow.AreEqual(crj[UnitAllocationsCounter].StartDate, csm, 696, 688))
                             {
                                 NextNight = SetupWizard.GetDate(ref CurrentDate, 528, 602);
-                                CurrNightCharges = StaticMethods.CreateBookingRateCardChargeList(crj[UnitAllocationsCounter].RateCardID, SetupWizard.GetDate(ref CurrentDate, 59, 113), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref NextNight, 1d, 828, 878), crj[UnitAllocationsCounter].Adults.Value, crj[UnitAllocationsCounter].Children.Value, cre);
+                                CurrNightCharges = StaticMethods.CreateBookingRateCardChargeList(crj[UnitAllocationsCounter].RateCardID, SetupWizard.GetDate(ref CurrentDate, 59, 113), HotelMaster.HMDBDataSetTableAdapters.UnitsTableAdapter.AddDays(ref NextNight, 1d, 828, 878), crj[UnitAllocationsCounter].Adults.Value, crj[UnitAllocationsCounter].Children.Value, linqDataContext);
 
                                 for (int ChargesCounter = 0; ChargesCounter < CurrNightCharges.Count; ChargesCounter++)
                                 {
-                                    StaticMethods.AddAccomFolioChargeItem(cre, crj[UnitAllocationsCounter], CurrNightCharges[ChargesCounter]);
+                                    StaticMethods.AddAccomFolioChargeItem(linqDataContext, crj[UnitAllocationsCounter], CurrNightCharges[ChargesCounter]);
                                 }
                             }
                         }
@@ -266,11 +266,11 @@ namespace HotelMaster
                             // differs from csn only in time-of-day gets no new nights.
                             if (crj[UnitAllocationsCounter].EndDate == csn)
                             {
-                                CurrNightCharges = StaticMethods.CreateBookingRateCardChargeList(crj[UnitAllocationsCounter].RateCardID, CurrentDate.Date, CurrentDate.Date.AddDays(1), crj[UnitAllocationsCounter].Adults.Value, crj[UnitAllocationsCounter].Children.Value, cre);
+                                CurrNightCharges = StaticMethods.CreateBookingRateCardChargeList(crj[UnitAllocationsCounter].RateCardID, CurrentDate.Date, CurrentDate.Date.AddDays(1), crj[UnitAllocationsCounter].Adults.Value, crj[UnitAllocationsCounter].Children.Value, linqDataContext);
 
                                 for (int ChargesCounter = 0; ChargesCounter < CurrNightCharges.Count; ChargesCounter++)
                                 {
-                                    StaticMethods.AddAccomFolioChargeItem(cre, crj[UnitAllocationsCounter], CurrNightCharges[ChargesCounter]);
+                                    StaticMethods.AddAccomFolioChargeItem(linqDataContext, crj[UnitAllocationsCounter], CurrNightCharges[ChargesCounter]);
                                 }
                             }
                         }

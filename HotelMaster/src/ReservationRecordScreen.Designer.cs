@@ -48,7 +48,7 @@ namespace HotelMaster
         private Form callerForm;
         private Guest thisGuest;
         private Reservation thisReservation;
-        private HMLinqSQLDataContext cre;
+        private HMLinqSQLDataContext linqDataContext;
         private bool crf;
         private List<SpecialDiet> specialDiets;
         private bool crh;
@@ -69,7 +69,7 @@ namespace HotelMaster
         private List<PaymentRow> paymentRows;
         private List<TotalRow> csc;
         private List<Payment> paymentList;
-        private Payment csi;
+        private Payment selectedPayment;
         private int csj;
         private DateTime csm;
         private DateTime csn;
@@ -336,11 +336,11 @@ namespace HotelMaster
         private Reservation alloc { get { return thisReservation; } set { thisReservation = value; } }
         private Guest crrGuest { get { return thisGuest; } set { thisGuest = value; } }
         private Guest currPersona { get { return thisGuest; } set { thisGuest = value; } }
-        private HMLinqSQLDataContext crrContext { get { return cre; } set { cre = value; } }
-        private HMLinqSQLDataContext db { get { return cre; } set { cre = value; } }
-        private HMLinqSQLDataContext hmDB { get { return cre; } set { cre = value; } }
-        private HMLinqSQLDataContext dataContext { get { return cre; } set { cre = value; } }
-        private HMLinqSQLDataContext mdc { get { return cre; } set { cre = value; } }
+        private HMLinqSQLDataContext crrContext { get { return linqDataContext; } set { linqDataContext = value; } }
+        private HMLinqSQLDataContext db { get { return linqDataContext; } set { linqDataContext = value; } }
+        private HMLinqSQLDataContext hmDB { get { return linqDataContext; } set { linqDataContext = value; } }
+        private HMLinqSQLDataContext dataContext { get { return linqDataContext; } set { linqDataContext = value; } }
+        private HMLinqSQLDataContext mdc { get { return linqDataContext; } set { linqDataContext = value; } }
         private List<SpecialDiet> crrDiet { get { return specialDiets; } set { specialDiets = value; } }
         private CloseServantFormCallBackDelegate returnServantFormMethod { get { return closeServantFormCallBack; } set { closeServantFormCallBack = value; } }
         private Form frmCaller { get { return callerForm; } set { callerForm = value; } }

@@ -48,7 +48,7 @@ namespace HotelMaster
 					// Single throws when no unit or more than one matches this UnitID; the catch
 					// leaves the row without name, zone, type or unit, and the rest of the row is
 					// still filled.
-					unit = cre.Units.Single(u => u.ID == reservationUnitAllocations[i].UnitID);
+					unit = linqDataContext.Units.Single(u => u.ID == reservationUnitAllocations[i].UnitID);
 					row.thisUnit = unit;
 					row.Name = unit.Name;
 					row.Zone = unit.Zone.Name;
@@ -85,7 +85,7 @@ namespace HotelMaster
 		private void FillUnitAllocationList()
 		{
 			LoadReservationUnitAllocations();
-			StaticMethods.FillReservationFolioChargesList(cre, thisReservation);
+			StaticMethods.FillReservationFolioChargesList(linqDataContext, thisReservation);
 			crp = new List<UnitAllocationRow>();
 
 			for (int i = 0; i < reservationUnitAllocations.Count; i++)
@@ -101,7 +101,7 @@ namespace HotelMaster
 				Unit unit = new Unit();
 				try
 				{
-					unit = cre.Units.Single(u => u.ID == reservationUnitAllocations[i].UnitID);
+					unit = linqDataContext.Units.Single(u => u.ID == reservationUnitAllocations[i].UnitID);
 					row.thisUnit = unit;
 					row.Name = unit.Name;
 					row.Zone = unit.Zone.Name;
@@ -136,7 +136,7 @@ namespace HotelMaster
 			{
 				if (thisGuest.Title.HasValue)
 				{
-					string titleName = cre.Titles.Single(t => t.ID == (int)thisGuest.Title).TitleName;
+					string titleName = linqDataContext.Titles.Single(t => t.ID == (int)thisGuest.Title).TitleName;
 					dcm.Text = titleName;
 				}
 			}
@@ -166,7 +166,7 @@ namespace HotelMaster
 			DisplayStayLength(csm, csn);
 			if (!crf)
 				PopulateConnectedAccountComboBox();
-			crr = StaticMethods.FillReservationFolioChargesList(cre, thisReservation);
+			crr = StaticMethods.FillReservationFolioChargesList(linqDataContext, thisReservation);
 			LoadPayments();
 			PopulateExtraItems();
 			FillTempUnitAllocationList();

@@ -106,26 +106,26 @@ namespace HotelMaster
             // database in the same SubmitChanges.
             oldItems = crr.FindAll(i => i.UnitAllocation == allocation);
 
-            cre.AccomFolioChargeItems.DeleteAllOnSubmit(oldItems);
+            linqDataContext.AccomFolioChargeItems.DeleteAllOnSubmit(oldItems);
 
             // Dates are cut to .Date, so the times on StartDate and EndDate do not change the
             // nights charged. Adults and Children must have values.
-            nightCharges = StaticMethods.CreateBookingRateCardChargeList(allocation.RateCardID, allocation.StartDate.Date, allocation.EndDate.Date, allocation.Adults.Value, allocation.Children.Value, cre);
+            nightCharges = StaticMethods.CreateBookingRateCardChargeList(allocation.RateCardID, allocation.StartDate.Date, allocation.EndDate.Date, allocation.Adults.Value, allocation.Children.Value, linqDataContext);
 
             for (int i = 0; i < nightCharges.Count; i++)
             {
-                StaticMethods.AddAccomFolioChargeItem(cre, allocation, nightCharges[i]);
+                StaticMethods.AddAccomFolioChargeItem(linqDataContext, allocation, nightCharges[i]);
             }
 
             try
             {
                 // ContinueOnConflict tries every row before throwing, so ChangeConflicts lists all
                 // conflicts, not just the first.
-                cre.SubmitChanges(ConflictMode.ContinueOnConflict);
+                linqDataContext.SubmitChanges(ConflictMode.ContinueOnConflict);
             }
             catch (ChangeConflictException)
             {
-                foreach (ObjectChangeConflict conflict in cre.ChangeConflicts)
+                foreach (ObjectChangeConflict conflict in linqDataContext.ChangeConflicts)
                 {
                     try
                     {
@@ -143,7 +143,7 @@ namespace HotelMaster
                 // A failure on this second attempt shows an error and returns false.
                 try
                 {
-                    cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    linqDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
                 }
                 catch (Exception)
                 {
@@ -206,7 +206,7 @@ namespace HotelMaster
                     // Reservation is this same object (a reference match).
                     inAllocs = new List<UnitAllocation>();
 
-                    inAllocs.AddRange(cre.UnitAllocations);
+                    inAllocs.AddRange(linqDataContext.UnitAllocations);
 
                     outAllocs = new List<UnitAllocation>();
 
@@ -271,9 +271,9 @@ namespace HotelMaster
             DialogResult dresuf;
             try
             {
-                if (csi != null)
+                if (selectedPayment != null)
                 {
-                    csi = null;
+                    selectedPayment = null;
                 }
 
                 if (thisReservation.Status == ReservationStatus.Cancelled.ToString())

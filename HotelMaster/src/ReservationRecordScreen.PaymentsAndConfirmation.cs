@@ -25,7 +25,7 @@ namespace HotelMaster
             List<UnitType> listOfUTs = new List<UnitType>();
             // Copies the unit types into a list so each type keeps a fixed index for the count
             // loop below.
-            listOfUTs.AddRange(cre.UnitTypes.ToList());
+            listOfUTs.AddRange(linqDataContext.UnitTypes.ToList());
 
             int i, j, k;
 
@@ -44,7 +44,7 @@ namespace HotelMaster
                 j = 0;
                 for (k = 0; k < crj.Count; k++)
                 {
-                    // Compares by reference, so it relies on crj's units and cre.UnitTypes
+                    // Compares by reference, so it relies on crj's units and linqDataContext.UnitTypes
                     // resolving to the same entity objects.
                     if (crj[k].Unit.UnitType == listOfUTs[i])
                     {
@@ -164,25 +164,25 @@ namespace HotelMaster
 
         /// <summary>
         /// Rebuilds the payment grid for the current reservation, newest first, and clears the
-        /// current selection (csi) and the entry panel.
+        /// current selection (selectedPayment) and the entry panel.
         /// </summary>
         private void LoadPayments()
         {
             int i, j;
 
-            csi = null;
+            selectedPayment = null;
             ResetPaymentFields();
             daa.Enabled = false;
 
             List<Payment> resvPayments = new List<Payment>();
             paymentList = new List<Payment>();
             List<Payment> allPayments = new List<Payment>();
-            allPayments.AddRange(cre.Payments);
+            allPayments.AddRange(linqDataContext.Payments);
 
             for (i = 0; i < allPayments.Count; i++)
             {
                 // Filters by reference to thisReservation, which works only when both come from the same data
-                // context, cre.
+                // context, linqDataContext.
                 if (allPayments[i].Reservation == thisReservation)
                 {
                     resvPayments.Add(allPayments[i]);

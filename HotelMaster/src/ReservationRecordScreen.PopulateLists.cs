@@ -18,10 +18,10 @@ namespace HotelMaster {
                 // earlier load.
                 ctg = null;
                 if (unitAllocationID > 0) {
-                    ctg = cre.UnitAllocations.Single(unitAllocation => unitAllocation.ID == unitAllocationID);
+                    ctg = linqDataContext.UnitAllocations.Single(unitAllocation => unitAllocation.ID == unitAllocationID);
                     thisReservation = ctg.Reservation;
                 } else if (reservationID > 0)
-                    thisReservation = cre.Reservations.Single(res => res.ID == reservationID);
+                    thisReservation = linqDataContext.Reservations.Single(res => res.ID == reservationID);
 
                 // If neither ID is positive, thisReservation keeps any earlier reservation; if none was
                 // loaded, this throws and the error path closes the form.
@@ -51,7 +51,7 @@ namespace HotelMaster {
         private void PopulateSpecialDietsList() {
             cvc.Items.Clear();
             // consume the special diets
-            var specialDietQuery = from specialDiet in cre.SpecialDiets
+            var specialDietQuery = from specialDiet in linqDataContext.SpecialDiets
                                 orderby specialDiet.SortOrder
                                 select specialDiet;
             specialDiets = specialDietQuery.ToList();
@@ -62,26 +62,26 @@ namespace HotelMaster {
 
         // Fill the payment from the payment form and submit it
         private void FillPaymentForm() {
-            csi.POSReceipt = dau.Text;
-            csi.PaymentDate = dar.Value.Date;
-            csi.Reservation = thisReservation;
+            selectedPayment.POSReceipt = dau.Text;
+            selectedPayment.PaymentDate = dar.Value.Date;
+            selectedPayment.Reservation = thisReservation;
 
-            csi.PaymentType = paymentTypes[cyl.SelectedIndex];
+            selectedPayment.PaymentType = paymentTypes[cyl.SelectedIndex];
 
             // Assign the department
             if (dgj.SelectedIndex < 0)
-                csi.DepartmentID = 0; // No department selected
+                selectedPayment.DepartmentID = 0; // No department selected
             else
-                csi.DepartmentID = departmentList[dgj.SelectedIndex].ID;
+                selectedPayment.DepartmentID = departmentList[dgj.SelectedIndex].ID;
 
             if (cst)
-                cre.Payments.InsertOnSubmit(csi);
+                linqDataContext.Payments.InsertOnSubmit(selectedPayment);
 
             #region Added new codes to head off Concurrency exception when Submitting Changes
             try {
-                cre.SubmitChanges(ConflictMode.ContinueOnConflict);
+                linqDataContext.SubmitChanges(ConflictMode.ContinueOnConflict);
             } catch (ChangeConflictException) {
-                foreach (ObjectChangeConflict objectChangeConflict in cre.ChangeConflicts) {
+                foreach (ObjectChangeConflict objectChangeConflict in linqDataContext.ChangeConflicts) {
                     try {
                         // KeepChanges keeps this form's edited values and takes the database
                         // values for every other column, so the retry below writes only what the
@@ -95,7 +95,7 @@ namespace HotelMaster {
                 // The retry stops at the first new conflict; a second conflict throws and is
                 // reported here.
                 try {
-                    cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    linqDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
                 } catch (Exception) {
                     MessageBox.Show("Something went wrong. Try again later.", "Payment", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
@@ -113,12 +113,12 @@ namespace HotelMaster {
 
         // Delete the payment
         private void DeletePayment() {
-            cre.Payments.DeleteOnSubmit(csi);
+            linqDataContext.Payments.DeleteOnSubmit(selectedPayment);
 
             try {
-                cre.SubmitChanges(ConflictMode.ContinueOnConflict);
+                linqDataContext.SubmitChanges(ConflictMode.ContinueOnConflict);
             } catch (ChangeConflictException) {
-                foreach (ObjectChangeConflict objectChangeConflict in cre.ChangeConflicts) {
+                foreach (ObjectChangeConflict objectChangeConflict in linqDataContext.ChangeConflicts) {
                     try {
                         objectChangeConflict.Resolve(RefreshMode.KeepChanges);
                     } catch (InvalidOperationException) {
@@ -127,7 +127,7 @@ namespace HotelMaster {
                     }
                 }
                 try {
-                    cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    linqDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
                 } catch (Exception) {
                     MessageBox.Show("Something went wrong. Try again later.", "Payment", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
@@ -145,7 +145,7 @@ namespace HotelMaster {
             List<ExtraItemRecord> preExtraItemRecords = new List<ExtraItemRecord>();
             // Every record is loaded into memory and filtered on the client, so the cost grows
             // with the whole table, not with this reservation.
-            preExtraItemRecords.AddRange(cre.ExtraItemRecords);
+            preExtraItemRecords.AddRange(linqDataContext.ExtraItemRecords);
 
             for (int i = 0; i < preExtraItemRecords.Count(); i++)
                 if (preExtraItemRecords[i].UnitAllocation.Reservation == thisReservation) // Is comparing objects!!!! :(
@@ -159,7 +159,7 @@ namespace HotelMaster {
 
             // This is way faster than LINQ to SQL!!!
             List<Task> allTaskRows = new List<Task>();
-            allTaskRows.AddRange(cre.Tasks);
+            allTaskRows.AddRange(linqDataContext.Tasks);
 
             // Same client-side filter as the extra items: every task is loaded, then compared by
             // reference with thisReservation.
@@ -193,12 +193,12 @@ namespace HotelMaster {
         private void UpdatePaymentDisplay() {
             // PayOffAmount must hold a value here; a null value throws. For example, 100 paid off
             // plus 5 surcharge gives 105.
-            csi.TotalPayment = csi.PayOffAmount.Value + csi.PayMethSurAmount;
-            dbb.Text = csi.TotalPayment.ToString();
+            selectedPayment.TotalPayment = selectedPayment.PayOffAmount.Value + selectedPayment.PayMethSurAmount;
+            dbb.Text = selectedPayment.TotalPayment.ToString();
 
             // A payment can only be saved when its total is positive; a zero total disables the
             // button.
-            if (csi.TotalPayment > 0)
+            if (selectedPayment.TotalPayment > 0)
                 dav.Enabled = true;
             else
                 dav.Enabled = false;
@@ -239,7 +239,7 @@ namespace HotelMaster {
                 Unit unit = new Unit();
 
                 try {
-                    unit = (from u in cre.Units
+                    unit = (from u in linqDataContext.Units
                             where u.ID == crj[i].UnitID
                             select u).Single();
 

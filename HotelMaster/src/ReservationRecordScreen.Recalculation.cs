@@ -63,7 +63,7 @@ namespace HotelMaster
         {
             List<UnitAllocation> iuas = new List<UnitAllocation>();
 
-            iuas.AddRange(cre.UnitAllocations);
+            iuas.AddRange(linqDataContext.UnitAllocations);
 
             for (int i=0; i<iuas.Count; i++)
             {
@@ -79,11 +79,11 @@ namespace HotelMaster
             int adults = iuas[i].Adults.Value;
             int children = iuas[i].Children.Value;
 
-            List<NightChargeItem> iucis = StaticMethods.CreateBookingRateCardChargeList(rateCardID, startDate, endDate, adults, children, cre); 
+            List<NightChargeItem> iucis = StaticMethods.CreateBookingRateCardChargeList(rateCardID, startDate, endDate, adults, children, linqDataContext); 
 
             for (int j=0; j<iucis.Count; j++)
             {
-                bookingDepTotal = bookingDepTotal + StaticMethods.AddAccomFolioChargeItem(cre, iuas[i], iucis[j]);
+                bookingDepTotal = bookingDepTotal + StaticMethods.AddAccomFolioChargeItem(linqDataContext, iuas[i], iucis[j]);
             }
 
             // Precedence is advance payment, then fixed, then percentage. If no flag is set,
@@ -107,12 +107,12 @@ namespace HotelMaster
        {
        // ContinueOnConflict collects every conflict before throwing, so all of them can be
        // resolved below.
-       cre.SubmitChanges(ConflictMode.ContinueOnConflict);
+       linqDataContext.SubmitChanges(ConflictMode.ContinueOnConflict);
        }
 
        catch (ChangeConflictException)
        {
-        foreach (ObjectChangeConflict occ in cre.ChangeConflicts) 
+        foreach (ObjectChangeConflict occ in linqDataContext.ChangeConflicts) 
 		{
 
           try
@@ -131,7 +131,7 @@ namespace HotelMaster
 		}
        try
        {
-       cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+       linqDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
        }
        catch (Exception)
        {

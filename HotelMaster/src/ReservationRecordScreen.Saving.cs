@@ -21,7 +21,7 @@ namespace HotelMaster
             {
                 // Single throws when no diet or more than one diet has this ID. The empty catch
                 // then leaves cvc as it was, and cva above still shows the raw name.
-                cvc.Text = cre.SpecialDiets.Single(w => w.ID == thisReservation.DietID).DietName;
+                cvc.Text = linqDataContext.SpecialDiets.Single(w => w.ID == thisReservation.DietID).DietName;
             }
             catch (Exception ex)
             {
@@ -61,7 +61,7 @@ namespace HotelMaster
             // submit so that thisReservation.ID exists for the allocations below.
             if (crf)
             {
-                cre.Reservations.InsertOnSubmit(thisReservation);
+                linqDataContext.Reservations.InsertOnSubmit(thisReservation);
             }
 
             try
@@ -69,11 +69,11 @@ namespace HotelMaster
                 // ContinueOnConflict gathers every conflict. KeepChanges keeps this screen's
                 // edited values, takes other columns from the database, and the retry then stops
                 // at the first new conflict.
-                cre.SubmitChanges(ConflictMode.ContinueOnConflict);
+                linqDataContext.SubmitChanges(ConflictMode.ContinueOnConflict);
             }
             catch (ChangeConflictException ex)
             {
-                foreach (ObjectChangeConflict obc in cre.ChangeConflicts)
+                foreach (ObjectChangeConflict obc in linqDataContext.ChangeConflicts)
                 {
                     try
                     {
@@ -89,7 +89,7 @@ namespace HotelMaster
                 }
                 try
                 {
-                    cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    linqDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
                 }
                 catch (Exception)
                 {
@@ -108,12 +108,12 @@ namespace HotelMaster
             PrepareUnitAllocationsForDeletion();
             // Booked allocations from crk are removed and rebuilt from the pending list, so each
             // save replaces the full set.
-            cre.UnitAllocations.DeleteAllOnSubmit(crk);
+            linqDataContext.UnitAllocations.DeleteAllOnSubmit(crk);
             crk = new List<UnitAllocation>();
 
             // Tax eligibility for every allocation comes from account type 1, whatever account the
             // guest has.
-            AccountType at = cre.AccountTypes.Single(w => w.ID == 1); //if it changes, code will need changing not to use this fixed value
+            AccountType at = linqDataContext.AccountTypes.Single(w => w.ID == 1); //if it changes, code will need changing not to use this fixed value
 
             List<UnitAllocation> insertedUA = new List<UnitAllocation>();
             foreach (TemporaryUnitAllocation tua in cri)
@@ -189,22 +189,22 @@ namespace HotelMaster
                     }
                 }
 
-                cre.UnitAllocations.InsertOnSubmit(ua);
+                linqDataContext.UnitAllocations.InsertOnSubmit(ua);
                 insertedUA.Add(ua);
                 // The pending row is deleted in the same submit that inserts its booked copy.
-                cre.TemporaryUnitAllocations.DeleteOnSubmit(tua);
+                linqDataContext.TemporaryUnitAllocations.DeleteOnSubmit(tua);
             }
 
             try
             {
-                cre.SubmitChanges(ConflictMode.ContinueOnConflict);
+                linqDataContext.SubmitChanges(ConflictMode.ContinueOnConflict);
                 // The pending list is only cleared after a successful submit, so a failed save
                 // keeps it for another try.
                 cri = new List<TemporaryUnitAllocation>();
             }
             catch (ChangeConflictException ex)
             {
-                foreach (ObjectChangeConflict obc in cre.ChangeConflicts)
+                foreach (ObjectChangeConflict obc in linqDataContext.ChangeConflicts)
                 {
                     try
                     {
@@ -213,32 +213,32 @@ namespace HotelMaster
                     catch (System.InvalidOperationException er)
                     {
                         MessageBox.Show("Another user has deleted your inactive period, process will abort now. Please check changes saved", "unexpected change in data", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        cre.UnitAllocations.DeleteAllOnSubmit(insertedUA);
+                        linqDataContext.UnitAllocations.DeleteAllOnSubmit(insertedUA);
                         return false;
                     }
                 }
                 try
                 {
-                    cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    linqDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
                 }
                 catch (Exception)
                 {
                     MessageBox.Show("Reservation couldn't be saved - unclear why, please try again", "unexpected change in data", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    cre.UnitAllocations.DeleteAllOnSubmit(insertedUA);
+                    linqDataContext.UnitAllocations.DeleteAllOnSubmit(insertedUA);
                     return false;
                 }
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Reservation couldn't be saved - unclear why, please try again", "unexpected change in data", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                cre.UnitAllocations.DeleteAllOnSubmit(insertedUA);
+                linqDataContext.UnitAllocations.DeleteAllOnSubmit(insertedUA);
                 return false;
             }
 
             List<UnitAllocation> newUA = new List<UnitAllocation>();
             // This takes every allocation in the table. The loop below keeps only those whose
             // Reservation is thisReservation.
-            newUA.AddRange(cre.UnitAllocations);
+            newUA.AddRange(linqDataContext.UnitAllocations);
 
             int numrms = 0;
             int numadults = 0;
@@ -277,14 +277,14 @@ namespace HotelMaster
 
             // Units occupied are updated before the submit so they go in the same save as the
             // totals.
-            StaticMethods.UpdateUnitsOccupied(thisReservation, cre);
+            StaticMethods.UpdateUnitsOccupied(thisReservation, linqDataContext);
             try
             {
-                cre.SubmitChanges(ConflictMode.ContinueOnConflict);
+                linqDataContext.SubmitChanges(ConflictMode.ContinueOnConflict);
             }
             catch (ChangeConflictException ex)
             {
-                foreach (ObjectChangeConflict obc in cre.ChangeConflicts)
+                foreach (ObjectChangeConflict obc in linqDataContext.ChangeConflicts)
                 {
                     try
                     {
@@ -299,7 +299,7 @@ namespace HotelMaster
                 }
                 try
                 {
-                    cre.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    linqDataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
                 }
                 catch (Exception)
                 {
@@ -317,16 +317,16 @@ namespace HotelMaster
             // because the reservation is already saved.
             try
             {
-                StaticMethods.UpdateGuestAccountBalance(cre, thisReservation.GuestID.Value);
+                StaticMethods.UpdateGuestAccountBalance(linqDataContext, thisReservation.GuestID.Value);
                 // The null check comes after the comparison, but a lifted > on a null value is
                 // false, so a null ID is skipped anyway.
                 if (thisReservation.ChargeAcctID > 0 && thisReservation.ChargeAcctID != null)
                 {
-                    StaticMethods.UpdateChargeAccountBalanceAndChargesTotal(cre, thisReservation.ChargeAcctID.Value);
+                    StaticMethods.UpdateChargeAccountBalanceAndChargesTotal(linqDataContext, thisReservation.ChargeAcctID.Value);
                 }
                 if (thisReservation.GroupBookingID != null)
                 {
-                    StaticMethods.UpdateGroupBookingStats(cre, thisReservation.GroupBookingID.Value);
+                    StaticMethods.UpdateGroupBookingStats(linqDataContext, thisReservation.GroupBookingID.Value);
                 }
             }
             catch (Exception ex)

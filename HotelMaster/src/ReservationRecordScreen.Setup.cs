@@ -115,7 +115,7 @@ namespace HotelMaster
 
 			// Each call creates a new data context, which the payment-type and department lists
 			// then query.
-			cre = new HMLinqSQLDataContext();
+			linqDataContext = new HMLinqSQLDataContext();
 
 			// Places the form at y = -1000 while it is being filled. Its real position is set at
 			// the end of this method.
@@ -247,7 +247,7 @@ namespace HotelMaster
 			GuestAccountPaymentsDialog.GetItems(cyl, 210, 255).Clear();
 
 			// Excludes one payment type by name and sorts the rest by SortOrder before filtering.
-			var paymentTypeQ = cre.PaymentTypes.Where(pt => pt.TypeName != ManageExtrasTasksDialog.GetString(907531635, 3))
+			var paymentTypeQ = linqDataContext.PaymentTypes.Where(pt => pt.TypeName != ManageExtrasTasksDialog.GetString(907531635, 3))
 				.OrderBy(pt => pt.SortOrder);
 
 			List<PaymentType> allPaymentTypes = paymentTypeQ.ToList();
@@ -288,7 +288,7 @@ namespace HotelMaster
 			GuestAccountPaymentsDialog.GetItems(dgj, 554, 519).Clear();
 
 			// Unlike payment types, departments are not filtered by archive state.
-			IOrderedQueryable<Department> departmentQuery = cre.Departments.OrderBy(d => d.SortOrder);
+			IOrderedQueryable<Department> departmentQuery = linqDataContext.Departments.OrderBy(d => d.SortOrder);
 
 			departmentList = departmentQuery.ToList();
 

@@ -20,7 +20,7 @@ namespace HotelMaster
             {
                 // If recalculation throws, the previous csc is kept and the screen still shows the
                 // last values held in thisReservation.
-                csc = StaticMethods.RecalcResTotals(cre, thisReservation, crr, crj, crt, crw, paymentList, csc);
+                csc = StaticMethods.RecalcResTotals(linqDataContext, thisReservation, crr, crj, crt, crw, paymentList, csc);
             }
             catch (Exception)
             {

@@ -34,7 +34,7 @@ namespace HotelMaster
 
                 // The same data context is used for the group booking and charge account lookups
                 // below.
-                cre = new HMLinqSQLDataContext();
+                linqDataContext = new HMLinqSQLDataContext();
                 this.callerForm = parentForm;
                 this.closeServantFormCallBack = masterFormCallBack;
                 this.csq = walkup;
@@ -89,8 +89,8 @@ namespace HotelMaster
                 {
                     try
                     {
-                        groupBooking = cre.GroupBookings.Single(gb => gb.ID == groupBookingID);
-                        thisReservation.ChargeAcctID = cre.ChargeAccounts.Single(ca => ca.GroupID == groupBooking.ID).ID;
+                        groupBooking = linqDataContext.GroupBookings.Single(gb => gb.ID == groupBookingID);
+                        thisReservation.ChargeAcctID = linqDataContext.ChargeAccounts.Single(ca => ca.GroupID == groupBooking.ID).ID;
 
                     }
                     catch (Exception)
