@@ -133,10 +133,10 @@ namespace HotelMaster
 
         private void setupFormForNewReservation()
         {
-            dew.Text = DateTime.Today.ToShortDateString();
-            dci.Text = thisGuest.ID.ToString();
-            dcl.Text = thisGuest.LastName;
-            dck.Text = thisGuest.FirstName;
+            creationDateLabel.Text = DateTime.Today.ToShortDateString();
+            guestIdLabel.Text = thisGuest.ID.ToString();
+            guestLastNameTextBox.Text = thisGuest.LastName;
+            guestFirstNameTextBox.Text = thisGuest.FirstName;
             if (newStayReturnObjects != null && addTempUnitAllocsToList(newStayReturnObjects))
                 UnitAllocsToOlv();
             doPayControlLists();
@@ -236,7 +236,7 @@ namespace HotelMaster
         internal void cancelReservationButton_Click(object sender, EventArgs e)
         {
             thisReservation.Status = ReservationStatus.Cancelled.ToString();
-            cvz.Text = thisReservation.Status;
+            statusComboBox.Text = thisReservation.Status;
             SaveRecord();
             RefreshScreen();
         }

@@ -92,7 +92,7 @@ namespace HotelMaster
         private List<Department> departmentList;
         private TextBox ctr;
         private Button ctu;
-        private Label ctv;
+        private Label reservationIdLabel;
         private TabPage ctw;
         private GroupBox ctz;
         private Label cua;
@@ -111,13 +111,13 @@ namespace HotelMaster
         private GroupBox cvh;
         private Label cvi;
         private Label cvj;
-        private Label cvp;
-        private Label cvq;
-        private Label cvr;
+        private Label zoneLabel;
+        private Label accountTypeLabel;
+        private Label flexibilityLabel;
         private Button cvs;
         private Label cvt;
         private CheckBox cvw;
-        private ComboBox cvz;
+        private ComboBox statusComboBox;
         private GroupBox cwc;
         private ListView cwd;
         private GroupBox cwh;
@@ -206,12 +206,12 @@ namespace HotelMaster
         private CheckBox dce;
         private CheckBox dcf;
         private CheckBox dcg;
-        private TextBox dch;
-        private Label dci;
+        private TextBox reservationNotesTextBox;
+        private Label guestIdLabel;
         private GroupBox dcj;
-        private TextBox dck;
-        private TextBox dcl;
-        private Label dcm;
+        private TextBox guestFirstNameTextBox;
+        private TextBox guestLastNameTextBox;
+        private Label guestTitleLabel;
         private Button dcp;
         private BrightIdeasSoftware.ObjectListView dcq;
         private Button dcy;
@@ -219,7 +219,7 @@ namespace HotelMaster
         private Button dda;
         private Button ddc;
         private BrightIdeasSoftware.ObjectListView ddd;
-        private DateTimePicker ddn;
+        private DateTimePicker arrivalTimePicker;
         private Label ddo;
         private Label ddq;
         private Label ddw;
@@ -232,7 +232,7 @@ namespace HotelMaster
         private DateTimePicker departureDatePicker;
         private TextBox departureDayTextBox;
         private Label deq;
-        private Label dew;
+        private Label creationDateLabel;
         private Label dez;
         private Button dfb;
         private Button dfy;
@@ -374,7 +374,7 @@ namespace HotelMaster
             this.cmbType = new ComboBox { Name = "cmbType" };
             this.ctr = new TextBox { Name = "ctr" };
             this.ctu = new Button { Name = "ctu" };
-            this.ctv = new Label { Name = "ctv" };
+            this.reservationIdLabel = new Label { Name = "reservationIdLabel" };
             this.ctw = new TabPage { Name = "ctw" };
             this.ctz = new GroupBox { Name = "ctz" };
             this.cua = new Label { Name = "cua" };
@@ -393,13 +393,13 @@ namespace HotelMaster
             this.cvh = new GroupBox { Name = "cvh" };
             this.cvi = new Label { Name = "cvi" };
             this.cvj = new Label { Name = "cvj" };
-            this.cvp = new Label { Name = "cvp" };
-            this.cvq = new Label { Name = "cvq" };
-            this.cvr = new Label { Name = "cvr" };
+            this.zoneLabel = new Label { Name = "zoneLabel" };
+            this.accountTypeLabel = new Label { Name = "accountTypeLabel" };
+            this.flexibilityLabel = new Label { Name = "flexibilityLabel" };
             this.cvs = new Button { Name = "cvs" };
             this.cvt = new Label { Name = "cvt" };
             this.cvw = new CheckBox { Name = "cvw" };
-            this.cvz = new ComboBox { Name = "cvz" };
+            this.statusComboBox = new ComboBox { Name = "statusComboBox" };
             this.cwc = new GroupBox { Name = "cwc" };
             this.cwd = new ListView { Name = "cwd", View = View.Details };
             this.cwd.Columns.AddRange(new[] { new ColumnHeader(), new ColumnHeader(), new ColumnHeader() });
@@ -488,12 +488,12 @@ namespace HotelMaster
             this.dce = new CheckBox { Name = "dce" };
             this.dcf = new CheckBox { Name = "dcf" };
             this.dcg = new CheckBox { Name = "dcg" };
-            this.dch = new TextBox { Name = "dch" };
-            this.dci = new Label { Name = "dci" };
+            this.reservationNotesTextBox = new TextBox { Name = "reservationNotesTextBox" };
+            this.guestIdLabel = new Label { Name = "guestIdLabel" };
             this.dcj = new GroupBox { Name = "dcj" };
-            this.dck = new TextBox { Name = "dck" };
-            this.dcl = new TextBox { Name = "dcl" };
-            this.dcm = new Label { Name = "dcm" };
+            this.guestFirstNameTextBox = new TextBox { Name = "guestFirstNameTextBox" };
+            this.guestLastNameTextBox = new TextBox { Name = "guestLastNameTextBox" };
+            this.guestTitleLabel = new Label { Name = "guestTitleLabel" };
             this.dcp = new Button { Name = "dcp" };
             this.dcq = new BrightIdeasSoftware.ObjectListView { Name = "dcq" };
             this.dcy = new Button { Name = "dcy" };
@@ -501,7 +501,7 @@ namespace HotelMaster
             this.dda = new Button { Name = "dda" };
             this.ddc = new Button { Name = "ddc" };
             this.ddd = new BrightIdeasSoftware.ObjectListView { Name = "ddd" };
-            this.ddn = new DateTimePicker { Name = "ddn" };
+            this.arrivalTimePicker = new DateTimePicker { Name = "arrivalTimePicker" };
             this.ddo = new Label { Name = "ddo" };
             this.ddq = new Label { Name = "ddq" };
             this.ddw = new Label { Name = "ddw" };
@@ -512,7 +512,7 @@ namespace HotelMaster
             this.departureDatePicker = new DateTimePicker { Name = "departureDatePicker" };
             this.departureDayTextBox = new TextBox { Name = "departureDayTextBox" };
             this.deq = new Label { Name = "deq" };
-            this.dew = new Label { Name = "dew" };
+            this.creationDateLabel = new Label { Name = "creationDateLabel" };
             this.dez = new Label { Name = "dez" };
             this.dfb = new Button { Name = "dfb" };
             this.dfy = new Button { Name = "dfy" };
@@ -584,7 +584,7 @@ namespace HotelMaster
             this.dge.ValueChanged += this.paymentDetails_Changed;
             this.dgf.ValueChanged += this.paymentDetails_Changed;
             this.dgg.ValueChanged += this.paymentDetails_Changed;
-            FormLayout.Flow(this, allocationCancelButton, allocationEditButton, allocationSaveButton, arrivalDatePicker, arrivalDayTextBox, bookingAgentCmb, bookingRefTb, boxSalesTaxEdit1, boxSalesTaxEdit2, boxSalesTaxEdit3, btnChangeGrp, btnDelete, btnEditCharge, btnGroupBooking, btnGrpAccount, btnNewGrp, btnPrint, cbInhouse, cbInSafe, cbInSafeRtn, cbLAPUnit, cmbAcctName, cmbDiet, cmbRS, cmbType, ctr, ctu, ctv, ctz, cua, cub, cur, cuv, cuw, cux, cuy, cuz, cva, cvb, cvc, cvd, cvh, cvi, cvj, cvp, cvq, cvr, cvs, cvt, cvw, cvz, cwc, cwd, cwh, cwi, cwq, cws, cwt, cwu, cww, cwy, cwz, cxa, cxc, cxf, cxi, cxj, cxk, cxl, cxm, cxn, cxp, cxq, cxs, cxt, cxv, cxw, cxy, cxz, cya, cyb, cyc, cyd, cyk, cyl, cym, cyo, cyp, cyr, cys, cyt, cyu, cyv, czb, czk, czm, czo, czp, czq, czs, czt, czu, czv, czw, czx, czy, czz, daa, dai, daj, dam, dan, dao, dap, daq, dar, das, dau, dav, daw, dax, daz, dbb, dbc, dbe, dbf, dbg, dbh, dbi, dbj, dbr, dbs, dbt, dcb, dcc, dce, dcf, dcg, dch, dci, dcj, dck, dcl, dcm, dcp, dcq, dcy, dcz, dda, ddc, ddd, ddn, ddo, ddq, ddw, ddx, ddz, dea, ded, departureDatePicker, departureDayTextBox, deq, dew, dez, dfb, dfy, dgd, dge, dgf, dgg, dgh, dgj, dgk, dgm, dgo, dtpArrivalTime, dtpInSafeDate, dtpInSafeRtnDate, extrasListView, llChargeAccount, llGroupBookings, lvwRooms, ObjectListView2, objlvAccomCharges, objlvAccTasks, pnlNoAccount, rbAcctAccomm, rbAcctDep, rbAcctFull, rbGrpAccomm, rbGrpDep, rbGrpFull, rbGrpMRBED, rbMRBED, tabControl1, tasksListView, tbAcctName, tbAllergies, tbComments, tbGrpCode, tbGrpName, tbInSafe, tbMisc, tbResNotes, tbxChildren, tbxPax, txtArrivalDate, txtDepartureDate, UnitAllocationsListView, UnitsForAllocationView, zoneDepositReqd, zoneSubTotal, zoneTotCharges, ႤႥ, ႤႼ);
+            FormLayout.Flow(this, allocationCancelButton, allocationEditButton, allocationSaveButton, arrivalDatePicker, arrivalDayTextBox, bookingAgentCmb, bookingRefTb, boxSalesTaxEdit1, boxSalesTaxEdit2, boxSalesTaxEdit3, btnChangeGrp, btnDelete, btnEditCharge, btnGroupBooking, btnGrpAccount, btnNewGrp, btnPrint, cbInhouse, cbInSafe, cbInSafeRtn, cbLAPUnit, cmbAcctName, cmbDiet, cmbRS, cmbType, ctr, ctu, reservationIdLabel, ctz, cua, cub, cur, cuv, cuw, cux, cuy, cuz, cva, cvb, cvc, cvd, cvh, cvi, cvj, zoneLabel, accountTypeLabel, flexibilityLabel, cvs, cvt, cvw, statusComboBox, cwc, cwd, cwh, cwi, cwq, cws, cwt, cwu, cww, cwy, cwz, cxa, cxc, cxf, cxi, cxj, cxk, cxl, cxm, cxn, cxp, cxq, cxs, cxt, cxv, cxw, cxy, cxz, cya, cyb, cyc, cyd, cyk, cyl, cym, cyo, cyp, cyr, cys, cyt, cyu, cyv, czb, czk, czm, czo, czp, czq, czs, czt, czu, czv, czw, czx, czy, czz, daa, dai, daj, dam, dan, dao, dap, daq, dar, das, dau, dav, daw, dax, daz, dbb, dbc, dbe, dbf, dbg, dbh, dbi, dbj, dbr, dbs, dbt, dcb, dcc, dce, dcf, dcg, reservationNotesTextBox, guestIdLabel, dcj, guestFirstNameTextBox, guestLastNameTextBox, guestTitleLabel, dcp, dcq, dcy, dcz, dda, ddc, ddd, arrivalTimePicker, ddo, ddq, ddw, ddx, ddz, dea, ded, departureDatePicker, departureDayTextBox, deq, creationDateLabel, dez, dfb, dfy, dgd, dge, dgf, dgg, dgh, dgj, dgk, dgm, dgo, dtpArrivalTime, dtpInSafeDate, dtpInSafeRtnDate, extrasListView, llChargeAccount, llGroupBookings, lvwRooms, ObjectListView2, objlvAccomCharges, objlvAccTasks, pnlNoAccount, rbAcctAccomm, rbAcctDep, rbAcctFull, rbGrpAccomm, rbGrpDep, rbGrpFull, rbGrpMRBED, rbMRBED, tabControl1, tasksListView, tbAcctName, tbAllergies, tbComments, tbGrpCode, tbGrpName, tbInSafe, tbMisc, tbResNotes, tbxChildren, tbxPax, txtArrivalDate, txtDepartureDate, UnitAllocationsListView, UnitsForAllocationView, zoneDepositReqd, zoneSubTotal, zoneTotCharges, ႤႥ, ႤႼ);
             this.Name = "ReservationRecordScreen";
         }
     }

@@ -129,15 +129,15 @@ namespace HotelMaster
 
 		private void ShowGuestDetails()
 		{
-			dci.Text = thisGuest.ID.ToString();
-			dcl.Text = thisGuest.LastName;
-			dck.Text = thisGuest.FirstName;
+			guestIdLabel.Text = thisGuest.ID.ToString();
+			guestLastNameTextBox.Text = thisGuest.LastName;
+			guestFirstNameTextBox.Text = thisGuest.FirstName;
 			try
 			{
 				if (thisGuest.Title.HasValue)
 				{
 					string titleName = linqDataContext.Titles.Single(t => t.ID == (int)thisGuest.Title).TitleName;
-					dcm.Text = titleName;
+					guestTitleLabel.Text = titleName;
 				}
 			}
 			catch (Exception)
@@ -150,15 +150,15 @@ namespace HotelMaster
 			// Stays true for the whole load; an exception in any step below leaves it set.
 			crh = true;
 			PopulateSpecialDietsList();
-			cvz.Text = thisReservation.Status;
+			statusComboBox.Text = thisReservation.Status;
 			ShowGuestDetails();
-			ctv.Text = thisReservation.ID.ToString();
+			reservationIdLabel.Text = thisReservation.ID.ToString();
 			// CreationDate is read with .Value, so a reservation with it unset throws here; an
 			// unset ArrivalTime leaves the picker as it is.
-			dew.Text = thisReservation.CreationDate.Value.ToShortDateString();
-			dch.Text = thisReservation.ResNotes;
+			creationDateLabel.Text = thisReservation.CreationDate.Value.ToShortDateString();
+			reservationNotesTextBox.Text = thisReservation.ResNotes;
 			if (thisReservation.ArrivalTime.HasValue)
-				ddn.Value = thisReservation.ArrivalTime.Value;
+				arrivalTimePicker.Value = thisReservation.ArrivalTime.Value;
 			csm = thisReservation.CheckInDate.Date;
 			csn = thisReservation.CheckOutDate.Date;
 			cvj.Text = csm.Date.DayOfWeek + RateCodeRow.DecodeString(828697416, 1) + csm.Date.ToShortDateString();

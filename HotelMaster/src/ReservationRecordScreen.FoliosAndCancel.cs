@@ -315,8 +315,8 @@ namespace HotelMaster
 
                     tabControl1.SelectedTab = cup;
 
-                    cvq.Enabled = false;
-                    cvr.Enabled = false;
+                    accountTypeLabel.Enabled = false;
+                    flexibilityLabel.Enabled = false;
 
                     ctu.Enabled = true;
                     ctr.Enabled = true;
@@ -324,7 +324,7 @@ namespace HotelMaster
                     cvt.Enabled = true;
                     cvt.Visible = true;
 
-                    cvz.Visible = true;
+                    statusComboBox.Visible = true;
                     dcj.Visible = true;
 
                     // With security on and admin accounts present, dfy is shown only to admin

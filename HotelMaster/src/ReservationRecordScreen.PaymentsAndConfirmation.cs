@@ -271,7 +271,7 @@ namespace HotelMaster
             // Also treats a status shown as "Checked In" but not yet stored as checked in as an
             // unsaved change.
             if (cso ||
-                (thisReservation.Status != ReservationStatus.CheckedIn.ToString() && cvz.Text == "Checked In"))
+                (thisReservation.Status != ReservationStatus.CheckedIn.ToString() && statusComboBox.Text == "Checked In"))
             {
                 DialogResult saveResult = MessageBox.Show(
                     "The reservation has unsaved changes. Do you want to close it anyway?",
@@ -285,7 +285,7 @@ namespace HotelMaster
             // A stored check-in now shown as "Checked Out" asks for confirmation before the form
             // closes.
             if ((csp && !ctf) ||
-                (thisReservation.Status == ReservationStatus.CheckedIn.ToString() && cvz.Text == "Checked Out"))
+                (thisReservation.Status == ReservationStatus.CheckedIn.ToString() && statusComboBox.Text == "Checked Out"))
             {
                 DialogResult closeResult = MessageBox.Show(
                     "Do you want to close this reservation?",

@@ -136,13 +136,13 @@ namespace HotelMaster
 			if (cso)
 			{
 				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(ctr, HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599112933, 1), 136, 232);
-				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cvp, HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482430, 6), 325, 293);
+				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(zoneLabel, HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372482430, 6), 325, 293);
 			}
 
 			if (csp)
 			{
 				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(ctr, HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547901405, 2), 446, 478);
-				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cvp, ManageExtrasTasksDialog.GetString(907533257, 3), 630, 534);
+				HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(zoneLabel, ManageExtrasTasksDialog.GetString(907533257, 3), 630, 534);
 			}
 
 			if (WalkupUnitRow.CompareStrings(thisReservation.Status, AccountsListScreen.ObjectToString(ReservationStatus.Confirmed, 653, 646), 117, 102)
@@ -150,7 +150,7 @@ namespace HotelMaster
 				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(cvt, true, 51, 46);
 
 			if (SecurityRow.AreDifferent(thisReservation.Status, AccountsListScreen.ObjectToString(ReservationStatus.Cancelled, 940, 935), 929, 958))
-				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(cvz, true, 506, 487);
+				HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(statusComboBox, true, 506, 487);
 
 			if (WalkupUnitRow.CompareStrings(thisReservation.Status, AccountsListScreen.ObjectToString(ReservationStatus.Cancelled, 517, 526), 952, 939))
 			{
@@ -209,10 +209,10 @@ namespace HotelMaster
 		{
 			int i;
 
-			GuestAccountPaymentsDialog.GetItems(cvz, 945, 924).Clear();
+			GuestAccountPaymentsDialog.GetItems(statusComboBox, 945, 924).Clear();
 			for (i = 0; i <= 2; i++)
 			{
-				GuestAccountPaymentsDialog.GetItems(cvz, 581, 616).Add((ReservationStatus)i);
+				GuestAccountPaymentsDialog.GetItems(statusComboBox, 581, 616).Add((ReservationStatus)i);
 			}
 
 			// When crf is true, the list stops at the three base values.
@@ -222,7 +222,7 @@ namespace HotelMaster
 			if (!WalkupUnitRow.CompareStrings(thisReservation.Status, AccountsListScreen.ObjectToString(ReservationStatus.CheckedIn, 399, 388), 698, 681))
 			{
 				if (thisReservation.Status == ReservationStatus.CheckedOut.ToString())
-					cvz.Items.Add(ReservationStatus.CheckedOut);
+					statusComboBox.Items.Add(ReservationStatus.CheckedOut);
 				return;
 			}
 
@@ -230,7 +230,7 @@ namespace HotelMaster
 			DateTime checkOutDate = thisReservation.CheckOutDate;
 			// CheckedOut is offered only when the returned date is today or earlier.
 			if (SetupWizard.GetDate(ref checkOutDate, 754, 696) <= DateTime.Today)
-				cvz.Items.Add(ReservationStatus.CheckedOut);
+				statusComboBox.Items.Add(ReservationStatus.CheckedOut);
 		}
 
 		/// <summary>

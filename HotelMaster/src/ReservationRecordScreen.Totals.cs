@@ -95,7 +95,7 @@ namespace HotelMaster
             }
 
             czm.Text = thisReservation.Status;
-            cvz.Text = thisReservation.Status;
+            statusComboBox.Text = thisReservation.Status;
             cxi.Text = thisReservation.PaymentStatus;
 
             // With a zero gross total the label keeps whatever text it had before.

@@ -102,7 +102,7 @@ namespace HotelMaster
 
                 }
 
-                this.ddn.Value = Globals.StandardArrivalTime;
+                this.arrivalTimePicker.Value = Globals.StandardArrivalTime;
 
                 // Group booking discount and charge settings take priority, and the guest's own
                 // discount is only used when no group booking was loaded.
@@ -152,20 +152,20 @@ namespace HotelMaster
                     thisReservation.Status = ReservationStatus.Unconfirmed.ToString();
                 }
 
-                cvz.Text = thisReservation.Status;
+                statusComboBox.Text = thisReservation.Status;
                            
 
                 // Walk-ins get a different standard zone setting and also an account type and
                 // flexibility value.
                 if (walkup)
                 {
-                    this.cvp.Text = Globals.StandardReservationsZone;
-                    this.cvq.Text = Globals.StandardReservationsAccountType;
-                    this.cvr.Text = ServantScreens.Variables.AccommFlexNotRelevant;
+                    this.zoneLabel.Text = Globals.StandardReservationsZone;
+                    this.accountTypeLabel.Text = Globals.StandardReservationsAccountType;
+                    this.flexibilityLabel.Text = ServantScreens.Variables.AccommFlexNotRelevant;
                 }
                 else
                 {
-                    this.cvp.Text = Globals.StandardReservationZone;
+                    this.zoneLabel.Text = Globals.StandardReservationZone;
                 }
 
                 
@@ -175,8 +175,8 @@ namespace HotelMaster
                 
                 this.cvs.Enabled = false;
 
-                this.cvr.Visible = true;
-                this.cvq.Visible = true;
+                this.flexibilityLabel.Visible = true;
+                this.accountTypeLabel.Visible = true;
 
                 this.cvt.Visible = false;
 
