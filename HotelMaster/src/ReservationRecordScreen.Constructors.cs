@@ -113,8 +113,8 @@ namespace HotelMaster
 
         private void displayDatesOnScreen(DateTime startDate, DateTime endDate)
         {
-            cvj.Text = startDate.DayOfWeek + " " + startDate.ToShortDateString();
-            cvi.Text = endDate.DayOfWeek + " " + endDate.ToShortDateString();
+            checkInDateLabel.Text = startDate.DayOfWeek + " " + startDate.ToShortDateString();
+            checkOutDateLabel.Text = endDate.DayOfWeek + " " + endDate.ToShortDateString();
             DisplayStayLength(startDate, endDate);
         }
 

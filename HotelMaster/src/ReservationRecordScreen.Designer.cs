@@ -109,8 +109,8 @@ namespace HotelMaster
         private ComboBox cvc;
         private TextBox cvd;
         private GroupBox cvh;
-        private Label cvi;
-        private Label cvj;
+        private Label checkOutDateLabel;
+        private Label checkInDateLabel;
         private Label zoneLabel;
         private Label accountTypeLabel;
         private Label flexibilityLabel;
@@ -222,11 +222,11 @@ namespace HotelMaster
         private DateTimePicker arrivalTimePicker;
         private Label ddo;
         private Label ddq;
-        private Label ddw;
-        private Label ddx;
-        private Label ddz;
-        private Label dea;
-        private Label ded;
+        private Label monthsRemainingNightsLabel;
+        private Label weeksRemainingNightsLabel;
+        private Label nightsLabel;
+        private Label fullWeeksLabel;
+        private Label fullMonthsLabel;
         private Control defaultFocusControl;
         private DateTime departureDate;
         private DateTimePicker departureDatePicker;
@@ -391,8 +391,8 @@ namespace HotelMaster
             this.cvc = new ComboBox { Name = "cvc" };
             this.cvd = new TextBox { Name = "cvd" };
             this.cvh = new GroupBox { Name = "cvh" };
-            this.cvi = new Label { Name = "cvi" };
-            this.cvj = new Label { Name = "cvj" };
+            this.checkOutDateLabel = new Label { Name = "checkOutDateLabel" };
+            this.checkInDateLabel = new Label { Name = "checkInDateLabel" };
             this.zoneLabel = new Label { Name = "zoneLabel" };
             this.accountTypeLabel = new Label { Name = "accountTypeLabel" };
             this.flexibilityLabel = new Label { Name = "flexibilityLabel" };
@@ -504,11 +504,11 @@ namespace HotelMaster
             this.arrivalTimePicker = new DateTimePicker { Name = "arrivalTimePicker" };
             this.ddo = new Label { Name = "ddo" };
             this.ddq = new Label { Name = "ddq" };
-            this.ddw = new Label { Name = "ddw" };
-            this.ddx = new Label { Name = "ddx" };
-            this.ddz = new Label { Name = "ddz" };
-            this.dea = new Label { Name = "dea" };
-            this.ded = new Label { Name = "ded" };
+            this.monthsRemainingNightsLabel = new Label { Name = "monthsRemainingNightsLabel" };
+            this.weeksRemainingNightsLabel = new Label { Name = "weeksRemainingNightsLabel" };
+            this.nightsLabel = new Label { Name = "nightsLabel" };
+            this.fullWeeksLabel = new Label { Name = "fullWeeksLabel" };
+            this.fullMonthsLabel = new Label { Name = "fullMonthsLabel" };
             this.departureDatePicker = new DateTimePicker { Name = "departureDatePicker" };
             this.departureDayTextBox = new TextBox { Name = "departureDayTextBox" };
             this.deq = new Label { Name = "deq" };
@@ -584,7 +584,7 @@ namespace HotelMaster
             this.dge.ValueChanged += this.paymentDetails_Changed;
             this.dgf.ValueChanged += this.paymentDetails_Changed;
             this.dgg.ValueChanged += this.paymentDetails_Changed;
-            FormLayout.Flow(this, allocationCancelButton, allocationEditButton, allocationSaveButton, arrivalDatePicker, arrivalDayTextBox, bookingAgentCmb, bookingRefTb, boxSalesTaxEdit1, boxSalesTaxEdit2, boxSalesTaxEdit3, btnChangeGrp, btnDelete, btnEditCharge, btnGroupBooking, btnGrpAccount, btnNewGrp, btnPrint, cbInhouse, cbInSafe, cbInSafeRtn, cbLAPUnit, cmbAcctName, cmbDiet, cmbRS, cmbType, ctr, ctu, reservationIdLabel, ctz, cua, cub, cur, cuv, cuw, cux, cuy, cuz, cva, cvb, cvc, cvd, cvh, cvi, cvj, zoneLabel, accountTypeLabel, flexibilityLabel, cvs, cvt, cvw, statusComboBox, cwc, cwd, cwh, cwi, cwq, cws, cwt, cwu, cww, cwy, cwz, cxa, cxc, cxf, cxi, cxj, cxk, cxl, cxm, cxn, cxp, cxq, cxs, cxt, cxv, cxw, cxy, cxz, cya, cyb, cyc, cyd, cyk, cyl, cym, cyo, cyp, cyr, cys, cyt, cyu, cyv, czb, czk, czm, czo, czp, czq, czs, czt, czu, czv, czw, czx, czy, czz, daa, dai, daj, dam, dan, dao, dap, daq, dar, das, dau, dav, daw, dax, daz, dbb, dbc, dbe, dbf, dbg, dbh, dbi, dbj, dbr, dbs, dbt, dcb, dcc, dce, dcf, dcg, reservationNotesTextBox, guestIdLabel, dcj, guestFirstNameTextBox, guestLastNameTextBox, guestTitleLabel, dcp, dcq, dcy, dcz, dda, ddc, ddd, arrivalTimePicker, ddo, ddq, ddw, ddx, ddz, dea, ded, departureDatePicker, departureDayTextBox, deq, creationDateLabel, dez, dfb, dfy, dgd, dge, dgf, dgg, dgh, dgj, dgk, dgm, dgo, dtpArrivalTime, dtpInSafeDate, dtpInSafeRtnDate, extrasListView, llChargeAccount, llGroupBookings, lvwRooms, ObjectListView2, objlvAccomCharges, objlvAccTasks, pnlNoAccount, rbAcctAccomm, rbAcctDep, rbAcctFull, rbGrpAccomm, rbGrpDep, rbGrpFull, rbGrpMRBED, rbMRBED, tabControl1, tasksListView, tbAcctName, tbAllergies, tbComments, tbGrpCode, tbGrpName, tbInSafe, tbMisc, tbResNotes, tbxChildren, tbxPax, txtArrivalDate, txtDepartureDate, UnitAllocationsListView, UnitsForAllocationView, zoneDepositReqd, zoneSubTotal, zoneTotCharges, ႤႥ, ႤႼ);
+            FormLayout.Flow(this, allocationCancelButton, allocationEditButton, allocationSaveButton, arrivalDatePicker, arrivalDayTextBox, bookingAgentCmb, bookingRefTb, boxSalesTaxEdit1, boxSalesTaxEdit2, boxSalesTaxEdit3, btnChangeGrp, btnDelete, btnEditCharge, btnGroupBooking, btnGrpAccount, btnNewGrp, btnPrint, cbInhouse, cbInSafe, cbInSafeRtn, cbLAPUnit, cmbAcctName, cmbDiet, cmbRS, cmbType, ctr, ctu, reservationIdLabel, ctz, cua, cub, cur, cuv, cuw, cux, cuy, cuz, cva, cvb, cvc, cvd, cvh, checkOutDateLabel, checkInDateLabel, zoneLabel, accountTypeLabel, flexibilityLabel, cvs, cvt, cvw, statusComboBox, cwc, cwd, cwh, cwi, cwq, cws, cwt, cwu, cww, cwy, cwz, cxa, cxc, cxf, cxi, cxj, cxk, cxl, cxm, cxn, cxp, cxq, cxs, cxt, cxv, cxw, cxy, cxz, cya, cyb, cyc, cyd, cyk, cyl, cym, cyo, cyp, cyr, cys, cyt, cyu, cyv, czb, czk, czm, czo, czp, czq, czs, czt, czu, czv, czw, czx, czy, czz, daa, dai, daj, dam, dan, dao, dap, daq, dar, das, dau, dav, daw, dax, daz, dbb, dbc, dbe, dbf, dbg, dbh, dbi, dbj, dbr, dbs, dbt, dcb, dcc, dce, dcf, dcg, reservationNotesTextBox, guestIdLabel, dcj, guestFirstNameTextBox, guestLastNameTextBox, guestTitleLabel, dcp, dcq, dcy, dcz, dda, ddc, ddd, arrivalTimePicker, ddo, ddq, monthsRemainingNightsLabel, weeksRemainingNightsLabel, nightsLabel, fullWeeksLabel, fullMonthsLabel, departureDatePicker, departureDayTextBox, deq, creationDateLabel, dez, dfb, dfy, dgd, dge, dgf, dgg, dgh, dgj, dgk, dgm, dgo, dtpArrivalTime, dtpInSafeDate, dtpInSafeRtnDate, extrasListView, llChargeAccount, llGroupBookings, lvwRooms, ObjectListView2, objlvAccomCharges, objlvAccTasks, pnlNoAccount, rbAcctAccomm, rbAcctDep, rbAcctFull, rbGrpAccomm, rbGrpDep, rbGrpFull, rbGrpMRBED, rbMRBED, tabControl1, tasksListView, tbAcctName, tbAllergies, tbComments, tbGrpCode, tbGrpName, tbInSafe, tbMisc, tbResNotes, tbxChildren, tbxPax, txtArrivalDate, txtDepartureDate, UnitAllocationsListView, UnitsForAllocationView, zoneDepositReqd, zoneSubTotal, zoneTotCharges, ႤႥ, ႤႼ);
             this.Name = "ReservationRecordScreen";
         }
     }

@@ -161,8 +161,8 @@ namespace HotelMaster
 				arrivalTimePicker.Value = thisReservation.ArrivalTime.Value;
 			csm = thisReservation.CheckInDate.Date;
 			csn = thisReservation.CheckOutDate.Date;
-			cvj.Text = csm.Date.DayOfWeek + RateCodeRow.DecodeString(828697416, 1) + csm.Date.ToShortDateString();
-			cvi.Text = csn.Date.DayOfWeek + RateCodeRow.DecodeString(828697418, 3) + csn.Date.ToShortDateString();
+			checkInDateLabel.Text = csm.Date.DayOfWeek + RateCodeRow.DecodeString(828697416, 1) + csm.Date.ToShortDateString();
+			checkOutDateLabel.Text = csn.Date.DayOfWeek + RateCodeRow.DecodeString(828697418, 3) + csn.Date.ToShortDateString();
 			DisplayStayLength(csm, csn);
 			if (!crf)
 				PopulateConnectedAccountComboBox();

@@ -175,17 +175,17 @@ namespace HotelMaster
 
         private void DisplayStayLength(DateTime startDate, DateTime endDate)
         {
-            ddz.Text = StaticMethods.CalculateNumNights(startDate.Date, endDate.Date).ToString();
+            nightsLabel.Text = StaticMethods.CalculateNumNights(startDate.Date, endDate.Date).ToString();
 
             // FirstInteger and SecondInteger are shown in separate boxes for the week split, and
             // likewise for months.
             ReturnObject weeks = StaticMethods.CalculateNumFullWeeks(startDate.Date, endDate.Date);
-            dea.Text = weeks.FirstInteger.ToString();
-            ddx.Text = weeks.SecondInteger.ToString();
+            fullWeeksLabel.Text = weeks.FirstInteger.ToString();
+            weeksRemainingNightsLabel.Text = weeks.SecondInteger.ToString();
 
             ReturnObject months = StaticMethods.CalculateNumFullMonths(startDate.Date, endDate.Date);
-            ded.Text = months.FirstInteger.ToString();
-            ddw.Text = months.SecondInteger.ToString();
+            fullMonthsLabel.Text = months.FirstInteger.ToString();
+            monthsRemainingNightsLabel.Text = months.SecondInteger.ToString();
         }
     }
 }
