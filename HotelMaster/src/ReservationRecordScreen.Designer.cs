@@ -99,15 +99,15 @@ namespace HotelMaster
         private GroupBox cub;
         private TabPage cup;
         private GroupBox cur;
-        private TextBox cuv;
-        private CheckBox cuw;
+        private TextBox itemsInSafeDescrTextBox;
+        private CheckBox itemsInSafeCheckBox;
         private GroupBox cux;
-        private TextBox cuy;
+        private TextBox miscReqTextBox;
         private GroupBox cuz;
-        private TextBox cva;
-        private TextBox cvb;
-        private ComboBox cvc;
-        private TextBox cvd;
+        private TextBox dietReqNameTextBox;
+        private TextBox dietNotesTextBox;
+        private ComboBox specialDietComboBox;
+        private TextBox allergiesTextBox;
         private GroupBox cvh;
         private Label checkOutDateLabel;
         private Label checkInDateLabel;
@@ -116,7 +116,7 @@ namespace HotelMaster
         private Label flexibilityLabel;
         private Button cvs;
         private Label cvt;
-        private CheckBox cvw;
+        private CheckBox itemsReturnedCheckBox;
         private ComboBox statusComboBox;
         private GroupBox cwc;
         private ListView cwd;
@@ -175,8 +175,8 @@ namespace HotelMaster
         private Label czy;
         private Label czz;
         private Button daa;
-        private DateTimePicker dai;
-        private DateTimePicker daj;
+        private DateTimePicker itemsInSafeDatePicker;
+        private DateTimePicker itemsReturnedDatePicker;
         private Label dam;
         private Label dan;
         private Label dao;
@@ -243,8 +243,8 @@ namespace HotelMaster
         private Button dgh;
         private ComboBox dgj;
         private GroupBox dgk;
-        private TextBox dgm;
-        private TextBox dgo;
+        private TextBox bookingAgentTextBox;
+        private TextBox bookingAgentRefTextBox;
         private DateTimePicker dtpArrivalTime;
         private DateTimePicker dtpInSafeDate;
         private DateTimePicker dtpInSafeRtnDate;
@@ -381,15 +381,15 @@ namespace HotelMaster
             this.cub = new GroupBox { Name = "cub" };
             this.cup = new TabPage { Name = "cup" };
             this.cur = new GroupBox { Name = "cur" };
-            this.cuv = new TextBox { Name = "cuv" };
-            this.cuw = new CheckBox { Name = "cuw" };
+            this.itemsInSafeDescrTextBox = new TextBox { Name = "itemsInSafeDescrTextBox" };
+            this.itemsInSafeCheckBox = new CheckBox { Name = "itemsInSafeCheckBox" };
             this.cux = new GroupBox { Name = "cux" };
-            this.cuy = new TextBox { Name = "cuy" };
+            this.miscReqTextBox = new TextBox { Name = "miscReqTextBox" };
             this.cuz = new GroupBox { Name = "cuz" };
-            this.cva = new TextBox { Name = "cva" };
-            this.cvb = new TextBox { Name = "cvb" };
-            this.cvc = new ComboBox { Name = "cvc" };
-            this.cvd = new TextBox { Name = "cvd" };
+            this.dietReqNameTextBox = new TextBox { Name = "dietReqNameTextBox" };
+            this.dietNotesTextBox = new TextBox { Name = "dietNotesTextBox" };
+            this.specialDietComboBox = new ComboBox { Name = "specialDietComboBox" };
+            this.allergiesTextBox = new TextBox { Name = "allergiesTextBox" };
             this.cvh = new GroupBox { Name = "cvh" };
             this.checkOutDateLabel = new Label { Name = "checkOutDateLabel" };
             this.checkInDateLabel = new Label { Name = "checkInDateLabel" };
@@ -398,7 +398,7 @@ namespace HotelMaster
             this.flexibilityLabel = new Label { Name = "flexibilityLabel" };
             this.cvs = new Button { Name = "cvs" };
             this.cvt = new Label { Name = "cvt" };
-            this.cvw = new CheckBox { Name = "cvw" };
+            this.itemsReturnedCheckBox = new CheckBox { Name = "itemsReturnedCheckBox" };
             this.statusComboBox = new ComboBox { Name = "statusComboBox" };
             this.cwc = new GroupBox { Name = "cwc" };
             this.cwd = new ListView { Name = "cwd", View = View.Details };
@@ -458,8 +458,8 @@ namespace HotelMaster
             this.czy = new Label { Name = "czy" };
             this.czz = new Label { Name = "czz" };
             this.daa = new Button { Name = "daa" };
-            this.dai = new DateTimePicker { Name = "dai" };
-            this.daj = new DateTimePicker { Name = "daj" };
+            this.itemsInSafeDatePicker = new DateTimePicker { Name = "itemsInSafeDatePicker" };
+            this.itemsReturnedDatePicker = new DateTimePicker { Name = "itemsReturnedDatePicker" };
             this.dam = new Label { Name = "dam" };
             this.dan = new Label { Name = "dan" };
             this.dao = new Label { Name = "dao" };
@@ -523,8 +523,8 @@ namespace HotelMaster
             this.dgh = new Button { Name = "dgh" };
             this.dgj = new ComboBox { Name = "dgj" };
             this.dgk = new GroupBox { Name = "dgk" };
-            this.dgm = new TextBox { Name = "dgm" };
-            this.dgo = new TextBox { Name = "dgo" };
+            this.bookingAgentTextBox = new TextBox { Name = "bookingAgentTextBox" };
+            this.bookingAgentRefTextBox = new TextBox { Name = "bookingAgentRefTextBox" };
             this.dtpArrivalTime = new DateTimePicker { Name = "dtpArrivalTime" };
             this.dtpInSafeDate = new DateTimePicker { Name = "dtpInSafeDate" };
             this.dtpInSafeRtnDate = new DateTimePicker { Name = "dtpInSafeRtnDate" };
@@ -584,7 +584,7 @@ namespace HotelMaster
             this.dge.ValueChanged += this.paymentDetails_Changed;
             this.dgf.ValueChanged += this.paymentDetails_Changed;
             this.dgg.ValueChanged += this.paymentDetails_Changed;
-            FormLayout.Flow(this, allocationCancelButton, allocationEditButton, allocationSaveButton, arrivalDatePicker, arrivalDayTextBox, bookingAgentCmb, bookingRefTb, boxSalesTaxEdit1, boxSalesTaxEdit2, boxSalesTaxEdit3, btnChangeGrp, btnDelete, btnEditCharge, btnGroupBooking, btnGrpAccount, btnNewGrp, btnPrint, cbInhouse, cbInSafe, cbInSafeRtn, cbLAPUnit, cmbAcctName, cmbDiet, cmbRS, cmbType, ctr, ctu, reservationIdLabel, ctz, cua, cub, cur, cuv, cuw, cux, cuy, cuz, cva, cvb, cvc, cvd, cvh, checkOutDateLabel, checkInDateLabel, zoneLabel, accountTypeLabel, flexibilityLabel, cvs, cvt, cvw, statusComboBox, cwc, cwd, cwh, cwi, cwq, cws, cwt, cwu, cww, cwy, cwz, cxa, cxc, cxf, cxi, cxj, cxk, cxl, cxm, cxn, cxp, cxq, cxs, cxt, cxv, cxw, cxy, cxz, cya, cyb, cyc, cyd, cyk, cyl, cym, cyo, cyp, cyr, cys, cyt, cyu, cyv, czb, czk, czm, czo, czp, czq, czs, czt, czu, czv, czw, czx, czy, czz, daa, dai, daj, dam, dan, dao, dap, daq, dar, das, dau, dav, daw, dax, daz, dbb, dbc, dbe, dbf, dbg, dbh, dbi, dbj, dbr, dbs, dbt, dcb, dcc, dce, dcf, dcg, reservationNotesTextBox, guestIdLabel, dcj, guestFirstNameTextBox, guestLastNameTextBox, guestTitleLabel, dcp, dcq, dcy, dcz, dda, ddc, ddd, arrivalTimePicker, ddo, ddq, monthsRemainingNightsLabel, weeksRemainingNightsLabel, nightsLabel, fullWeeksLabel, fullMonthsLabel, departureDatePicker, departureDayTextBox, deq, creationDateLabel, dez, dfb, dfy, dgd, dge, dgf, dgg, dgh, dgj, dgk, dgm, dgo, dtpArrivalTime, dtpInSafeDate, dtpInSafeRtnDate, extrasListView, llChargeAccount, llGroupBookings, lvwRooms, ObjectListView2, objlvAccomCharges, objlvAccTasks, pnlNoAccount, rbAcctAccomm, rbAcctDep, rbAcctFull, rbGrpAccomm, rbGrpDep, rbGrpFull, rbGrpMRBED, rbMRBED, tabControl1, tasksListView, tbAcctName, tbAllergies, tbComments, tbGrpCode, tbGrpName, tbInSafe, tbMisc, tbResNotes, tbxChildren, tbxPax, txtArrivalDate, txtDepartureDate, UnitAllocationsListView, UnitsForAllocationView, zoneDepositReqd, zoneSubTotal, zoneTotCharges, ႤႥ, ႤႼ);
+            FormLayout.Flow(this, allocationCancelButton, allocationEditButton, allocationSaveButton, arrivalDatePicker, arrivalDayTextBox, bookingAgentCmb, bookingRefTb, boxSalesTaxEdit1, boxSalesTaxEdit2, boxSalesTaxEdit3, btnChangeGrp, btnDelete, btnEditCharge, btnGroupBooking, btnGrpAccount, btnNewGrp, btnPrint, cbInhouse, cbInSafe, cbInSafeRtn, cbLAPUnit, cmbAcctName, cmbDiet, cmbRS, cmbType, ctr, ctu, reservationIdLabel, ctz, cua, cub, cur, itemsInSafeDescrTextBox, itemsInSafeCheckBox, cux, miscReqTextBox, cuz, dietReqNameTextBox, dietNotesTextBox, specialDietComboBox, allergiesTextBox, cvh, checkOutDateLabel, checkInDateLabel, zoneLabel, accountTypeLabel, flexibilityLabel, cvs, cvt, itemsReturnedCheckBox, statusComboBox, cwc, cwd, cwh, cwi, cwq, cws, cwt, cwu, cww, cwy, cwz, cxa, cxc, cxf, cxi, cxj, cxk, cxl, cxm, cxn, cxp, cxq, cxs, cxt, cxv, cxw, cxy, cxz, cya, cyb, cyc, cyd, cyk, cyl, cym, cyo, cyp, cyr, cys, cyt, cyu, cyv, czb, czk, czm, czo, czp, czq, czs, czt, czu, czv, czw, czx, czy, czz, daa, itemsInSafeDatePicker, itemsReturnedDatePicker, dam, dan, dao, dap, daq, dar, das, dau, dav, daw, dax, daz, dbb, dbc, dbe, dbf, dbg, dbh, dbi, dbj, dbr, dbs, dbt, dcb, dcc, dce, dcf, dcg, reservationNotesTextBox, guestIdLabel, dcj, guestFirstNameTextBox, guestLastNameTextBox, guestTitleLabel, dcp, dcq, dcy, dcz, dda, ddc, ddd, arrivalTimePicker, ddo, ddq, monthsRemainingNightsLabel, weeksRemainingNightsLabel, nightsLabel, fullWeeksLabel, fullMonthsLabel, departureDatePicker, departureDayTextBox, deq, creationDateLabel, dez, dfb, dfy, dgd, dge, dgf, dgg, dgh, dgj, dgk, bookingAgentTextBox, bookingAgentRefTextBox, dtpArrivalTime, dtpInSafeDate, dtpInSafeRtnDate, extrasListView, llChargeAccount, llGroupBookings, lvwRooms, ObjectListView2, objlvAccomCharges, objlvAccTasks, pnlNoAccount, rbAcctAccomm, rbAcctDep, rbAcctFull, rbGrpAccomm, rbGrpDep, rbGrpFull, rbGrpMRBED, rbMRBED, tabControl1, tasksListView, tbAcctName, tbAllergies, tbComments, tbGrpCode, tbGrpName, tbInSafe, tbMisc, tbResNotes, tbxChildren, tbxPax, txtArrivalDate, txtDepartureDate, UnitAllocationsListView, UnitsForAllocationView, zoneDepositReqd, zoneSubTotal, zoneTotCharges, ႤႥ, ႤႼ);
             this.Name = "ReservationRecordScreen";
         }
     }

@@ -49,7 +49,7 @@ namespace HotelMaster {
 
         // Populate special diets list
         private void PopulateSpecialDietsList() {
-            cvc.Items.Clear();
+            specialDietComboBox.Items.Clear();
             // consume the special diets
             var specialDietQuery = from specialDiet in linqDataContext.SpecialDiets
                                 orderby specialDiet.SortOrder
@@ -57,7 +57,7 @@ namespace HotelMaster {
             specialDiets = specialDietQuery.ToList();
 
             for (int i = 0; i < specialDiets.Count; i++)
-                cvc.Items.Add(specialDiets[i].DietName);
+                specialDietComboBox.Items.Add(specialDiets[i].DietName);
         }
 
         // Fill the payment from the payment form and submit it

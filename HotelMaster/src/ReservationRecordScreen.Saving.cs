@@ -16,42 +16,42 @@ namespace HotelMaster
             //sent from the server. Therefore I've decided to check that and if there's no item in
             //the dropdown, I just show the raw value instead of relying on the dropdown
 
-            cva.Text = thisReservation.DietReqName;
+            dietReqNameTextBox.Text = thisReservation.DietReqName;
             try
             {
                 // Single throws when no diet or more than one diet has this ID. The empty catch
-                // then leaves cvc as it was, and cva above still shows the raw name.
-                cvc.Text = linqDataContext.SpecialDiets.Single(w => w.ID == thisReservation.DietID).DietName;
+                // then leaves specialDietComboBox as it was, and dietReqNameTextBox above still shows the raw name.
+                specialDietComboBox.Text = linqDataContext.SpecialDiets.Single(w => w.ID == thisReservation.DietID).DietName;
             }
             catch (Exception ex)
             {
             }
 
-            cvb.Text = thisReservation.DietNotes;
-            cvd.Text = thisReservation.Allergies;
-            cuy.Text = thisReservation.MiscReq;
+            dietNotesTextBox.Text = thisReservation.DietNotes;
+            allergiesTextBox.Text = thisReservation.Allergies;
+            miscReqTextBox.Text = thisReservation.MiscReq;
             // .Value throws if the column is null, so these nullable flags must be filled in for
             // every reservation loaded here.
-            cuw.Checked = thisReservation.ItemsInSafe.Value;
-            cuv.Text = thisReservation.ItemsInSafeDescr;
+            itemsInSafeCheckBox.Checked = thisReservation.ItemsInSafe.Value;
+            itemsInSafeDescrTextBox.Text = thisReservation.ItemsInSafeDescr;
 
             if (thisReservation.ItemsInSafe.Value)
             {
                 // The deposit date is only read when the items flag is set, so a null date is
                 // allowed while no items are in the safe.
-                dai.Value = thisReservation.ItemsInSafeDate.Value;
+                itemsInSafeDatePicker.Value = thisReservation.ItemsInSafeDate.Value;
             }
-            cvw.Checked = thisReservation.ItemsInSafeReturned.Value;
+            itemsReturnedCheckBox.Checked = thisReservation.ItemsInSafeReturned.Value;
 
             if (thisReservation.ItemsInSafeReturned.Value)
             {
                 // The return date is only read once the items are marked as returned.
-                daj.Value = thisReservation.ItemsInSafeRtnDate.Value;
+                itemsReturnedDatePicker.Value = thisReservation.ItemsInSafeRtnDate.Value;
             }
-            dgm.Text = thisReservation.BookingAgent;
+            bookingAgentTextBox.Text = thisReservation.BookingAgent;
 
             //message requested from frontdesk staff - entry box for booking agents refs 22Apr2013
-            dgo.Text = thisReservation.BookingAgentRef;
+            bookingAgentRefTextBox.Text = thisReservation.BookingAgentRef;
         }
 
         private bool SaveRecord()
