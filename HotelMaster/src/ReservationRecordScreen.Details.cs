@@ -182,8 +182,8 @@ namespace HotelMaster
 			{
 				thisReservation.InvoiceNumber = ctb;
 				thisReservation.InvoiceDate = DateTime.Now.Date;
-				cxq.Text = thisReservation.InvoiceNumber.ToString();
-				cxn.Text = thisReservation.InvoiceDate.Value.ToShortDateString();
+				invoiceNumberLabel.Text = thisReservation.InvoiceNumber.ToString();
+				invoiceDateLabel.Text = thisReservation.InvoiceDate.Value.ToShortDateString();
 				dgd.Enabled = true;
 				cta = false;
 				SaveRecord();
@@ -195,8 +195,8 @@ namespace HotelMaster
 			{
 				thisReservation.ConfNumber = ctd;
 				thisReservation.ConfDate = DateTime.Today.Date;
-				ddq.Text = thisReservation.ConfNumber.ToString();
-				ddo.Text = thisReservation.ConfDate.Value.ToShortDateString();
+				confNumberLabel.Text = thisReservation.ConfNumber.ToString();
+				confDateLabel.Text = thisReservation.ConfDate.Value.ToShortDateString();
 				dgh.Enabled = true;
 				ctc = false;
 				SaveRecord();

@@ -82,7 +82,7 @@ namespace HotelMaster
 			if (Globals.SalesTax1Name != null
 				&& Globals.SalesTax1Name != HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101066, 4))
 			{
-				cyd.Columns[2].Text = Globals.SalesTax1Name;
+				totalsListView.Columns[2].Text = Globals.SalesTax1Name;
 				cxv.Text = Globals.SalesTax1Name + ManageExtrasTasksDialog.GetString(907532523, 6);
 				czp.Text = Globals.SalesTax1Name + ManageExtrasTasksDialog.GetString(907532521, 4);
 			}
@@ -90,7 +90,7 @@ namespace HotelMaster
 			if (Globals.SalesTax2Name != null
 				&& Globals.SalesTax2Name != HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101062, 8))
 			{
-				cyd.Columns[3].Text = Globals.SalesTax2Name;
+				totalsListView.Columns[3].Text = Globals.SalesTax2Name;
 				cxt.Text = Globals.SalesTax2Name + ManageExtrasTasksDialog.GetString(907532523, 6);
 				czo.Text = Globals.SalesTax2Name + ManageExtrasTasksDialog.GetString(907532520, 5);
 			}
@@ -98,7 +98,7 @@ namespace HotelMaster
 			if (Globals.SalesTax3Name != null
 				&& Globals.SalesTax3Name != HotelMaster.HMDBDataSetTableAdapters.WebBookingAPIsTableAdapter.DecodeString(599101068, 2))
 			{
-				cyd.Columns[4].Text = Globals.SalesTax3Name;
+				totalsListView.Columns[4].Text = Globals.SalesTax3Name;
 				cxs.Text = Globals.SalesTax3Name + ManageExtrasTasksDialog.GetString(907532524, 1);
 				czq.Text = Globals.SalesTax3Name + ManageExtrasTasksDialog.GetString(907532524, 1);
 			}

@@ -27,18 +27,18 @@ namespace HotelMaster
                 MessageBox.Show("", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
 
-            cyd.SetObjects(csc);
+            totalsListView.SetObjects(csc);
             // Value is read directly on these nullable totals, so any of them being null throws
             // here, after the recalculation step.
-            cyc.Text = thisReservation.NetTotal.Value.ToString();
-            cyb.Text = thisReservation.SalesTax1Total.Value.ToString();
-            cya.Text = thisReservation.SalesTax2Total.Value.ToString();
-            cxz.Text = thisReservation.Salestax3Total.Value.ToString();
-            czk.Text = thisReservation.GrossDepositReqd.Value.ToString();
-            daz.Text = thisReservation.PayMethSurcharge.Value.ToString();
-            cxy.Text = thisReservation.GrossTotal.Value.ToString();
-            cxj.Text = thisReservation.AmountPaid.Value.ToString();
-            dez.Text = thisReservation.AssignedGrossTotal.Value.ToString();
+            netTotalLabel.Text = thisReservation.NetTotal.Value.ToString();
+            salesTax1TotalLabel.Text = thisReservation.SalesTax1Total.Value.ToString();
+            salesTax2TotalLabel.Text = thisReservation.SalesTax2Total.Value.ToString();
+            salesTax3TotalLabel.Text = thisReservation.Salestax3Total.Value.ToString();
+            grossDepositReqdLabel.Text = thisReservation.GrossDepositReqd.Value.ToString();
+            payMethSurchargeLabel.Text = thisReservation.PayMethSurcharge.Value.ToString();
+            grossTotalLabel.Text = thisReservation.GrossTotal.Value.ToString();
+            amountPaidLabel.Text = thisReservation.AmountPaid.Value.ToString();
+            assignedGrossTotalLabel.Text = thisReservation.AssignedGrossTotal.Value.ToString();
 
             // Refund-side actions stay disabled while nothing has been paid, whatever the user's
             // rights.
@@ -94,9 +94,9 @@ namespace HotelMaster
                 cxc.Enabled = true;
             }
 
-            czm.Text = thisReservation.Status;
+            statusTextBox.Text = thisReservation.Status;
             statusComboBox.Text = thisReservation.Status;
-            cxi.Text = thisReservation.PaymentStatus;
+            paymentStatusTextBox.Text = thisReservation.PaymentStatus;
 
             // With a zero gross total the label keeps whatever text it had before.
             if (thisReservation.GrossTotal > 0)
@@ -125,25 +125,25 @@ namespace HotelMaster
                 cxp.Text = "" + css;
             }
 
-            cxw.Value = thisReservation.FullAccountDiscountPerc.Value;
+            fullAccountDiscountNumericUpDown.Value = thisReservation.FullAccountDiscountPerc.Value;
 
             if (thisReservation.WriteOffAmount.HasValue && thisReservation.WriteOffAmount > 0)
             {
-                cwz.Value = thisReservation.WriteOffAmount.Value;
+                writeOffAmountNumericUpDown.Value = thisReservation.WriteOffAmount.Value;
                 // Assumes a write-off date exists whenever an amount above zero is recorded.
-                cww.Value = thisReservation.WriteOffDate.Value.Date;
+                writeOffDatePicker.Value = thisReservation.WriteOffDate.Value.Date;
                 cwu.Visible = false;
             }
             else
             {
                 cwu.Visible = true;
-                cwz.Value = 0m;
+                writeOffAmountNumericUpDown.Value = 0m;
             }
 
             if (thisReservation.InvoiceNumber.HasValue)
             {
                 dgd.Enabled = true;
-                cxq.Text = thisReservation.InvoiceNumber.ToString();
+                invoiceNumberLabel.Text = thisReservation.InvoiceNumber.ToString();
             }
             else
             {
@@ -154,12 +154,12 @@ namespace HotelMaster
             // cleared.
             if (thisReservation.InvoiceDate.HasValue)
             {
-                cxn.Text = thisReservation.InvoiceDate.Value.ToShortDateString();
+                invoiceDateLabel.Text = thisReservation.InvoiceDate.Value.ToShortDateString();
             }
 
             if (thisReservation.ConfNumber.HasValue)
             {
-                ddq.Text = thisReservation.ConfNumber.ToString();
+                confNumberLabel.Text = thisReservation.ConfNumber.ToString();
                 dgh.Enabled = true;
             }
             else
@@ -169,7 +169,7 @@ namespace HotelMaster
 
             if (thisReservation.ConfDate.HasValue)
             {
-                ddo.Text = thisReservation.ConfDate.Value.ToShortDateString();
+                confDateLabel.Text = thisReservation.ConfDate.Value.ToShortDateString();
             }
         }
 
