@@ -197,8 +197,8 @@ namespace HotelMaster
 
         private void prepareRefundControls()
         {
-            dbc.Visible = false;
-            dbb.Text = (-(thisReservation.Balance ?? 0)).ToString();
+            surchargeAmountLabel.Visible = false;
+            totalPaymentLabel.Text = (-(thisReservation.Balance ?? 0)).ToString();
         }
 
         internal void paymentButton_Click(object sender, EventArgs e)
@@ -223,7 +223,7 @@ namespace HotelMaster
             if (selectedPayment == null)
                 return;
             selectedPayment.TotalPayment = (selectedPayment.PayOffAmount ?? 0) + selectedPayment.PayMethSurAmount;
-            dbb.Text = selectedPayment.TotalPayment.ToString();
+            totalPaymentLabel.Text = selectedPayment.TotalPayment.ToString();
         }
 
         private void allocateUnitsButton_Click(object sender, EventArgs e)

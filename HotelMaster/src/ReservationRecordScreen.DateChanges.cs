@@ -292,14 +292,14 @@ namespace HotelMaster
         {
             HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(das, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969480195, 0), 884, 788);
             HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(das, true, 883, 878);
-            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cyu, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969511126, 4), 376, 280);
-            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(dao, RateCodeRow.DecodeString(828700521, 6), 96, 0);
-            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(cym, ManageExtrasTasksDialog.GetString(907521953, 6), 317, 349);
+            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(amountLabel, HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969511126, 4), 376, 280);
+            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(surchargeLabel, RateCodeRow.DecodeString(828700521, 6), 96, 0);
+            HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(paymentDateLabel, ManageExtrasTasksDialog.GetString(907521953, 6), 317, 349);
             HotelMaster.HMDBDataSetTableAdapters.TitlesTableAdapter.Ⴓ(cyo, false, 904, 917);
             // These two controls are disabled here and are not re-enabled anywhere in this method.
-            daq.Enabled = false;
-            dbc.Enabled = false;
-            cyr.Text = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324933813, 4);
+            surchargePercNumericUpDown.Enabled = false;
+            surchargeAmountLabel.Enabled = false;
+            paymentTypeLabel.Text = HotelMaster.HMDBDataSetTableAdapters.UnitAllocationsTableAdapter.GetString(1324933813, 4);
             dav.Text = HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969511073, 5);
         }
     }

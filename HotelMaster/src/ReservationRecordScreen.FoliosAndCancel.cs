@@ -30,9 +30,9 @@ namespace HotelMaster
                 dav.Text = "";
 
                 // A payment with no surcharge percentage shows zero.
-                daq.Value = payment.PayMethSurPerc.GetValueOrDefault();
+                surchargePercNumericUpDown.Value = payment.PayMethSurPerc.GetValueOrDefault();
 
-                dbc.Text = payment.PayMethSurAmount.ToString();
+                surchargeAmountLabel.Text = payment.PayMethSurAmount.ToString();
             }
             else
             {
@@ -42,28 +42,28 @@ namespace HotelMaster
 
                 dav.Text = "";
 
-                daq.Visible = false;
+                surchargePercNumericUpDown.Visible = false;
 
-                dbc.Visible = false;
+                surchargeAmountLabel.Visible = false;
 
                 cyo.Visible = false;
             }
 
             das.Visible = true;
 
-            dar.Value = payment.PaymentDate;
+            paymentDatePicker.Value = payment.PaymentDate;
 
             // The balance shown is the reservation's (thisReservation), not this payment's.
             cys.Text = thisReservation.Balance.Value.ToString("");
 
-            dap.Value = payment.PayOffAmount.Value;
+            payOffAmountNumericUpDown.Value = payment.PayOffAmount.Value;
 
             // If no payment type matches, Find returns null and IndexOf gives -1. Setting
             // SelectedIndex to -1 clears the selection. Anything that throws is swallowed and the
             // list is left as it was.
             try
             {
-                cyl.SelectedIndex = paymentTypes.IndexOf(paymentTypes.Find(p => p.ID == payment.PaymentTypeID));
+                paymentTypeComboBox.SelectedIndex = paymentTypes.IndexOf(paymentTypes.Find(p => p.ID == payment.PaymentTypeID));
             }
             catch (Exception)
             {
@@ -75,16 +75,16 @@ namespace HotelMaster
             {
                 try
                 {
-                    dgj.SelectedIndex = departmentList.IndexOf(departmentList.Find(d => d.ID == payment.DepartmentID));
+                    departmentComboBox.SelectedIndex = departmentList.IndexOf(departmentList.Find(d => d.ID == payment.DepartmentID));
                 }
                 catch (Exception)
                 {
                 }
             }
 
-            dbb.Text = payment.TotalPayment.ToString();
+            totalPaymentLabel.Text = payment.TotalPayment.ToString();
 
-            dau.Text = payment.POSReceipt;
+            posReceiptTextBox.Text = payment.POSReceipt;
 
             cst = false;
 

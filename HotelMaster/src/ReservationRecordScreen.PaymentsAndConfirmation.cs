@@ -141,24 +141,24 @@ namespace HotelMaster
             PopulateConnectedAccountComboBox();
             PopulateDepartmentComboBox();
             das.Enabled = false;
-            dar.Value = DateTime.Now;
-            dap.Value = 0;
-            cyl.Text = "";
-            dgj.Text = "";
-            daq.Value = 0;
-            dbc.Text = "0.00";
-            dbb.Text = "0.00";
-            dau.Text = "";
+            paymentDatePicker.Value = DateTime.Now;
+            payOffAmountNumericUpDown.Value = 0;
+            paymentTypeComboBox.Text = "";
+            departmentComboBox.Text = "";
+            surchargePercNumericUpDown.Value = 0;
+            surchargeAmountLabel.Text = "0.00";
+            totalPaymentLabel.Text = "0.00";
+            posReceiptTextBox.Text = "";
             das.Text = "New Payment";
             dav.Enabled = false;
             csu = false;
-            cyu.Text = "Amount";
-            dao.Text = "Surcharge";
-            cym.Text = "Payment Date";
+            amountLabel.Text = "Amount";
+            surchargeLabel.Text = "Surcharge";
+            paymentDateLabel.Text = "Payment Date";
             cyo.Enabled = true;
-            daq.Enabled = true;
-            dbc.Enabled = true;
-            cyr.Text = "Payment Type";
+            surchargePercNumericUpDown.Enabled = true;
+            surchargeAmountLabel.Enabled = true;
+            paymentTypeLabel.Text = "Payment Type";
             dav.Text = "Add Payment";
         }
 
@@ -215,7 +215,7 @@ namespace HotelMaster
                 paymentRows.Add(row);
             }
 
-            cyv.SetObjects(paymentRows);
+            paymentsListView.SetObjects(paymentRows);
             daw.Enabled = false;
         }
 

@@ -62,17 +62,17 @@ namespace HotelMaster {
 
         // Fill the payment from the payment form and submit it
         private void FillPaymentForm() {
-            selectedPayment.POSReceipt = dau.Text;
-            selectedPayment.PaymentDate = dar.Value.Date;
+            selectedPayment.POSReceipt = posReceiptTextBox.Text;
+            selectedPayment.PaymentDate = paymentDatePicker.Value.Date;
             selectedPayment.Reservation = thisReservation;
 
-            selectedPayment.PaymentType = paymentTypes[cyl.SelectedIndex];
+            selectedPayment.PaymentType = paymentTypes[paymentTypeComboBox.SelectedIndex];
 
             // Assign the department
-            if (dgj.SelectedIndex < 0)
+            if (departmentComboBox.SelectedIndex < 0)
                 selectedPayment.DepartmentID = 0; // No department selected
             else
-                selectedPayment.DepartmentID = departmentList[dgj.SelectedIndex].ID;
+                selectedPayment.DepartmentID = departmentList[departmentComboBox.SelectedIndex].ID;
 
             if (cst)
                 linqDataContext.Payments.InsertOnSubmit(selectedPayment);
@@ -194,7 +194,7 @@ namespace HotelMaster {
             // PayOffAmount must hold a value here; a null value throws. For example, 100 paid off
             // plus 5 surcharge gives 105.
             selectedPayment.TotalPayment = selectedPayment.PayOffAmount.Value + selectedPayment.PayMethSurAmount;
-            dbb.Text = selectedPayment.TotalPayment.ToString();
+            totalPaymentLabel.Text = selectedPayment.TotalPayment.ToString();
 
             // A payment can only be saved when its total is positive; a zero total disables the
             // button.

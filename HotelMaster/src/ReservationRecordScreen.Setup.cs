@@ -59,9 +59,9 @@ namespace HotelMaster
 
 			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.GetColumns(cwd, 555, 553)[2],
 				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969512372, 0), Globals.CurrencySymbol, 218, 217), 114, 95);
-			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.GetColumns(cyv, 146, 144)[2],
+			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.GetColumns(paymentsListView, 146, 144)[2],
 				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.GenderTableAdapter.DecryptString(547906966, 1), Globals.CurrencySymbol, 678, 677), 635, 598);
-			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.GetColumns(cyv, 984, 986)[5],
+			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.GetColumns(paymentsListView, 984, 986)[5],
 				FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702517, 4), Globals.CurrencySymbol, 142, 141), 173, 128);
 			HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(ႤႼ,
 				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969512379, 1), Globals.CurrencySymbol, 515, 512), 635, 539);
@@ -234,7 +234,7 @@ namespace HotelMaster
 		}
 
 		/// <summary>
-		/// Rebuilds paymentTypes and the cyl items in the same order. Item index y in cyl matches paymentTypes[y], so
+		/// Rebuilds paymentTypes and the paymentTypeComboBox items in the same order. Item index y in paymentTypeComboBox matches paymentTypes[y], so
 		/// both must be filled together.
 		/// </summary>
 		private void PopulateConnectedAccountComboBox()
@@ -244,7 +244,7 @@ namespace HotelMaster
 
 			this.paymentTypes = new List<PaymentType>();
 
-			GuestAccountPaymentsDialog.GetItems(cyl, 210, 255).Clear();
+			GuestAccountPaymentsDialog.GetItems(paymentTypeComboBox, 210, 255).Clear();
 
 			// Excludes one payment type by name and sorts the rest by SortOrder before filtering.
 			var paymentTypeQ = linqDataContext.PaymentTypes.Where(pt => pt.TypeName != ManageExtrasTasksDialog.GetString(907531635, 3))
@@ -271,12 +271,12 @@ namespace HotelMaster
 
 			for (y = 0; y < paymentTypes.Count; y++)
 			{
-				cyl.Items.Add(paymentTypes[y].TypeName);
+				paymentTypeComboBox.Items.Add(paymentTypes[y].TypeName);
 			}
 		}
 
 		/// <summary>
-		/// departmentList and the dgj items are filled in the same SortOrder sequence. Item index i matches
+		/// departmentList and the departmentComboBox items are filled in the same SortOrder sequence. Item index i matches
 		/// departmentList[i].
 		/// </summary>
 		private void PopulateDepartmentComboBox()
@@ -285,7 +285,7 @@ namespace HotelMaster
 
 			this.departmentList = new List<Department>();
 
-			GuestAccountPaymentsDialog.GetItems(dgj, 554, 519).Clear();
+			GuestAccountPaymentsDialog.GetItems(departmentComboBox, 554, 519).Clear();
 
 			// Unlike payment types, departments are not filtered by archive state.
 			IOrderedQueryable<Department> departmentQuery = linqDataContext.Departments.OrderBy(d => d.SortOrder);
@@ -294,7 +294,7 @@ namespace HotelMaster
 
 			for (i = 0; i < departmentList.Count; i++)
 			{
-				GuestAccountPaymentsDialog.GetItems(dgj, 310, 283).Add(departmentList[i].DeptName);
+				GuestAccountPaymentsDialog.GetItems(departmentComboBox, 310, 283).Add(departmentList[i].DeptName);
 			}
 		}
 
