@@ -195,12 +195,12 @@ namespace HotelMaster
         private Button dbe;
         private Button dbf;
         private Label dbg;
-        private Label dbh;
+        private Label allocationExtrasTotalLabel;
         private Button dbi;
         private BrightIdeasSoftware.ObjectListView dbj;
         private Button dbr;
         private Button dbs;
-        private BrightIdeasSoftware.ObjectListView dbt;
+        private BrightIdeasSoftware.ObjectListView allocationExtrasListView;
         private Label dcb;
         private Button dcc;
         private CheckBox dce;
@@ -213,7 +213,7 @@ namespace HotelMaster
         private TextBox guestLastNameTextBox;
         private Label guestTitleLabel;
         private Button dcp;
-        private BrightIdeasSoftware.ObjectListView dcq;
+        private BrightIdeasSoftware.ObjectListView allocationTasksListView;
         private Button dcy;
         private Button dcz;
         private Button dda;
@@ -477,12 +477,12 @@ namespace HotelMaster
             this.dbe = new Button { Name = "dbe" };
             this.dbf = new Button { Name = "dbf" };
             this.dbg = new Label { Name = "dbg" };
-            this.dbh = new Label { Name = "dbh" };
+            this.allocationExtrasTotalLabel = new Label { Name = "allocationExtrasTotalLabel" };
             this.dbi = new Button { Name = "dbi" };
             this.dbj = new BrightIdeasSoftware.ObjectListView { Name = "dbj" };
             this.dbr = new Button { Name = "dbr" };
             this.dbs = new Button { Name = "dbs" };
-            this.dbt = new BrightIdeasSoftware.ObjectListView { Name = "dbt" };
+            this.allocationExtrasListView = new BrightIdeasSoftware.ObjectListView { Name = "allocationExtrasListView" };
             this.dcb = new Label { Name = "dcb" };
             this.dcc = new Button { Name = "dcc" };
             this.dce = new CheckBox { Name = "dce" };
@@ -495,7 +495,7 @@ namespace HotelMaster
             this.guestLastNameTextBox = new TextBox { Name = "guestLastNameTextBox" };
             this.guestTitleLabel = new Label { Name = "guestTitleLabel" };
             this.dcp = new Button { Name = "dcp" };
-            this.dcq = new BrightIdeasSoftware.ObjectListView { Name = "dcq" };
+            this.allocationTasksListView = new BrightIdeasSoftware.ObjectListView { Name = "allocationTasksListView" };
             this.dcy = new Button { Name = "dcy" };
             this.dcz = new Button { Name = "dcz" };
             this.dda = new Button { Name = "dda" };
@@ -584,7 +584,7 @@ namespace HotelMaster
             this.dge.ValueChanged += this.paymentDetails_Changed;
             this.dgf.ValueChanged += this.paymentDetails_Changed;
             this.dgg.ValueChanged += this.paymentDetails_Changed;
-            FormLayout.Flow(this, allocationCancelButton, allocationEditButton, allocationSaveButton, arrivalDatePicker, arrivalDayTextBox, bookingAgentCmb, bookingRefTb, boxSalesTaxEdit1, boxSalesTaxEdit2, boxSalesTaxEdit3, btnChangeGrp, btnDelete, btnEditCharge, btnGroupBooking, btnGrpAccount, btnNewGrp, btnPrint, cbInhouse, cbInSafe, cbInSafeRtn, cbLAPUnit, cmbAcctName, cmbDiet, cmbRS, cmbType, ctr, ctu, reservationIdLabel, ctz, cua, cub, cur, itemsInSafeDescrTextBox, itemsInSafeCheckBox, cux, miscReqTextBox, cuz, dietReqNameTextBox, dietNotesTextBox, specialDietComboBox, allergiesTextBox, cvh, checkOutDateLabel, checkInDateLabel, zoneLabel, accountTypeLabel, flexibilityLabel, cvs, cvt, itemsReturnedCheckBox, statusComboBox, cwc, cwd, cwh, cwi, cwq, cws, cwt, cwu, writeOffDatePicker, cwy, writeOffAmountNumericUpDown, cxa, cxc, cxf, paymentStatusTextBox, amountPaidLabel, cxk, cxl, cxm, invoiceDateLabel, cxp, invoiceNumberLabel, cxs, cxt, cxv, fullAccountDiscountNumericUpDown, grossTotalLabel, salesTax3TotalLabel, salesTax2TotalLabel, salesTax1TotalLabel, netTotalLabel, totalsListView, cyk, paymentTypeComboBox, paymentDateLabel, cyo, cyp, paymentTypeLabel, cys, cyt, amountLabel, paymentsListView, czb, grossDepositReqdLabel, statusTextBox, czo, czp, czq, czs, czt, czu, czv, czw, czx, czy, czz, daa, itemsInSafeDatePicker, itemsReturnedDatePicker, dam, dan, surchargeLabel, payOffAmountNumericUpDown, surchargePercNumericUpDown, paymentDatePicker, das, posReceiptTextBox, dav, daw, dax, payMethSurchargeLabel, totalPaymentLabel, surchargeAmountLabel, dbe, dbf, dbg, dbh, dbi, dbj, dbr, dbs, dbt, dcb, dcc, dce, dcf, dcg, reservationNotesTextBox, guestIdLabel, dcj, guestFirstNameTextBox, guestLastNameTextBox, guestTitleLabel, dcp, dcq, dcy, dcz, dda, ddc, ddd, arrivalTimePicker, confDateLabel, confNumberLabel, monthsRemainingNightsLabel, weeksRemainingNightsLabel, nightsLabel, fullWeeksLabel, fullMonthsLabel, departureDatePicker, departureDayTextBox, deq, creationDateLabel, assignedGrossTotalLabel, dfb, dfy, dgd, dge, dgf, dgg, dgh, departmentComboBox, dgk, bookingAgentTextBox, bookingAgentRefTextBox, dtpArrivalTime, dtpInSafeDate, dtpInSafeRtnDate, extrasListView, llChargeAccount, llGroupBookings, lvwRooms, ObjectListView2, objlvAccomCharges, objlvAccTasks, pnlNoAccount, rbAcctAccomm, rbAcctDep, rbAcctFull, rbGrpAccomm, rbGrpDep, rbGrpFull, rbGrpMRBED, rbMRBED, tabControl1, tasksListView, tbAcctName, tbAllergies, tbComments, tbGrpCode, tbGrpName, tbInSafe, tbMisc, tbResNotes, tbxChildren, tbxPax, txtArrivalDate, txtDepartureDate, UnitAllocationsListView, UnitsForAllocationView, zoneDepositReqd, zoneSubTotal, zoneTotCharges, ႤႥ, ႤႼ);
+            FormLayout.Flow(this, allocationCancelButton, allocationEditButton, allocationSaveButton, arrivalDatePicker, arrivalDayTextBox, bookingAgentCmb, bookingRefTb, boxSalesTaxEdit1, boxSalesTaxEdit2, boxSalesTaxEdit3, btnChangeGrp, btnDelete, btnEditCharge, btnGroupBooking, btnGrpAccount, btnNewGrp, btnPrint, cbInhouse, cbInSafe, cbInSafeRtn, cbLAPUnit, cmbAcctName, cmbDiet, cmbRS, cmbType, ctr, ctu, reservationIdLabel, ctz, cua, cub, cur, itemsInSafeDescrTextBox, itemsInSafeCheckBox, cux, miscReqTextBox, cuz, dietReqNameTextBox, dietNotesTextBox, specialDietComboBox, allergiesTextBox, cvh, checkOutDateLabel, checkInDateLabel, zoneLabel, accountTypeLabel, flexibilityLabel, cvs, cvt, itemsReturnedCheckBox, statusComboBox, cwc, cwd, cwh, cwi, cwq, cws, cwt, cwu, writeOffDatePicker, cwy, writeOffAmountNumericUpDown, cxa, cxc, cxf, paymentStatusTextBox, amountPaidLabel, cxk, cxl, cxm, invoiceDateLabel, cxp, invoiceNumberLabel, cxs, cxt, cxv, fullAccountDiscountNumericUpDown, grossTotalLabel, salesTax3TotalLabel, salesTax2TotalLabel, salesTax1TotalLabel, netTotalLabel, totalsListView, cyk, paymentTypeComboBox, paymentDateLabel, cyo, cyp, paymentTypeLabel, cys, cyt, amountLabel, paymentsListView, czb, grossDepositReqdLabel, statusTextBox, czo, czp, czq, czs, czt, czu, czv, czw, czx, czy, czz, daa, itemsInSafeDatePicker, itemsReturnedDatePicker, dam, dan, surchargeLabel, payOffAmountNumericUpDown, surchargePercNumericUpDown, paymentDatePicker, das, posReceiptTextBox, dav, daw, dax, payMethSurchargeLabel, totalPaymentLabel, surchargeAmountLabel, dbe, dbf, dbg, allocationExtrasTotalLabel, dbi, dbj, dbr, dbs, allocationExtrasListView, dcb, dcc, dce, dcf, dcg, reservationNotesTextBox, guestIdLabel, dcj, guestFirstNameTextBox, guestLastNameTextBox, guestTitleLabel, dcp, allocationTasksListView, dcy, dcz, dda, ddc, ddd, arrivalTimePicker, confDateLabel, confNumberLabel, monthsRemainingNightsLabel, weeksRemainingNightsLabel, nightsLabel, fullWeeksLabel, fullMonthsLabel, departureDatePicker, departureDayTextBox, deq, creationDateLabel, assignedGrossTotalLabel, dfb, dfy, dgd, dge, dgf, dgg, dgh, departmentComboBox, dgk, bookingAgentTextBox, bookingAgentRefTextBox, dtpArrivalTime, dtpInSafeDate, dtpInSafeRtnDate, extrasListView, llChargeAccount, llGroupBookings, lvwRooms, ObjectListView2, objlvAccomCharges, objlvAccTasks, pnlNoAccount, rbAcctAccomm, rbAcctDep, rbAcctFull, rbGrpAccomm, rbGrpDep, rbGrpFull, rbGrpMRBED, rbMRBED, tabControl1, tasksListView, tbAcctName, tbAllergies, tbComments, tbGrpCode, tbGrpName, tbInSafe, tbMisc, tbResNotes, tbxChildren, tbxPax, txtArrivalDate, txtDepartureDate, UnitAllocationsListView, UnitsForAllocationView, zoneDepositReqd, zoneSubTotal, zoneTotCharges, ႤႥ, ႤႼ);
             this.Name = "ReservationRecordScreen";
         }
     }

@@ -30,7 +30,7 @@ namespace HotelMaster
 			LoadReservationUnitAllocations();
 			crq = new List<UnitAllocationRow>();
 			cro = new List<ExtraItemRecord>();
-			dbt.SetObjects(cro);
+			allocationExtrasListView.SetObjects(cro);
 
 			for (int i = 0; i < reservationUnitAllocations.Count; i++)
 			{

@@ -223,7 +223,7 @@ namespace HotelMaster {
             crv = new List<Task>();
             // The task list starts out empty; tasks are shown only once an allocation row is
             // picked.
-            dcq.SetObjects(crv);
+            allocationTasksListView.SetObjects(crv);
 
             for (int i = 0; i < crj.Count; i++) {
                 unitAllocationRow = new UnitAllocationRow();

@@ -154,7 +154,7 @@ namespace HotelMaster
                    
          decimal total = 0;
 
-       dbh.Text = total.ToString("N2");
+       allocationExtrasTotalLabel.Text = total.ToString("N2");
 
        for (int i=0; i<crt.Count; i++)
        {
@@ -166,9 +166,9 @@ namespace HotelMaster
          }
        }
 
-       dbt.SetObjects(cro.OrderBy(item => item.ExtraDate).ToList());
+       allocationExtrasListView.SetObjects(cro.OrderBy(item => item.ExtraDate).ToList());
 
-     this.dbh.Text = total.ToString();
+     this.allocationExtrasTotalLabel.Text = total.ToString();
 
      csw = false;
         }

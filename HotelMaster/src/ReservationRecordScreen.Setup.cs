@@ -65,16 +65,16 @@ namespace HotelMaster
 				FeatureRow.Ⴓ(RateCodeRow.DecodeString(828702517, 4), Globals.CurrencySymbol, 142, 141), 173, 128);
 			HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(ႤႼ,
 				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969512379, 1), Globals.CurrencySymbol, 515, 512), 635, 539);
-			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.GetColumns(dcq, 204, 206)[6],
+			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.GetColumns(allocationTasksListView, 204, 206)[6],
 				FeatureRow.Ⴓ(StaticMethods.DecodeString(1276594741, 5), Globals.CurrencySymbol, 176, 179), 421, 392);
-			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.GetColumns(dcq, 608, 610)[8],
+			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.GetColumns(allocationTasksListView, 608, 610)[8],
 				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372487258, 7), Globals.CurrencySymbol, 696, 699), 119, 90);
 			HotelMaster.HMDBDataSetTableAdapters.ZonesTableAdapter.Ⴀ(dbg,
 				FeatureRow.Ⴓ(HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969512370, 8), Globals.CurrencySymbol, 241, 242), 133, 229);
-			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.GetColumns(dbt, 483, 481)[4],
+			SystemSetupDialog.SetColumnHeaderText(HotelMaster.HMDBDataSetTableAdapters.ExtraItemRecordsTableAdapter.GetColumns(allocationExtrasListView, 483, 481)[4],
 				FeatureRow.Ⴓ(StaticMethods.DecodeString(1276594736, 0), Globals.CurrencySymbol, 503, 500), 855, 890);
 
-			dbt.Columns[6].Text = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372487258, 7) + Globals.CurrencySymbol;
+			allocationExtrasListView.Columns[6].Text = HotelMaster.HMDBDataSetTableAdapters.AccountTypesTableAdapter.DecodeString(372487258, 7) + Globals.CurrencySymbol;
 			czb.Text = HotelMaster.HMDBDataSetTableAdapters.SpecialDietsTableAdapter.DecodeString(969512331, 0) + Globals.CurrencySymbol;
 
 			// A tax name that is null or equal to the compared value leaves that column and its
