@@ -71,7 +71,6 @@ namespace HotelMaster
         private int year { get { return _selectedYear; } }
 
         private int departmentSelected { get { return _selectedDepartmentID; } }
-        private int intScreenResolutionRatio { get { return _selectedDepartmentID; } }
 
         private int _cubeY { get { return _scrollOffset; } set { _scrollOffset = value; } }
         private int _startLogInVerticalPostion { get { return _contentHeight; } }

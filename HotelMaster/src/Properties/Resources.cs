@@ -119,15 +119,12 @@ namespace HotelMaster
         internal static string AdminSecEmp { get { return Get("AdminSecEmp"); } }
         internal static string C2 { get { return Get("C2"); } }
         internal static string CalendarGraph { get { return Get("CalendarGraph"); } }
-        internal static string Channel { get { return Get("Channel"); } }
         internal static string CheckIn { get { return Get("CheckIn"); } }
         internal static string Checkout { get { return Get("Checkout"); } }
         internal static string ConnectionTimedOut { get { return Get("ConnectionTimedOut"); } }
         internal static string CreditCard { get { return Get("CreditCard"); } }
         internal static string Days { get { return Get("Days"); } }
-        internal static string Diet { get { return Get("Diet"); } }
         internal static string FormName { get { return Get("FormName"); } }
-        internal static string Gender { get { return Get("Gender"); } }
         internal static string GrossAmount { get { return Get("GrossAmount"); } }
         internal static string ID { get { return Get("ID"); } }
         internal static string Method { get { return Get("Method"); } }
@@ -135,7 +132,6 @@ namespace HotelMaster
         internal static string Payment { get { return Get("Payment"); } }
         internal static string Refund { get { return Get("Refund"); } }
         internal static string ReservationDeletionFailed { get { return Get("ReservationDeletionFailed"); } }
-        internal static string Tariff { get { return Get("Tariff"); } }
         internal static string TaskSchedulerScreenText { get { return Get("TaskSchedulerScreenText"); } }
         internal static string UnitName { get { return Get("UnitName"); } }
     }
