@@ -78,7 +78,7 @@ namespace HotelMaster
             {
                 // If construction or showing fails, the half-built popup is discarded so the next
                 // click starts again from null.
-                ctaListSortSearch.Dispose();
+                ctaListSortSearch?.Dispose();
                 ctaListSortSearch = null;
 
                 if (viewGuestsList.Count > 0)

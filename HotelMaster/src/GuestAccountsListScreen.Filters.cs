@@ -182,7 +182,7 @@ namespace HotelMaster
                 // A failure partway through setup leaves a half-built pop-up; it is disposed and
                 // the field cleared so the next click starts fresh, and the button is re-enabled
                 // only when there are guests to search.
-                guestAccountSearchPopUp.Dispose();
+                guestAccountSearchPopUp?.Dispose();
 
                 guestAccountSearchPopUp = null;
 
