@@ -163,7 +163,7 @@ namespace HotelMaster
 				{
 					// If creation itself threw, listReportForm may still hold a previous form or be null
 					// here.
-					listReportForm.Dispose();
+					listReportForm?.Dispose();
 				}
 			}
         }
