@@ -148,9 +148,9 @@ namespace HotelMaster
                         if (this.ctaListSortSearch.telFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101071, 1))
                         {
                             // A guest passes if either the contact or the secondary number starts
-                            // with the typed text; a null number in either field throws here.
-                            if (byName[index].ContactTelNumber.StartsWith(this.ctaListSortSearch.telFilterTextBox.Text)
-                                || byName[index].SecondaryTelNumber.StartsWith(this.ctaListSortSearch.telFilterTextBox.Text))
+                            // with the typed text; a field with no number stored does not match.
+                            if ((byName[index].ContactTelNumber != null && byName[index].ContactTelNumber.StartsWith(this.ctaListSortSearch.telFilterTextBox.Text))
+                                || (byName[index].SecondaryTelNumber != null && byName[index].SecondaryTelNumber.StartsWith(this.ctaListSortSearch.telFilterTextBox.Text)))
                             {
                                 byTel.Add(byName[index]);
                             }

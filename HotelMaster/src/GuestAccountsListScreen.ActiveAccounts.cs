@@ -121,9 +121,9 @@ namespace HotelMaster
                     List<Guest> matches = new List<Guest>();
                     for (int i = 0; i < guests.Count; i++)
                     {
-                        // Throws if either telephone field is null, since both are checked for
-                        // every guest.
-                        if ((guests[i].ContactTelNumber.Contains(guestAccountSearchPopUp.telFilterTextBox.Text)) || (guests[i].SecondaryTelNumber.Contains(guestAccountSearchPopUp.telFilterTextBox.Text)))
+                        // A guest with no number stored in a telephone field is not matched on
+                        // that field.
+                        if ((guests[i].ContactTelNumber != null && guests[i].ContactTelNumber.Contains(guestAccountSearchPopUp.telFilterTextBox.Text)) || (guests[i].SecondaryTelNumber != null && guests[i].SecondaryTelNumber.Contains(guestAccountSearchPopUp.telFilterTextBox.Text)))
                         {
                             matches.Add(guests[i]);
                         }
