@@ -167,7 +167,7 @@ namespace HotelMaster
                     for (int index = 0; index < byTel.Count; index++)
                     {
                         if ((this.ctaListSortSearch.postcodeZIPFilterTextBox.Text != WebBookingAPIsTableAdapter.DecodeString(599101065, 7))
-                            && byTel[index].PostcodeZIP.ToLower().StartsWith(this.ctaListSortSearch.postcodeZIPFilterTextBox.Text.ToLower()))
+                            && byTel[index].PostcodeZIP != null && byTel[index].PostcodeZIP.ToLower().StartsWith(this.ctaListSortSearch.postcodeZIPFilterTextBox.Text.ToLower()))
                         {
                             byPostcode.Add(byTel[index]);
                         }

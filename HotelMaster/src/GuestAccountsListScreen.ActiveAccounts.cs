@@ -136,7 +136,7 @@ namespace HotelMaster
                     List<Guest> matches = new List<Guest>();
                     for (int i = 0; i < guests.Count; i++)
                     {
-                        if ((guests[i].PostcodeZIP.ToLower().Contains(guestAccountSearchPopUp.postcodeZIPFilterTextBox.Text.ToLower())))
+                        if ((guests[i].PostcodeZIP != null && guests[i].PostcodeZIP.ToLower().Contains(guestAccountSearchPopUp.postcodeZIPFilterTextBox.Text.ToLower())))
                         {
                             matches.Add(guests[i]);
                         }
