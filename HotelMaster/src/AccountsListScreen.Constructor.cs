@@ -131,11 +131,11 @@ namespace HotelMaster
 		void SetCurrencyColumnHeaders ()
 		{
 			// These column indexes must match the column layout set up in InitializeComponent.
-			ctaList.Columns[6].Text = " (" + Globals.CurrencySymbol;
-			ctaList.Columns[7].Text = " (" + Globals.CurrencySymbol;
+			ctaList.Columns[6].Text += " (" + Globals.CurrencySymbol + ")";
+			ctaList.Columns[7].Text += " (" + Globals.CurrencySymbol + ")";
 
-			nnlList.Columns[5].Text = " (" + Globals.CurrencySymbol;
-			nnlList.Columns[6].Text = " (" + Globals.CurrencySymbol;
+			nnlList.Columns[5].Text += " (" + Globals.CurrencySymbol + ")";
+			nnlList.Columns[6].Text += " (" + Globals.CurrencySymbol + ")";
 		}
 	}
 }
