@@ -152,7 +152,7 @@ namespace HotelMaster
                     ctaListSortSearch.clearButton.Enabled = false;
                 this.refreshList();
 
-                ctaListSortSearch.nameFilterTextBox.Focus();
+                ctaListSortSearch.postcodeZIPFilterTextBox.Focus();
             }
             catch (Exception ex)
             { }
