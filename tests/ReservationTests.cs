@@ -171,6 +171,20 @@ namespace Tests
         }
 
         [Fact]
+        public void ReservationPopUpClosesOnlyAtItsEdge()
+        {
+            var booking = Booking("Popwell");
+            var db = new HMLinqSQLDataContext();
+            var res = db.Reservations.Single(r => r.ID == booking.ID);
+            var unit = db.Units.Single(u => u.ID == res.MainUnit);
+            var popUp = hm.Ui(() => new ReservationPopUp(new System.Drawing.Rectangle(0, 0, 50, 20), res, null, unit, res.CheckInDate, res.CheckOutDate, (type, ok, code, text, list) => { }, db));
+            hm.Ui(() => HotelMasterFixture.Call(popUp, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 40, 40, 0)));
+            Assert.False(popUp.IsDisposed);
+            hm.Ui(() => HotelMasterFixture.Call(popUp, "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 0, 40, 0)));
+            Assert.True(popUp.IsDisposed);
+        }
+
+        [Fact]
         public void UnitAllocationDialogSendsOnlyTheSelectedUnits()
         {
             var units = new[] { "Alder", "Birch", "Cedar" }.Select((n, i) => new Unit { ID = 9001 + i, Name = n, UnitType = new UnitType { TypeName = n }, Zone = new Zone { Name = n } }).ToList();

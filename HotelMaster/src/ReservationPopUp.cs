@@ -174,14 +174,15 @@ namespace HotelMaster
         }
 
         /// <summary>
-        /// This tests the point saved by the last MouseDown, not the current pointer position.
-        /// Before any click, mouseLocation is (0,0), which already satisfies the X &lt;= 1 test.
+        /// This tests the current pointer position, so the pop-up closes once the pointer reaches
+        /// any client edge.
         /// </summary>
         private void ReservationPopUp_MouseMove(object Sender, EventArgs Ez)
         {
             
             try
             {
+                mouseLocation = ((MouseEventArgs)Ez).Location;
                 if (mouseLocation.X <= 1)
                 {
                     
