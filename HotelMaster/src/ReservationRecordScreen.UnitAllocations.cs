@@ -131,7 +131,10 @@ namespace HotelMaster
                         }
                         try
                         {
-                            hmDB.TemporaryUnitAllocations.DeleteOnSubmit(tempTi);
+                            // Inserting the hold again cancels its pending deletion; a hold that
+                            // was never read (ID 0) is not queued.
+                            if (tempTi.ID != 0)
+                                hmDB.TemporaryUnitAllocations.InsertOnSubmit(tempTi);
 
                         }
                         catch
