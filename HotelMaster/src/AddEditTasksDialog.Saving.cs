@@ -141,9 +141,9 @@ namespace HotelMaster
                     else
                     {
                         editingTask.NetCharge = editingTask.TotalCharge;
-                        editingTask.SalesTax1Amount = Decimal.Round(editingTask.NetCharge.Value * workingUnitAllocation.SalesTax1Perc.Value / 100, 2, MidpointRounding.AwayFromZero);
-                        editingTask.SalesTax2Amount = Decimal.Round(editingTask.NetCharge.Value * workingUnitAllocation.SalesTax2Perc.Value / 100, 2, MidpointRounding.AwayFromZero);
-                        editingTask.SalesTax3Amount = Decimal.Round(editingTask.NetCharge.Value * workingUnitAllocation.SalesTax3Perc.Value / 100, 2, MidpointRounding.AwayFromZero);
+                        editingTask.SalesTax1Amount = Decimal.Round(editingTask.NetCharge.Value * salesTax1 / 100, 2, MidpointRounding.AwayFromZero);
+                        editingTask.SalesTax2Amount = Decimal.Round(editingTask.NetCharge.Value * salesTax2 / 100, 2, MidpointRounding.AwayFromZero);
+                        editingTask.SalesTax3Amount = Decimal.Round(editingTask.NetCharge.Value * salesTax3 / 100, 2, MidpointRounding.AwayFromZero);
                         editingTask.GrossCharge = editingTask.NetCharge + editingTask.SalesTax1Amount + editingTask.SalesTax2Amount + editingTask.SalesTax3Amount;
                     }
                 }
