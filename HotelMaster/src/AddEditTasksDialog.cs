@@ -317,9 +317,10 @@ namespace HotelMaster
                 frequencyTypeList.Find(LambdaMethod));
             // Period and UnitCharge are nullable and read with .Value, so a task loaded here must
             // have both set or this line throws InvalidOperationException; SpecifyTime, hours,
-            // minutes and the three SalesTax percentages have the same rule.
+            // minutes, Occurences and the three SalesTax percentages have the same rule.
             nudPeriod.Value = editingTask.Period.Value;
             nudUnitCharge.Value = editingTask.UnitCharge.Value;
+            occurences = editingTask.Occurences.Value;
             tbxOccurences.Text = editingTask.Occurences.ToString();
             tbxNotes.Text = editingTask.Notes;
             chkSpecifyTime.Checked = editingTask.SpecifyTime.Value;
