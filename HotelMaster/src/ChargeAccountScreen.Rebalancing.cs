@@ -208,12 +208,12 @@ public partial class ChargeAccountScreen : Form
 								totalChargeAccountPayments = 0.00m;
 
 								// A partial payment still confirms the reservation once what has
-								// been paid, old plus new, passes the required deposit, e.g. 150
+								// been paid, old plus new, reaches the required deposit, e.g. 150
 								// paid plus 100 against a 200 deposit.
 								if (Globals.DepositReqdToConfirm
 									&& allResList[x].AssignedGrossTotal > 0m
 									&& allResList[x].GrossDepositReqd > 0m
-									&& resChargePayments + partialPayment > allResList[x].GrossDepositReqd.Value)
+									&& resChargePayments + partialPayment >= allResList[x].GrossDepositReqd.Value)
 								{
 									UpdateResStatusToConfirmed(allResList[x]);
 								}

@@ -231,9 +231,9 @@ namespace HotelMaster
                     CreateAccountRebalancePayment(CurRes.ID, -AmountDiff);
                     if ((Globals.DepositReqdToConfirm == true) && (CurRes.AssignedGrossTotal > 0) && (CurRes.GrossDepositReqd > 0))
                     {
-                        // Confirmation needs the running rebalance total to go strictly above the
-                        // deposit; e.g. with deposit 100, 60 earlier plus 40 now is not enough.
-                        if ((AccPayTot + AmountDiff) > (decimal)CurRes.GrossDepositReqd)
+                        // Confirmation needs the running rebalance total to reach the deposit;
+                        // e.g. with deposit 100, 60 earlier plus 40 now is enough.
+                        if ((AccPayTot + AmountDiff) >= (decimal)CurRes.GrossDepositReqd)
                         {
                             UpdateResStatusToConfirmed(CurRes);
                         }
