@@ -221,6 +221,27 @@ namespace Tests
         }
 
         [Fact]
+        public void ATaskTrimThatFailsReachesTheCaller()
+        {
+            int card = Card("trim", c => c.NightlyCharging = true);
+            using (var db = new HMLinqSQLDataContext())
+            {
+                var rc = db.RateCards.Single(r => r.ID == card);
+                var stay = new Reservation { Guest = Guest(), CheckInDate = Monday, CheckOutDate = Monday.AddDays(4), Status = "CheckedIn", PaymentStatus = "Due" };
+                var room = new UnitAllocation
+                {
+                    Reservation = stay, RateCard = rc, Unit = new Unit { Name = "CR trim", UnitType = rc.UnitType, Zone = new Zone { Name = "CR trim", Archived = false }, Archived = false, Occupied = false, HKReqd = false },
+                    Adults = 2, Children = 0, StartDate = Monday, EndDate = Monday.AddDays(4),
+                };
+                // A daily task stored with no period cannot be recounted when the stay is cut short.
+                db.Tasks.InsertOnSubmit(new Task { UnitAllocation = room, TaskName = "CR trim", StartDate = Monday, EndDate = Monday.AddDays(3), Freq = TaskFrequency.EveryDay, SpecifyTime = false, UnitCharge = 5, SalesTax1Perc = 0, SalesTax2Perc = 0, SalesTax3Perc = 0 });
+                db.SubmitChanges();
+                room.EndDate = Monday.AddDays(2);
+                Assert.ThrowsAny<InvalidOperationException>(() => StaticMethods.TrimReservationTaskList(db, stay, room));
+            }
+        }
+
+        [Fact]
         public void AUnitIsFreeOnTheNightsASplitStayLeavesIt()
         {
             int card = Card("split", c => c.NightlyCharging = true);

@@ -12,7 +12,7 @@ namespace HotelMaster
     {
         /// <summary>
         /// Shortens or deletes each selected allocation against Date and submits nothing. Returns
-        /// false when the user declines or an allocation cannot be found.
+        /// false when the user declines, an allocation cannot be found or its tasks cannot be trimmed.
         /// </summary>
         private bool RoomChanges(DateTime Date)
         {

@@ -222,6 +222,8 @@ namespace HotelMaster
             }
             catch (Exception)
             {
+                // A trim that fails part way is handed to the caller, which reports it.
+                throw;
             }
         }
         internal static void SetDecimalPlaces(System.Windows.Forms.NumericUpDown upDown, int decimalPlaces, int key1, int key2)
