@@ -162,6 +162,21 @@ namespace Tests
         }
 
         [Fact]
+        public void SetupChainGoingBackFromRateCardsKeepsTheMainScreenDisabled()
+        {
+            hm.Ui(() => hm.Parent.editRateCodesToolStripMenuItem_Click(hm.Parent, EventArgs.Empty));
+            var codes = hm.Open<RateCodeListDialog>();
+            hm.Ui(() => HotelMasterFixture.Call(codes, "forwardButton_Click", codes, EventArgs.Empty));
+            hm.Ui(() => HotelMasterFixture.Get<Button>(hm.Open<RateCardListDialog>(), "wizardCloseButton").PerformClick());
+            var back = hm.Open<RateCodeListDialog>();
+            Assert.NotSame(codes, back);
+            var main = HotelMasterFixture.Get<MainForm>(hm.Parent, "aac");
+            Assert.False(hm.Ui(() => main.Enabled));
+            hm.Ui(() => HotelMasterFixture.Get<Button>(back, "cancelButton").PerformClick());
+            Assert.True(hm.Ui(() => main.Enabled));
+        }
+
+        [Fact]
         public void MainScreenOpensInsideTheParent()
         {
             var main = HotelMasterFixture.Get<MainForm>(hm.Parent, "aac");

@@ -613,10 +613,11 @@ namespace HotelMaster
                         catch (Exception)
                         {
                             Enabled = true;
-                            // Only this branch returns after a failed show. The earlier branches
-                            // return after the try as well, so each leaves the common tail unrun.
                             return;
                         }
+                        // Like the earlier branches, this one returns after the try, so the common
+                        // tail stays unrun while the rate code list is open.
+                        return;
                     }
                 }
             }
