@@ -246,11 +246,9 @@ namespace HotelMaster
                             }
                         case 2:
                             {
-                                // Unlike the back step, a failed connection check here returns
-                                // without re-enabling this form. The same happens on the forward
-                                // step of the other list dialogs.
                                 if (!StaticMethods.CheckDatabaseConnection(false))
                                 {
+                                    Enabled = true;
                                     return;
                                 }
                                 try
@@ -359,6 +357,7 @@ namespace HotelMaster
                             {
                                 if (!StaticMethods.CheckDatabaseConnection(false))
                                 {
+                                    Enabled = true;
                                     return;
                                 }
                                 try
@@ -411,6 +410,7 @@ namespace HotelMaster
                             {
                                 if (!StaticMethods.CheckDatabaseConnection(false))
                                 {
+                                    Enabled = true;
                                     return;
                                 }
                                 try
@@ -463,6 +463,7 @@ namespace HotelMaster
                             {
                                 if (!StaticMethods.CheckDatabaseConnection(false))
                                 {
+                                    Enabled = true;
                                     return;
                                 }
                                 try
@@ -515,6 +516,7 @@ namespace HotelMaster
                             {
                                 if (!StaticMethods.CheckDatabaseConnection(false))
                                 {
+                                    Enabled = true;
                                     return;
                                 }
                                 try
@@ -567,6 +569,7 @@ namespace HotelMaster
                             {
                                 if (!StaticMethods.CheckDatabaseConnection(false))
                                 {
+                                    Enabled = true;
                                     return;
                                 }
                                 try
