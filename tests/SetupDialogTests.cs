@@ -441,6 +441,7 @@ namespace Tests
             hm.Ui(() => HotelMasterFixture.Get<RadioButton>(dialog, "permanentRadioButton").Checked = true);
             Click(dialog, "saveButton");
             Assert.True(hm.Ui(() => list.Visible));
+            Assert.False(hm.Ui(() => HotelMasterFixture.Get<Label>(list, "noneLabel").Visible));
             Click(list, "cancelButton");
             using (var db = new HMLinqSQLDataContext())
             {

@@ -143,7 +143,7 @@ namespace HotelMaster
             // SetObjects replaces everything in the view, so a reload discards any checked state.
             codeListView.SetObjects(rateCodeRowList);
 
-            if (rateCodeRowList.Count > 0)
+            if (rateCodeRowList.Count == 0)
             {
                 noneTextLabel.Visible = true;
                 noneLabel.Visible = true;
