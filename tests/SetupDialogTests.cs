@@ -452,6 +452,32 @@ namespace Tests
         }
 
         [Fact]
+        public void RateCodeDeletedByAnotherUserIsReportedOnSave()
+        {
+            var list = Menu<RateCodeListDialog>("editRateCodesToolStripMenuItem_Click");
+            Click(list, "addButton");
+            Set(hm.Open<RateCodeDialog>(), "codeTextBox", "GONE");
+            Click(hm.Open<RateCodeDialog>(), "saveButton");
+            hm.Ui(() =>
+            {
+                HotelMasterFixture.Get<CheckBox>(list, "showArchivedCheckBox").Checked = true;
+                var codes = HotelMasterFixture.Get<ListView>(list, "codeListView");
+                codes.Handle.ToString();
+                codes.Items.Cast<BrightIdeasSoftware.OLVListItem>().Single(i => ((RateCodeRow)i.RowObject).Code == "GONE").Checked = true;
+                HotelMasterFixture.Call(list, "editButton_Click", list, EventArgs.Empty);
+            });
+            var dialog = hm.Open<RateCodeDialog>();
+            using (var db = new HMLinqSQLDataContext())
+                db.ExecuteCommand("DELETE FROM RateCodes WHERE Code = {0}", "GONE");
+            hm.Messages();
+            Set(dialog, "descriptionTextBox", "Changed");
+            Click(dialog, "saveButton");
+            Assert.Equal(new[] { "Room Rates: Continue to save changes?", "Rate Codes / Packages: Unable to save new to database due error - database, network or internet may be down." }, hm.Messages());
+            Click(dialog, "cancelButton");
+            Click(list, "cancelButton");
+        }
+
+        [Fact]
         public void SeasonsMenuAddsASeason()
         {
             var dialog = Menu<SeasonsDialog>("editSeasonsToolStripMenuItem_Click");

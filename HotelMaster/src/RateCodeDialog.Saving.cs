@@ -263,17 +263,28 @@ namespace HotelMaster
                 
             catch (ChangeConflictException)
             {
-                foreach (ObjectChangeConflict objectChangeConflict in db.ChangeConflicts)
+                try
                 {
-                    // KeepChanges keeps this dialog's edited values and takes the database's
-                    // current values for members this dialog did not change, so a concurrent edit
-                    // to other columns is not overwritten.
-                    objectChangeConflict.Resolve(RefreshMode.KeepChanges);
-                }
+                    foreach (ObjectChangeConflict objectChangeConflict in db.ChangeConflicts)
+                    {
+                        // KeepChanges keeps this dialog's edited values and takes the database's
+                        // current values for members this dialog did not change, so a concurrent edit
+                        // to other columns is not overwritten. A record deleted meanwhile cannot be
+                        // refreshed and throws.
+                        objectChangeConflict.Resolve(RefreshMode.KeepChanges);
+                    }
 
-                // This second submit fails on the first conflict that remains, such as another
-                // edit made between the refresh and this call.
-                db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    // This second submit fails on the first conflict that remains, such as another
+                    // edit made between the refresh and this call.
+                    db.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                }
+                catch (Exception)
+                {
+                    System.Windows.Forms.MessageBox.Show("Unable to save new to database due error - database, network or internet may be down.", "Rate Codes / Packages", System.Windows.Forms.MessageBoxButtons.OK,
+                                    System.Windows.Forms.MessageBoxIcon.Error);
+
+                    return(false);
+                }
             }
                 
             catch (Exception)
