@@ -203,9 +203,17 @@ namespace HotelMaster
                         }
                     }
 
-                    // The retry after resolving stops at the first new conflict. Anything it
-                    // throws goes to the caller's catch.
-                    dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    // The retry after resolving stops at the first new conflict, which is
+                    // reported like any other failed delete.
+                    try
+                    {
+                        dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict);
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show("This Rate Code has been deleted by another user.", "Delete Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        formatListView();
+                    }
                 }
                 catch (Exception)
                 {
