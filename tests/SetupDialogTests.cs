@@ -350,6 +350,42 @@ namespace Tests
         }
 
         [Fact]
+        public void ZoneRenamedInTheListIsChecked()
+        {
+            var north = new Zone { Name = "North wing", Archived = false };
+            using (var db = new HMLinqSQLDataContext())
+            {
+                db.Zones.InsertAllOnSubmit(new[] { north, new Zone { Name = "South wing", Archived = false } });
+                db.SubmitChanges();
+            }
+            hm.Messages();
+            var dialog = Menu<ManageZonesDialog>("editZonesToolStripMenuItem_Click");
+            // Double-clicks the zone's name cell, types the text and leaves the cell.
+            Action<string> rename = text => hm.Ui(() =>
+            {
+                var olv = HotelMasterFixture.Get<BrightIdeasSoftware.ObjectListView>(dialog, "olvZones");
+                olv.Handle.ToString();
+                var item = olv.Items.Cast<BrightIdeasSoftware.OLVListItem>().First(i => ((Zone)i.RowObject).ID == north.ID);
+                item.EnsureVisible();
+                var bounds = item.GetBounds(ItemBoundsPortion.Entire);
+                HotelMasterFixture.Call(olv, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, bounds.X + olv.Columns[0].Width + 5, bounds.Y + 2, 0));
+                var editor = olv.Controls.OfType<TextBox>().LastOrDefault();
+                if (editor == null) return;
+                editor.Text = text;
+                HotelMasterFixture.Call(editor, "OnLeave", EventArgs.Empty);
+            });
+            rename("South wing");
+            rename("North wing annexe");
+            Click(dialog, "btnSaveAndExit");
+            Assert.Equal(new[] { "DallaVel: The name of the zone you typed exists already, please type another one" }, hm.Messages());
+            using (var db = new HMLinqSQLDataContext())
+            {
+                Assert.Single(db.Zones.ToList(), z => z.Name == "South wing");
+                Assert.Single(db.Zones.ToList(), z => z.Name == "North wing a");
+            }
+        }
+
+        [Fact]
         public void UnitsMenuAddsAUnit()
         {
             UnitTypesAndZone("Units");

@@ -125,7 +125,7 @@ namespace HotelMaster
             this.olvZones.UseCompatibleStateImageBehavior = false;
             this.olvZones.View = System.Windows.Forms.View.Details;
             this.olvZones.ItemChecked += new System.Windows.Forms.ItemCheckedEventHandler(this.olvZones_ItemChecked);
-            this.olvZones.CellEditStarting += new BrightIdeasSoftware.CellEditEventHandler(this.olvZones_CellEditStarting);
+            this.olvZones.CellEditValidating += new BrightIdeasSoftware.CellEditEventHandler(this.olvZones_CellEditStarting);
             this.olvZones.Click += new System.EventHandler(this.olvZones_Click);
             this.olvZones.ModelDropped += new System.EventHandler<BrightIdeasSoftware.ModelDropEventArgs>(this.olvZones_ModelDropped);
             // 
