@@ -25,7 +25,7 @@ namespace HotelMaster
             {
                 // Outside a ParentForm the button only changes its label. It still submits changes
                 // when clicked.
-                this.btnSave2.Text = "Cancel";
+                this.btnSave2.Text = "Save and Close";
             }
 
             this.LoadData();
