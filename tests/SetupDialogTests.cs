@@ -196,9 +196,26 @@ namespace Tests
             var dialog = Menu<ManageFeatureTypesDialog>("editFeatureTypesToolStripMenuItem_Click");
             Set(dialog, "nameTextBox", "Balcony");
             Click(dialog, "addButton");
+            Set(dialog, "nameTextBox", "Terrace");
+            Click(dialog, "addButton");
+            // A name typed into the list is cut to the name box's 35 characters.
+            hm.Ui(() =>
+            {
+                var olv = HotelMasterFixture.Get<BrightIdeasSoftware.ObjectListView>(dialog, "featuresListView");
+                olv.Handle.ToString();
+                var item = olv.Items.Cast<BrightIdeasSoftware.OLVListItem>().First(i => ((Feature)i.RowObject).FeatureName == "Terrace");
+                var bounds = item.GetBounds(ItemBoundsPortion.Entire);
+                HotelMasterFixture.Call(olv, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, bounds.X + 5, bounds.Y + 2, 0));
+                var editor = olv.Controls.OfType<TextBox>().Last();
+                editor.Text = new string('T', 40);
+                HotelMasterFixture.Call(editor, "OnLeave", EventArgs.Empty);
+            });
             Click(dialog, "okButton");
             using (var db = new HMLinqSQLDataContext())
+            {
                 Assert.Contains(db.Features.ToList(), f => f.FeatureName == "Balcony");
+                Assert.Contains(db.Features.ToList(), f => f.FeatureName == new string('T', 35));
+            }
         }
 
         [Fact]

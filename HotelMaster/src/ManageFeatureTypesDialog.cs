@@ -360,7 +360,7 @@ namespace HotelMaster
             this.featuresListView.UseCompatibleStateImageBehavior = false;
             this.featuresListView.View = View.Details;
             this.featuresListView.AfterSorting += new EventHandler<AfterSortingEventArgs>(this.FeaturesListView_AfterSorting);
-            this.featuresListView.CellEditStarting += new CellEditEventHandler(this.FeaturesListView_CellEditStarting);
+            this.featuresListView.CellEditValidating += new CellEditEventHandler(this.FeaturesListView_CellEditStarting);
             this.featuresListView.SelectedIndexChanged += new EventHandler(this.FeaturesListView_SelectedIndexChanged);
             this.featuresListView.ModelDropped += new EventHandler<ModelDropEventArgs>(this.FeaturesListView_ModelDropped);
             this.featureNameColumn.AspectName = "FeatureName";
