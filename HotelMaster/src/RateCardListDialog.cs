@@ -236,9 +236,16 @@ namespace HotelMaster
                             LoadListView();
                             return;
                         }
-                    // An exception from this retry is thrown inside a catch block, so the general
-                    // catch below does not handle it; it reaches the caller.
-                    dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict); //retry again
+                    // A failed retry is reported like any other failed delete.
+                    try
+                    {
+                        dataContext.SubmitChanges(ConflictMode.FailOnFirstConflict); //retry again
+                    }
+                    catch (Exception)
+                    {
+                        MessageBox.Show(RateCodeRow.DecodeString(828695079, 4), UnitAllocationDialog.DecodeString(339819012, 2), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        LoadListView();
+                    }
                 }
                 catch (Exception ex)
                 {
