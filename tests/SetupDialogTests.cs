@@ -27,6 +27,22 @@ namespace Tests
 
         void Set(Form f, string box, string text) => hm.Ui(() => HotelMasterFixture.Get<Control>(f, box).Text = text);
 
+        // Double-clicks the cell of the first row whose model matches, types the text and leaves the cell.
+        void EditCell(Form f, string list, Func<object, bool> row, int column, string text) => hm.Ui(() =>
+        {
+            var olv = HotelMasterFixture.Get<BrightIdeasSoftware.ObjectListView>(f, list);
+            olv.Handle.ToString();
+            var item = olv.Items.Cast<BrightIdeasSoftware.OLVListItem>().First(i => row(i.RowObject));
+            item.EnsureVisible();
+            var bounds = item.GetBounds(ItemBoundsPortion.Entire);
+            int x = bounds.X + olv.Columns.Cast<ColumnHeader>().Take(column).Sum(c => c.Width) + 5;
+            HotelMasterFixture.Call(olv, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, x, bounds.Y + 2, 0));
+            var editor = olv.Controls.OfType<TextBox>().LastOrDefault();
+            if (editor == null) return;
+            editor.Text = text;
+            HotelMasterFixture.Call(editor, "OnLeave", EventArgs.Empty);
+        });
+
         // Selects the rows of the list whose models match.
         void Select<M>(Form f, string list, Func<M, bool> match) => hm.Ui(() =>
         {
@@ -199,17 +215,7 @@ namespace Tests
             Set(dialog, "nameTextBox", "Terrace");
             Click(dialog, "addButton");
             // A name typed into the list is cut to the name box's 35 characters.
-            hm.Ui(() =>
-            {
-                var olv = HotelMasterFixture.Get<BrightIdeasSoftware.ObjectListView>(dialog, "featuresListView");
-                olv.Handle.ToString();
-                var item = olv.Items.Cast<BrightIdeasSoftware.OLVListItem>().First(i => ((Feature)i.RowObject).FeatureName == "Terrace");
-                var bounds = item.GetBounds(ItemBoundsPortion.Entire);
-                HotelMasterFixture.Call(olv, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, bounds.X + 5, bounds.Y + 2, 0));
-                var editor = olv.Controls.OfType<TextBox>().Last();
-                editor.Text = new string('T', 40);
-                HotelMasterFixture.Call(editor, "OnLeave", EventArgs.Empty);
-            });
+            EditCell(dialog, "featuresListView", m => ((Feature)m).FeatureName == "Terrace", 0, new string('T', 40));
             Click(dialog, "okButton");
             using (var db = new HMLinqSQLDataContext())
             {
@@ -257,6 +263,15 @@ namespace Tests
                 Assert.Equal(bar, task.AccountTypeID);
                 Assert.Equal(30, task.UnitCharge);
             }
+            // A description typed into the list is cut to the description box's 30 characters; the next save submits it.
+            dialog = Menu<ManageExtrasTasksDialog>("ExtrasTask_Click");
+            EditCell(dialog, "objectListView", m => ((ExtraItemTaskType)m).TypeName == "Massage", 0, new string('M', 40));
+            Set(dialog, "taskDescriptionTextBox", "Sauna");
+            Pick(dialog, "ExtraItemTasktypeComboBox", "Spa");
+            Click(dialog, "saveButton");
+            Click(dialog, "closeButton");
+            using (var db = new HMLinqSQLDataContext())
+                Assert.Contains(db.ExtraItemTaskTypes.ToList(), t => t.TypeName == new string('M', 30));
         }
 
         [Fact]
@@ -377,20 +392,7 @@ namespace Tests
             }
             hm.Messages();
             var dialog = Menu<ManageZonesDialog>("editZonesToolStripMenuItem_Click");
-            // Double-clicks the zone's name cell, types the text and leaves the cell.
-            Action<string> rename = text => hm.Ui(() =>
-            {
-                var olv = HotelMasterFixture.Get<BrightIdeasSoftware.ObjectListView>(dialog, "olvZones");
-                olv.Handle.ToString();
-                var item = olv.Items.Cast<BrightIdeasSoftware.OLVListItem>().First(i => ((Zone)i.RowObject).ID == north.ID);
-                item.EnsureVisible();
-                var bounds = item.GetBounds(ItemBoundsPortion.Entire);
-                HotelMasterFixture.Call(olv, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, bounds.X + olv.Columns[0].Width + 5, bounds.Y + 2, 0));
-                var editor = olv.Controls.OfType<TextBox>().LastOrDefault();
-                if (editor == null) return;
-                editor.Text = text;
-                HotelMasterFixture.Call(editor, "OnLeave", EventArgs.Empty);
-            });
+            Action<string> rename = text => EditCell(dialog, "olvZones", m => ((Zone)m).ID == north.ID, 1, text);
             rename("South wing");
             rename("North wing annexe");
             Click(dialog, "btnSaveAndExit");

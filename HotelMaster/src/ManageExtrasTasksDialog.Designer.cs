@@ -65,7 +65,7 @@ namespace HotelMaster
             this.objectListView.SelectionChanged += this.objectListView_SelectionChanged;
             this.objectListView.AfterSorting += this.objectListView_AfterSorting;
             this.objectListView.SelectedIndexChanged += this.objectListView_SelectedIndexChanged;
-            this.objectListView.CellEditStarting += this.objectListView_CellEditStarting;
+            this.objectListView.CellEditValidating += this.objectListView_CellEditStarting;
             this.LaterButton.Click += this.LaterButton_Click;
             this.objectListView.CellEditActivation = BrightIdeasSoftware.ObjectListView.CellEditActivateMode.DoubleClick;
             this.objectListView.CheckBoxes = true;

@@ -50,7 +50,7 @@ namespace HotelMaster
             this.ParForm = parentForm;
             this.label6.Text = this.label6.Text + Globals.CurrencySymbol;
             // The currency symbol is appended to the header once here. The price-column check in
-            // CellEditStarting compares against this suffixed text.
+            // CellEditValidating compares against this suffixed text.
             this.objectListView.Columns[2].Text = this.objectListView.Columns[2].Text + Globals.CurrencySymbol;
             this.UnitConfiguration = masterFormCallBack;
             // When the dialog is not hosted by a ParentForm, the close button reads as "Back".
@@ -326,8 +326,8 @@ namespace HotelMaster
                 // is swallowed by the catch below.
                 if (e.Column.Text == this.objectListView.Columns[2].Text)
                 {
-                    // A negative charge in the price column cancels the edit; typed values are
-                    // checked in CellEditFinishing. The column is matched by its header text,
+                    // A negative charge typed in the price column cancels the edit, as
+                    // CellEditFinishing does too. The column is matched by its header text,
                     // which includes the currency symbol added in the constructor.
                     if ((double) e.NewValue < 0d)
                     {
