@@ -114,10 +114,19 @@ namespace Tests
         {
             var guest = NewGuest("Searchwell");
             NewGuest("Otherby");
+            using (var db = new HMLinqSQLDataContext())
+            {
+                db.Guests.Single(g => g.ID == guest.ID).PostcodeZIP = "AB1 2CD";
+                db.SubmitChanges();
+            }
             var list = FromMainForm<GuestRecordsListScreen>("guestListButton_Click");
             hm.Ui(() => Click(list, "filterButton"));
             var search = hm.Open<GuestSearchPopUp>();
             hm.Ui(() => Get<TextBox>(search, "nameFilterTextBox").Text = "searchw");
+            Assert.Equal(new[] { guest.ID }, Get<ObjectListView>(list, "olvGuestsList").Objects.Cast<GuestRecordRow>().Select(r => r.ID));
+            // Guests with no postcode stored are passed over by the postcode filter.
+            hm.Ui(() => Get<TextBox>(search, "nameFilterTextBox").Text = "");
+            hm.Ui(() => Get<TextBox>(search, "postcodeZIPFilterTextBox").Text = "ab1");
             Assert.Equal(new[] { guest.ID }, Get<ObjectListView>(list, "olvGuestsList").Objects.Cast<GuestRecordRow>().Select(r => r.ID));
             hm.Ui(() => Click(search, "closeButton"));
             Assert.Null(hm.Open<GuestSearchPopUp>());

@@ -414,7 +414,7 @@ namespace HotelMaster
                 {
                     for (int i = 0; i < telMatches.Count; i++)
                     {
-                        if (telMatches[i].PostcodeZIP.ToLower().Contains(postcodeFilter.ToLower()))
+                        if (telMatches[i].PostcodeZIP != null && telMatches[i].PostcodeZIP.ToLower().Contains(postcodeFilter.ToLower()))
                             postcodeMatches.Add(telMatches[i]);
                     }
                 }
