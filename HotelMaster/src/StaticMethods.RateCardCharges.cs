@@ -313,10 +313,7 @@ namespace HotelMaster
                                         seasonalCharges.WkndNightCharge, 4);
                             if (rc.RateCode.discountApplicable == true)
                             {
-                                // Here discountAmountValue is treated as a percent of the base
-                                // rate before the single-occupancy adjustment, and the result is
-                                // not rounded.
-                                if (rc.RateCode.discountAllNightsThroughout == true) chargeList[numNights - incrementRemainder].Charge -= (decimal)(rc.discountAmountValue / 100) * seasonalCharges.WkndNightCharge;
+                                if (rc.RateCode.discountAllNightsThroughout == true) chargeList[numNights - incrementRemainder].Charge -= rc.discountAmount == true ? (decimal)rc.discountAmountValue : Math.Round(chargeList[numNights - incrementRemainder].Charge * ((decimal)rc.discountPercValue / 100), 4);
                             }
                         }
                         else
@@ -325,7 +322,7 @@ namespace HotelMaster
                                         seasonalCharges.WeeknightCharge, 4);
                             if (rc.RateCode.discountApplicable == true)
                             {
-                                if (rc.RateCode.discountAllNightsThroughout == true) chargeList[numNights - incrementRemainder].Charge -= (decimal)(rc.discountAmountValue / 100) * seasonalCharges.WeeknightCharge;
+                                if (rc.RateCode.discountAllNightsThroughout == true) chargeList[numNights - incrementRemainder].Charge -= rc.discountAmount == true ? (decimal)rc.discountAmountValue : Math.Round(chargeList[numNights - incrementRemainder].Charge * ((decimal)rc.discountPercValue / 100), 4);
                             }
                         }
                     }
@@ -334,14 +331,14 @@ namespace HotelMaster
                         if (IsDateInAWeekend(chargeList[numNights - incrementRemainder].Night))//Fri and Sat
                         {
                             // The extra-guest charges are added first, and the percentage is then
-                            // taken from the weekend rate alone. For example, 150 + 20 less 10% of
-                            // 150 gives 155.
+                            // taken from that charge. For example, 150 + 20 less 10% of 170 gives
+                            // 153.
                             chargeList[numNights - incrementRemainder].Charge = Math.Round(seasonalCharges.WkndNightCharge +
                                         (decimal)numExtraAdults * seasonalCharges.ExtraAdultNightCharge +
                                         (decimal)numExtraChildren * seasonalCharges.ExtraChildNightCharge, 4);
                             if (rc.RateCode.discountApplicable == true)
                             {
-                                if (rc.RateCode.discountAllNightsThroughout == true) chargeList[numNights - incrementRemainder].Charge -= (decimal)(rc.discountAmountValue / 100) * seasonalCharges.WkndNightCharge;
+                                if (rc.RateCode.discountAllNightsThroughout == true) chargeList[numNights - incrementRemainder].Charge -= rc.discountAmount == true ? (decimal)rc.discountAmountValue : Math.Round(chargeList[numNights - incrementRemainder].Charge * ((decimal)rc.discountPercValue / 100), 4);
                             }
                         }
                         else
@@ -352,7 +349,7 @@ namespace HotelMaster
 
                             if (rc.RateCode.discountApplicable == true)
                             {
-                                if (rc.RateCode.discountAllNightsThroughout == true) chargeList[numNights - incrementRemainder].Charge -= (decimal)(rc.discountAmountValue / 100) * seasonalCharges.WeeknightCharge;
+                                if (rc.RateCode.discountAllNightsThroughout == true) chargeList[numNights - incrementRemainder].Charge -= rc.discountAmount == true ? (decimal)rc.discountAmountValue : Math.Round(chargeList[numNights - incrementRemainder].Charge * ((decimal)rc.discountPercValue / 100), 4);
                             }
                         }
                     }
