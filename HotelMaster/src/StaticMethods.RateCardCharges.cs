@@ -357,14 +357,15 @@ namespace HotelMaster
                     incrementRemainder--;
                 }
 
-                // The one-time discount is taken off the first leftover night whatever
-                // discountOnceNightNumValue holds.
-                if (weekRemainder > 0)
+                // The one-time discount is taken off the night discountOnceNightNumValue names,
+                // counted from 1 on arrival, when that night is one of the leftover nights.
+                int onceNight = (rc.RateCode.discountOnceNightNumValue ?? 0) - 1;
+                if (onceNight >= numNights - weekRemainder && onceNight < numNights)
                 {
-                    if (rc.RateCode.discountOnce == true)
+                    if (rc.RateCode.discountApplicable == true && rc.RateCode.discountOnce == true)
                     {
-                        if (rc.discountAmount == true) chargeList[numNights - weekRemainder].Charge = chargeList[numNights - weekRemainder].Charge - (decimal)rc.discountAmountValue;
-                        else chargeList[numNights - weekRemainder].Charge = chargeList[numNights - weekRemainder].Charge - (Math.Round(chargeList[numNights - weekRemainder].Charge * (((decimal)rc.discountPercValue / 100)), 4));
+                        if (rc.discountAmount == true) chargeList[onceNight].Charge = chargeList[onceNight].Charge - (decimal)rc.discountAmountValue;
+                        else chargeList[onceNight].Charge = chargeList[onceNight].Charge - (Math.Round(chargeList[onceNight].Charge * (((decimal)rc.discountPercValue / 100)), 4));
                     }
                 }
 
