@@ -265,18 +265,17 @@ namespace HotelMaster
                     remainingNights--;
                 }
 
-                // Only discountOnce is checked for the leftover nights. Whatever night number
-                // matches, the discount is taken off the first leftover night, at numNights -
-                // remainder, and the loop then stops.
+                // Only discountOnce is checked for the leftover nights. The night number counts
+                // from 1 on arrival, and when it names a leftover night the discount is taken off
+                // that night and the loop then stops.
                 for (int x = 1; x <= remainder; x++)
                 {
                     if (rc.RateCode.discountOnce == true)
                     {
-                        // Always First Night of Stay
-                        if (rc.RateCode.discountOnceNightNumValue == x)
+                        if (rc.RateCode.discountOnceNightNumValue == numNights - remainder + x)
                         {
-                            if (rc.discountAmount == true) chargeList[numNights - remainder].Charge -= (decimal)rc.discountAmountValue;
-                            else chargeList[numNights - remainder].Charge -= Math.Round(chargeList[numNights - remainder].Charge * ((decimal)rc.discountPercValue / 100), 4);
+                            if (rc.discountAmount == true) chargeList[numNights - remainder + x - 1].Charge -= (decimal)rc.discountAmountValue;
+                            else chargeList[numNights - remainder + x - 1].Charge -= Math.Round(chargeList[numNights - remainder + x - 1].Charge * ((decimal)rc.discountPercValue / 100), 4);
                             break;
                         }
                     }
