@@ -125,6 +125,7 @@ namespace Tests
                 // Weekly: taken off each week's price itself; the leftover nights keep theirs.
                 ("weekly, all weeks", Card("disc weekly", c => { c.WeeklyCharging = true; c.discountApplicable = true; c.discountAllNightsThroughout = true; }, 50m), "0:550 7:100 8:100 9:100", ""),
                 ("weekly, once, night 9", Card("disc weekly once", c => { c.WeeklyCharging = true; c.discountApplicable = true; c.discountOnce = true; c.discountOnceNightNumValue = 9; }, null, 10m), "0:600 7:100 8:90 9:100", ""),
+                ("weekly, once, not applicable", Card("disc weekly off", c => { c.WeeklyCharging = true; c.discountOnce = true; c.discountOnceNightNumValue = 8; }, null, 10m), "0:600 7:100 8:100 9:100", ""),
                 // Weekly-throughout: the leftover nights take the discount too, read as the card sets it.
                 ("weekly-throughout, all nights, percent", Card("disc throughout perc", c => { c.WeeklyChargingThroughoutBookingOption = true; c.discountApplicable = true; c.discountAllNightsThroughout = true; }, null, 10m), "0:540 7:90 8:90 9:90", ""),
                 ("weekly-throughout, once, night 9", Card("disc throughout once", c => { c.WeeklyChargingThroughoutBookingOption = true; c.discountApplicable = true; c.discountOnce = true; c.discountOnceNightNumValue = 9; }, 15m), "0:600 7:100 8:85 9:100", ""),

@@ -265,12 +265,12 @@ namespace HotelMaster
                     remainingNights--;
                 }
 
-                // Only discountOnce is checked for the leftover nights. The night number counts
-                // from 1 on arrival, and when it names a leftover night the discount is taken off
-                // that night and the loop then stops.
+                // Only the one-time discount is checked for the leftover nights. The night number
+                // counts from 1 on arrival, and when it names a leftover night the discount is
+                // taken off that night and the loop then stops.
                 for (int x = 1; x <= remainder; x++)
                 {
-                    if (rc.RateCode.discountOnce == true)
+                    if (rc.RateCode.discountApplicable == true && rc.RateCode.discountOnce == true)
                     {
                         if (rc.RateCode.discountOnceNightNumValue == numNights - remainder + x)
                         {
