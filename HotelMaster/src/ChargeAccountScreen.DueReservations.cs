@@ -212,10 +212,9 @@ namespace HotelMaster
                 {
                     if (tempResInChargeAccount[f].GrossDepositReqd > 0)
                     {
-                        // The test compares against the summed payments, but the amount added uses
-                        // AmountPaid. For example, a deposit of 200 with AmountPaid of 50 adds
-                        // 150. A null AmountPaid throws here.
-                        if (tempResInChargeAccount[f].GrossDepositReqd > paid) totalDue = totalDue + (tempResInChargeAccount[f].GrossDepositReqd.Value - tempResInChargeAccount[f].AmountPaid.Value);
+                        // Both the test and the amount added use the summed payments. For example,
+                        // a deposit of 200 with 50 paid adds 150.
+                        if (tempResInChargeAccount[f].GrossDepositReqd > paid) totalDue = totalDue + (tempResInChargeAccount[f].GrossDepositReqd.Value - paid);
                     }
                 }
             }
