@@ -513,14 +513,8 @@ namespace Tests
             Click(list, "addButton");
             Set(hm.Open<RateCodeDialog>(), "codeTextBox", "GONE");
             Click(hm.Open<RateCodeDialog>(), "saveButton");
-            hm.Ui(() =>
-            {
-                HotelMasterFixture.Get<CheckBox>(list, "showArchivedCheckBox").Checked = true;
-                var codes = HotelMasterFixture.Get<ListView>(list, "codeListView");
-                codes.Handle.ToString();
-                codes.Items.Cast<BrightIdeasSoftware.OLVListItem>().Single(i => ((RateCodeRow)i.RowObject).Code == "GONE").Checked = true;
-                HotelMasterFixture.Call(list, "editButton_Click", list, EventArgs.Empty);
-            });
+            hm.Ui(() => HotelMasterFixture.Select(HotelMasterFixture.Get<BrightIdeasSoftware.ObjectListView>(list, "codeListView"), r => ((RateCodeRow)r).Code == "GONE"));
+            Click(list, "editButton");
             var dialog = hm.Open<RateCodeDialog>();
             using (var db = new HMLinqSQLDataContext())
                 db.ExecuteCommand("DELETE FROM RateCodes WHERE Code = {0}", "GONE");

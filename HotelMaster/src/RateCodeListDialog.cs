@@ -140,7 +140,7 @@ namespace HotelMaster
                 rateCodeRowList.Add(rateCodeRow);
             }
 
-            // SetObjects replaces everything in the view, so a reload discards any checked state.
+            // SetObjects replaces everything in the view, so a reload discards any selection.
             codeListView.SetObjects(rateCodeRowList);
 
             if (rateCodeRowList.Count == 0)
@@ -158,13 +158,13 @@ namespace HotelMaster
 
         private void deleteRateCodes()
         {
-            if (codeListView.CheckedObjects.Count > 0)
+            if (codeListView.SelectedObjects.Count > 0)
             {
                 try
                 {
-                    // The checked rows are copied before the loop so the deletes work from a fixed
-                    // snapshot of the checked objects.
-                    List<RateCodeRow> heldCheckedRow = new List<RateCodeRow>(codeListView.CheckedObjects.Cast<RateCodeRow>());
+                    // The selected rows are copied before the loop so the deletes work from a fixed
+                    // snapshot of the selected objects.
+                    List<RateCodeRow> heldCheckedRow = new List<RateCodeRow>(codeListView.SelectedObjects.Cast<RateCodeRow>());
                     RateCodeRow tempRateCodeRow;
 
                     for (int i = 0; i < heldCheckedRow.Count; i++)
@@ -313,12 +313,12 @@ namespace HotelMaster
 
         private void codeListView_SelectionChanged(object sender, EventArgs e)
         {
-            // Delete works on any number of checked rows. Edit needs exactly one.
-            if (codeListView.CheckedObjects.Count > 0)
+            // Delete works on any number of selected rows. Edit needs exactly one.
+            if (codeListView.SelectedObjects.Count > 0)
             {
                 deleteButton.Enabled = true;
 
-                if (codeListView.CheckedObjects.Count > 1)
+                if (codeListView.SelectedObjects.Count > 1)
                 {
                     editButton.Enabled = false;
                 }
@@ -338,7 +338,7 @@ namespace HotelMaster
         private void editButton_Click(object sender, EventArgs e)
         {
             // This repeats the single-row rule in case the button state is stale.
-            if (codeListView.CheckedObjects.Count != 1)
+            if (codeListView.SelectedObjects.Count != 1)
             {
                 return;
             }
@@ -350,7 +350,7 @@ namespace HotelMaster
             {
                 Point dialogLocation;
 
-                RateCodeRow rateCodeRow = (RateCodeRow)codeListView.CheckedObjects[0];
+                RateCodeRow rateCodeRow = (RateCodeRow)codeListView.SelectedObjects[0];
                 if (rateCodeRow == null)
                 {
                     return;
