@@ -96,13 +96,14 @@ namespace HotelMaster
                         {
                             // These run in the same order as Apply: ValidateInput, then FillRateCodeObject, then SaveEntireDataContext. Here the
                             // result of ValidateInput is not checked, so FillRateCodeObject and SaveEntireDataContext run even when ValidateInput returns
-                            // false. Any exception from the three is discarded.
+                            // false. Any exception from the three is reported as a failed save.
                             ValidateInput();
                             FillRateCodeObject();
                             SaveEntireDataContext();
                         }
                         catch (Exception)
                         {
+                            MessageBox.Show("Unable to save new to database due error - database, network or internet may be down.", "Rate Codes / Packages", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     return;
