@@ -299,6 +299,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
+                MessageBox.Show("Unable to save new to database due error - database, network or internet may be down.", "Rate Codes / Packages", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
