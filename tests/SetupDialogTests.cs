@@ -527,6 +527,39 @@ namespace Tests
         }
 
         [Fact]
+        public void RateCodeExtraRemovedWhileTheDatabaseIsDownIsReported()
+        {
+            var list = Menu<RateCodeListDialog>("editRateCodesToolStripMenuItem_Click");
+            Click(list, "addButton");
+            Set(hm.Open<RateCodeDialog>(), "codeTextBox", "PKG");
+            hm.Ui(() => HotelMasterFixture.Get<RadioButton>(hm.Open<RateCodeDialog>(), "reservationPackageRadioButton").Checked = true);
+            Click(hm.Open<RateCodeDialog>(), "saveButton");
+            using (var db = new HMLinqSQLDataContext())
+            {
+                db.PackageExtraItems.InsertOnSubmit(new PackageExtraItem { ExtraItemName = "Wine", Units = 1, RateCode = db.RateCodes.Single(r => r.Code == "PKG") });
+                db.SubmitChanges();
+            }
+            hm.Ui(() => HotelMasterFixture.Select(HotelMasterFixture.Get<BrightIdeasSoftware.ObjectListView>(list, "codeListView"), r => ((RateCodeRow)r).Code == "PKG"));
+            Click(list, "editButton");
+            var dialog = hm.Open<RateCodeDialog>();
+            hm.Ui(() =>
+            {
+                HotelMasterFixture.Get<TabControl>(dialog, "rateCodeTabControl").SelectedTab = HotelMasterFixture.Get<TabPage>(dialog, "packageSetupTab");
+                HotelMasterFixture.Select(HotelMasterFixture.Get<BrightIdeasSoftware.ObjectListView>(dialog, "PackageExtrasDataListView"), r => true);
+            });
+            hm.Messages();
+            // The database goes down: new connections fail.
+            var setting = System.Configuration.ConfigurationManager.ConnectionStrings["HMDBConnectionString"];
+            string up = setting.ConnectionString;
+            setting.ConnectionString = "Data Source=127.0.0.1,1;Initial Catalog=HMDB;User ID=sa;Password=x;Pooling=false;Connect Timeout=1";
+            try { Click(dialog, "removePackageExtraButton"); }
+            finally { setting.ConnectionString = up; }
+            Assert.Equal(new[] { "Rate Codes / Packages: Unable to save new to database due error - database, network or internet may be down." }, hm.Messages());
+            Click(dialog, "cancelButton");
+            Click(list, "cancelButton");
+        }
+
+        [Fact]
         public void SeasonsMenuAddsASeason()
         {
             var dialog = Menu<SeasonsDialog>("editSeasonsToolStripMenuItem_Click");

@@ -135,6 +135,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
+                MessageBox.Show("Unable to save new to database due error - database, network or internet may be down.", "Rate Codes / Packages", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -147,6 +148,7 @@ namespace HotelMaster
             }
             catch (Exception)
             {
+                MessageBox.Show("Unable to save new to database due error - database, network or internet may be down.", "Rate Codes / Packages", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
