@@ -176,6 +176,25 @@ namespace Tests
             Assert.True(hm.Ui(() => main.Enabled));
         }
 
+        // Restarting the web booking countdown leaves one timer ticking once a second.
+        [Fact]
+        public void WebBookingTimerRestartedTwiceTicksOncePerSecond()
+        {
+            int recur = Globals.WebBookSyncRecur;
+            Globals.WebBookSyncRecur = 60;
+            try
+            {
+                hm.Ui(() => { hm.Parent.TriggerWebBookTimer(); hm.Parent.TriggerWebBookTimer(); });
+                System.Threading.Thread.Sleep(3500);
+                Assert.InRange(hm.Ui(() => HotelMasterFixture.Get<int>(hm.Parent, "tickCount")), 1, 4);
+            }
+            finally
+            {
+                hm.Ui(() => HotelMasterFixture.Get<Timer>(hm.Parent, "sysCheckTimer").Dispose());
+                Globals.WebBookSyncRecur = recur;
+            }
+        }
+
         [Fact]
         public void MainScreenOpensInsideTheParent()
         {

@@ -94,8 +94,10 @@ namespace HotelMaster
         {
             // restart sysCheckTimer to trigger Web Bookings check countdown.
             tickCount = 0;
-            // Each call creates a new timer and attaches MainTimer_Tick to it. The counter is
-            // reset first, so the countdown starts again from zero.
+            // Each call releases the previous timer, which also stops it, then creates a new one
+            // and attaches MainTimer_Tick to it, so only one timer ticks. The counter is reset
+            // first, so the countdown starts again from zero.
+            if (!(sysCheckTimer == null)) sysCheckTimer.Dispose();
             sysCheckTimer = new System.Windows.Forms.Timer();
             // The timer ticks once per second, and MainTimer_Tick runs on each tick.
             sysCheckTimer.Interval = 1000;
