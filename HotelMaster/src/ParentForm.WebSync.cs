@@ -197,12 +197,15 @@ namespace HotelMaster
                     if (reservationList.Count > 0)
                     {
                         List<ao_responseReservation> rejectedList = new List<ao_responseReservation>();
+                        // This thread keeps a data context of its own: abc is used by the UI thread
+                        // at the same time, and a data context is not safe across threads.
+                        HMLinqSQLDataContext syncContext = new HMLinqSQLDataContext();
                         bool addedToRejected = false; int i = 0;
                         while (i < reservationList.Count)
                         {
                             // A reservation that conflicts with existing data is never written. It
                             // goes to rejectedList instead.
-                            if (StaticWebCommMethods.CheckWebResConflict(abc, reservationList[i]))
+                            if (StaticWebCommMethods.CheckWebResConflict(syncContext, reservationList[i]))
                             {
                                 rejectedList.Add(reservationList[i]);
                                 addedToRejected = true;
@@ -211,7 +214,7 @@ namespace HotelMaster
                             {
                                 try
                                 {
-                                    StaticWebCommMethods.AddAOResToDatabase(abc, reservationList[i]); ;
+                                    StaticWebCommMethods.AddAOResToDatabase(syncContext, reservationList[i]); ;
                                 }
                                 catch (Exception)
                                 {
@@ -231,7 +234,7 @@ namespace HotelMaster
                             trafficReportSent = false;
                             // Rejected reservations are passed on in one batch, only after the
                             // user has dismissed the warning.
-                            StaticWebCommMethods.ProcessRejectedAOResList(abc, rejectedList);
+                            StaticWebCommMethods.ProcessRejectedAOResList(syncContext, rejectedList);
                         }
                     }
                     // The confirm call lists every fetched id, both stored and rejected. With ids
